@@ -1,0 +1,885 @@
+using pb = global::Google.ProtocolBuffers;
+using pbc = global::Google.ProtocolBuffers.Collections;
+using scg = global::System.Collections.Generic;
+namespace AC {
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public sealed partial class P_ACCOUNT_LOGIN_ACK : pb::GeneratedMessageLite<P_ACCOUNT_LOGIN_ACK, P_ACCOUNT_LOGIN_ACK.Builder> {
+    /// <summary>
+    /// Private so that new instances come only from the static constructor (the default instance)
+    /// or from the Builder and parse path, which can set the has-flags.
+    /// </summary>
+    private P_ACCOUNT_LOGIN_ACK() {
+    }
+
+    /// <summary>
+    /// Shared, read-only empty message returned by DefaultInstance. It is set once in the static
+    /// constructor and must not be changed afterwards.
+    /// </summary>
+    private static readonly P_ACCOUNT_LOGIN_ACK defaultInstance;
+    /// <summary>
+    /// -1 means "not computed yet". Any other value is a cached byte count returned as-is by
+    /// SerializedSize. The cache never resets, so the message must not change after the first size
+    /// query.
+    /// </summary>
+    private int memoizedSerializedSize = -1;
+
+    /// <summary>
+    /// Protobuf wire tag = (field number &lt;&lt; 3) | wire type. Here that is (1 &lt;&lt; 3) | 0 =
+    /// 8, the value paired with "Result" in _pACCOUNTLOGINACKFieldTags.
+    /// </summary>
+    public const int ResultFieldNumber = 1;
+    private bool hasResult;
+    private global::AC.P_ACCOUNT_LOGIN_ACK.Types.EResultCode result_ = default(global::AC.P_ACCOUNT_LOGIN_ACK.Types.EResultCode);
+
+    public bool HasResult {
+      get { return hasResult; }
+    }
+    public global::AC.P_ACCOUNT_LOGIN_ACK.Types.EResultCode Result {
+      get { return result_; }
+      // This setter changes only the value. hasResult stays as it was, and SerializedSize and
+      // IsInitialized read the flag, not this value.
+      set { result_ = value; }
+    }
+
+    public const int LoginRewardDayFieldNumber = 2;
+    private bool hasLoginRewardDay;
+    private int loginRewardDay_;
+
+    public bool HasLoginRewardDay {
+      get { return hasLoginRewardDay; }
+    }
+    public int LoginRewardDay {
+      get { return loginRewardDay_; }
+      set { loginRewardDay_ = value; }
+    }
+
+    public const int LoginRewardFieldNumber = 3;
+    private bool hasLoginReward;
+    private bool loginReward_ = false;
+
+    public bool HasLoginReward {
+      get { return hasLoginReward; }
+    }
+    public bool LoginReward {
+      get { return loginReward_; }
+      set { loginReward_ = value; }
+    }
+
+    /// <summary>
+    /// Length-delimited field: tag (4 &lt;&lt; 3) | 2 = 34. The size counts the tag, a varint
+    /// length, and the UTF-8 bytes of Nick.
+    /// </summary>
+    public const int NickFieldNumber = 4;
+    private bool hasNick;
+    private string nick_ = "";
+
+    public bool HasNick {
+      get { return hasNick; }
+    }
+    public string Nick {
+      get { return nick_; }
+      set { nick_ = value; }
+    }
+
+    public const int CharSlotFieldNumber = 5;
+    private bool hasCharSlot;
+    private uint charSlot_;
+    public bool HasCharSlot {
+      get { return hasCharSlot; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint CharSlot {
+      get { return charSlot_; }
+      set { charSlot_ = value; }
+    }
+
+    public const int ItemSlotFieldNumber = 6;
+    private bool hasItemSlot;
+    private uint itemSlot_;
+    public bool HasItemSlot {
+      get { return hasItemSlot; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint ItemSlot {
+      get { return itemSlot_; }
+      set { itemSlot_ = value; }
+    }
+
+    /// <summary>
+    /// Varint size example: Gold = 300 needs 1 tag byte (56) plus 2 value bytes, so 3 bytes in all.
+    /// Any value below 128 takes 2 bytes.
+    /// </summary>
+    public const int GoldFieldNumber = 7;
+    private bool hasGold;
+    private uint gold_;
+    public bool HasGold {
+      get { return hasGold; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint Gold {
+      get { return gold_; }
+      set { gold_ = value; }
+    }
+
+    public const int FriendPointFieldNumber = 8;
+    private bool hasFriendPoint;
+    private uint friendPoint_;
+    public bool HasFriendPoint {
+      get { return hasFriendPoint; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint FriendPoint {
+      get { return friendPoint_; }
+      set { friendPoint_ = value; }
+    }
+
+    public const int StaminaFieldNumber = 9;
+    private bool hasStamina;
+    private uint stamina_;
+    public bool HasStamina {
+      get { return hasStamina; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint Stamina {
+      get { return stamina_; }
+      set { stamina_ = value; }
+    }
+
+    public const int TicketFieldNumber = 10;
+    private bool hasTicket;
+    private uint ticket_;
+    public bool HasTicket {
+      get { return hasTicket; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint Ticket {
+      get { return ticket_; }
+      set { ticket_ = value; }
+    }
+
+    /// <summary>
+    /// The only uint64 scalar besides Tutorial. Its varint can take up to 10 bytes plus the tag.
+    /// </summary>
+    public const int LeaderSerialFieldNumber = 11;
+    private bool hasLeaderSerial;
+    private ulong leaderSerial_;
+    public bool HasLeaderSerial {
+      get { return hasLeaderSerial; }
+    }
+    [global::System.CLSCompliant(false)]
+    public ulong LeaderSerial {
+      get { return leaderSerial_; }
+      set { leaderSerial_ = value; }
+    }
+
+    public const int CurrentDeckIdFieldNumber = 12;
+    private bool hasCurrentDeckId;
+    private uint currentDeckId_;
+    public bool HasCurrentDeckId {
+      get { return hasCurrentDeckId; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint CurrentDeckId {
+      get { return currentDeckId_; }
+      set { currentDeckId_ = value; }
+    }
+
+    public const int DeckNumFieldNumber = 13;
+    private bool hasDeckNum;
+    private uint deckNum_;
+    public bool HasDeckNum {
+      get { return hasDeckNum; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint DeckNum {
+      get { return deckNum_; }
+      set { deckNum_ = value; }
+    }
+
+    public const int StaminaLastGenTimeFieldNumber = 14;
+    private bool hasStaminaLastGenTime;
+    private uint staminaLastGenTime_;
+    public bool HasStaminaLastGenTime {
+      get { return hasStaminaLastGenTime; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint StaminaLastGenTime {
+      get { return staminaLastGenTime_; }
+      set { staminaLastGenTime_ = value; }
+    }
+
+    public const int TicketLastGenTimeFieldNumber = 15;
+    private bool hasTicketLastGenTime;
+    private uint ticketLastGenTime_;
+    public bool HasTicketLastGenTime {
+      get { return hasTicketLastGenTime; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint TicketLastGenTime {
+      get { return ticketLastGenTime_; }
+      set { ticketLastGenTime_ = value; }
+    }
+
+    public const int MailNumFieldNumber = 16;
+    private bool hasMailNum;
+    private uint mailNum_;
+    public bool HasMailNum {
+      get { return hasMailNum; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint MailNum {
+      get { return mailNum_; }
+      set { mailNum_ = value; }
+    }
+
+    public const int ServerTimeFieldNumber = 17;
+    private bool hasServerTime;
+    private uint serverTime_;
+    public bool HasServerTime {
+      get { return hasServerTime; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint ServerTime {
+      get { return serverTime_; }
+      set { serverTime_ = value; }
+    }
+
+    public const int GainFriendPointFieldNumber = 18;
+    private bool hasGainFriendPoint;
+    private uint gainFriendPoint_;
+    public bool HasGainFriendPoint {
+      get { return hasGainFriendPoint; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint GainFriendPoint {
+      get { return gainFriendPoint_; }
+      set { gainFriendPoint_ = value; }
+    }
+
+    public const int AccountLvFieldNumber = 19;
+    private bool hasAccountLv;
+    private uint accountLv_;
+    public bool HasAccountLv {
+      get { return hasAccountLv; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint AccountLv {
+      get { return accountLv_; }
+      set { accountLv_ = value; }
+    }
+
+    public const int AccountExpFieldNumber = 20;
+    private bool hasAccountExp;
+    private uint accountExp_;
+    public bool HasAccountExp {
+      get { return hasAccountExp; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint AccountExp {
+      get { return accountExp_; }
+      set { accountExp_ = value; }
+    }
+
+    public const int TitleIdFieldNumber = 21;
+    private bool hasTitleId;
+    private uint titleId_;
+    public bool HasTitleId {
+      get { return hasTitleId; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint TitleId {
+      get { return titleId_; }
+      set { titleId_ = value; }
+    }
+
+    public const int GuildGuidFieldNumber = 22;
+    private bool hasGuildGuid;
+    private uint guildGuid_;
+    public bool HasGuildGuid {
+      get { return hasGuildGuid; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint GuildGuid {
+      get { return guildGuid_; }
+      set { guildGuid_ = value; }
+    }
+
+    public const int PremiumFreeGachaDateFieldNumber = 23;
+    private bool hasPremiumFreeGachaDate;
+    private uint premiumFreeGachaDate_;
+    public bool HasPremiumFreeGachaDate {
+      get { return hasPremiumFreeGachaDate; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint PremiumFreeGachaDate {
+      get { return premiumFreeGachaDate_; }
+      set { premiumFreeGachaDate_ = value; }
+    }
+
+    public const int NormalFreeGachaDateFieldNumber = 24;
+    private bool hasNormalFreeGachaDate;
+    private uint normalFreeGachaDate_;
+    public bool HasNormalFreeGachaDate {
+      get { return hasNormalFreeGachaDate; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint NormalFreeGachaDate {
+      get { return normalFreeGachaDate_; }
+      set { normalFreeGachaDate_ = value; }
+    }
+
+    public const int NormalFreeGachaLastDateFieldNumber = 25;
+    private bool hasNormalFreeGachaLastDate;
+    private uint normalFreeGachaLastDate_;
+    public bool HasNormalFreeGachaLastDate {
+      get { return hasNormalFreeGachaLastDate; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint NormalFreeGachaLastDate {
+      get { return normalFreeGachaLastDate_; }
+      set { normalFreeGachaLastDate_ = value; }
+    }
+
+    public const int NormalFreeGachaCountFieldNumber = 26;
+    private bool hasNormalFreeGachaCount;
+    private uint normalFreeGachaCount_;
+    public bool HasNormalFreeGachaCount {
+      get { return hasNormalFreeGachaCount; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint NormalFreeGachaCount {
+      get { return normalFreeGachaCount_; }
+      set { normalFreeGachaCount_ = value; }
+    }
+
+    public const int MaxStaminaFieldNumber = 27;
+    private bool hasMaxStamina;
+    private uint maxStamina_;
+    public bool HasMaxStamina {
+      get { return hasMaxStamina; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint MaxStamina {
+      get { return maxStamina_; }
+      set { maxStamina_ = value; }
+    }
+
+    public const int MaxTicketFieldNumber = 28;
+    private bool hasMaxTicket;
+    private uint maxTicket_;
+    public bool HasMaxTicket {
+      get { return hasMaxTicket; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint MaxTicket {
+      get { return maxTicket_; }
+      set { maxTicket_ = value; }
+    }
+
+    public const int VipGemFieldNumber = 29;
+    private bool hasVipGem;
+    private uint vipGem_;
+    public bool HasVipGem {
+      get { return hasVipGem; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint VipGem {
+      get { return vipGem_; }
+      set { vipGem_ = value; }
+    }
+
+    public const int GoldGuildSkLvFieldNumber = 30;
+    private bool hasGoldGuildSkLv;
+    private uint goldGuildSkLv_;
+    public bool HasGoldGuildSkLv {
+      get { return hasGoldGuildSkLv; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint GoldGuildSkLv {
+      get { return goldGuildSkLv_; }
+      set { goldGuildSkLv_ = value; }
+    }
+
+    public const int ExpGuildSkLvFieldNumber = 31;
+    private bool hasExpGuildSkLv;
+    private uint expGuildSkLv_;
+    public bool HasExpGuildSkLv {
+      get { return hasExpGuildSkLv; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint ExpGuildSkLv {
+      get { return expGuildSkLv_; }
+      set { expGuildSkLv_ = value; }
+    }
+
+    public const int BpGuildSkLvFieldNumber = 32;
+    private bool hasBpGuildSkLv;
+    private uint bpGuildSkLv_;
+    public bool HasBpGuildSkLv {
+      get { return hasBpGuildSkLv; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint BpGuildSkLv {
+      get { return bpGuildSkLv_; }
+      set { bpGuildSkLv_ = value; }
+    }
+
+    public const int AtkGuildSkLvFieldNumber = 33;
+    private bool hasAtkGuildSkLv;
+    private uint atkGuildSkLv_;
+    public bool HasAtkGuildSkLv {
+      get { return hasAtkGuildSkLv; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint AtkGuildSkLv {
+      get { return atkGuildSkLv_; }
+      set { atkGuildSkLv_ = value; }
+    }
+
+    public const int HpGuildSkLvFieldNumber = 34;
+    private bool hasHpGuildSkLv;
+    private uint hpGuildSkLv_;
+    public bool HasHpGuildSkLv {
+      get { return hasHpGuildSkLv; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint HpGuildSkLv {
+      get { return hpGuildSkLv_; }
+      set { hpGuildSkLv_ = value; }
+    }
+
+    public const int DefGuildSkLvFieldNumber = 35;
+    private bool hasDefGuildSkLv;
+    private uint defGuildSkLv_;
+    public bool HasDefGuildSkLv {
+      get { return hasDefGuildSkLv; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint DefGuildSkLv {
+      get { return defGuildSkLv_; }
+      set { defGuildSkLv_ = value; }
+    }
+
+    /// <summary>
+    /// Stored as a 64-bit value. Its size comes from ComputeUInt64Size, so large values grow the
+    /// encoding.
+    /// </summary>
+    public const int TutorialFieldNumber = 36;
+    private bool hasTutorial;
+    private ulong tutorial_;
+    public bool HasTutorial {
+      get { return hasTutorial; }
+    }
+    [global::System.CLSCompliant(false)]
+    public ulong Tutorial {
+      get { return tutorial_; }
+      set { tutorial_ = value; }
+    }
+
+    /// <summary>
+    /// Repeated fields have no has-flag. An empty list adds nothing to SerializedSize, and each
+    /// element counts as its own tagged entry. Example: tag (42 &lt;&lt; 3) | 2 = 338.
+    /// </summary>
+    public const int CharacterListFieldNumber = 42;
+    /// <summary>
+    /// PopsicleList is the protobuf collection type. The list is exposed directly through
+    /// CharacterListList, so callers share this instance rather than a copy.
+    /// </summary>
+    private pbc::PopsicleList<global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER> characterList_ = new pbc::PopsicleList<global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER>();
+    public scg::IList<global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER> CharacterListList {
+      get { return characterList_; }
+    }
+    public int CharacterListCount {
+      get { return characterList_.Count; }
+    }
+    /// <summary>
+    /// Throws for an index outside 0 to CharacterListCount - 1, as the underlying list indexer
+    /// does.
+    /// </summary>
+    public global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER GetCharacterList(int index) {
+      return characterList_[index];
+    }
+
+    public const int CharacterBookFieldNumber = 43;
+    private pbc::PopsicleList<global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER_BOOK> characterBook_ = new pbc::PopsicleList<global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER_BOOK>();
+    public scg::IList<global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER_BOOK> CharacterBookList {
+      get { return characterBook_; }
+    }
+    public int CharacterBookCount {
+      get { return characterBook_.Count; }
+    }
+    public global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER_BOOK GetCharacterBook(int index) {
+      return characterBook_[index];
+    }
+
+    public const int AchievementListFieldNumber = 44;
+    private pbc::PopsicleList<global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_ACHIEVEMENT> achievementList_ = new pbc::PopsicleList<global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_ACHIEVEMENT>();
+    public scg::IList<global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_ACHIEVEMENT> AchievementListList {
+      get { return achievementList_; }
+    }
+    public int AchievementListCount {
+      get { return achievementList_.Count; }
+    }
+    public global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_ACHIEVEMENT GetAchievementList(int index) {
+      return achievementList_[index];
+    }
+
+    public const int HousingItemListFieldNumber = 45;
+    private pbc::PopsicleList<global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_HOUSING_ITEM> housingItemList_ = new pbc::PopsicleList<global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_HOUSING_ITEM>();
+    public scg::IList<global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_HOUSING_ITEM> HousingItemListList {
+      get { return housingItemList_; }
+    }
+    public int HousingItemListCount {
+      get { return housingItemList_.Count; }
+    }
+    public global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_HOUSING_ITEM GetHousingItemList(int index) {
+      return housingItemList_[index];
+    }
+
+    public const int DeckListFieldNumber = 46;
+    /// <summary>
+    /// This element type lives at namespace level (AC.S_DECK), unlike the nested Types.S_* element
+    /// types of the other lists.
+    /// </summary>
+    private pbc::PopsicleList<global::AC.S_DECK> deckList_ = new pbc::PopsicleList<global::AC.S_DECK>();
+    public scg::IList<global::AC.S_DECK> DeckListList {
+      get { return deckList_; }
+    }
+    public int DeckListCount {
+      get { return deckList_.Count; }
+    }
+    public global::AC.S_DECK GetDeckList(int index) {
+      return deckList_[index];
+    }
+
+    public const int BuffListFieldNumber = 47;
+    private pbc::PopsicleList<global::AC.S_BUFF> buffList_ = new pbc::PopsicleList<global::AC.S_BUFF>();
+    public scg::IList<global::AC.S_BUFF> BuffListList {
+      get { return buffList_; }
+    }
+    public int BuffListCount {
+      get { return buffList_.Count; }
+    }
+    public global::AC.S_BUFF GetBuffList(int index) {
+      return buffList_[index];
+    }
+
+    public const int ItemListFieldNumber = 48;
+    private pbc::PopsicleList<global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_ITEM> itemList_ = new pbc::PopsicleList<global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_ITEM>();
+    public scg::IList<global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_ITEM> ItemListList {
+      get { return itemList_; }
+    }
+    public int ItemListCount {
+      get { return itemList_.Count; }
+    }
+    public global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_ITEM GetItemList(int index) {
+      return itemList_[index];
+    }
+
+    /// <summary>
+    /// Field 49 follows the repeated fields 42 to 48. SerializedSize keeps the same field-number
+    /// order.
+    /// </summary>
+    public const int CubeFieldNumber = 49;
+    private bool hasCube;
+    private uint cube_;
+    public bool HasCube {
+      get { return hasCube; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint Cube {
+      get { return cube_; }
+      set { cube_ = value; }
+    }
+
+    public const int PCubeFieldNumber = 50;
+    private bool hasPCube;
+    private uint pCube_;
+    public bool HasPCube {
+      get { return hasPCube; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint PCube {
+      get { return pCube_; }
+      set { pCube_ = value; }
+    }
+
+    public const int UCubeFieldNumber = 51;
+    private bool hasUCube;
+    private uint uCube_;
+    public bool HasUCube {
+      get { return hasUCube; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint UCube {
+      get { return uCube_; }
+      set { uCube_ = value; }
+    }
+
+    public const int DailyInitTimeFieldNumber = 52;
+    private bool hasDailyInitTime;
+    private uint dailyInitTime_;
+    public bool HasDailyInitTime {
+      get { return hasDailyInitTime; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint DailyInitTime {
+      get { return dailyInitTime_; }
+      set { dailyInitTime_ = value; }
+    }
+
+    public const int WBossNextPlayTimeFieldNumber = 53;
+    private bool hasWBossNextPlayTime;
+    private uint wBossNextPlayTime_;
+    public bool HasWBossNextPlayTime {
+      get { return hasWBossNextPlayTime; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint WBossNextPlayTime {
+      get { return wBossNextPlayTime_; }
+      set { wBossNextPlayTime_ = value; }
+    }
+
+    /// <summary>
+    /// Only Result is required at this level. Each element of every repeated list must also report
+    /// IsInitialized. An empty list never fails this check.
+    /// </summary>
+    public override bool IsInitialized {
+      get {
+        // A message without Result is rejected, even when all of its lists are valid.
+        if (!hasResult) return false;
+        foreach (global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER element in CharacterListList) {
+          if (!element.IsInitialized) return false;
+        }
+        foreach (global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER_BOOK element in CharacterBookList) {
+          if (!element.IsInitialized) return false;
+        }
+        foreach (global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_ACHIEVEMENT element in AchievementListList) {
+          if (!element.IsInitialized) return false;
+        }
+        foreach (global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_HOUSING_ITEM element in HousingItemListList) {
+          if (!element.IsInitialized) return false;
+        }
+        foreach (global::AC.S_DECK element in DeckListList) {
+          if (!element.IsInitialized) return false;
+        }
+        foreach (global::AC.S_BUFF element in BuffListList) {
+          if (!element.IsInitialized) return false;
+        }
+        foreach (global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_ITEM element in ItemListList) {
+          if (!element.IsInitialized) return false;
+        }
+        return true;
+      }
+    }
+
+    /// <summary>
+    /// Sums the encoded size of every present field, then stores the total. Later calls return the
+    /// cached number without walking the lists again.
+    /// </summary>
+    public override int SerializedSize {
+      get {
+        int size = memoizedSerializedSize;
+        // Fast path. Once a size has been computed, changes made through the setters are not
+        // reflected here.
+        if (size != -1) return size;
+
+        size = 0;
+        if (hasResult) {
+          // Enum size is the tag byte plus the varint of the integer value of Result. For a code
+          // below 128 that is 2 bytes.
+          size += pb::CodedOutputStream.ComputeEnumSize(1, (int) Result);
+        }
+        if (hasLoginRewardDay) {
+          // An int32 is written as a varint. A negative LoginRewardDay is sign-extended and takes
+          // 10 value bytes.
+          size += pb::CodedOutputStream.ComputeInt32Size(2, LoginRewardDay);
+        }
+        if (hasLoginReward) {
+          size += pb::CodedOutputStream.ComputeBoolSize(3, LoginReward);
+        }
+        if (hasNick) {
+          size += pb::CodedOutputStream.ComputeStringSize(4, Nick);
+        }
+        if (hasCharSlot) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(5, CharSlot);
+        }
+        if (hasItemSlot) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(6, ItemSlot);
+        }
+        if (hasGold) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(7, Gold);
+        }
+        if (hasFriendPoint) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(8, FriendPoint);
+        }
+        if (hasStamina) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(9, Stamina);
+        }
+        if (hasTicket) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(10, Ticket);
+        }
+        if (hasLeaderSerial) {
+          size += pb::CodedOutputStream.ComputeUInt64Size(11, LeaderSerial);
+        }
+        if (hasCurrentDeckId) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(12, CurrentDeckId);
+        }
+        if (hasDeckNum) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(13, DeckNum);
+        }
+        if (hasStaminaLastGenTime) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(14, StaminaLastGenTime);
+        }
+        if (hasTicketLastGenTime) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(15, TicketLastGenTime);
+        }
+        if (hasMailNum) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(16, MailNum);
+        }
+        if (hasServerTime) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(17, ServerTime);
+        }
+        if (hasGainFriendPoint) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(18, GainFriendPoint);
+        }
+        if (hasAccountLv) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(19, AccountLv);
+        }
+        if (hasAccountExp) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(20, AccountExp);
+        }
+        if (hasTitleId) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(21, TitleId);
+        }
+        if (hasGuildGuid) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(22, GuildGuid);
+        }
+        if (hasPremiumFreeGachaDate) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(23, PremiumFreeGachaDate);
+        }
+        if (hasNormalFreeGachaDate) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(24, NormalFreeGachaDate);
+        }
+        if (hasNormalFreeGachaLastDate) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(25, NormalFreeGachaLastDate);
+        }
+        if (hasNormalFreeGachaCount) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(26, NormalFreeGachaCount);
+        }
+        if (hasMaxStamina) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(27, MaxStamina);
+        }
+        if (hasMaxTicket) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(28, MaxTicket);
+        }
+        if (hasVipGem) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(29, VipGem);
+        }
+        if (hasGoldGuildSkLv) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(30, GoldGuildSkLv);
+        }
+        if (hasExpGuildSkLv) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(31, ExpGuildSkLv);
+        }
+        if (hasBpGuildSkLv) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(32, BpGuildSkLv);
+        }
+        if (hasAtkGuildSkLv) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(33, AtkGuildSkLv);
+        }
+        if (hasHpGuildSkLv) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(34, HpGuildSkLv);
+        }
+        if (hasDefGuildSkLv) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(35, DefGuildSkLv);
+        }
+        if (hasTutorial) {
+          size += pb::CodedOutputStream.ComputeUInt64Size(36, Tutorial);
+        }
+        // One length-delimited entry per element. Each entry adds the element's own
+        // SerializedSize, its length prefix and a 2-byte tag (338 needs two varint bytes).
+        foreach (global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER element in CharacterListList) {
+          size += pb::CodedOutputStream.ComputeMessageSize(42, element);
+        }
+        foreach (global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER_BOOK element in CharacterBookList) {
+          size += pb::CodedOutputStream.ComputeMessageSize(43, element);
+        }
+        foreach (global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_ACHIEVEMENT element in AchievementListList) {
+          size += pb::CodedOutputStream.ComputeMessageSize(44, element);
+        }
+        foreach (global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_HOUSING_ITEM element in HousingItemListList) {
+          size += pb::CodedOutputStream.ComputeMessageSize(45, element);
+        }
+        foreach (global::AC.S_DECK element in DeckListList) {
+          size += pb::CodedOutputStream.ComputeMessageSize(46, element);
+        }
+        foreach (global::AC.S_BUFF element in BuffListList) {
+          size += pb::CodedOutputStream.ComputeMessageSize(47, element);
+        }
+        foreach (global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_ITEM element in ItemListList) {
+          size += pb::CodedOutputStream.ComputeMessageSize(48, element);
+        }
+        if (hasCube) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(49, Cube);
+        }
+        if (hasPCube) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(50, PCube);
+        }
+        if (hasUCube) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(51, UCube);
+        }
+        if (hasDailyInitTime) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(52, DailyInitTime);
+        }
+        if (hasWBossNextPlayTime) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(53, WBossNextPlayTime);
+        }
+        // Cached only after every present field has been added, so a partial total is never
+        // stored.
+        memoizedSerializedSize = size;
+        return size;
+      }
+    }
+
+    /// <summary>
+    /// Names sorted in ordinal string order (for example "CharSlot" comes before "CharacterBook").
+    /// Entries pair index-for-index with _pACCOUNTLOGINACKFieldTags, so reordering one array
+    /// requires reordering the other.
+    /// </summary>
+    static readonly string[] _pACCOUNTLOGINACKFieldNames = new string[] { "AccountExp", "AccountLv", "AchievementList", "AtkGuildSkLv", "BpGuildSkLv", "BuffList", "CharSlot", "CharacterBook", "CharacterList", "Cube", "CurrentDeckId", "DailyInitTime", "DeckList", "DeckNum", "DefGuildSkLv", "ExpGuildSkLv", "FriendPoint", "GainFriendPoint", "Gold", "GoldGuildSkLv", "GuildGuid", "HousingItemList", "HpGuildSkLv", "ItemList", "ItemSlot", "LeaderSerial", "LoginReward", "LoginRewardDay", "MailNum", "MaxStamina", "MaxTicket", "Nick", "NormalFreeGachaCount", "NormalFreeGachaDate", "NormalFreeGachaLastDate", "PCube", "PremiumFreeGachaDate", "Result", "ServerTime", "Stamina", "StaminaLastGenTime", "Ticket", "TicketLastGenTime", "TitleId", "Tutorial", "UCube", "VipGem", "WBossNextPlayTime" };
+    /// <summary>
+    /// Each entry is (field number &lt;&lt; 3) | wire type for the name at the same index. For
+    /// example, "AccountExp" is field 20 varint: 20 &lt;&lt; 3 = 160. "AchievementList" is field 44
+    /// length-delimited: (44 &lt;&lt; 3) | 2 = 354.
+    /// </summary>
+    static readonly uint[] _pACCOUNTLOGINACKFieldTags = new uint[] { 160, 152, 354, 264, 256, 378, 40, 346, 338, 392, 96, 416, 370, 104, 280, 248, 64, 144, 56, 240, 176, 362, 272, 386, 48, 88, 24, 16, 128, 216, 224, 34, 208, 192, 200, 400, 184, 8, 136, 72, 112, 80, 120, 168, 288, 408, 232, 424 };
+
+    /// <summary>
+    /// Every call returns the same frozen instance.
+    /// </summary>
+    public static P_ACCOUNT_LOGIN_ACK DefaultInstance {
+      get { return defaultInstance; }
+    }
+
+    public override P_ACCOUNT_LOGIN_ACK DefaultInstanceForType {
+      get { return DefaultInstance; }
+    }
+
+    protected override P_ACCOUNT_LOGIN_ACK ThisMessage {
+      get { return this; }
+    }
+
+    /// <summary>
+    /// Runs once per AppDomain, before the first use of the type.
+    /// </summary>
+    static P_ACCOUNT_LOGIN_ACK() {
+      // MakeReadOnly freezes the default instance so it can be shared.
+      defaultInstance = new P_ACCOUNT_LOGIN_ACK().MakeReadOnly();
+      // The comparison result is discarded. The line exists to touch
+      // global::AC.Protocol.Descriptor, which forces that class's static initialization to run
+      // when this type is first used.
+      object.ReferenceEquals(global::AC.Protocol.Descriptor, null);
+    }
+  }
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+[System.Serializable]
+public class FSMLookMode
+{
+	public Constants.LookType Type;
+}

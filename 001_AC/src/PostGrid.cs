@@ -1,0 +1,318 @@
+using WelviVik;
+using AC;
+using System;
+
+public class PostGrid : GridBase
+{
+
+
+	public PostGrid()
+	{
+	}
+
+	private UILabel m_lblForm;
+	private UILabel m_lblExpireDate;
+	private UISprite m_sprThumbnail;
+	private UISprite m_sprNew;
+
+	private P_MAIL_LIST_ACK.Types.S_MAIL m_MailObject; // Server로 부터 받은 Mail 1건.
+
+	public P_MAIL_LIST_ACK.Types.S_MAIL MailObject
+	{
+		get { return m_MailObject; }
+	}
+
+	private String LogTag = "PostGrid : {0}";
+
+	private void Awake()
+	{
+		// SetPostInfo can run before Awake, so both load the child references lazily, and only
+		// once.
+		if (null == m_lblForm)
+		{
+			Load();
+		}
+	}
+
+	public void Load()
+	{
+		m_lblForm         = transform.FindChild("LabelForm").GetComponent<UILabel>();
+		m_lblExpireDate   = transform.FindChild("LabelItem").GetComponent<UILabel>();
+		m_sprThumbnail    = transform.FindChild("PostKey").GetComponent<UISprite>();
+		m_sprNew          = transform.FindChild("New").GetComponent<UISprite>();
+		gameObject.SetActive(true);
+	}
+
+	public void SetPostInfo(P_MAIL_LIST_ACK.Types.S_MAIL mailObj)
+	{
+		// The cast to object forces a reference null check, so no overloaded == on the message
+		// type can run here.
+		if (null == (object)mailObj) { return; }
+		if (null == m_lblForm)
+		{
+			Load();
+		}
+
+		m_MailObject = mailObj;
+
+		// Mail with no attachment type or no body code uses the item-based template, with the GM
+		// tag as {0} and TEST MAIL as {1}.
+		if (mailObj.AttachId == 0 || mailObj.BodyCode == 0)
+		{
+			m_lblForm.text = string.Format( KoreanFormatInfo.CurrentInfo, GetStringEachType(mailObj), "[9cdd00]GM[-]", "[e6991a]TEST MAIL[-]");
+		}
+		else
+		{
+			m_lblForm.text = GetMailString(mailObj);
+		}
+
+		m_lblExpireDate.text = mailObj.ArrivalTime.ToString();
+		m_sprThumbnail.atlas = MonoSingleton<UIManager>.Instance.GetAtlas(MonoSingleton<UIManager>.Instance.GetRewardAtlasName((ERewardType)mailObj.AttachId, mailObj.AttachCount));
+		m_sprThumbnail.spriteName = MonoSingleton<UIManager>.Instance.GetRewardSpriteName((ERewardType)mailObj.AttachId, mailObj.AttachCount);
+
+		// Only body codes up to 1000 have the three-day limit. Higher codes show the no-time-limit
+		// text.
+		if (m_MailObject.BodyCode <= 1000)
+		{
+			DateTime dtCurTime = MonoSingleton<TimeManager>.Instance.GetCurrentServerTime();
+			// Mail expires three days after ArrivalTime, a Unix timestamp, measured against server
+			// time rather than device time. Example: arrival 2 days 5 hours ago leaves a gap of 19
+			// hours.
+			long lTimeGap = MonoSingleton<TimeManager>.Instance.UnixTimeStampToDateTime( mailObj.ArrivalTime).AddDays( 3).Ticks - dtCurTime.Ticks;
+			// A negative gap means the three days have passed, so the row shows the expiration
+			// text instead of a countdown.
+			if (0 > lTimeGap)
+			{
+				m_lblExpireDate.text = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Post_Expiration);
+			}
+			else
+			{
+				TimeSpan elapseTimeSpan = new TimeSpan(lTimeGap);
+				// Seconds are dropped, so a gap of 19h 30m 45s shows as 0 days, 19 hours, 30
+				// minutes.
+				m_lblExpireDate.text = string.Format( MonoSingleton<UIManager>.Instance.GetUIString( 60132), elapseTimeSpan.Days, elapseTimeSpan.Hours, elapseTimeSpan.Minutes);
+			}
+		}
+		else
+		{
+			m_lblExpireDate.text = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Post_NoTimeLimit);
+		}
+	}
+
+	private string GetMailString(P_MAIL_LIST_ACK.Types.S_MAIL mailObj)
+	{
+		if (null == (object)mailObj) { return null; }
+
+		int mailStringId = 0;
+		switch( (EMailCode)mailObj.BodyCode)
+		{
+			case EMailCode.EMC_ATTENDANCE_PRESENT:
+				mailStringId = 60670;
+			break;
+			case EMailCode.EMC_ACHIEVEMENT:
+				mailStringId = 60671;
+			break;
+			case EMailCode.EMC_ATTENDANCE_VIP:
+				mailStringId = 60737;
+			break;
+			case EMailCode.EMC_CHARACTER_COLLECTION:
+				mailStringId = 60738;
+			break;
+			case EMailCode.EMC_TUTORIAL_REWARD:
+				mailStringId = 60858;
+			break;
+			case EMailCode.EMC_STORY_STAGE_REWARD:
+				mailStringId = 60929;
+			break;
+			case EMailCode.EMC_FACEBOOK:
+				mailStringId = 60993;
+			break;
+			case EMailCode.EMC_TOWER:
+				mailStringId = 61589;
+				break;
+			case EMailCode.EMC_GUILD_RAID:
+				mailStringId = 61719;
+			break;
+			case EMailCode.EMC_COUPON:
+				mailStringId = 60739;
+			break;
+			case EMailCode.EMC_PROMOTION:
+				mailStringId = 60740;
+			break;
+			case EMailCode.EMC_THANK_PRESENT:
+				mailStringId = 60672;
+			break;
+			case EMailCode.EMC_APOLOGIZE_PRESENT:
+				mailStringId = 60994;
+			break;
+			case EMailCode.EMC_SYSTEM_FAULT_PRESENT:
+				mailStringId = 60673;
+			break;
+			case EMailCode.EMC_SYSTEM_SHAKY_PRESENT:
+				mailStringId = 60995;
+			break;
+			case EMailCode.EMC_MAINTAIN:
+				mailStringId = 60674;
+			break;
+			case EMailCode.EMC_CS_CENTER:
+				mailStringId = 60996;
+			break;
+			case EMailCode.EMC_UPDATE_EVENT:
+				mailStringId = 60675;
+			break;
+			case EMailCode.EMC_EVENT_PRESENT:
+				mailStringId = 60676;
+			break;
+			case EMailCode.EMC_EVENT_COMMUNITY_PRESENT:
+				mailStringId = 60997;
+			break;
+			case EMailCode.EMC_EVENT_GUERRILLA_PRESENT:
+				mailStringId = 60998;
+			break;
+			case EMailCode.EMC_EVENT_TARGET_PRESENT:
+				mailStringId = 60999;
+			break;
+			case EMailCode.EMC_EVENT_MASTER_PRESENT:
+				mailStringId = 61000;
+			break;
+			case EMailCode.EMC_EVENT_QUEST_PRESENT:
+				mailStringId = 61001;
+			break;
+			case EMailCode.EMC_EVENT_CAFE_PRESENT:
+				mailStringId = 61002;
+			break;
+			case EMailCode.EMC_EVENT_CHAR_PRESENT:
+				mailStringId = 61003;
+			break;
+			case EMailCode.EMC_ANNIVERSARY_100:
+				mailStringId = 61004;
+			break;
+			case EMailCode.EMC_CONNECT_PRESENT:
+				mailStringId = 61005;
+			break;
+			case EMailCode.EMC_CM_PUDDING_PRESENT:
+				mailStringId = 61006;
+			break;
+			case EMailCode.EMC_ANNIVERSARY_365:
+				mailStringId = 61007;
+			break;
+			case EMailCode.EMC_IAB_GEM:
+				mailStringId = 61071;
+			break;
+			case EMailCode.EMC_IAB_PACKAGE:
+				mailStringId = 35326;
+			break;
+			case EMailCode.EMC_IAB_DAILY_GEM:
+				mailStringId = 61056;
+			break;
+			case EMailCode.EMC_IAB_BEGINNER_PACKAGE:
+				mailStringId = 61057;
+			break;
+			case EMailCode.EMC_IAB_1PLUS1_C_PACKAGE:
+				mailStringId = 61058;
+			break;
+			case EMailCode.EMC_IAB_1PLUS1_B_PACKAGE:
+				mailStringId = 61059;
+			break;
+			case EMailCode.EMC_IAB_1PLUS1_A_PACKAGE:
+				mailStringId = 61060;
+			break;
+			case EMailCode.EMC_IAB_GOLD_PACKAGE:
+				mailStringId = 61061;
+			break;
+			case EMailCode.EMC_IAB_STAMINA_PACKAGE:
+				mailStringId = 61062;
+			break;
+			case EMailCode.EMC_IAB_GOLD_STAMINA_PACKAGE:
+				mailStringId = 61063;
+			break;
+			case EMailCode.EMC_IAB_LIGHT_PACKAGE:
+				mailStringId = 61064;
+			break;
+			case EMailCode.EMC_IAB_DARK_PACKAGE:
+				mailStringId = 61065;
+			break;
+			case EMailCode.EMC_IAB_FIRE_PACKAGE:
+				mailStringId = 61066;
+			break;
+			case EMailCode.EMC_IAB_ICE_PACKAGE:
+				mailStringId = 61067;
+			break;
+			case EMailCode.EMC_IAB_NATURE_PACKAGE:
+				mailStringId = 61068;
+			break;
+			case EMailCode.EMC_IAB_ARMOR_PACKAGE:
+				mailStringId = 61069;
+			break;
+			case EMailCode.EMC_IAB_WEAPON_PACKAGE:
+				mailStringId = 61070;
+			break;
+			case EMailCode.EMC_GM_GIFT:
+				mailStringId = 61072;
+			break;
+			// An unlisted body code yields null, so the row shows no title.
+			default:
+				return null;
+		}
+
+		String rewardString = String.Empty;
+		switch( (ERewardType)mailObj.AttachId)
+		{
+			case ERewardType.ERT_CHARACTER:
+			case ERewardType.ERT_ITEM:
+			case ERewardType.ERT_HOUSING_ITEM:
+			case ERewardType.ERT_STORY_PAGE:
+			case ERewardType.ERT_EVOLUTIONSTONE:
+				// Single-unit reward types name the reward by its AttachCount value and always
+				// pass 1 as the count argument.
+				rewardString = string.Format( KoreanFormatInfo.CurrentInfo, MonoSingleton<UIManager>.Instance.GetUIString(mailStringId), MonoSingleton<UIManager>.Instance.GetRewardStringWithoutCount((ERewardType)mailObj.AttachId, mailObj.AttachCount), 1);
+			break;
+			default:
+				// Other types use the generic reward name (count 0) and pass AttachCount as the
+				// count argument.
+				rewardString = string.Format( KoreanFormatInfo.CurrentInfo, MonoSingleton<UIManager>.Instance.GetUIString(mailStringId), MonoSingleton<UIManager>.Instance.GetRewardStringWithoutCount((ERewardType)mailObj.AttachId, 0), mailObj.AttachCount);
+			break;
+		}
+
+		return rewardString;
+	}
+
+	public void OnClickReceive()
+	{
+		// Nothing happens when no mail is bound or the reward type cannot be received now.
+		if (null == (object)m_MailObject || !MonoSingleton<UIManager>.Instance.PossibleReceiveReward((ERewardType)m_MailObject.AttachId)) { return; }
+
+		// BodyCode is reused as the EGainPlace value, so the two enums must share numbering. It is
+		// stored before either branch so that later handling of the claim can read it.
+		MonoSingleton<PostManager>.Instance.SelectedEmailType = (EGainPlace)m_MailObject.BodyCode;
+
+		// Mail with AttachId 1211 is not claimed here. The selection window gets the whole mail
+		// and handles the claim.
+		if (m_MailObject.AttachId == 1211)
+		{
+			MonoSingleton<UIManager>.Instance.RewardSelectWindow.Open(m_MailObject);
+		}
+		else
+		{
+			MonoSingleton<NetworkManager>.Instance.RequestMailRecv( m_MailObject.Serial, m_MailObject.AttachId, 0);
+		}
+	}
+
+	
+	public void SetActive(bool bActive) { base.gameObject.SetActive( bActive ); }
+	public void SetActiveNew(bool bActive) { m_sprNew.gameObject.SetActive( bActive ); }
+	/// <summary>
+	/// The "new" state lives only in the New sprite's active flag.
+	/// </summary>
+	public bool IsNew() { return m_sprNew.gameObject.activeSelf; }
+
+	private string GetStringEachType(P_MAIL_LIST_ACK.Types.S_MAIL mailObj)
+	{
+		ItemInfo item = MonoSingleton<ItemManager>.Instance.GetItemInfo( mailObj.AttachId);
+		// Returns null when AttachId is not a known item. Any known item gets the same string
+		// 60100.
+		if (null == item) { return null; }
+
+		return MonoSingleton<UIManager>.Instance.GetUIString(60100);
+	}
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+/// <summary>
+/// Skip simply closes the window.
+/// </summary>
+public class PrologWindow : BaseWindow {
+    public void OnClickSkip()
+    {
+        Close();
+    }
+}
