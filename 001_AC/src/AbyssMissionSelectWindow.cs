@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Constants;
+using static Constants;
 
 /// <summary>
 /// Lets the player pick a mission for one expedition slot, filtered by the difficulty stored in

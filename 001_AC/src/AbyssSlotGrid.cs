@@ -1,6 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Constants;
+using static Constants;
 
 /// <summary>
 /// One expedition slot: locked, empty (ready to start) or running, with countdown, skip, cancel and

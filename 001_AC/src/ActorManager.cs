@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 using System.Collections;
 using System.Collections.Generic;
 using System;
-using Constants;
+using static Constants;
 using Google.ProtocolBuffers.Collections;
 using AnimationOrTween;
 

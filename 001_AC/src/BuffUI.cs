@@ -1,5 +1,4 @@
 using UnityEngine;
-using Attribute;
 
 /// <summary>
 /// 버프 세부 정보

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using Attribute;
 
 /// <summary>
 /// 화면 우측 상단에 버프 관리

@@ -1,4 +1,3 @@
-using GameStruct;
 
 public class CameraModeWindow : BaseWindow
 {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using ProtocolBuffer.Data;
 
 /// <summary>
 /// One cell of the variation list: thumbnail, grade frame, and a lock over mutation types the

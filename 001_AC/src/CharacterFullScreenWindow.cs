@@ -1,4 +1,3 @@
-using NetworkLibrary.NetworkLibrary.PacketLth;
 using UnityEngine;
 
 public class CharacterFullScreenWindow : BaseWindow

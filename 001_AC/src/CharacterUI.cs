@@ -3,8 +3,6 @@ using UnityEngine;
 using System;
 
 using AC;
-using Data;
-using NaClTypes;
 
 /// <summary>
 /// Hero or evolution-stone tile; only one of CharacterInfo, PUserDetail or PEvoStone is set by each

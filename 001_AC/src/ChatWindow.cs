@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using System.Collections.Generic;
-using ProtocolBuffer;
 
 /// <summary>
 /// Chat window with two tabs, Normal and Guild; each tab keeps its own text list, scroll bar and

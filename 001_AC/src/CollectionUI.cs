@@ -1,5 +1,4 @@
 using UnityEngine;
-using ProtocolBuffer.Data;
 
 /// <summary>
 /// One collection slot: frame, star grade, mastery mark, name and thumbnail, which is greyed out

@@ -1,6 +1,6 @@
 using System.Collections;
 using UnityEngine;
-using Constants;
+using static Constants;
 
 public class EventListWindow : BaseWindow
 {

@@ -2,7 +2,7 @@ using UnityEngine;
 
 using System.Collections;
 
-using Constants;
+using static Constants;
 using AC;
 
 /// <summary>

@@ -1,6 +1,6 @@
 using System;
 using UnityEngine;
-using Constants;
+using static Constants;
 
 /// <summary>
 /// One row of evolution cost data. It is parsed from string columns in Column order.

@@ -6,7 +6,6 @@ using GooglePlayGames;
 using GooglePlayGames.BasicApi;
 using GooglePlayGames.BasicApi.SavedGame;
 
-using Prime31;
 
 public class GPGSManager : MonoSingleton<GPGSManager> {
 

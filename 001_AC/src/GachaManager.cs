@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 
-using Soul;
 using AC;
 
 [Author("Alex Doe", When = "2015/02/24")]

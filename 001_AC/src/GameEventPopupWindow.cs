@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Constants;
+using static Constants;
 
 public class GameEventPopupWindow : BaseWindow
 {

@@ -2,7 +2,6 @@ using UnityEngine;
 
 using Milerex.Network;
 using AC;
-using MobileC;
 
 public partial class GamePeerListener : UnityPeerListener
 {

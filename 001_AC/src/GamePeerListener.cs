@@ -2,8 +2,6 @@
 
 using Milerex.Network;
 using WelviVik;
-using ACNetwork;
-using ACString;
 using AC;
 
 /// <summary>

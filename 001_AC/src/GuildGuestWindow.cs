@@ -1,5 +1,4 @@
 using AC;
-using AC.Network;
 using UnityEngine;
 
 /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using AC;
-using AC.Network;
 using UnityEngine;
 
 /// <summary>

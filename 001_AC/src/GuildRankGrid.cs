@@ -1,5 +1,5 @@
 using AC;
-using Constants;
+using static Constants;
 using System;
 using UnityEngine;
 

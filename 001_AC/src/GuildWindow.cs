@@ -1,7 +1,6 @@
 using AC;
 using System.Collections;
 using System.Collections.Generic;
-using MovementEffects;
 using UnityEngine;
 
 /// <summary>

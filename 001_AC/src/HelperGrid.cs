@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using AC;
-using UnityConstant;
 
 public class HelperGrid : GridBase
 {

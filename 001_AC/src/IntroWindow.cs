@@ -1,5 +1,4 @@
 using UnityEngine;
-using SNS;
 
 public class IntroWindow: BaseWindow {
 	private enum LogoType {

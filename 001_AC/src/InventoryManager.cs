@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using AC;
 using UnityEngine;
-using TMEnums;
 
 /// <summary>
 /// Holds the inventory's current selections, the candidate material lists and the sort state. It

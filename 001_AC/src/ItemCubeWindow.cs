@@ -1,8 +1,6 @@
 using UnityEngine;
 
 using AC;
-using CodeStage.AntiCheat.ObscuredTypes;
-using CodeStage.AntiCheat.Detectors;
 
 public class ItemCubeWindow : BaseWindow
 {

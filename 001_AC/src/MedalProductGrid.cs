@@ -1,6 +1,5 @@
 using UnityEngine;
 using WelviVik;
-using AC.Client;
 using AC;
 
 /// <summary>

@@ -1,5 +1,4 @@
 using UnityEngine;
-using AC.Client;
 using AC;
 
 /// <summary>

@@ -1,7 +1,6 @@
 using System;
 
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// Forwards Unity lifecycle calls to delegates that can be assigned. A null delegate is simply

@@ -1,5 +1,4 @@
 using AC;
-using AC.Sort;
 using System;
 using System.Collections.Generic;
 using UnityEngine;

@@ -1,5 +1,4 @@
 using UnityEngine;
-using SmartMath;
 using System.Collections.Generic;
 
 /// <summary>

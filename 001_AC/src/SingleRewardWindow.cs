@@ -1,6 +1,6 @@
 using UnityEngine;
 using System.Collections;
-using Constants;
+using static Constants;
 using WelviVik;
 
 /// <summary>

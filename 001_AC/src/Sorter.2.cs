@@ -2,8 +2,6 @@ using System;
 using WelviVik;
 using AC;
 using UnityEngine;
-using ACUserData;
-using NetResDataInfo;
 
 
 public partial class Sorter

@@ -1,8 +1,6 @@
 using WelviVik;
 using AC;
 using UnityEngine;
-using ACUserData;
-using NetResDataInfo;
 
 
 public partial class Sorter

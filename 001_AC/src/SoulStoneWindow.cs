@@ -1,4 +1,3 @@
-using DebugEnum;
 using UnityEngine;
 
 /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using BestHTTP.JSON;
 
 /// <summary>
 /// One stage button on the map, bound to the StageInfo for StageID.

@@ -1,6 +1,4 @@
 using UnityEngine;
-using Game;
-using TMNetwork;
 
 public class StatusResultWindow : BaseWindow
 {

@@ -1,5 +1,5 @@
 using AvoEx;
-using Constants;
+using static Constants;
 using UnityEngine;
 
 public class TestArenaSceneManager : BaseSceneManager

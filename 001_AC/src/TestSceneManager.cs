@@ -1,6 +1,4 @@
 using UnityEngine;
-using ACUI;
-using AETTest;
 
 public class TestSceneManager : BaseSceneManager
 {

@@ -1,7 +1,7 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-using Constants;
+using static Constants;
 
 /// <summary>
 /// One floor cell of the tower grid. SetInfo must run after Awake, since it relies on the child

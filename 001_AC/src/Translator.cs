@@ -1,5 +1,5 @@
 using UnityEngine;
-using Constants;
+using static Constants;
 
 /// <summary>
 /// Keeps a UILabel's localized text in sync, re-reading the string table every time the object is

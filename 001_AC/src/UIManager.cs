@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using WelviVik;
-using AC.Tutorial;
 using UnityEngine;
 
 /// <summary>

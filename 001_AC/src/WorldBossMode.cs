@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using AvoEx.EncryptType;
-using Protocols;
 
 public class WorldBossMode : InGameMode
 {
