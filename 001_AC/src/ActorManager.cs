@@ -2793,7 +2793,7 @@ public class ActorManager : MonoSingleton<ActorManager>
 		        MonoSingleton<StageManager>.Instance.MaxLevelReached = true;
 		    }
             character.Exp = (AvoEx.EncryptType.EncUInt)MonoSingleton<StatManager>.Instance.GetStartExp(
-                    character.Lv, champ ? Constants.ExpType.CHAMP : Constants.ExpType.MINIMON);
+                    character.Lv, champ ? Constants.ExpType.Champ : Constants.ExpType.Minimon);
 
 			AC.P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER_BOOK bookObject =
 			        MonoSingleton<CollectionManager>.Instance.GetDefaultBookObject(character.Id, true);

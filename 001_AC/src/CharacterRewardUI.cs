@@ -76,7 +76,7 @@ public class CharacterRewardUI : BaseWindow
 		if(actorInfo == null)
 			return;
 
-		Constants.ExpType expType = (champ)?Constants.ExpType.ExpType_Champ:Constants.ExpType.ExpType_Minimon;
+		Constants.ExpType expType = (champ)?Constants.ExpType.Champ:Constants.ExpType.Minimon;
 		
 		uint currentTotalExp = (uint)character.Exp+gainExp;
 		uint currentLevel = MonoSingleton<StatManager>.Instance.ComputeLevel(currentTotalExp, expType);

@@ -491,7 +491,7 @@ public class CompareItemWindow : BaseWindow
 		if (info == null)
 			return;
 
-		if (info.SoulStoneStatus == Constants.SoulStoneStatus.Possession)
+		if (info.SoulStoneStatus == Constants.SoulStoneStatus.Empty)
 		{
 			if (MonoSingleton<SoulStoneManager>.Instance.SoulStoneUpgradeCost > MonoSingleton<SoulStoneManager>.Instance.HaveSoulStoneEmpty(info.AttributeType, info.SoulStoneGrade))
 			{
@@ -508,7 +508,7 @@ public class CompareItemWindow : BaseWindow
 
 		// An owned stone opens the count picker, capped at the number of empty stones of the same
 		// attribute and grade; otherwise a yes/no popup sells exactly one.
-		if (info.SoulStoneStatus == Constants.SoulStoneStatus.Possession)
+		if (info.SoulStoneStatus == Constants.SoulStoneStatus.Empty)
 		{
 			SellItemParam sellItemParam = new SellItemParam();
 			sellItemParam.Name = MonoSingleton<UIManager>.Instance.GetUIString(info.Name, Constants.Language.Count);
@@ -564,7 +564,7 @@ public class CompareItemWindow : BaseWindow
 	{
 		SoulStoneInfo info = MonoSingleton<SoulStoneManager>.Instance.GetSoulStoneInfo(MonoSingleton<UIManager>.Instance.StatusWindow.InventoryManager.SelectedSoulStoneObject.Id);
 		
-		if (info.SoulStoneGrade >= Constants.SoulStoneType.Max)
+		if (info.SoulStoneGrade >= Constants.SoulStoneType.Count)
 			return;
 		
 		if (MonoSingleton<SoulStoneManager>.Instance.HaveSoulStoneEmpty(info.AttributeType, info.SoulStoneGrade) < MonoSingleton<SoulStoneManager>.Instance.SoulStoneUpgradeCost)

@@ -306,6 +306,7 @@ public static class Constants
         None = 0,
         Immediate = 1,      // 즉발형
         Collide = 2,         // 충돌형
+        Absolute = 3,        // 링크/동기 옵션: 실행 방식과 관계없이 붙는다
     }
 
     public enum SkillFactorRepeatType
@@ -1066,10 +1067,10 @@ public static class Constants
         Event = 2,
         Count = 3,
         /// <summary>
-        /// Count_UsingUI is 2, so the UI shows Normal and Daily only and leaves Event out; it also
+        /// Max is 2, so the UI shows Normal and Daily only and leaves Event out; it also
         /// shares the value 2 with Event.
         /// </summary>
-        Count_UsingUI = 2,
+        Max = 2,
     }
 
     public enum AchievementType

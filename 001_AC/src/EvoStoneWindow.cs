@@ -488,7 +488,7 @@ public class EvoStoneWindow : BaseWindow
             return;
 
         // Legend stones and higher cannot be combined any further.
-        if(stone_info.Grade >= ItemManager.Grade.Legend)
+        if(stone_info.Grade >= ItemManager.Grade.Legendary)
         {            
             UIManager.Instance.PopupWindow.Open(UIManager.Instance.GetUIString(StringTableId.UI_EvoStone_NoMoreUpgrade), PopupWindow.PopupType.OK);
             return;

@@ -243,7 +243,7 @@ public class FSMManager : MonoBehaviour
            	AddState(state);
 			
 			// m_AttackStateCount is never reset here, so each reload adds to the previous count.
-			if(state.StateID == FSMStateID.STATE_ATTACK || state.StateID == FSMStateID.STATE_ATTACK2 ||
+			if(state.StateID == FSMStateID.STATE_ATTACK1 || state.StateID == FSMStateID.STATE_ATTACK2 ||
 				state.StateID == FSMStateID.STATE_ATTACK3 || state.StateID == FSMStateID.STATE_ATTACK4)
 			    m_AttackStateCount ++;
 		}
@@ -455,7 +455,7 @@ public class FSMManager : MonoBehaviour
 	
 	public static bool IsAttackState(FSMStateID stateID)
 	{
-		return stateID == FSMStateID.STATE_ATTACK || stateID == FSMStateID.STATE_ATTACK2 ||
+		return stateID == FSMStateID.STATE_ATTACK1 || stateID == FSMStateID.STATE_ATTACK2 ||
 				stateID == FSMStateID.STATE_ATTACK3 || stateID == FSMStateID.STATE_ATTACK4;
 	}
 }

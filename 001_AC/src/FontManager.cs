@@ -45,10 +45,9 @@ public class FontManager : MonoSingleton<FontManager>
 
 	public void ChangeLanguage()
 	{
-		// Switching is skipped when no scene is set and in login and title download scenes.
+		// Switching is skipped when no scene is set and in the login scene, where the download runs.
 		if (MonoSingleton<GameManager>.Instance.CurrentScene != null &&
-			MonoSingleton<GameManager>.Instance.CurrentScene.sceneType != BaseSceneManager.SceneType.LOGIN && 
-			MonoSingleton<GameManager>.Instance.CurrentScene.sceneType != BaseSceneManager.SceneType.TITLE_DOWNLOAD)
+			MonoSingleton<GameManager>.Instance.CurrentScene.sceneType != BaseSceneManager.SceneType.LOGIN)
 			LoadFont(null);
 	}
 

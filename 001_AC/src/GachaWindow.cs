@@ -216,7 +216,7 @@ public class GachaWindow : BaseWindow {
 			itemInfo = MonoSingleton<ItemManager>.Instance.GetItemInfo(MonoSingleton<GachaManager>.Instance.ItemObject.Id);
 			cp.ItemInfo = itemInfo;
 			// Grade5 and higher items are announced; housing items never are.
-			if((int)itemInfo.Grade >= (int)Constants.ItemGradeType.Grade5)
+			if((int)itemInfo.Grade >= (int)ItemManager.Grade.Epic)
 			{
 				if((int)MonoSingleton<PostManager>.Instance.SelectedEmailType == (int)WelviVik.EGainPlace.EGP_EMPTY)
 				{

@@ -423,7 +423,7 @@ public partial class GamePeerListener : UnityPeerListener
                     MonoSingleton<EvoStoneManager>.Instance.RemoveSpirit
                         (
                         ack.WaterId == 1271 ? Constants.AttributeType.Nature :
-                        ack.WaterId == 1272 ? Constants.AttributeType.Ice :
+                        ack.WaterId == 1272 ? Constants.AttributeType.Cold :
                         ack.WaterId == 1273 ? Constants.AttributeType.Dark :
                         ack.WaterId == 1274 ? Constants.AttributeType.Light :
                                               Constants.AttributeType.Fire,

@@ -95,12 +95,12 @@ class GuildManager : MonoSingleton<GuildManager>
 		uint goldSkillLevel, uint expSkillLevel, uint bpSkillLevel,
 		uint damageSkillLevel, uint hpSkillLevel, uint defenseSkillLevel)
 	{
-		m_SkillLevels[(int)Constants.GuildSkillType.Gold] = goldSkillLevel;
-		m_SkillLevels[(int)Constants.GuildSkillType.Exp] = expSkillLevel;
-		m_SkillLevels[(int)Constants.GuildSkillType.Bp] = bpSkillLevel;
-		m_SkillLevels[(int)Constants.GuildSkillType.Damage] = damageSkillLevel;
-		m_SkillLevels[(int)Constants.GuildSkillType.Hp] = hpSkillLevel;
-		m_SkillLevels[(int)Constants.GuildSkillType.Defense] = defenseSkillLevel;
+		m_SkillLevels[(int)Constants.GuildSkillType.GoldIncrease] = goldSkillLevel;
+		m_SkillLevels[(int)Constants.GuildSkillType.ExpIncrease] = expSkillLevel;
+		m_SkillLevels[(int)Constants.GuildSkillType.BPIncrease] = bpSkillLevel;
+		m_SkillLevels[(int)Constants.GuildSkillType.DamageIncrease] = damageSkillLevel;
+		m_SkillLevels[(int)Constants.GuildSkillType.HPIncrease] = hpSkillLevel;
+		m_SkillLevels[(int)Constants.GuildSkillType.DefenseIncrease] = defenseSkillLevel;
 	}
 
 	public void ClearGuildSkilllevel()
@@ -123,22 +123,22 @@ class GuildManager : MonoSingleton<GuildManager>
 		uint goldSkillLevel, uint expSkillLevel, uint bpSkillLevel,
 		uint damageSkillLevel, uint hpSkillLevel, uint defenseSkillLevel)
 	{
-		return m_SkillLevels[(int)Constants.GuildSkillType.Gold] == goldSkillLevel &&
-		m_SkillLevels[(int)Constants.GuildSkillType.Exp] == expSkillLevel &&
-		m_SkillLevels[(int)Constants.GuildSkillType.Bp] == bpSkillLevel &&
-		m_SkillLevels[(int)Constants.GuildSkillType.Damage] == damageSkillLevel &&
-		m_SkillLevels[(int)Constants.GuildSkillType.Hp] == hpSkillLevel &&
-		m_SkillLevels[(int)Constants.GuildSkillType.Defense] == defenseSkillLevel;
+		return m_SkillLevels[(int)Constants.GuildSkillType.GoldIncrease] == goldSkillLevel &&
+		m_SkillLevels[(int)Constants.GuildSkillType.ExpIncrease] == expSkillLevel &&
+		m_SkillLevels[(int)Constants.GuildSkillType.BPIncrease] == bpSkillLevel &&
+		m_SkillLevels[(int)Constants.GuildSkillType.DamageIncrease] == damageSkillLevel &&
+		m_SkillLevels[(int)Constants.GuildSkillType.HPIncrease] == hpSkillLevel &&
+		m_SkillLevels[(int)Constants.GuildSkillType.DefenseIncrease] == defenseSkillLevel;
 	}
 
 	public bool IsSkillLevelUp()
 	{
-		return m_SkillLevels[(int)Constants.GuildSkillType.Gold] > 0 ||
-					m_SkillLevels[(int)Constants.GuildSkillType.Exp] > 0 ||
-					m_SkillLevels[(int)Constants.GuildSkillType.Bp] > 0 ||
-					m_SkillLevels[(int)Constants.GuildSkillType.Damage] > 0 ||
-					m_SkillLevels[(int)Constants.GuildSkillType.Hp] > 0 ||
-					m_SkillLevels[(int)Constants.GuildSkillType.Defense] != 0;
+		return m_SkillLevels[(int)Constants.GuildSkillType.GoldIncrease] > 0 ||
+					m_SkillLevels[(int)Constants.GuildSkillType.ExpIncrease] > 0 ||
+					m_SkillLevels[(int)Constants.GuildSkillType.BPIncrease] > 0 ||
+					m_SkillLevels[(int)Constants.GuildSkillType.DamageIncrease] > 0 ||
+					m_SkillLevels[(int)Constants.GuildSkillType.HPIncrease] > 0 ||
+					m_SkillLevels[(int)Constants.GuildSkillType.DefenseIncrease] != 0;
 	}
 
 	void LoadGuildLevelTable(string strPath)

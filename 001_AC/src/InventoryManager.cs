@@ -999,18 +999,6 @@ public class InventoryManager
                     m_lisMaterialObj.Sort(Sorter.SortCharacterLevel_Descending);
                 }
                 break;
-            // For RANK the flag is applied the other way round: ascending picks the descending
-            // rank comparer, and descending picks the ascending one.
-            case Constants.SortType.RANK:
-                if (ascending)
-                {
-                    m_lisMaterialObj.Sort(Sorter.SortCharacterRank_Descending);
-                }
-                else
-                {
-                    m_lisMaterialObj.Sort(Sorter.SortCharacterRank_Ascending);
-                }
-                break;
 		}
 
 		// The filters and the move-to-end run after sorting. The split lists are then rebuilt so

@@ -103,7 +103,7 @@ public class ItemManager : MonoSingleton<ItemManager>
 
 	public enum Option
 	{
-		Default = 0,
+		None = 0,
 		HP,           // 최대 HP 강화 수치
 		AP,           // 최대 BP, 강화 수치
 		Attack,           // 공격력 증가 수치

@@ -45,12 +45,12 @@ public class ItemPopupWindow : BaseWindow
         m_lblItemName.text = string.Format("{0}{1}", MonoSingleton<UIManager>.Instance.GetUIString(info.Name), MonoSingleton<UIManager>.Instance.GetUIString(GetIdItemType(info.Type)));
 
         // An option of NONE blanks its label so text from a previously shown item does not remain.
-        if ( info.Option01 != ItemManager.Option.NONE ) 
+        if ( info.Option01 != ItemManager.Option.None ) 
             m_lblItemInfo[(int)OPTION.OPTION_1].text = string.Format( MonoSingleton<UIManager>.Instance.GetItemOptionString(info.Option01), MonoSingleton<StatManager>.Instance.GetItemStat( info.Value01 ) );
         else
             m_lblItemInfo[(int)OPTION.OPTION_1].text = string.Empty;
         
-        if ( info.Option02 != ItemManager.Option.NONE )
+        if ( info.Option02 != ItemManager.Option.None )
             m_lblItemInfo[(int)OPTION.OPTION_2].text = string.Format( MonoSingleton<UIManager>.Instance.GetItemOptionString(info.Option02), MonoSingleton<StatManager>.Instance.GetItemStat( info.Value02 ) );
         else
             m_lblItemInfo[(int)OPTION.OPTION_2].text = string.Empty;

@@ -182,7 +182,7 @@ public class ItemUI : MonoBehaviour
 
         // Only usable stones show a count, taken from the manager for that attribute and grade
         // rather than from soulObj.
-        if ( soulInfo.SoulStoneStatus == SoulStoneInfo.Status.Able )
+        if ( soulInfo.SoulStoneStatus == Constants.SoulStoneStatus.Empty )
             m_lblReinf.text = "x" + MonoSingleton<SoulStoneManager>.Instance.HaveSoulStoneEmpty(soulInfo.AttributeType, soulInfo.SoulStoneGrade);
         else
             m_lblReinf.text = string.Empty;

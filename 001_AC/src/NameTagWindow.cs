@@ -84,11 +84,11 @@ public class NameTagWindow : BaseWindow
 		m_spNameRoots[3] = transform.Find("Minimon3").GetComponent<UISprite>();
 		m_spNameRoots[3].SetAnchor(GameObject.Find("Minimon3Position"));
 
-		// Child objects are named after the ten EquipPosition values from Ballon onward, so the
+		// Child objects are named after the ten EquipPosition values from Collection onward, so the
 		// enum's text must match the hierarchy names.
 		for(int i = 0;i < 10; ++i)
 		{
-			string name = string.Format("{0}",(ItemManager.EquipPosition)(ItemManager.EquipPosition.Ballon+i));
+			string name = string.Format("{0}",(ItemManager.EquipPosition)(ItemManager.EquipPosition.Collection+i));
 			Transform t = transform.Find(name);
 
 			// A missing child leaves its slot null, and a later SetActivateHousingNameTag on that

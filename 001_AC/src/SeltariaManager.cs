@@ -115,7 +115,7 @@ public class SeltariaManager : MonoSingleton<SeltariaManager>
 	/// </summary>
 	IEnumerator CoOnGetVersionInfoSuccess(bool isMaintenance, string maintenanceMsg, Dictionary<string, object> versionInfo)
 	{
-		while (MonoSingleton<GameManager>.Instance.CurrentScene.sceneType == BaseSceneManager.SceneType.NONE)
+		while (MonoSingleton<GameManager>.Instance.CurrentScene.sceneType == BaseSceneManager.SceneType.SCENE_COUNT)
 		{
 			yield return null;
 		}

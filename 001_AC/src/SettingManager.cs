@@ -217,8 +217,8 @@ public class SettingManager : MonoSingleton<SettingManager>
     public Constants.AutoType Auto                               // 자동전투 버프 (끄기, 보스전, 항상)
     {
         // Stored as the enum's int value, so reordering AutoType changes the meaning of saved
-        // values. The general default differs from the per-type defaults, which use AutoStart.
-        get { return (Constants.AutoType)GetInt(Key.Auto.ToString(), (int)Constants.AutoType.OnlyBossBattle); }
+        // values. The general default differs from the per-type defaults, which use Auto.
+        get { return (Constants.AutoType)GetInt(Key.Auto.ToString(), (int)Constants.AutoType.SemiAuto); }
         set
         {
             SetInt(Key.Auto.ToString(), (int)value);
@@ -227,7 +227,7 @@ public class SettingManager : MonoSingleton<SettingManager>
     }
     public Constants.AutoType Auto_Story                         // 자동전투 버프 / 자동전투 진행 여부 스토리 스테이지만
     {
-        get { return (Constants.AutoType)GetInt(Key.Auto_Story.ToString(), (int)Constants.AutoType.AutoStart); }        
+        get { return (Constants.AutoType)GetInt(Key.Auto_Story.ToString(), (int)Constants.AutoType.Auto); }        
         set
         {
             SetInt(Key.Auto_Story.ToString(), (int)value);
@@ -236,7 +236,7 @@ public class SettingManager : MonoSingleton<SettingManager>
     }
     public Constants.AutoType Auto_Arena                         // 자동전투 버프 / 자동전투 진행 여부 아레나 스테이지만
     {
-        get { return (Constants.AutoType)GetInt(Key.Auto_Arena.ToString(), (int)Constants.AutoType.AutoStart); }     
+        get { return (Constants.AutoType)GetInt(Key.Auto_Arena.ToString(), (int)Constants.AutoType.Auto); }     
         set
         {
             SetInt(Key.Auto_Arena.ToString(), (int)value);
@@ -245,7 +245,7 @@ public class SettingManager : MonoSingleton<SettingManager>
     }
     public Constants.AutoType Auto_Tower                         // 자동전투 버프 / 자동전투 진행 여부 무한의 대전 스테이지만
     {
-        get { return (Constants.AutoType)GetInt(Key.Auto_Tower.ToString(), (int)Constants.AutoType.AutoStart); }
+        get { return (Constants.AutoType)GetInt(Key.Auto_Tower.ToString(), (int)Constants.AutoType.Auto); }
         set
         {
             SetInt(Key.Auto_Tower.ToString(), (int)value);
@@ -254,7 +254,7 @@ public class SettingManager : MonoSingleton<SettingManager>
     }
     public Constants.AutoType Auto_WorldBoss                     // 자동전투 버프 / 자동전투 진행 여부 월드 보스 스테이지만
     {
-        get { return (Constants.AutoType)GetInt(Key.Auto_WorldBoss.ToString(), (int)Constants.AutoType.AutoStart); }
+        get { return (Constants.AutoType)GetInt(Key.Auto_WorldBoss.ToString(), (int)Constants.AutoType.Auto); }
         set
         {
             SetInt(Key.Auto_WorldBoss.ToString(), (int)value);
@@ -264,7 +264,7 @@ public class SettingManager : MonoSingleton<SettingManager>
 
     public Constants.AutoType Auto_GuildRaid                     // 자동전투 버프 / 자동전투 진행 여부 길드 레이드 스테이지만
     {
-        get { return (Constants.AutoType)GetInt(Key.Auto_GuildRaid.ToString(), (int)Constants.AutoType.AutoStart); }
+        get { return (Constants.AutoType)GetInt(Key.Auto_GuildRaid.ToString(), (int)Constants.AutoType.Auto); }
         set
         {
             SetInt(Key.Auto_GuildRaid.ToString(), (int)value);
@@ -274,7 +274,7 @@ public class SettingManager : MonoSingleton<SettingManager>
 
     public Constants.AutoType Auto_Week                     // 자동전투 버프 / 자동전투 진행 여부 요일 스테이지만
     {
-        get { return (Constants.AutoType)GetInt(Key.Auto_Week.ToString(), (int)Constants.AutoType.AutoStart); }
+        get { return (Constants.AutoType)GetInt(Key.Auto_Week.ToString(), (int)Constants.AutoType.Auto); }
         set
         {
             SetInt(Key.Auto_Week.ToString(), (int)value);
@@ -284,7 +284,7 @@ public class SettingManager : MonoSingleton<SettingManager>
 
     public Constants.StageDifficulty AbyssDifficulty                // 어비스 난이도
     {
-        get { return (Constants.StageDifficulty)GetInt(Key.AbyssDifficulty.ToString(), (int)Constants.StageDifficulty.First); }
+        get { return (Constants.StageDifficulty)GetInt(Key.AbyssDifficulty.ToString(), (int)Constants.StageDifficulty.Normal); }
         set
         {
             SetInt(Key.AbyssDifficulty.ToString(), (int)value);
@@ -293,12 +293,12 @@ public class SettingManager : MonoSingleton<SettingManager>
     }
 
     /// <summary>
-    /// Stored as a raw int rather than the enum. It uses the StageDifficulty.First value as its
+    /// Stored as a raw int rather than the enum. It uses the StageDifficulty.Normal value as its
     /// default.
     /// </summary>
     public int WeekStageDifficulty                  // MatchingResult_18_BuffStageExtremeMode
     {
-        get { return (GetInt(Key.WeekStageDifficulty.ToString(), (int)Constants.StageDifficulty.First)); }
+        get { return (GetInt(Key.WeekStageDifficulty.ToString(), (int)Constants.StageDifficulty.Normal)); }
         set
         {
             SetInt(Key.WeekStageDifficulty.ToString(), value);
@@ -453,7 +453,7 @@ public class SettingManager : MonoSingleton<SettingManager>
                     defaultLanguage = (int)Constants.Language.Japanese;
                     break;
                 case SystemLanguage.Chinese:
-                    defaultLanguage = (int)Constants.Language.Chinese;
+                    defaultLanguage = (int)Constants.Language.Chinese_TC;
                     break;
                 default:
                     defaultLanguage = (int)Constants.Language.English;

@@ -583,7 +583,7 @@ public class ShopItemUI : GridBase
         m_objFreeGachaLimit.SetActive(false);
 
         // 무료 뽑기가 아닌 경우 보여주지 않는다.
-        if (info.Group == ShopManager.GachaGroup.GROUP_NONE)
+        if (info.Group == ShopManager.Group.Default)
         {
             return;
         }
@@ -962,7 +962,7 @@ public class ShopItemUI : GridBase
         // PostManager may not exist yet, so it is compared through UnityEngine.Object before
         // resetting the selected email type.
         if ((UnityEngine.Object)MonoSingleton<PostManager>.Instance != (UnityEngine.Object)null)
-            MonoSingleton<PostManager>.Instance.SelectedEmailType = WelviVik.EGainPlace.NONE;
+            MonoSingleton<PostManager>.Instance.SelectedEmailType = WelviVik.EGainPlace.EGP_EMPTY;
         // A null m_shopInfo means the tile shows a store gem product from the Seltaria overload of
         // SetInfo.
         if (m_shopInfo != null)

@@ -564,4 +564,31 @@ public partial class Sorter
 		bool blockb = MonoSingleton<ActorManager>.Instance.IsBlock((ulong)b.Serial);   // 잠금여부
 		return SortCharacter(blocka, blockb, equipa, equipb, newa, newb, false, false, (uint)a.ELv, (uint)b.ELv, (ulong)a.Serial, (ulong)b.Serial, (uint)a.Id, (uint)b.Id, false);
 	}
+
+	// 재료 목록(상태창 인벤토리)에서 조건에 맞는 캐릭터를 순서를 지키며 뒤로 보낸다.
+	private static void MoveToEnd(System.Predicate<CharacterInfoWrapper> match)
+	{
+		System.Collections.Generic.List<CharacterInfoWrapper> list = MonoSingleton<UIManager>.Instance.StatusWindow.InventoryManager.SortedMaterialList;
+		System.Collections.Generic.List<CharacterInfoWrapper> moved = list.FindAll(match);
+		list.RemoveAll(match);
+		list.AddRange(moved);
+	}
+
+	// 편성중인 캐릭터는 뒤로
+	public static void FilterActorTeam()
+	{
+		MoveToEnd(x => MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped((ulong)x.Serial));
+	}
+
+	// 어비스에 나간 캐릭터는 뒤로
+	public static void FilterActorAbyss()
+	{
+		MoveToEnd(x => MonoSingleton<StageManager>.Instance.AbyssManager.IsUsedChamp((ulong)x.Serial));
+	}
+
+	// 잠긴 캐릭터는 맨 뒤로
+	public static void SortActorMoveToEnd()
+	{
+		MoveToEnd(x => MonoSingleton<ActorManager>.Instance.IsBlock((ulong)x.Serial));
+	}
 }

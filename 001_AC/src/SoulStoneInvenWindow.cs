@@ -127,8 +127,8 @@ public class SoulStoneInvenWindow : BaseWindow
 			MonoSingleton<UIManager>.Instance.SetSoulStoneData(this.m_selects_stats, soulStoneInfo);
 			// Make and Equip are always opposite: Inventory status unblocks Make and blocks Equip,
 			// and any other status does the reverse.
-			this.m_blockMake.gameObject.SetActive((soulStoneInfo.SoulStoneStatus == Constants.SoulStoneStatus.Inventory) ? false : true);
-			this.m_blockEquip.gameObject.SetActive((soulStoneInfo.SoulStoneStatus == Constants.SoulStoneStatus.Inventory) ? true : false);
+			this.m_blockMake.gameObject.SetActive((soulStoneInfo.SoulStoneStatus == Constants.SoulStoneStatus.Empty) ? false : true);
+			this.m_blockEquip.gameObject.SetActive((soulStoneInfo.SoulStoneStatus == Constants.SoulStoneStatus.Empty) ? true : false);
 		}
 		else
 		{
@@ -186,7 +186,7 @@ public class SoulStoneInvenWindow : BaseWindow
 		// Inventory-status stones are sold in bulk through SellItemWindow, up to
 		// HaveSoulStoneEmpty for that attribute and grade. Other stones are sold one at a time
 		// after a Yes/No popup.
-		if (soulStoneInfo.SoulStoneStatus == Constants.SoulStoneStatus.Inventory)
+		if (soulStoneInfo.SoulStoneStatus == Constants.SoulStoneStatus.Empty)
 		{
 			SellItemParam sellItemParam = new SellItemParam();
 			sellItemParam.Name = MonoSingleton<UIManager>.Instance.GetUIString(soulStoneInfo.Name, Constants.Language.Count);

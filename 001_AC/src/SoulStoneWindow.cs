@@ -147,7 +147,7 @@ public class SoulStoneWindow : BaseWindow
         m_sprMakeBlock.gameObject.SetActive(true);
 
         // The requirement text shows only for SS_NORMAL stones.
-        m_lblDescription.gameObject.SetActive(soulstoneInfo.SoulStoneStatus == DataModel.SoulStoneStatus.SS_NORMAL ? true : false);
+        m_lblDescription.gameObject.SetActive(soulstoneInfo.SoulStoneStatus == Constants.SoulStoneStatus.Empty ? true : false);
         
         // The required count is the grade plus 3, so a grade 2 stone asks for 5 of the same
         // attribute.

@@ -161,7 +161,7 @@ public class StageDetailWindow : BaseWindow
 		for (int i = 0; i < rewardList.Count; i++)
 		{
 			ItemInfo itemInfo = MonoSingleton<ItemManager>.Instance.GetItemInfo(rewardList[i]);
-			if (itemInfo.Grade != Constants.Grade.COMMON)
+			if (itemInfo.Grade != ItemManager.Grade.Normal)
 			{
 				flag = true;
 				for (int j = 0; j < this.m_listObtainItem.Count; j++)

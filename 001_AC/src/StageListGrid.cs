@@ -113,7 +113,7 @@ public class StageListGrid : GridBase
     {
         // 스테이지 타입 스프라이트를 설정한다.
 
-        if ( m_StageInfo.ClearType == Constants.StageClearMissionType.None )
+        if ( m_StageInfo.ClearType == StageManager.ClearType.NotClear )
         {
             m_sprType.spriteName = "stage_lock";
             return;

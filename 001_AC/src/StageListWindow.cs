@@ -139,7 +139,7 @@ public class StageListWindow : BaseWindow {
 
     private void                SetToggleLevel()
     {
-        if ( MonoSingleton<StageManager>.Instance.Difficulty == Constants.StageDifficulty.None )
+        if ( MonoSingleton<StageManager>.Instance.Difficulty == Constants.StageDifficulty.Default )
         {
             MonoSingleton<StageManager>.Instance.Difficulty = Constants.StageDifficulty.Normal;
         }

@@ -91,8 +91,8 @@ public class StageStartInfoWindow : BaseWindow
                     m_lblStage.text         = string.Format("{0} {1}-{2}", UIManager.Instance.GetUIString((int)(StringTableId.UI_ContinentName1) + (stageInfo.ContinentIndex) - 1), stageInfo.ContinentIndex, stageInfo.StageIndex);
                     m_lblDifficulty.text    = UIManager.Instance.GetUIString((int)StringTableId.UI_HardMode + (stageInfo.StageDifficulty) - Constants.StageDifficulty.Hard);
                     // Mode strings are consecutive from UI_StageType1, counted from
-                    // StageType.Main.
-                    m_lblMode.text          = UIManager.Instance.GetUIString((int)(StringTableId.UI_StageType1) + (stageInfo.StageType) - Constants.StageType.Main);
+                    // StageType.Battle.
+                    m_lblMode.text          = UIManager.Instance.GetUIString((int)(StringTableId.UI_StageType1) + (stageInfo.StageType) - Constants.StageType.Battle);
                 }
                 break;
         }

@@ -116,7 +116,7 @@ public class StageUI : MonoBehaviour
     // 타입에 따라 아이콘 설정
     public void SetType()
     {
-        if( m_StageInfo.ClearType == StageManager.ClearType.Lock )
+        if( m_StageInfo.ClearType == StageManager.ClearType.NotClear )
         {
             m_sprLock.gameObject.SetActive(true);
         }

@@ -113,7 +113,7 @@ public class StatusDetailWindow : BaseWindow
         m_arrStat = new TMConstants.UI_STATS[4];
 
         TMConstants.FindUI(ref m_arrStat[(int)Constants.StatType.HP], trans, "Label_name_HP", "LabelHealth", "LabelHealthPlus");
-        TMConstants.FindUI(ref m_arrStat[(int)Constants.StatType.AP], trans, "Label_name_AP", "LabelStamina", "LabelStaminaPlus");
+        TMConstants.FindUI(ref m_arrStat[(int)Constants.StatType.BP], trans, "Label_name_AP", "LabelStamina", "LabelStaminaPlus");
         TMConstants.FindUI(ref m_arrStat[(int)Constants.StatType.Attack], trans, "Label_name_AT", "LabelAttack", "LabelAttackPlus");
         TMConstants.FindUI(ref m_arrStat[(int)Constants.StatType.Defense], trans, "Label_name_DF", "LabelDefense", "LabelDefensePlus");
 
@@ -122,7 +122,7 @@ public class StatusDetailWindow : BaseWindow
         // index must stay below 6.
         m_arrAttr = new TMConstants.UI_STATS[6];
 
-        TMConstants.FindUI(ref m_arrAttr[(int)Constants.AttributeType.Ice], trans, "Label_name_Ice", "LabelIceResist", "LabelIceResistPlus");
+        TMConstants.FindUI(ref m_arrAttr[(int)Constants.AttributeType.Cold], trans, "Label_name_Ice", "LabelIceResist", "LabelIceResistPlus");
         TMConstants.FindUI(ref m_arrAttr[(int)Constants.AttributeType.Dark], trans, "Label_name_Dark", "LabelDarkResist", "LabelDarkResistPlus");
         TMConstants.FindUI(ref m_arrAttr[(int)Constants.AttributeType.Fire], trans, "Label_name_Fire", "LabelFireResist", "LabelFireResistPlus");
         TMConstants.FindUI(ref m_arrAttr[(int)Constants.AttributeType.Light], trans, "Label_name_Light", "LabelLightResist", "LabelLightResistPlus");
@@ -161,7 +161,7 @@ public class StatusDetailWindow : BaseWindow
         strTemp = "SlotItem/Slot{0}";
         // The loop starts at Weapon and runs to 4. The scene needs SlotItem/Slot objects for each
         // of those indexes, or Find returns null and GetComponent throws.
-        for (int i = (int)Constants.EquipItemIndex.Weapon; i < 4; ++i )
+        for (int i = (int)ItemManager.EquipPosition.Weapon; i < 4; ++i )
         {
             m_arrItemSlot[i] = window.Find(string.Format(strTemp, i)).GetComponent<ItemSlot>();
         }
@@ -195,7 +195,7 @@ public class StatusDetailWindow : BaseWindow
         oringin_quaternion = window.Find("ChampPosition").rotation;
 
 
-        m_arAttribute[(int)Constants.AttributeType.Ice] = window.Find("BGEffect/Ice");
+        m_arAttribute[(int)Constants.AttributeType.Cold] = window.Find("BGEffect/Ice");
         m_arAttribute[(int)Constants.AttributeType.Nature] = window.Find("BGEffect/Nature");
         m_arAttribute[(int)Constants.AttributeType.Fire] = window.Find("BGEffect/Fire");
         m_arAttribute[(int)Constants.AttributeType.Dark] = window.Find("BGEffect/Dark");
@@ -465,7 +465,7 @@ public class StatusDetailWindow : BaseWindow
 
         // The experience curve is chosen by main type: champs use the Champ table and every other
         // type uses the Hero table.
-        float expRatio = MonoSingleton<StatManager>.Instance.GetExpRatio((uint)characterObject.Exp, m_ActorInfo.ActorMainType == Constants.ActorMainType.Champ ? Constants.ExpType.Champ : Constants.ExpType.Hero);
+        float expRatio = MonoSingleton<StatManager>.Instance.GetExpRatio((uint)characterObject.Exp, m_ActorInfo.ActorMainType == Constants.ActorMainType.Champ ? Constants.ExpType.Champ : Constants.ExpType.Minimon);
         // The ratio is cut to a whole percent, not rounded. For example, a ratio of 0.457 shows as
         // "45% (Lv.n)", while the slider gets the exact 0.457.
         m_lblExpValue.text = string.Format("{0}% (Lv.{1})", (int)(expRatio * 100), characterObject.Lv);
@@ -534,9 +534,9 @@ public class StatusDetailWindow : BaseWindow
 
         // Only weapon, armor and accessory are filled here, although four slots are looked up in
         // Init.
-        m_arrItemSlot[(int)Constants.EquipItemIndex.Weapon].SetItemInfo((uint)character.WeaponId, (uint)character.WeaponELv, (uint)character.WeaponEBonus);
-        m_arrItemSlot[(int)Constants.EquipItemIndex.Armor].SetItemInfo((uint)character.ArmorId, (uint)character.ArmorELv, (uint)character.ArmorEBonus);
-        m_arrItemSlot[(int)Constants.EquipItemIndex.Accessory].SetItemInfo((uint)character.AccessoryId, (uint)character.AccessoryELv, (uint)character.AccessoryEBonus);
+        m_arrItemSlot[(int)ItemManager.EquipPosition.Weapon].SetItemInfo((uint)character.WeaponId, (uint)character.WeaponELv, (uint)character.WeaponEBonus);
+        m_arrItemSlot[(int)ItemManager.EquipPosition.Armor].SetItemInfo((uint)character.ArmorId, (uint)character.ArmorELv, (uint)character.ArmorEBonus);
+        m_arrItemSlot[(int)ItemManager.EquipPosition.Accessory].SetItemInfo((uint)character.AccessoryId, (uint)character.AccessoryELv, (uint)character.AccessoryEBonus);
 
     }
     
@@ -792,7 +792,7 @@ public class StatusDetailWindow : BaseWindow
     private void SetActiveBGEffect(Constants.AttributeType type)
     {
 
-        m_arAttribute[(int)Constants.AttributeType.Ice].gameObject.SetActive((type == Constants.AttributeType.Cold) ? true : false);
+        m_arAttribute[(int)Constants.AttributeType.Cold].gameObject.SetActive((type == Constants.AttributeType.Cold) ? true : false);
         m_arAttribute[(int)Constants.AttributeType.Nature].gameObject.SetActive((type == Constants.AttributeType.StartIndex) ? true : false);
         m_arAttribute[(int)Constants.AttributeType.Fire].gameObject.SetActive((type == Constants.AttributeType.Count) ? true : false);
         m_arAttribute[(int)Constants.AttributeType.Dark].gameObject.SetActive((type == Constants.AttributeType.Dark) ? true : false);
@@ -862,7 +862,7 @@ public class StatusDetailWindow : BaseWindow
         TMConstants.SetUI(ref m_arrStat[(int)Constants.StatType.HP], MonoSingleton<UIManager>.Instance.GetUIString(60364), battleInfo.HP.ToString(), "(+" + ((int)battleInfo.HP - MonoSingleton<StatManager>.Instance.GetActorStat((uint)m_CharacterInfo.Lv, Constants.StatType.HP, m_ActorInfo, (uint)m_CharacterInfo.ELv)) + ")");
         // The AP row shows the party damage ratio by attribute, and its plus value is that ratio
         // minus its base value, in percent.
-        TMConstants.SetUI(ref m_arrStat[(int)Constants.StatType.AP], MonoSingleton<UIManager>.Instance.GetUIString(61041), string.Format("{0}%", battleInfo.PartyDamageRatioByAttribute.ToString()), "(+" + ((int)battleInfo.PartyDamageRatioByAttribute - (int)battleInfo.BasePartyDamageRatioByAttribute) + "%)");
+        TMConstants.SetUI(ref m_arrStat[(int)Constants.StatType.BP], MonoSingleton<UIManager>.Instance.GetUIString(61041), string.Format("{0}%", battleInfo.PartyDamageRatioByAttribute.ToString()), "(+" + ((int)battleInfo.PartyDamageRatioByAttribute - (int)battleInfo.BasePartyDamageRatioByAttribute) + "%)");
         TMConstants.SetUI(ref m_arrStat[(int)Constants.StatType.Attack], MonoSingleton<UIManager>.Instance.GetUIString(60366), battleInfo.Damage.ToString(), "(+" + ((int)battleInfo.Damage - MonoSingleton<StatManager>.Instance.GetActorStat((uint)m_CharacterInfo.Lv, Constants.StatType.Attack, m_ActorInfo, (uint)m_CharacterInfo.ELv)) + ")");
         TMConstants.SetUI(ref m_arrStat[(int)Constants.StatType.Defense], MonoSingleton<UIManager>.Instance.GetUIString(60367), battleInfo.Defense.ToString(), "(+" + ((int)battleInfo.Defense - MonoSingleton<StatManager>.Instance.GetActorStat((uint)m_CharacterInfo.Lv, Constants.StatType.Defense, m_ActorInfo, (uint)m_CharacterInfo.ELv)) + ")");
         

@@ -1393,7 +1393,7 @@ public class StatusWindow : TeamManageWindow
         {
             this.m_EvolutionWindow.SetSub(itemObject);
         }
-        else if (this.EvoStoneWindow.GetWindowType() == EvoStoneWindow.WindowType.Manual)
+        else if (this.EvoStoneWindow.GetWindowType() == EvoStoneWindow.window_type.normal_evo)
         {
             // In manual mode the first pick becomes the main stone and returns without a grid
             // refresh; later picks become the sub.

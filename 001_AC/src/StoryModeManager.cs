@@ -197,7 +197,7 @@ public class StoryModeManager
 			UIManager.Instance.SingleRewardWindow.ResponseReward(m_StoryStageEndAck.StoryStageReward);
 			
 			// 로그 관련 작업.
-			AnalyticsManager.Instance.StoryEvent(GetStoryStageInfo((int)CurrentStory), isClear: true);
+			AnalyticsManager.Instance.StoryEvent(GetStoryStageInfo((int)CurrentStory), clear: true);
 		}
 		else {
 			// 스테이지 중단.
@@ -320,7 +320,7 @@ public class StoryModeManager
 
 	private void LoadRewardTable(string strPath)
 	{							
-		List< string[] > strArr = SQLiteManager.Instance.ReadSQLiteFile(strPath, isResourceTable:false);
+		List< string[] > strArr = SQLiteManager.Instance.ReadSQLiteFile(strPath, isStreamingAssets:false);
 		
 		int iLength = strArr.Count;   
 		for(int iIndex = 0; iIndex < iLength; iIndex++ )
@@ -344,7 +344,7 @@ public class StoryModeManager
 
 	private void LoadStoryExTable(string strPath)
 	{
-		List< string[] > strArr = SQLiteManager.Instance.ReadSQLiteFile(strPath, isResourceTable:false);
+		List< string[] > strArr = SQLiteManager.Instance.ReadSQLiteFile(strPath, isStreamingAssets:false);
 		
 		int iLength = strArr.Count;   
 		for(int iIndex = 0; iIndex < iLength; iIndex++ )
@@ -368,7 +368,7 @@ public class StoryModeManager
 
 	private void LoadStageTable(string strPath)
 	{
-		List< string[] > strArr = SQLiteManager.Instance.ReadSQLiteFile(strPath, isResourceTable:false);
+		List< string[] > strArr = SQLiteManager.Instance.ReadSQLiteFile(strPath, isStreamingAssets:false);
 		
 		int iLength = strArr.Count;   
 		for(int iIndex = 0; iIndex < iLength; iIndex++ )
@@ -395,7 +395,7 @@ public class StoryModeManager
 
 	private void LoadEnterCostTable(string strPath)
 	{
-		List< string[] > strArr = SQLiteManager.Instance.ReadSQLiteFile(strPath, isResourceTable:false);
+		List< string[] > strArr = SQLiteManager.Instance.ReadSQLiteFile(strPath, isStreamingAssets:false);
 		
 		int iLength = strArr.Count;   
 		for(int iIndex = 0; iIndex < iLength; iIndex++ )
@@ -418,7 +418,7 @@ public class StoryModeManager
 
 	private void LoadChapterTable(string strPath)
 	{
-		List< string[] > strArr = SQLiteManager.Instance.ReadSQLiteFile(strPath, isResourceTable:false);
+		List< string[] > strArr = SQLiteManager.Instance.ReadSQLiteFile(strPath, isStreamingAssets:false);
 		
 		int iLength = strArr.Count;   
 		for(int iIndex = 0; iIndex < iLength; iIndex++ )

@@ -10,7 +10,7 @@ public class TeamSelectWindow : BaseWindow
 
     private uint            m_TeamNumber;
     private UILabel         m_lblTeamLV;
-    private CharacterUI[]   m_CharacterSlots    = new CharacterUI[(int)Constants.CharacterSlotType.COUNT];
+    private CharacterUI[]   m_CharacterSlots    = new CharacterUI[(int)Constants.CharacterSlotType.Count];
 
     public delegate void OnSetTeam(uint teamNumber);
     public OnSetTeam        CallbackSetTeam;

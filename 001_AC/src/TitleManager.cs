@@ -95,7 +95,7 @@ public class TitleManager : MonoSingleton<TitleManager>
 
 	private void LoadTable(string strPath)
 	{							
-		List< string[] > strArr = SQLiteManager.Instance.ReadSQLiteFile(strPath, isResourceTable:false);
+		List< string[] > strArr = SQLiteManager.Instance.ReadSQLiteFile(strPath, isStreamingAssets:false);
 		
 		int iLength = strArr.Count;   
 		for(int iIndex = 0; iIndex < iLength; iIndex++ )

@@ -329,7 +329,7 @@ public class UIManager : MonoSingleton<UIManager>
     /// </summary>
     private List<BaseWindow> m_listFloatingUI = new List<BaseWindow>();
 
-    protected BetterList<CustomTextList.Paragraph>[] m_Paragraphs = new BetterList<CustomTextList.Paragraph>[(int)CustomTextList.TableType.Count];
+    protected BetterList<CustomTextList.Paragraph>[] m_Paragraphs = new BetterList<CustomTextList.Paragraph>[(int)ChatWindow.TabType.Count];
     private List<SpeechBalloon> m_listSpeechBalloon = new List<SpeechBalloon>();
 
     private Dictionary<int, CountryInfo> m_mapCountryInfoByID = new Dictionary<int, CountryInfo>();
@@ -409,7 +409,7 @@ public class UIManager : MonoSingleton<UIManager>
 
         m_mapAtlas = new Dictionary<string, UIAtlas>();
 
-        for (int i = 0; i < (int)CustomTextList.TableType.Count; ++i)
+        for (int i = 0; i < (int)ChatWindow.TabType.Count; ++i)
         {
             m_Paragraphs[i] = new BetterList<CustomTextList.Paragraph>();
         }
@@ -513,7 +513,7 @@ public class UIManager : MonoSingleton<UIManager>
 
             // Rows with the wrong column count are skipped silently instead of failing the whole
             // load.
-            if (fileLine.Length != (int)InventoryInfo.Index.Count)
+            if (fileLine.Length != (int)InventoryInfo.Column.ColumnCount)
                 continue;
 
             InventoryInfo inventoryInfo = new InventoryInfo(fileLine);
@@ -544,7 +544,7 @@ public class UIManager : MonoSingleton<UIManager>
         {
             string[] fileLine = p_File[i];
 
-            if (fileLine.Length != (int)CountryInfo.Index.Count)
+            if (fileLine.Length != (int)CountryInfo.Column.Count)
                 continue;
 
             CountryInfo countryInfo = new CountryInfo(fileLine);
@@ -699,7 +699,7 @@ public class UIManager : MonoSingleton<UIManager>
         {
             string[] fileLine = p_File[i];
 
-            if (fileLine.Length != (int)ReinforcementCostInfo.Index.Count)
+            if (fileLine.Length != (int)ReinforcementCostInfo.Column.ColumnCount)
                 continue;
 
             ReinforcementCostInfo reinforcementCostInfo = new ReinforcementCostInfo(fileLine);
@@ -719,7 +719,7 @@ public class UIManager : MonoSingleton<UIManager>
         {
             string[] fileLine = p_File[i];
 
-            if (fileLine.Length != (int)ReinforcementRateInfo.Index.Count)
+            if (fileLine.Length != (int)ReinforcementRateInfo.Column.ColumnCount)
                 continue;
 
             ReinforcementRateInfo reinforcementItemInfo = new ReinforcementRateInfo(fileLine);
@@ -739,7 +739,7 @@ public class UIManager : MonoSingleton<UIManager>
         {
             string[] fileLine = p_File[i];
 
-            if (fileLine.Length != (int)EvolutionInfo.Index.Count)
+            if (fileLine.Length != (int)EvolutionInfo.Column.ColumnCount)
                 continue;
 
             EvolutionInfo evolutionInfo = new EvolutionInfo(fileLine);
@@ -759,7 +759,7 @@ public class UIManager : MonoSingleton<UIManager>
         {
             string[] fileLine = p_File[i];
 
-            if (fileLine.Length != (int)AttendanceInfo.Index.Count)
+            if (fileLine.Length != (int)AttendanceInfo.Column.Count)
                 continue;
 
             AttendanceInfo evolutionInfo = new AttendanceInfo(fileLine);
@@ -781,7 +781,7 @@ public class UIManager : MonoSingleton<UIManager>
         {
             string[] fileLine = p_File[i];
 
-            if (fileLine.Length != (int)RankRewardInfo.Index.Count)
+            if (fileLine.Length != (int)RankRewardInfo.Column.Count)
                 continue;
 
             RankRewardInfo rewardInfo = new RankRewardInfo(fileLine);
@@ -805,7 +805,7 @@ public class UIManager : MonoSingleton<UIManager>
         {
             string[] fileLine = p_File[i];
 
-            if (fileLine.Length != (int)BuffIconInfo.Index.Count)
+            if (fileLine.Length != (int)BuffIconInfo.Column.Count)
                 continue;
 
             BuffIconInfo buffInfo = new BuffIconInfo(fileLine);
@@ -1480,12 +1480,12 @@ public class UIManager : MonoSingleton<UIManager>
     public int GetReinforcementCost(ActorInfo actorInfo, UInt32 reinforcement)
     {
         int nListNum = m_listReinforcementCostInfo.Count;
-        // Mutated actors look up cost rows offset by Simple_Grade_Rank_Gap above their star rank,
+        // Mutated actors look up cost rows offset by MaxRank above their star rank,
         // so mutated and normal actors of the same star price differently.
         int nMutationRank = 0;
         if (actorInfo.MutationType == Constants.MutationType.Mutation)
         {
-            nMutationRank = (int)Constants.RankTypeGap.Simple_Grade_Rank_Gap;
+            nMutationRank = Constants.MaxRank;
         }
 
         for (int i = 0; i < nListNum; ++i)

@@ -102,9 +102,9 @@ public class WorldBossRankerGrid : GridBase
 		}
 		m_sprGrade.spriteName = MonoSingleton<UIManager>.Instance.GetGradeSpriteName(actorInfo);
 		m_sprGrade.MakePixelPerfect();
-		m_sprThumbnail.atlas = MonoSingleton<UIManager>.Instance.GetAtlas(actorInfo.AtlasThumbnail, async: true);
+		m_sprThumbnail.atlas = MonoSingleton<UIManager>.Instance.GetAtlas(actorInfo.AtlasThumbnail, save: true);
 		m_sprThumbnail.spriteName = actorInfo.ThumbnailIcon;
-		m_sprCountry.atlas = MonoSingleton<UIManager>.Instance.GetAtlas("CountryFlagAtlas", async: true);
+		m_sprCountry.atlas = MonoSingleton<UIManager>.Instance.GetAtlas("CountryFlagAtlas", save: true);
 		m_sprCountry.spriteName = MonoSingleton<UIManager>.Instance.GetCountrySpriteName(rankerInfo.CountryCode);
 		m_lblName.text = m_RankerInfo.Nick;
 		m_lblRank.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Arena_Ranker_Rank, Constants.Language.Count), m_RankerInfo.Rank);

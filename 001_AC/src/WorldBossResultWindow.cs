@@ -65,12 +65,12 @@ public class WorldBossResultWindow : BaseWindow
 
 	public void OnClickOK()
 	{
-		MonoSingleton<GameManager>.Instance.ChangeLobbyScene(Constants.SceneChangeReason.None, isGoHouse: false);
+		MonoSingleton<GameManager>.Instance.ChangeLobbyScene(Constants.SceneChangeReason.None, goHouse: false);
 	}
 
 	public void OnClickReturnToHouse()
 	{
-		MonoSingleton<GameManager>.Instance.ChangeLobbyScene(Constants.SceneChangeReason.None, isGoHouse: true);
+		MonoSingleton<GameManager>.Instance.ChangeLobbyScene(Constants.SceneChangeReason.None, goHouse: true);
 	}
 
 	public void OnClickReplay()

@@ -181,7 +181,7 @@ public class WorldBossWindow : BaseWindow
 		}
 		// When true, fresh info is requested from the server. When false, the info StageManager
 		// already holds is shown again.
-		MonoSingleton<BattleManager>.Instance.SetRepeat(is_repeat: false);
+		MonoSingleton<BattleManager>.Instance.SetRepeat(repeat: false);
 		if (requestWorldBossInfo)
 		{
 			if (m_FirstOpen)
@@ -193,7 +193,7 @@ public class WorldBossWindow : BaseWindow
 		}
 		else
 		{
-			MonoSingleton<StageManager>.Instance.RefreshWorldBossInfo(is_open: true);
+			MonoSingleton<StageManager>.Instance.RefreshWorldBossInfo(requestWorldBossTopRank: true);
 		}
 	}
 
@@ -356,7 +356,7 @@ public class WorldBossWindow : BaseWindow
 			if (actorInfo != null)
 			{
 				SetBossName(MonoSingleton<UIManager>.Instance.GetUIString(actorInfo.Name, Constants.Language.Count), (int)bossLevel);
-				m_spBossThumb.atlas = MonoSingleton<UIManager>.Instance.GetAtlas(actorInfo.AtlasThumbnail, async: true);
+				m_spBossThumb.atlas = MonoSingleton<UIManager>.Instance.GetAtlas(actorInfo.AtlasThumbnail, save: true);
 				m_spBossThumb.spriteName = actorInfo.ThumbnailIcon;
 			}
 		}
