@@ -5,6 +5,683 @@ using scg = global::System.Collections.Generic;
 namespace AC {
     public sealed partial class P_ACCOUNT_LOGIN_ACK : pb::GeneratedMessageLite<P_ACCOUNT_LOGIN_ACK, P_ACCOUNT_LOGIN_ACK.Builder> {
     public sealed partial class Builder : pb::GeneratedBuilderLite<P_ACCOUNT_LOGIN_ACK, Builder> {
+        protected override Builder ThisBuilder {
+          get { return this; }
+        }
+        public Builder() {
+          result = DefaultInstance;
+          resultIsReadOnly = true;
+        }
+        internal Builder(P_ACCOUNT_LOGIN_ACK cloneFrom) {
+          result = cloneFrom;
+          resultIsReadOnly = true;
+        }
+        
+        private bool resultIsReadOnly;
+        private P_ACCOUNT_LOGIN_ACK result;
+        
+        private P_ACCOUNT_LOGIN_ACK PrepareBuilder() {
+          if (resultIsReadOnly) {
+            P_ACCOUNT_LOGIN_ACK original = result;
+            result = new P_ACCOUNT_LOGIN_ACK();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        
+        public override bool IsInitialized {
+          get { return result.IsInitialized; }
+        }
+        
+        protected override P_ACCOUNT_LOGIN_ACK MessageBeingBuilt {
+          get { return PrepareBuilder(); }
+        }
+        
+        public override Builder Clear() {
+          result = DefaultInstance;
+          resultIsReadOnly = true;
+          return this;
+        }
+        
+        public override Builder Clone() {
+          if (resultIsReadOnly) {
+            return new Builder(result);
+          } else {
+            return new Builder().MergeFrom(result);
+          }
+        }
+        
+        public override P_ACCOUNT_LOGIN_ACK DefaultInstanceForType {
+          get { return global::AC.P_ACCOUNT_LOGIN_ACK.DefaultInstance; }
+        }
+        
+        public override P_ACCOUNT_LOGIN_ACK BuildPartial() {
+          if (resultIsReadOnly) {
+            return result;
+          }
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        
+        public override Builder MergeFrom(pb::IMessageLite other) {
+          if (other is P_ACCOUNT_LOGIN_ACK) {
+            return MergeFrom((P_ACCOUNT_LOGIN_ACK) other);
+          } else {
+            base.MergeFrom(other);
+            return this;
+          }
+        }
+        
+        public override Builder MergeFrom(P_ACCOUNT_LOGIN_ACK other) {
+          if (other == global::AC.P_ACCOUNT_LOGIN_ACK.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasResult) {
+            Result = other.Result;
+          }
+          if (other.HasLoginRewardDay) {
+            LoginRewardDay = other.LoginRewardDay;
+          }
+          if (other.HasLoginReward) {
+            LoginReward = other.LoginReward;
+          }
+          if (other.HasNick) {
+            Nick = other.Nick;
+          }
+          if (other.HasCharSlot) {
+            CharSlot = other.CharSlot;
+          }
+          if (other.HasItemSlot) {
+            ItemSlot = other.ItemSlot;
+          }
+          if (other.HasGold) {
+            Gold = other.Gold;
+          }
+          if (other.HasFriendPoint) {
+            FriendPoint = other.FriendPoint;
+          }
+          if (other.HasStamina) {
+            Stamina = other.Stamina;
+          }
+          if (other.HasTicket) {
+            Ticket = other.Ticket;
+          }
+          if (other.HasLeaderSerial) {
+            LeaderSerial = other.LeaderSerial;
+          }
+          if (other.HasCurrentDeckId) {
+            CurrentDeckId = other.CurrentDeckId;
+          }
+          if (other.HasDeckNum) {
+            DeckNum = other.DeckNum;
+          }
+          if (other.HasStaminaLastGenTime) {
+            StaminaLastGenTime = other.StaminaLastGenTime;
+          }
+          if (other.HasTicketLastGenTime) {
+            TicketLastGenTime = other.TicketLastGenTime;
+          }
+          if (other.HasMailNum) {
+            MailNum = other.MailNum;
+          }
+          if (other.HasServerTime) {
+            ServerTime = other.ServerTime;
+          }
+          if (other.HasGainFriendPoint) {
+            GainFriendPoint = other.GainFriendPoint;
+          }
+          if (other.HasAccountLv) {
+            AccountLv = other.AccountLv;
+          }
+          if (other.HasAccountExp) {
+            AccountExp = other.AccountExp;
+          }
+          if (other.HasTitleId) {
+            TitleId = other.TitleId;
+          }
+          if (other.HasGuildGuid) {
+            GuildGuid = other.GuildGuid;
+          }
+          if (other.HasPremiumFreeGachaDate) {
+            PremiumFreeGachaDate = other.PremiumFreeGachaDate;
+          }
+          if (other.HasNormalFreeGachaDate) {
+            NormalFreeGachaDate = other.NormalFreeGachaDate;
+          }
+          if (other.HasNormalFreeGachaLastDate) {
+            NormalFreeGachaLastDate = other.NormalFreeGachaLastDate;
+          }
+          if (other.HasNormalFreeGachaCount) {
+            NormalFreeGachaCount = other.NormalFreeGachaCount;
+          }
+          if (other.HasMaxStamina) {
+            MaxStamina = other.MaxStamina;
+          }
+          if (other.HasMaxTicket) {
+            MaxTicket = other.MaxTicket;
+          }
+          if (other.HasVipGem) {
+            VipGem = other.VipGem;
+          }
+          if (other.HasGoldGuildSkLv) {
+            GoldGuildSkLv = other.GoldGuildSkLv;
+          }
+          if (other.HasExpGuildSkLv) {
+            ExpGuildSkLv = other.ExpGuildSkLv;
+          }
+          if (other.HasBpGuildSkLv) {
+            BpGuildSkLv = other.BpGuildSkLv;
+          }
+          if (other.HasAtkGuildSkLv) {
+            AtkGuildSkLv = other.AtkGuildSkLv;
+          }
+          if (other.HasHpGuildSkLv) {
+            HpGuildSkLv = other.HpGuildSkLv;
+          }
+          if (other.HasDefGuildSkLv) {
+            DefGuildSkLv = other.DefGuildSkLv;
+          }
+          if (other.HasTutorial) {
+            Tutorial = other.Tutorial;
+          }
+          if (other.characterList_.Count != 0) {
+            result.characterList_.Add(other.characterList_);
+          }
+          if (other.characterBook_.Count != 0) {
+            result.characterBook_.Add(other.characterBook_);
+          }
+          if (other.achievementList_.Count != 0) {
+            result.achievementList_.Add(other.achievementList_);
+          }
+          if (other.housingItemList_.Count != 0) {
+            result.housingItemList_.Add(other.housingItemList_);
+          }
+          if (other.deckList_.Count != 0) {
+            result.deckList_.Add(other.deckList_);
+          }
+          if (other.buffList_.Count != 0) {
+            result.buffList_.Add(other.buffList_);
+          }
+          if (other.itemList_.Count != 0) {
+            result.itemList_.Add(other.itemList_);
+          }
+          if (other.HasCube) {
+            Cube = other.Cube;
+          }
+          if (other.HasPCube) {
+            PCube = other.PCube;
+          }
+          if (other.HasUCube) {
+            UCube = other.UCube;
+          }
+          if (other.HasDailyInitTime) {
+            DailyInitTime = other.DailyInitTime;
+          }
+          if (other.HasWBossNextPlayTime) {
+            WBossNextPlayTime = other.WBossNextPlayTime;
+          }
+          return this;
+        }
+        
+        public override Builder MergeFrom(pb::ICodedInputStream input) {
+          return MergeFrom(input, pb::ExtensionRegistry.Empty);
+        }
+        
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if(tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_pACCOUNTLOGINACKFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if(field_ordinal >= 0)
+                tag = _pACCOUNTLOGINACKFieldTags[field_ordinal];
+              else {
+                ParseUnknownField(input, extensionRegistry, tag, field_name);
+                continue;
+              }
+            }
+            switch (tag) {
+              case 0: {
+                throw pb::InvalidProtocolBufferException.InvalidTag();
+              }
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  return this;
+                }
+                ParseUnknownField(input, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 8: {
+                object unknown;
+                if(input.ReadEnum(ref result.result_, out unknown)) {
+                  result.hasResult = true;
+                } else if(unknown is int) {
+                }
+                break;
+              }
+              case 16: {
+                result.hasLoginRewardDay = input.ReadInt32(ref result.loginRewardDay_);
+                break;
+              }
+              case 24: {
+                result.hasLoginReward = input.ReadBool(ref result.loginReward_);
+                break;
+              }
+              case 34: {
+                result.hasNick = input.ReadString(ref result.nick_);
+                break;
+              }
+              case 40: {
+                result.hasCharSlot = input.ReadUInt32(ref result.charSlot_);
+                break;
+              }
+              case 48: {
+                result.hasItemSlot = input.ReadUInt32(ref result.itemSlot_);
+                break;
+              }
+              case 56: {
+                result.hasGold = input.ReadUInt32(ref result.gold_);
+                break;
+              }
+              case 64: {
+                result.hasFriendPoint = input.ReadUInt32(ref result.friendPoint_);
+                break;
+              }
+              case 72: {
+                result.hasStamina = input.ReadUInt32(ref result.stamina_);
+                break;
+              }
+              case 80: {
+                result.hasTicket = input.ReadUInt32(ref result.ticket_);
+                break;
+              }
+              case 88: {
+                result.hasLeaderSerial = input.ReadUInt64(ref result.leaderSerial_);
+                break;
+              }
+              case 96: {
+                result.hasCurrentDeckId = input.ReadUInt32(ref result.currentDeckId_);
+                break;
+              }
+              case 104: {
+                result.hasDeckNum = input.ReadUInt32(ref result.deckNum_);
+                break;
+              }
+              case 112: {
+                result.hasStaminaLastGenTime = input.ReadUInt32(ref result.staminaLastGenTime_);
+                break;
+              }
+              case 120: {
+                result.hasTicketLastGenTime = input.ReadUInt32(ref result.ticketLastGenTime_);
+                break;
+              }
+              case 128: {
+                result.hasMailNum = input.ReadUInt32(ref result.mailNum_);
+                break;
+              }
+              case 136: {
+                result.hasServerTime = input.ReadUInt32(ref result.serverTime_);
+                break;
+              }
+              case 144: {
+                result.hasGainFriendPoint = input.ReadUInt32(ref result.gainFriendPoint_);
+                break;
+              }
+              case 152: {
+                result.hasAccountLv = input.ReadUInt32(ref result.accountLv_);
+                break;
+              }
+              case 160: {
+                result.hasAccountExp = input.ReadUInt32(ref result.accountExp_);
+                break;
+              }
+              case 168: {
+                result.hasTitleId = input.ReadUInt32(ref result.titleId_);
+                break;
+              }
+              case 176: {
+                result.hasGuildGuid = input.ReadUInt32(ref result.guildGuid_);
+                break;
+              }
+              case 184: {
+                result.hasPremiumFreeGachaDate = input.ReadUInt32(ref result.premiumFreeGachaDate_);
+                break;
+              }
+              case 192: {
+                result.hasNormalFreeGachaDate = input.ReadUInt32(ref result.normalFreeGachaDate_);
+                break;
+              }
+              case 200: {
+                result.hasNormalFreeGachaLastDate = input.ReadUInt32(ref result.normalFreeGachaLastDate_);
+                break;
+              }
+              case 208: {
+                result.hasNormalFreeGachaCount = input.ReadUInt32(ref result.normalFreeGachaCount_);
+                break;
+              }
+              case 216: {
+                result.hasMaxStamina = input.ReadUInt32(ref result.maxStamina_);
+                break;
+              }
+              case 224: {
+                result.hasMaxTicket = input.ReadUInt32(ref result.maxTicket_);
+                break;
+              }
+              case 232: {
+                result.hasVipGem = input.ReadUInt32(ref result.vipGem_);
+                break;
+              }
+              case 240: {
+                result.hasGoldGuildSkLv = input.ReadUInt32(ref result.goldGuildSkLv_);
+                break;
+              }
+              case 248: {
+                result.hasExpGuildSkLv = input.ReadUInt32(ref result.expGuildSkLv_);
+                break;
+              }
+              case 256: {
+                result.hasBpGuildSkLv = input.ReadUInt32(ref result.bpGuildSkLv_);
+                break;
+              }
+              case 264: {
+                result.hasAtkGuildSkLv = input.ReadUInt32(ref result.atkGuildSkLv_);
+                break;
+              }
+              case 272: {
+                result.hasHpGuildSkLv = input.ReadUInt32(ref result.hpGuildSkLv_);
+                break;
+              }
+              case 280: {
+                result.hasDefGuildSkLv = input.ReadUInt32(ref result.defGuildSkLv_);
+                break;
+              }
+              case 288: {
+                result.hasTutorial = input.ReadUInt64(ref result.tutorial_);
+                break;
+              }
+              case 338: {
+                input.ReadMessageArray(tag, field_name, result.characterList_, global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER.DefaultInstance, extensionRegistry);
+                break;
+              }
+              case 346: {
+                input.ReadMessageArray(tag, field_name, result.characterBook_, global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER_BOOK.DefaultInstance, extensionRegistry);
+                break;
+              }
+              case 354: {
+                input.ReadMessageArray(tag, field_name, result.achievementList_, global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_ACHIEVEMENT.DefaultInstance, extensionRegistry);
+                break;
+              }
+              case 362: {
+                input.ReadMessageArray(tag, field_name, result.housingItemList_, global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_HOUSING_ITEM.DefaultInstance, extensionRegistry);
+                break;
+              }
+              case 370: {
+                input.ReadMessageArray(tag, field_name, result.deckList_, global::AC.S_DECK.DefaultInstance, extensionRegistry);
+                break;
+              }
+              case 378: {
+                input.ReadMessageArray(tag, field_name, result.buffList_, global::AC.S_BUFF.DefaultInstance, extensionRegistry);
+                break;
+              }
+              case 386: {
+                input.ReadMessageArray(tag, field_name, result.itemList_, global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_ITEM.DefaultInstance, extensionRegistry);
+                break;
+              }
+              case 392: {
+                result.hasCube = input.ReadUInt32(ref result.cube_);
+                break;
+              }
+              case 400: {
+                result.hasPCube = input.ReadUInt32(ref result.pCube_);
+                break;
+              }
+              case 408: {
+                result.hasUCube = input.ReadUInt32(ref result.uCube_);
+                break;
+              }
+              case 416: {
+                result.hasDailyInitTime = input.ReadUInt32(ref result.dailyInitTime_);
+                break;
+              }
+              case 424: {
+                result.hasWBossNextPlayTime = input.ReadUInt32(ref result.wBossNextPlayTime_);
+                break;
+              }
+            }
+          }
+          return this;
+        }
+        
+        
+        public bool HasResult {
+          get { return result.hasResult; }
+        }
+        public global::AC.P_ACCOUNT_LOGIN_ACK.Types.EResultCode Result {
+          get { return result.Result; }
+          set { SetResult(value); }
+        }
+        public Builder SetResult(global::AC.P_ACCOUNT_LOGIN_ACK.Types.EResultCode value) {
+          PrepareBuilder();
+          result.hasResult = true;
+          result.result_ = value;
+          return this;
+        }
+        public Builder ClearResult() {
+          PrepareBuilder();
+          result.hasResult = false;
+          result.result_ = global::AC.P_ACCOUNT_LOGIN_ACK.Types.EResultCode.RC_SUCCESS;
+          return this;
+        }
+        
+        public bool HasLoginRewardDay {
+          get { return result.hasLoginRewardDay; }
+        }
+        public int LoginRewardDay {
+          get { return result.LoginRewardDay; }
+          set { SetLoginRewardDay(value); }
+        }
+        public Builder SetLoginRewardDay(int value) {
+          PrepareBuilder();
+          result.hasLoginRewardDay = true;
+          result.loginRewardDay_ = value;
+          return this;
+        }
+        public Builder ClearLoginRewardDay() {
+          PrepareBuilder();
+          result.hasLoginRewardDay = false;
+          result.loginRewardDay_ = 0;
+          return this;
+        }
+        
+        public bool HasLoginReward {
+          get { return result.hasLoginReward; }
+        }
+        public bool LoginReward {
+          get { return result.LoginReward; }
+          set { SetLoginReward(value); }
+        }
+        public Builder SetLoginReward(bool value) {
+          PrepareBuilder();
+          result.hasLoginReward = true;
+          result.loginReward_ = value;
+          return this;
+        }
+        public Builder ClearLoginReward() {
+          PrepareBuilder();
+          result.hasLoginReward = false;
+          result.loginReward_ = false;
+          return this;
+        }
+        
+        public bool HasNick {
+          get { return result.hasNick; }
+        }
+        public string Nick {
+          get { return result.Nick; }
+          set { SetNick(value); }
+        }
+        public Builder SetNick(string value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value");
+          PrepareBuilder();
+          result.hasNick = true;
+          result.nick_ = value;
+          return this;
+        }
+        public Builder ClearNick() {
+          PrepareBuilder();
+          result.hasNick = false;
+          result.nick_ = "";
+          return this;
+        }
+        
+        public bool HasCharSlot {
+          get { return result.hasCharSlot; }
+        }
+        [global::System.CLSCompliant(false)]
+        public uint CharSlot {
+          get { return result.CharSlot; }
+          set { SetCharSlot(value); }
+        }
+        [global::System.CLSCompliant(false)]
+        public Builder SetCharSlot(uint value) {
+          PrepareBuilder();
+          result.hasCharSlot = true;
+          result.charSlot_ = value;
+          return this;
+        }
+        public Builder ClearCharSlot() {
+          PrepareBuilder();
+          result.hasCharSlot = false;
+          result.charSlot_ = 0;
+          return this;
+        }
+        
+        public bool HasItemSlot {
+          get { return result.hasItemSlot; }
+        }
+        [global::System.CLSCompliant(false)]
+        public uint ItemSlot {
+          get { return result.ItemSlot; }
+          set { SetItemSlot(value); }
+        }
+        [global::System.CLSCompliant(false)]
+        public Builder SetItemSlot(uint value) {
+          PrepareBuilder();
+          result.hasItemSlot = true;
+          result.itemSlot_ = value;
+          return this;
+        }
+        public Builder ClearItemSlot() {
+          PrepareBuilder();
+          result.hasItemSlot = false;
+          result.itemSlot_ = 0;
+          return this;
+        }
+        
+        public bool HasGold {
+          get { return result.hasGold; }
+        }
+        [global::System.CLSCompliant(false)]
+        public uint Gold {
+          get { return result.Gold; }
+          set { SetGold(value); }
+        }
+        [global::System.CLSCompliant(false)]
+        public Builder SetGold(uint value) {
+          PrepareBuilder();
+          result.hasGold = true;
+          result.gold_ = value;
+          return this;
+        }
+        public Builder ClearGold() {
+          PrepareBuilder();
+          result.hasGold = false;
+          result.gold_ = 0;
+          return this;
+        }
+        
+        public bool HasFriendPoint {
+          get { return result.hasFriendPoint; }
+        }
+        [global::System.CLSCompliant(false)]
+        public uint FriendPoint {
+          get { return result.FriendPoint; }
+          set { SetFriendPoint(value); }
+        }
+        [global::System.CLSCompliant(false)]
+        public Builder SetFriendPoint(uint value) {
+          PrepareBuilder();
+          result.hasFriendPoint = true;
+          result.friendPoint_ = value;
+          return this;
+        }
+        public Builder ClearFriendPoint() {
+          PrepareBuilder();
+          result.hasFriendPoint = false;
+          result.friendPoint_ = 0;
+          return this;
+        }
+        
+        public bool HasStamina {
+          get { return result.hasStamina; }
+        }
+        [global::System.CLSCompliant(false)]
+        public uint Stamina {
+          get { return result.Stamina; }
+          set { SetStamina(value); }
+        }
+        [global::System.CLSCompliant(false)]
+        public Builder SetStamina(uint value) {
+          PrepareBuilder();
+          result.hasStamina = true;
+          result.stamina_ = value;
+          return this;
+        }
+        public Builder ClearStamina() {
+          PrepareBuilder();
+          result.hasStamina = false;
+          result.stamina_ = 0;
+          return this;
+        }
+        
+        public bool HasTicket {
+          get { return result.hasTicket; }
+        }
+        [global::System.CLSCompliant(false)]
+        public uint Ticket {
+          get { return result.Ticket; }
+          set { SetTicket(value); }
+        }
+        [global::System.CLSCompliant(false)]
+        public Builder SetTicket(uint value) {
+          PrepareBuilder();
+          result.hasTicket = true;
+          result.ticket_ = value;
+          return this;
+        }
+        public Builder ClearTicket() {
+          PrepareBuilder();
+          result.hasTicket = false;
+          result.ticket_ = 0;
+          return this;
+        }
+        
+        public bool HasLeaderSerial {
+          get { return result.hasLeaderSerial; }
+        }
+        [global::System.CLSCompliant(false)]
+        public ulong LeaderSerial {
+          get { return result.LeaderSerial; }
+          set { SetLeaderSerial(value); }
+        }
+        [global::System.CLSCompliant(false)]
+        public Builder SetLeaderSerial(ulong value) {
+          PrepareBuilder();
+          result.hasLeaderSerial = true;
+          result.leaderSerial_ = value;
+          return this;
+        }
         public Builder ClearLeaderSerial() {
           // Every mutator calls PrepareBuilder before writing to result. Keep that order in any
           // new member, so that writes always land on state this builder owns.

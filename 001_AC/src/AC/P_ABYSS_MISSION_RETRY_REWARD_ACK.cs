@@ -121,14 +121,14 @@ namespace AC {
     }
 
     public const int AbyssRewardListFieldNumber = 6;
-    private pbc::PopsicleList<global::AC.S_ABYSS_REWARD> abyssRewardList_ = new pbc::PopsicleList<global::AC.S_ABYSS_REWARD>();
-    public scg::IList<global::AC.S_ABYSS_REWARD> AbyssRewardListList {
+    private pbc::PopsicleList<global::AC.S_REWARD> abyssRewardList_ = new pbc::PopsicleList<global::AC.S_REWARD>();
+    public scg::IList<global::AC.S_REWARD> AbyssRewardListList {
       get { return abyssRewardList_; }
     }
     public int AbyssRewardListCount {
       get { return abyssRewardList_.Count; }
     }
-    public global::AC.S_ABYSS_REWARD GetAbyssRewardList(int index) {
+    public global::AC.S_REWARD GetAbyssRewardList(int index) {
       return abyssRewardList_[index];
     }
 
@@ -139,7 +139,7 @@ namespace AC {
     public override bool IsInitialized {
       get {
         if (!hasResult) return false;
-        foreach (global::AC.S_ABYSS_REWARD element in AbyssRewardListList) {
+        foreach (global::AC.S_REWARD element in AbyssRewardListList) {
           if (!element.IsInitialized) return false;
         }
         return true;
@@ -203,7 +203,7 @@ namespace AC {
       if (hasGem) {
         size += pb::CodedOutputStream.ComputeUInt32Size(5, Gem);
       }
-      foreach (global::AC.S_ABYSS_REWARD element in AbyssRewardListList) {
+      foreach (global::AC.S_REWARD element in AbyssRewardListList) {
         size += pb::CodedOutputStream.ComputeMessageSize(6, element);
       }
       memoizedSerializedSize = size;
@@ -220,7 +220,7 @@ namespace AC {
       if (hasMissionId) hash ^= missionId_.GetHashCode();
       if (hasIsSuccess) hash ^= isSuccess_.GetHashCode();
       if (hasGem) hash ^= gem_.GetHashCode();
-      foreach(global::AC.S_ABYSS_REWARD i in abyssRewardList_)
+      foreach(global::AC.S_REWARD i in abyssRewardList_)
         hash ^= i.GetHashCode();
       return hash;
     }
@@ -497,7 +497,7 @@ namespace AC {
             case 50: {
               // Each occurrence of tag 50 appends to the list instead of replacing what is already
               // there.
-              input.ReadMessageArray(tag, field_name, result.abyssRewardList_, global::AC.S_ABYSS_REWARD.DefaultInstance, extensionRegistry);
+              input.ReadMessageArray(tag, field_name, result.abyssRewardList_, global::AC.S_REWARD.DefaultInstance, extensionRegistry);
               break;
             }
           }
@@ -621,7 +621,7 @@ namespace AC {
       /// Getting the list prepares the builder, because callers may mutate it directly through the
       /// returned reference.
       /// </summary>
-      public pbc::IPopsicleList<global::AC.S_ABYSS_REWARD> AbyssRewardListList {
+      public pbc::IPopsicleList<global::AC.S_REWARD> AbyssRewardListList {
         get { return PrepareBuilder().abyssRewardList_; }
       }
       /// <summary>
@@ -631,14 +631,14 @@ namespace AC {
       public int AbyssRewardListCount {
         get { return result.AbyssRewardListCount; }
       }
-      public global::AC.S_ABYSS_REWARD GetAbyssRewardList(int index) {
+      public global::AC.S_REWARD GetAbyssRewardList(int index) {
         return result.GetAbyssRewardList(index);
       }
       /// <summary>
       /// Null values are rejected up front. Replacing at an index outside the list throws from the
       /// list indexer.
       /// </summary>
-      public Builder SetAbyssRewardList(int index, global::AC.S_ABYSS_REWARD value) {
+      public Builder SetAbyssRewardList(int index, global::AC.S_REWARD value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.abyssRewardList_[index] = value;
@@ -648,19 +648,19 @@ namespace AC {
       /// The nested builder is built at the moment of this call, so later edits to it do not reach
       /// this list.
       /// </summary>
-      public Builder SetAbyssRewardList(int index, global::AC.S_ABYSS_REWARD.Builder builderForValue) {
+      public Builder SetAbyssRewardList(int index, global::AC.S_REWARD.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.abyssRewardList_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddAbyssRewardList(global::AC.S_ABYSS_REWARD value) {
+      public Builder AddAbyssRewardList(global::AC.S_REWARD value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.abyssRewardList_.Add(value);
         return this;
       }
-      public Builder AddAbyssRewardList(global::AC.S_ABYSS_REWARD.Builder builderForValue) {
+      public Builder AddAbyssRewardList(global::AC.S_REWARD.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.abyssRewardList_.Add(builderForValue.Build());
@@ -670,7 +670,7 @@ namespace AC {
       /// Unlike the single-item adds, the sequence is passed straight to the list without a null
       /// check here.
       /// </summary>
-      public Builder AddRangeAbyssRewardList(scg::IEnumerable<global::AC.S_ABYSS_REWARD> values) {
+      public Builder AddRangeAbyssRewardList(scg::IEnumerable<global::AC.S_REWARD> values) {
         PrepareBuilder();
         result.abyssRewardList_.Add(values);
         return this;

@@ -855,6 +855,384 @@ namespace AC {
     /// </summary>
     static readonly uint[] _pACCOUNTLOGINACKFieldTags = new uint[] { 160, 152, 354, 264, 256, 378, 40, 346, 338, 392, 96, 416, 370, 104, 280, 248, 64, 144, 56, 240, 176, 362, 272, 386, 48, 88, 24, 16, 128, 216, 224, 34, 208, 192, 200, 400, 184, 8, 136, 72, 112, 80, 120, 168, 288, 408, 232, 424 };
 
+    public override void WriteTo(pb::ICodedOutputStream output) {
+      int size = SerializedSize;
+      string[] field_names = _pACCOUNTLOGINACKFieldNames;
+      if (hasResult) {
+        output.WriteEnum(1, field_names[37], (int) Result, Result);
+      }
+      if (hasLoginRewardDay) {
+        output.WriteInt32(2, field_names[27], LoginRewardDay);
+      }
+      if (hasLoginReward) {
+        output.WriteBool(3, field_names[26], LoginReward);
+      }
+      if (hasNick) {
+        output.WriteString(4, field_names[31], Nick);
+      }
+      if (hasCharSlot) {
+        output.WriteUInt32(5, field_names[6], CharSlot);
+      }
+      if (hasItemSlot) {
+        output.WriteUInt32(6, field_names[24], ItemSlot);
+      }
+      if (hasGold) {
+        output.WriteUInt32(7, field_names[18], Gold);
+      }
+      if (hasFriendPoint) {
+        output.WriteUInt32(8, field_names[16], FriendPoint);
+      }
+      if (hasStamina) {
+        output.WriteUInt32(9, field_names[39], Stamina);
+      }
+      if (hasTicket) {
+        output.WriteUInt32(10, field_names[41], Ticket);
+      }
+      if (hasLeaderSerial) {
+        output.WriteUInt64(11, field_names[25], LeaderSerial);
+      }
+      if (hasCurrentDeckId) {
+        output.WriteUInt32(12, field_names[10], CurrentDeckId);
+      }
+      if (hasDeckNum) {
+        output.WriteUInt32(13, field_names[13], DeckNum);
+      }
+      if (hasStaminaLastGenTime) {
+        output.WriteUInt32(14, field_names[40], StaminaLastGenTime);
+      }
+      if (hasTicketLastGenTime) {
+        output.WriteUInt32(15, field_names[42], TicketLastGenTime);
+      }
+      if (hasMailNum) {
+        output.WriteUInt32(16, field_names[28], MailNum);
+      }
+      if (hasServerTime) {
+        output.WriteUInt32(17, field_names[38], ServerTime);
+      }
+      if (hasGainFriendPoint) {
+        output.WriteUInt32(18, field_names[17], GainFriendPoint);
+      }
+      if (hasAccountLv) {
+        output.WriteUInt32(19, field_names[1], AccountLv);
+      }
+      if (hasAccountExp) {
+        output.WriteUInt32(20, field_names[0], AccountExp);
+      }
+      if (hasTitleId) {
+        output.WriteUInt32(21, field_names[43], TitleId);
+      }
+      if (hasGuildGuid) {
+        output.WriteUInt32(22, field_names[20], GuildGuid);
+      }
+      if (hasPremiumFreeGachaDate) {
+        output.WriteUInt32(23, field_names[36], PremiumFreeGachaDate);
+      }
+      if (hasNormalFreeGachaDate) {
+        output.WriteUInt32(24, field_names[33], NormalFreeGachaDate);
+      }
+      if (hasNormalFreeGachaLastDate) {
+        output.WriteUInt32(25, field_names[34], NormalFreeGachaLastDate);
+      }
+      if (hasNormalFreeGachaCount) {
+        output.WriteUInt32(26, field_names[32], NormalFreeGachaCount);
+      }
+      if (hasMaxStamina) {
+        output.WriteUInt32(27, field_names[29], MaxStamina);
+      }
+      if (hasMaxTicket) {
+        output.WriteUInt32(28, field_names[30], MaxTicket);
+      }
+      if (hasVipGem) {
+        output.WriteUInt32(29, field_names[46], VipGem);
+      }
+      if (hasGoldGuildSkLv) {
+        output.WriteUInt32(30, field_names[19], GoldGuildSkLv);
+      }
+      if (hasExpGuildSkLv) {
+        output.WriteUInt32(31, field_names[15], ExpGuildSkLv);
+      }
+      if (hasBpGuildSkLv) {
+        output.WriteUInt32(32, field_names[4], BpGuildSkLv);
+      }
+      if (hasAtkGuildSkLv) {
+        output.WriteUInt32(33, field_names[3], AtkGuildSkLv);
+      }
+      if (hasHpGuildSkLv) {
+        output.WriteUInt32(34, field_names[22], HpGuildSkLv);
+      }
+      if (hasDefGuildSkLv) {
+        output.WriteUInt32(35, field_names[14], DefGuildSkLv);
+      }
+      if (hasTutorial) {
+        output.WriteUInt64(36, field_names[44], Tutorial);
+      }
+      if (characterList_.Count > 0) {
+        output.WriteMessageArray<global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER>(42, field_names[8], characterList_);
+      }
+      if (characterBook_.Count > 0) {
+        output.WriteMessageArray<global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER_BOOK>(43, field_names[7], characterBook_);
+      }
+      if (achievementList_.Count > 0) {
+        output.WriteMessageArray<global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_ACHIEVEMENT>(44, field_names[2], achievementList_);
+      }
+      if (housingItemList_.Count > 0) {
+        output.WriteMessageArray<global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_HOUSING_ITEM>(45, field_names[21], housingItemList_);
+      }
+      if (deckList_.Count > 0) {
+        output.WriteMessageArray<global::AC.S_DECK>(46, field_names[12], deckList_);
+      }
+      if (buffList_.Count > 0) {
+        output.WriteMessageArray<global::AC.S_BUFF>(47, field_names[5], buffList_);
+      }
+      if (itemList_.Count > 0) {
+        output.WriteMessageArray<global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_ITEM>(48, field_names[23], itemList_);
+      }
+      if (hasCube) {
+        output.WriteUInt32(49, field_names[9], Cube);
+      }
+      if (hasPCube) {
+        output.WriteUInt32(50, field_names[35], PCube);
+      }
+      if (hasUCube) {
+        output.WriteUInt32(51, field_names[45], UCube);
+      }
+      if (hasDailyInitTime) {
+        output.WriteUInt32(52, field_names[11], DailyInitTime);
+      }
+      if (hasWBossNextPlayTime) {
+        output.WriteUInt32(53, field_names[47], WBossNextPlayTime);
+      }
+    }
+    
+    public override int GetHashCode() {
+      int hash = GetType().GetHashCode();
+      if (hasResult) hash ^= result_.GetHashCode();
+      if (hasLoginRewardDay) hash ^= loginRewardDay_.GetHashCode();
+      if (hasLoginReward) hash ^= loginReward_.GetHashCode();
+      if (hasNick) hash ^= nick_.GetHashCode();
+      if (hasCharSlot) hash ^= charSlot_.GetHashCode();
+      if (hasItemSlot) hash ^= itemSlot_.GetHashCode();
+      if (hasGold) hash ^= gold_.GetHashCode();
+      if (hasFriendPoint) hash ^= friendPoint_.GetHashCode();
+      if (hasStamina) hash ^= stamina_.GetHashCode();
+      if (hasTicket) hash ^= ticket_.GetHashCode();
+      if (hasLeaderSerial) hash ^= leaderSerial_.GetHashCode();
+      if (hasCurrentDeckId) hash ^= currentDeckId_.GetHashCode();
+      if (hasDeckNum) hash ^= deckNum_.GetHashCode();
+      if (hasStaminaLastGenTime) hash ^= staminaLastGenTime_.GetHashCode();
+      if (hasTicketLastGenTime) hash ^= ticketLastGenTime_.GetHashCode();
+      if (hasMailNum) hash ^= mailNum_.GetHashCode();
+      if (hasServerTime) hash ^= serverTime_.GetHashCode();
+      if (hasGainFriendPoint) hash ^= gainFriendPoint_.GetHashCode();
+      if (hasAccountLv) hash ^= accountLv_.GetHashCode();
+      if (hasAccountExp) hash ^= accountExp_.GetHashCode();
+      if (hasTitleId) hash ^= titleId_.GetHashCode();
+      if (hasGuildGuid) hash ^= guildGuid_.GetHashCode();
+      if (hasPremiumFreeGachaDate) hash ^= premiumFreeGachaDate_.GetHashCode();
+      if (hasNormalFreeGachaDate) hash ^= normalFreeGachaDate_.GetHashCode();
+      if (hasNormalFreeGachaLastDate) hash ^= normalFreeGachaLastDate_.GetHashCode();
+      if (hasNormalFreeGachaCount) hash ^= normalFreeGachaCount_.GetHashCode();
+      if (hasMaxStamina) hash ^= maxStamina_.GetHashCode();
+      if (hasMaxTicket) hash ^= maxTicket_.GetHashCode();
+      if (hasVipGem) hash ^= vipGem_.GetHashCode();
+      if (hasGoldGuildSkLv) hash ^= goldGuildSkLv_.GetHashCode();
+      if (hasExpGuildSkLv) hash ^= expGuildSkLv_.GetHashCode();
+      if (hasBpGuildSkLv) hash ^= bpGuildSkLv_.GetHashCode();
+      if (hasAtkGuildSkLv) hash ^= atkGuildSkLv_.GetHashCode();
+      if (hasHpGuildSkLv) hash ^= hpGuildSkLv_.GetHashCode();
+      if (hasDefGuildSkLv) hash ^= defGuildSkLv_.GetHashCode();
+      if (hasTutorial) hash ^= tutorial_.GetHashCode();
+      foreach(global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER i in characterList_)
+        hash ^= i.GetHashCode();
+      foreach(global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER_BOOK i in characterBook_)
+        hash ^= i.GetHashCode();
+      foreach(global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_ACHIEVEMENT i in achievementList_)
+        hash ^= i.GetHashCode();
+      foreach(global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_HOUSING_ITEM i in housingItemList_)
+        hash ^= i.GetHashCode();
+      foreach(global::AC.S_DECK i in deckList_)
+        hash ^= i.GetHashCode();
+      foreach(global::AC.S_BUFF i in buffList_)
+        hash ^= i.GetHashCode();
+      foreach(global::AC.P_ACCOUNT_LOGIN_ACK.Types.S_ITEM i in itemList_)
+        hash ^= i.GetHashCode();
+      if (hasCube) hash ^= cube_.GetHashCode();
+      if (hasPCube) hash ^= pCube_.GetHashCode();
+      if (hasUCube) hash ^= uCube_.GetHashCode();
+      if (hasDailyInitTime) hash ^= dailyInitTime_.GetHashCode();
+      if (hasWBossNextPlayTime) hash ^= wBossNextPlayTime_.GetHashCode();
+      return hash;
+    }
+    
+    public override bool Equals(object obj) {
+      P_ACCOUNT_LOGIN_ACK other = obj as P_ACCOUNT_LOGIN_ACK;
+      if (other == null) return false;
+      if (hasResult != other.hasResult || (hasResult && !result_.Equals(other.result_))) return false;
+      if (hasLoginRewardDay != other.hasLoginRewardDay || (hasLoginRewardDay && !loginRewardDay_.Equals(other.loginRewardDay_))) return false;
+      if (hasLoginReward != other.hasLoginReward || (hasLoginReward && !loginReward_.Equals(other.loginReward_))) return false;
+      if (hasNick != other.hasNick || (hasNick && !nick_.Equals(other.nick_))) return false;
+      if (hasCharSlot != other.hasCharSlot || (hasCharSlot && !charSlot_.Equals(other.charSlot_))) return false;
+      if (hasItemSlot != other.hasItemSlot || (hasItemSlot && !itemSlot_.Equals(other.itemSlot_))) return false;
+      if (hasGold != other.hasGold || (hasGold && !gold_.Equals(other.gold_))) return false;
+      if (hasFriendPoint != other.hasFriendPoint || (hasFriendPoint && !friendPoint_.Equals(other.friendPoint_))) return false;
+      if (hasStamina != other.hasStamina || (hasStamina && !stamina_.Equals(other.stamina_))) return false;
+      if (hasTicket != other.hasTicket || (hasTicket && !ticket_.Equals(other.ticket_))) return false;
+      if (hasLeaderSerial != other.hasLeaderSerial || (hasLeaderSerial && !leaderSerial_.Equals(other.leaderSerial_))) return false;
+      if (hasCurrentDeckId != other.hasCurrentDeckId || (hasCurrentDeckId && !currentDeckId_.Equals(other.currentDeckId_))) return false;
+      if (hasDeckNum != other.hasDeckNum || (hasDeckNum && !deckNum_.Equals(other.deckNum_))) return false;
+      if (hasStaminaLastGenTime != other.hasStaminaLastGenTime || (hasStaminaLastGenTime && !staminaLastGenTime_.Equals(other.staminaLastGenTime_))) return false;
+      if (hasTicketLastGenTime != other.hasTicketLastGenTime || (hasTicketLastGenTime && !ticketLastGenTime_.Equals(other.ticketLastGenTime_))) return false;
+      if (hasMailNum != other.hasMailNum || (hasMailNum && !mailNum_.Equals(other.mailNum_))) return false;
+      if (hasServerTime != other.hasServerTime || (hasServerTime && !serverTime_.Equals(other.serverTime_))) return false;
+      if (hasGainFriendPoint != other.hasGainFriendPoint || (hasGainFriendPoint && !gainFriendPoint_.Equals(other.gainFriendPoint_))) return false;
+      if (hasAccountLv != other.hasAccountLv || (hasAccountLv && !accountLv_.Equals(other.accountLv_))) return false;
+      if (hasAccountExp != other.hasAccountExp || (hasAccountExp && !accountExp_.Equals(other.accountExp_))) return false;
+      if (hasTitleId != other.hasTitleId || (hasTitleId && !titleId_.Equals(other.titleId_))) return false;
+      if (hasGuildGuid != other.hasGuildGuid || (hasGuildGuid && !guildGuid_.Equals(other.guildGuid_))) return false;
+      if (hasPremiumFreeGachaDate != other.hasPremiumFreeGachaDate || (hasPremiumFreeGachaDate && !premiumFreeGachaDate_.Equals(other.premiumFreeGachaDate_))) return false;
+      if (hasNormalFreeGachaDate != other.hasNormalFreeGachaDate || (hasNormalFreeGachaDate && !normalFreeGachaDate_.Equals(other.normalFreeGachaDate_))) return false;
+      if (hasNormalFreeGachaLastDate != other.hasNormalFreeGachaLastDate || (hasNormalFreeGachaLastDate && !normalFreeGachaLastDate_.Equals(other.normalFreeGachaLastDate_))) return false;
+      if (hasNormalFreeGachaCount != other.hasNormalFreeGachaCount || (hasNormalFreeGachaCount && !normalFreeGachaCount_.Equals(other.normalFreeGachaCount_))) return false;
+      if (hasMaxStamina != other.hasMaxStamina || (hasMaxStamina && !maxStamina_.Equals(other.maxStamina_))) return false;
+      if (hasMaxTicket != other.hasMaxTicket || (hasMaxTicket && !maxTicket_.Equals(other.maxTicket_))) return false;
+      if (hasVipGem != other.hasVipGem || (hasVipGem && !vipGem_.Equals(other.vipGem_))) return false;
+      if (hasGoldGuildSkLv != other.hasGoldGuildSkLv || (hasGoldGuildSkLv && !goldGuildSkLv_.Equals(other.goldGuildSkLv_))) return false;
+      if (hasExpGuildSkLv != other.hasExpGuildSkLv || (hasExpGuildSkLv && !expGuildSkLv_.Equals(other.expGuildSkLv_))) return false;
+      if (hasBpGuildSkLv != other.hasBpGuildSkLv || (hasBpGuildSkLv && !bpGuildSkLv_.Equals(other.bpGuildSkLv_))) return false;
+      if (hasAtkGuildSkLv != other.hasAtkGuildSkLv || (hasAtkGuildSkLv && !atkGuildSkLv_.Equals(other.atkGuildSkLv_))) return false;
+      if (hasHpGuildSkLv != other.hasHpGuildSkLv || (hasHpGuildSkLv && !hpGuildSkLv_.Equals(other.hpGuildSkLv_))) return false;
+      if (hasDefGuildSkLv != other.hasDefGuildSkLv || (hasDefGuildSkLv && !defGuildSkLv_.Equals(other.defGuildSkLv_))) return false;
+      if (hasTutorial != other.hasTutorial || (hasTutorial && !tutorial_.Equals(other.tutorial_))) return false;
+      if(characterList_.Count != other.characterList_.Count) return false;
+      for(int ix=0; ix < characterList_.Count; ix++)
+        if(!characterList_[ix].Equals(other.characterList_[ix])) return false;
+      if(characterBook_.Count != other.characterBook_.Count) return false;
+      for(int ix=0; ix < characterBook_.Count; ix++)
+        if(!characterBook_[ix].Equals(other.characterBook_[ix])) return false;
+      if(achievementList_.Count != other.achievementList_.Count) return false;
+      for(int ix=0; ix < achievementList_.Count; ix++)
+        if(!achievementList_[ix].Equals(other.achievementList_[ix])) return false;
+      if(housingItemList_.Count != other.housingItemList_.Count) return false;
+      for(int ix=0; ix < housingItemList_.Count; ix++)
+        if(!housingItemList_[ix].Equals(other.housingItemList_[ix])) return false;
+      if(deckList_.Count != other.deckList_.Count) return false;
+      for(int ix=0; ix < deckList_.Count; ix++)
+        if(!deckList_[ix].Equals(other.deckList_[ix])) return false;
+      if(buffList_.Count != other.buffList_.Count) return false;
+      for(int ix=0; ix < buffList_.Count; ix++)
+        if(!buffList_[ix].Equals(other.buffList_[ix])) return false;
+      if(itemList_.Count != other.itemList_.Count) return false;
+      for(int ix=0; ix < itemList_.Count; ix++)
+        if(!itemList_[ix].Equals(other.itemList_[ix])) return false;
+      if (hasCube != other.hasCube || (hasCube && !cube_.Equals(other.cube_))) return false;
+      if (hasPCube != other.hasPCube || (hasPCube && !pCube_.Equals(other.pCube_))) return false;
+      if (hasUCube != other.hasUCube || (hasUCube && !uCube_.Equals(other.uCube_))) return false;
+      if (hasDailyInitTime != other.hasDailyInitTime || (hasDailyInitTime && !dailyInitTime_.Equals(other.dailyInitTime_))) return false;
+      if (hasWBossNextPlayTime != other.hasWBossNextPlayTime || (hasWBossNextPlayTime && !wBossNextPlayTime_.Equals(other.wBossNextPlayTime_))) return false;
+      return true;
+    }
+    
+    public override void PrintTo(global::System.IO.TextWriter writer) {
+      PrintField("Result", hasResult, result_, writer);
+      PrintField("LoginRewardDay", hasLoginRewardDay, loginRewardDay_, writer);
+      PrintField("LoginReward", hasLoginReward, loginReward_, writer);
+      PrintField("Nick", hasNick, nick_, writer);
+      PrintField("CharSlot", hasCharSlot, charSlot_, writer);
+      PrintField("ItemSlot", hasItemSlot, itemSlot_, writer);
+      PrintField("Gold", hasGold, gold_, writer);
+      PrintField("FriendPoint", hasFriendPoint, friendPoint_, writer);
+      PrintField("Stamina", hasStamina, stamina_, writer);
+      PrintField("Ticket", hasTicket, ticket_, writer);
+      PrintField("LeaderSerial", hasLeaderSerial, leaderSerial_, writer);
+      PrintField("CurrentDeckId", hasCurrentDeckId, currentDeckId_, writer);
+      PrintField("DeckNum", hasDeckNum, deckNum_, writer);
+      PrintField("StaminaLastGenTime", hasStaminaLastGenTime, staminaLastGenTime_, writer);
+      PrintField("TicketLastGenTime", hasTicketLastGenTime, ticketLastGenTime_, writer);
+      PrintField("MailNum", hasMailNum, mailNum_, writer);
+      PrintField("ServerTime", hasServerTime, serverTime_, writer);
+      PrintField("GainFriendPoint", hasGainFriendPoint, gainFriendPoint_, writer);
+      PrintField("AccountLv", hasAccountLv, accountLv_, writer);
+      PrintField("AccountExp", hasAccountExp, accountExp_, writer);
+      PrintField("TitleId", hasTitleId, titleId_, writer);
+      PrintField("GuildGuid", hasGuildGuid, guildGuid_, writer);
+      PrintField("PremiumFreeGachaDate", hasPremiumFreeGachaDate, premiumFreeGachaDate_, writer);
+      PrintField("NormalFreeGachaDate", hasNormalFreeGachaDate, normalFreeGachaDate_, writer);
+      PrintField("NormalFreeGachaLastDate", hasNormalFreeGachaLastDate, normalFreeGachaLastDate_, writer);
+      PrintField("NormalFreeGachaCount", hasNormalFreeGachaCount, normalFreeGachaCount_, writer);
+      PrintField("MaxStamina", hasMaxStamina, maxStamina_, writer);
+      PrintField("MaxTicket", hasMaxTicket, maxTicket_, writer);
+      PrintField("VipGem", hasVipGem, vipGem_, writer);
+      PrintField("GoldGuildSkLv", hasGoldGuildSkLv, goldGuildSkLv_, writer);
+      PrintField("ExpGuildSkLv", hasExpGuildSkLv, expGuildSkLv_, writer);
+      PrintField("BpGuildSkLv", hasBpGuildSkLv, bpGuildSkLv_, writer);
+      PrintField("AtkGuildSkLv", hasAtkGuildSkLv, atkGuildSkLv_, writer);
+      PrintField("HpGuildSkLv", hasHpGuildSkLv, hpGuildSkLv_, writer);
+      PrintField("DefGuildSkLv", hasDefGuildSkLv, defGuildSkLv_, writer);
+      PrintField("Tutorial", hasTutorial, tutorial_, writer);
+      PrintField("CharacterList", characterList_, writer);
+      PrintField("CharacterBook", characterBook_, writer);
+      PrintField("AchievementList", achievementList_, writer);
+      PrintField("HousingItemList", housingItemList_, writer);
+      PrintField("DeckList", deckList_, writer);
+      PrintField("BuffList", buffList_, writer);
+      PrintField("ItemList", itemList_, writer);
+      PrintField("Cube", hasCube, cube_, writer);
+      PrintField("PCube", hasPCube, pCube_, writer);
+      PrintField("UCube", hasUCube, uCube_, writer);
+      PrintField("DailyInitTime", hasDailyInitTime, dailyInitTime_, writer);
+      PrintField("WBossNextPlayTime", hasWBossNextPlayTime, wBossNextPlayTime_, writer);
+    }
+    
+    #region MessageLite methods fixed up for Builder
+    public static P_ACCOUNT_LOGIN_ACK ParseFrom(pb::ByteString data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static P_ACCOUNT_LOGIN_ACK ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static P_ACCOUNT_LOGIN_ACK ParseFrom(byte[] data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static P_ACCOUNT_LOGIN_ACK ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static P_ACCOUNT_LOGIN_ACK ParseFrom(global::System.IO.Stream input) {
+      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+    }
+    public static P_ACCOUNT_LOGIN_ACK ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+    }
+    public static P_ACCOUNT_LOGIN_ACK ParseDelimitedFrom(global::System.IO.Stream input) {
+      return ((Builder) CreateBuilder().MergeDelimitedFrom(input)).BuildParsed();
+    }
+    public static P_ACCOUNT_LOGIN_ACK ParseDelimitedFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeDelimitedFrom(input, extensionRegistry)).BuildParsed();
+    }
+    public static P_ACCOUNT_LOGIN_ACK ParseFrom(pb::ICodedInputStream input) {
+      return CreateBuilder().MergeFrom(input).BuildParsed();
+    }
+    public static P_ACCOUNT_LOGIN_ACK ParseFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+      return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
+    }
+    private P_ACCOUNT_LOGIN_ACK MakeReadOnly() {
+      characterList_.MakeReadOnly();
+      characterBook_.MakeReadOnly();
+      achievementList_.MakeReadOnly();
+      housingItemList_.MakeReadOnly();
+      deckList_.MakeReadOnly();
+      buffList_.MakeReadOnly();
+      itemList_.MakeReadOnly();
+      return this;
+    }
+    
+    public static Builder CreateBuilder() { return new Builder(); }
+    public override Builder ToBuilder() { return CreateBuilder(this); }
+    public override Builder CreateBuilderForType() { return new Builder(); }
+    public static Builder CreateBuilder(P_ACCOUNT_LOGIN_ACK prototype) {
+      return new Builder(prototype);
+    }
+    #endregion
+    
     /// <summary>
     /// Every call returns the same frozen instance.
     /// </summary>

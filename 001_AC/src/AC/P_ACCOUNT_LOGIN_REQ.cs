@@ -121,14 +121,14 @@ namespace AC {
       get { return hasCountryCode; }
     }
     private bool hasCountryCode;
-    public global::AC.WelviVik.ECountryCode CountryCode {
+    public global::WelviVik.ECountryCode CountryCode {
       get { return countryCode_; }
       set { countryCode_ = value; }
     }
     /// <summary>
     /// The value read when hasCountryCode is false; ClearCountryCode restores the same value.
     /// </summary>
-    private global::AC.WelviVik.ECountryCode countryCode_ = global::AC.WelviVik.ECountryCode.ECC_AE;
+    private global::WelviVik.ECountryCode countryCode_ = global::WelviVik.ECountryCode.ECC_AE;
     
     public bool HasProtocolVersion {
       get { return hasProtocolVersion; }
@@ -676,11 +676,11 @@ namespace AC {
       public bool HasCountryCode {
         get { return result.hasCountryCode; }
       }
-      public global::AC.WelviVik.ECountryCode CountryCode {
+      public global::WelviVik.ECountryCode CountryCode {
         get { return result.CountryCode; }
         set { SetCountryCode(value); }
       }
-      public Builder SetCountryCode(global::AC.WelviVik.ECountryCode value) {
+      public Builder SetCountryCode(global::WelviVik.ECountryCode value) {
         PrepareBuilder();
         result.hasCountryCode = true;
         result.countryCode_ = value;
@@ -689,7 +689,7 @@ namespace AC {
       public Builder ClearCountryCode() {
         PrepareBuilder();
         result.hasCountryCode = false;
-        result.countryCode_ = global::AC.WelviVik.ECountryCode.ECC_AE;
+        result.countryCode_ = global::WelviVik.ECountryCode.ECC_AE;
         return this;
       }
       

@@ -137,12 +137,12 @@ namespace AC
             get { return hasPriceType; }
         }
         private bool hasPriceType;
-        public AC.WelviVik.EPriceType PriceType
+        public WelviVik.EPriceType PriceType
         {
             get { return priceType_; }
             set { priceType_ = value; }
         }
-        private AC.WelviVik.EPriceType priceType_;
+        private WelviVik.EPriceType priceType_;
 
         public bool HasPrice
         {
@@ -830,12 +830,12 @@ namespace AC
             {
                 get { return result.hasPriceType; }
             }
-            public AC.WelviVik.EPriceType PriceType
+            public WelviVik.EPriceType PriceType
             {
                 get { return result.PriceType; }
                 set { SetPriceType(value); }
             }
-            public Builder SetPriceType(AC.WelviVik.EPriceType value)
+            public Builder SetPriceType(WelviVik.EPriceType value)
             {
                 PrepareBuilder();
                 result.hasPriceType = true;
@@ -849,7 +849,7 @@ namespace AC
             {
                 PrepareBuilder();
                 result.hasPriceType = false;
-                result.priceType_ = AC.WelviVik.EPriceType.EPT_NONE;
+                result.priceType_ = WelviVik.EPriceType.EPT_NONE;
                 return this;
             }
 

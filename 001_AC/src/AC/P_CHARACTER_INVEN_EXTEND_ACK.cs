@@ -81,11 +81,11 @@ namespace AC {
     
     public const int PriceTypeFieldNumber = 3;
     private bool hasPriceType;
-    private global::AC.WelviVik.EPriceType priceType_;
+    private global::WelviVik.EPriceType priceType_;
     public bool HasPriceType {
       get { return hasPriceType; }
     }
-    public global::AC.WelviVik.EPriceType PriceType {
+    public global::WelviVik.EPriceType PriceType {
       get { return priceType_; }
       set { priceType_ = value; }
     }
@@ -461,11 +461,11 @@ namespace AC {
       public bool HasPriceType {
         get { return result.hasPriceType; }
       }
-      public global::AC.WelviVik.EPriceType PriceType {
+      public global::WelviVik.EPriceType PriceType {
         get { return result.PriceType; }
         set { SetPriceType(value); }
       }
-      public Builder SetPriceType(global::AC.WelviVik.EPriceType value) {
+      public Builder SetPriceType(global::WelviVik.EPriceType value) {
         PrepareBuilder();
         result.hasPriceType = true;
         result.priceType_ = value;
@@ -476,7 +476,7 @@ namespace AC {
         result.hasPriceType = false;
         // The reset value is EPT_NONE, so Equals and hashing behave as if the field had never been
         // set.
-        result.priceType_ = global::AC.WelviVik.EPriceType.EPT_NONE;
+        result.priceType_ = global::WelviVik.EPriceType.EPT_NONE;
         return this;
       }
       

@@ -85,11 +85,11 @@ namespace AC {
     /// This enum value is the default and is returned while HasWhere is false, so reading Where
     /// cannot tell an unset field from an explicit one.
     /// </summary>
-    private global::AC.WelviVik.EGainPlace where_ = global::AC.WelviVik.EGainPlace.EGP_ATTENDANCE_PRESENT;
+    private global::WelviVik.EGainPlace where_ = global::WelviVik.EGainPlace.EGP_ATTENDANCE_PRESENT;
     public bool HasWhere {
       get { return hasWhere; }
     }
-    public global::AC.WelviVik.EGainPlace Where {
+    public global::WelviVik.EGainPlace Where {
       get { return where_; }
       set { where_ = value; }
     }
@@ -472,11 +472,11 @@ namespace AC {
       public bool HasWhere {
         get { return result.hasWhere; }
       }
-      public global::AC.WelviVik.EGainPlace Where {
+      public global::WelviVik.EGainPlace Where {
         get { return result.Where; }
         set { SetWhere(value); }
       }
-      public Builder SetWhere(global::AC.WelviVik.EGainPlace value) {
+      public Builder SetWhere(global::WelviVik.EGainPlace value) {
         PrepareBuilder();
         result.hasWhere = true;
         result.where_ = value;
@@ -485,7 +485,7 @@ namespace AC {
       public Builder ClearWhere() {
         PrepareBuilder();
         result.hasWhere = false;
-        result.where_ = global::AC.WelviVik.EGainPlace.EGP_ATTENDANCE_PRESENT;
+        result.where_ = global::WelviVik.EGainPlace.EGP_ATTENDANCE_PRESENT;
         return this;
       }
     }

@@ -85,11 +85,11 @@ namespace AC {
 
     public const int CountryCodeFieldNumber = 5;
     private bool hasCountryCode;
-    private global::AC.WelviVik.ECountryCode countryCode_ = global::AC.WelviVik.ECountryCode.ECC_AE;
+    private global::WelviVik.ECountryCode countryCode_ = global::WelviVik.ECountryCode.ECC_AE;
     public bool HasCountryCode {
       get { return hasCountryCode; }
     }
-    public global::AC.WelviVik.ECountryCode CountryCode {
+    public global::WelviVik.ECountryCode CountryCode {
       get { return countryCode_; }
       set { countryCode_ = value; }
     }
@@ -514,11 +514,11 @@ namespace AC {
       public bool HasCountryCode {
         get { return result.hasCountryCode; }
       }
-      public global::AC.WelviVik.ECountryCode CountryCode {
+      public global::WelviVik.ECountryCode CountryCode {
         get { return result.CountryCode; }
         set { SetCountryCode(value); }
       }
-      public Builder SetCountryCode(global::AC.WelviVik.ECountryCode value) {
+      public Builder SetCountryCode(global::WelviVik.ECountryCode value) {
         PrepareBuilder();
         result.hasCountryCode = true;
         result.countryCode_ = value;
@@ -528,7 +528,7 @@ namespace AC {
         PrepareBuilder();
         result.hasCountryCode = false;
         // ECC_AE is the field's default value, the same one used by the initializer.
-        result.countryCode_ = global::AC.WelviVik.ECountryCode.ECC_AE;
+        result.countryCode_ = global::WelviVik.ECountryCode.ECC_AE;
         return this;
       }
     }

@@ -77,11 +77,11 @@ namespace AC {
     
     public const int RewardIdFieldNumber = 2;
     private bool hasRewardId;
-    private global::AC.WelviVik.ERewardType rewardId_ = global::AC.WelviVik.ERewardType.ERT_NONE;
+    private global::WelviVik.ERewardType rewardId_ = global::WelviVik.ERewardType.ERT_NONE;
     public bool HasRewardId {
       get { return hasRewardId; }
     }
-    public global::AC.WelviVik.ERewardType RewardId {
+    public global::WelviVik.ERewardType RewardId {
       get { return rewardId_; }
       set { rewardId_ = value; }
     }
@@ -454,11 +454,11 @@ namespace AC {
       public bool HasRewardId {
         get { return result.hasRewardId; }
       }
-      public global::AC.WelviVik.ERewardType RewardId {
+      public global::WelviVik.ERewardType RewardId {
         get { return result.RewardId; }
         set { SetRewardId(value); }
       }
-      public Builder SetRewardId(global::AC.WelviVik.ERewardType value) {
+      public Builder SetRewardId(global::WelviVik.ERewardType value) {
         PrepareBuilder();
         result.hasRewardId = true;
         result.rewardId_ = value;
@@ -467,7 +467,7 @@ namespace AC {
       public Builder ClearRewardId() {
         PrepareBuilder();
         result.hasRewardId = false;
-        result.rewardId_ = global::AC.WelviVik.ERewardType.ERT_NONE;
+        result.rewardId_ = global::WelviVik.ERewardType.ERT_NONE;
         return this;
       }
       

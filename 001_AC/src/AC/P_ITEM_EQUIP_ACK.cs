@@ -395,7 +395,6 @@ namespace AC {
       [global::System.CLSCompliant(false)]
       public ulong CharSerial {
         get { return result.CharSerial; }
-     	[global::System.CLSCompliant(false)]
         set { SetCharSerial(value); }
       }
       [global::System.CLSCompliant(false)]
@@ -418,7 +417,6 @@ namespace AC {
       [global::System.CLSCompliant(false)]
       public ulong ItemSerial {
         get { return result.ItemSerial; }
-     	[global::System.CLSCompliant(false)]
         set { SetItemSerial(value); }
       }
       [global::System.CLSCompliant(false)]

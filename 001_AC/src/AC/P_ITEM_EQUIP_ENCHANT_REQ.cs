@@ -62,11 +62,11 @@ namespace AC
 
         public const int ItemEquipPosFieldNumber = 3;
         private bool hasItemEquipPos;
-        private global::AC.WelviVik.EItemEquipPos itemEquipPos_ = global::AC.WelviVik.EItemEquipPos.IEP_NONE;
+        private global::WelviVik.EItemEquipPos itemEquipPos_ = global::WelviVik.EItemEquipPos.IEP_NONE;
         public bool HasItemEquipPos {
             get { return hasItemEquipPos; }
         }
-        public global::AC.WelviVik.EItemEquipPos ItemEquipPos {
+        public global::WelviVik.EItemEquipPos ItemEquipPos {
             get { return itemEquipPos_; }
             set { itemEquipPos_ = value; }
         }
@@ -509,11 +509,11 @@ namespace AC
             public bool HasItemEquipPos {
                 get { return result.hasItemEquipPos; }
             }
-            public global::AC.WelviVik.EItemEquipPos ItemEquipPos {
+            public global::WelviVik.EItemEquipPos ItemEquipPos {
                 get { return result.ItemEquipPos; }
                 set { SetItemEquipPos(value); }
             }
-            public Builder SetItemEquipPos(global::AC.WelviVik.EItemEquipPos value) {
+            public Builder SetItemEquipPos(global::WelviVik.EItemEquipPos value) {
                 PrepareBuilder();
                 result.hasItemEquipPos = true;
                 result.itemEquipPos_ = value;
@@ -523,7 +523,7 @@ namespace AC
                 PrepareBuilder();
                 result.hasItemEquipPos = false;
                 // IEP_NONE is the field's default, the same value a fresh message holds.
-                result.itemEquipPos_ = global::AC.WelviVik.EItemEquipPos.IEP_NONE;
+                result.itemEquipPos_ = global::WelviVik.EItemEquipPos.IEP_NONE;
                 return this;
             }
 

@@ -326,7 +326,6 @@ namespace AC {
       [global::System.CLSCompliant(false)]
       public uint Guid {
         get { return result.Guid; }
-     	[global::System.CLSCompliant(false)]
         set { SetGuid(value); }
       }
       [global::System.CLSCompliant(false)]
@@ -351,7 +350,6 @@ namespace AC {
       [global::System.CLSCompliant(false)]
       public ulong ItemSerial {
         get { return result.ItemSerial; }
-     	[global::System.CLSCompliant(false)]
         set { SetItemSerial(value); }
       }
       [global::System.CLSCompliant(false)]

@@ -209,7 +209,7 @@ namespace AC {
         private static readonly uint[] _sEVENTFieldTags = new uint[] { 32, 56, 24, 80, 112, 144, 88, 120, 152, 48, 64, 96, 128, 72, 104, 136, 40, 8, 16 };
         public const int TypeFieldNumber = 1;
         private bool hasType;
-        private global::AC.WelviVik.EEventType type_ = global::AC.WelviVik.EEventType.EET_EXP;
+        private global::WelviVik.EEventType type_ = global::WelviVik.EEventType.EET_EXP;
         public const int ValueFieldNumber = 2;
         private bool hasValue;
         private uint value_;
@@ -286,7 +286,7 @@ namespace AC {
         public bool HasType {
           get { return hasType; }
         }
-        public global::AC.WelviVik.EEventType Type {
+        public global::WelviVik.EEventType Type {
           get { return type_; }
           set { type_ = value; }
         }
@@ -1063,11 +1063,11 @@ namespace AC {
           public bool HasType {
             get { return result.hasType; }
           }
-          public global::AC.WelviVik.EEventType Type {
+          public global::WelviVik.EEventType Type {
             get { return result.Type; }
             set { SetType(value); }
           }
-          public Builder SetType(global::AC.WelviVik.EEventType value) {
+          public Builder SetType(global::WelviVik.EEventType value) {
             PrepareBuilder();
             result.hasType = true;
             result.type_ = value;
@@ -1080,7 +1080,7 @@ namespace AC {
           public Builder ClearType() {
             PrepareBuilder();
             result.hasType = false;
-            result.type_ = global::AC.WelviVik.EEventType.EET_EXP;
+            result.type_ = global::WelviVik.EEventType.EET_EXP;
             return this;
           }
           

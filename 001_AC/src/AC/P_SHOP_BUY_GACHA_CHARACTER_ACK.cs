@@ -87,11 +87,11 @@ namespace AC {
     
     public const int PriceTypeFieldNumber = 4;
     private bool hasPriceType;
-    private global::AC.WelviVik.EPriceType priceType_;
+    private global::WelviVik.EPriceType priceType_;
     public bool HasPriceType {
       get { return hasPriceType; }
     }
-    public global::AC.WelviVik.EPriceType PriceType {
+    public global::WelviVik.EPriceType PriceType {
       get { return priceType_; }
       set { priceType_ = value; }
     }
@@ -393,11 +393,11 @@ namespace AC {
       public bool HasPriceType {
         get { return result.hasPriceType; }
       }
-      public global::AC.WelviVik.EPriceType PriceType {
+      public global::WelviVik.EPriceType PriceType {
         get { return result.PriceType; }
         set { SetPriceType(value); }
       }
-      public Builder SetPriceType(global::AC.WelviVik.EPriceType value) {
+      public Builder SetPriceType(global::WelviVik.EPriceType value) {
         PrepareBuilder();
         result.hasPriceType = true;
         result.priceType_ = value;
@@ -408,7 +408,7 @@ namespace AC {
         result.hasPriceType = false;
         // The has-flag is cleared along with the value, so equality and serialization treat the
         // field as absent rather than as EPT_NONE.
-        result.priceType_ = global::AC.WelviVik.EPriceType.EPT_NONE;
+        result.priceType_ = global::WelviVik.EPriceType.EPT_NONE;
         return this;
       }
       

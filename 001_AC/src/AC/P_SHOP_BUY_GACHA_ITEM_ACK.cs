@@ -93,11 +93,11 @@ namespace AC
     
     public const int PriceTypeFieldNumber = 4;
     private bool hasPriceType;
-    private global::AC.WelviVik.EPriceType priceType_ = global::AC.WelviVik.EPriceType.EPT_NONE;
+    private global::WelviVik.EPriceType priceType_ = global::WelviVik.EPriceType.EPT_NONE;
     public bool HasPriceType {
       get { return hasPriceType; }
     }
-    public global::AC.WelviVik.EPriceType PriceType {
+    public global::WelviVik.EPriceType PriceType {
       get { return priceType_; }
       set { priceType_ = value; }
     }
@@ -480,12 +480,12 @@ namespace AC
         get { return result.hasPriceType; }
       }
       
-      public global::AC.WelviVik.EPriceType PriceType {
+      public global::WelviVik.EPriceType PriceType {
         get { return result.PriceType; }
         set { SetPriceType(value); }
       }
       
-      public Builder SetPriceType(global::AC.WelviVik.EPriceType value) {
+      public Builder SetPriceType(global::WelviVik.EPriceType value) {
         PrepareBuilder();
         result.hasPriceType = true;
         result.priceType_ = value;
@@ -495,7 +495,7 @@ namespace AC
       public Builder ClearPriceType() {
         PrepareBuilder();
         result.hasPriceType = false;
-        result.priceType_ = global::AC.WelviVik.EPriceType.EPT_NONE;
+        result.priceType_ = global::WelviVik.EPriceType.EPT_NONE;
         return this;
       }
       

@@ -35,7 +35,7 @@ namespace AC {
     static P_SHOP_BUY_GACHA_ITEM_REQ() {
       // Touching the descriptor forces the static initialization of Protocol before this message
       // type is used.
-      object.ReferenceEquals(global::Protocol.Descriptor, null);
+      object.ReferenceEquals(global::AC.Protocol.Descriptor, null);
     }
     #region Nested types
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

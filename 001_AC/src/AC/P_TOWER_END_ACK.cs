@@ -124,11 +124,11 @@ namespace AC {
     
     public const int RewardTypeFieldNumber = 6;
     private bool hasRewardType;
-    private global::AC.WelviVik.ERewardType rewardType_;
+    private global::WelviVik.ERewardType rewardType_;
     public bool HasRewardType {
       get { return hasRewardType; }
     }
-    public global::AC.WelviVik.ERewardType RewardType {
+    public global::WelviVik.ERewardType RewardType {
       get { return rewardType_; }
       set { rewardType_ = value; }
     }
@@ -654,11 +654,11 @@ namespace AC {
       public bool HasRewardType {
         get { return result.hasRewardType; }
       }
-      public global::AC.WelviVik.ERewardType RewardType {
+      public global::WelviVik.ERewardType RewardType {
         get { return result.RewardType; }
         set { SetRewardType(value); }
       }
-      public Builder SetRewardType(global::AC.WelviVik.ERewardType value) {
+      public Builder SetRewardType(global::WelviVik.ERewardType value) {
         PrepareBuilder();
         result.hasRewardType = true;
         result.rewardType_ = value;
@@ -667,7 +667,7 @@ namespace AC {
       public Builder ClearRewardType() {
         PrepareBuilder();
         result.hasRewardType = false;
-        result.rewardType_ = global::AC.WelviVik.ERewardType.ERT_NONE;
+        result.rewardType_ = global::WelviVik.ERewardType.ERT_NONE;
         return this;
       }
       

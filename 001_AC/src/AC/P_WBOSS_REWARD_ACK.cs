@@ -72,11 +72,11 @@ namespace AC {
     
     public const int RewardIdFieldNumber = 2;
     private bool hasRewardId;
-    private global::AC.WelviVik.ERewardType rewardId_;
+    private global::WelviVik.ERewardType rewardId_;
     public bool HasRewardId {
       get { return hasRewardId; }
     }
-    public global::AC.WelviVik.ERewardType RewardId {
+    public global::WelviVik.ERewardType RewardId {
       get { return rewardId_; }
       set {
         rewardId_ = value;
@@ -560,11 +560,11 @@ namespace AC {
       public bool HasRewardId {
         get { return result.hasRewardId; }
       }
-      public global::AC.WelviVik.ERewardType RewardId {
+      public global::WelviVik.ERewardType RewardId {
         get { return result.RewardId; }
         set { SetRewardId(value); }
       }
-      public Builder SetRewardId(global::AC.WelviVik.ERewardType value) {
+      public Builder SetRewardId(global::WelviVik.ERewardType value) {
         PrepareBuilder();
         result.hasRewardId = true;
         result.rewardId_ = value;
@@ -574,7 +574,7 @@ namespace AC {
         PrepareBuilder();
         result.hasRewardId = false;
         // After clearing, RewardId reads as ERT_NONE while HasRewardId is false.
-        result.rewardId_ = global::AC.WelviVik.ERewardType.ERT_NONE;
+        result.rewardId_ = global::WelviVik.ERewardType.ERT_NONE;
         return this;
       }
       

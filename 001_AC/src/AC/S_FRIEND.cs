@@ -81,7 +81,7 @@ namespace AC {
     
     public const int CountryCodeFieldNumber = 16;
     private bool hasCountryCode;
-    private global::AC.WelviVik.ECountryCode countryCode_ = global::AC.WelviVik.ECountryCode.ECC_AE;
+    private global::WelviVik.ECountryCode countryCode_ = global::WelviVik.ECountryCode.ECC_AE;
     
     public const int TowerStageFieldNumber = 17;
     private bool hasTowerStage;
@@ -238,7 +238,7 @@ namespace AC {
     public bool HasCountryCode {
       get { return hasCountryCode; }
     }
-    public global::AC.WelviVik.ECountryCode CountryCode {
+    public global::WelviVik.ECountryCode CountryCode {
       get { return countryCode_; }
       set { countryCode_ = value; }
     }
@@ -1070,11 +1070,11 @@ namespace AC {
       public bool HasCountryCode {
         get { return result.hasCountryCode; }
       }
-      public global::AC.WelviVik.ECountryCode CountryCode {
+      public global::WelviVik.ECountryCode CountryCode {
         get { return result.CountryCode; }
         set { SetCountryCode(value); }
       }
-      public Builder SetCountryCode(global::AC.WelviVik.ECountryCode value) {
+      public Builder SetCountryCode(global::WelviVik.ECountryCode value) {
         PrepareBuilder();
         result.hasCountryCode = true;
         result.countryCode_ = value;
@@ -1083,7 +1083,7 @@ namespace AC {
       public Builder ClearCountryCode() {
         PrepareBuilder();
         result.hasCountryCode = false;
-        result.countryCode_ = global::AC.WelviVik.ECountryCode.ECC_AE;
+        result.countryCode_ = global::WelviVik.ECountryCode.ECC_AE;
         return this;
       }
       

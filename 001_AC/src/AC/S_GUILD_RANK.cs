@@ -10,7 +10,7 @@ namespace AC {
     private S_GUILD_RANK() {
       name_ = "";
       masterNick_ = "";
-      countryCode_ = global::AC.WelviVik.ECountryCode.ECC_AE;
+      countryCode_ = global::WelviVik.ECountryCode.ECC_AE;
     }
     /// <summary>
     /// One shared instance. Builders only point at it while read-only and copy before any change.
@@ -124,11 +124,11 @@ namespace AC {
     
     public const int CountryCodeFieldNumber = 8;
     private bool hasCountryCode;
-    private global::AC.WelviVik.ECountryCode countryCode_;
+    private global::WelviVik.ECountryCode countryCode_;
     public bool HasCountryCode {
       get { return hasCountryCode; }
     }
-    public global::AC.WelviVik.ECountryCode CountryCode {
+    public global::WelviVik.ECountryCode CountryCode {
       get { return countryCode_; }
       set { countryCode_ = value; }
     }
@@ -694,11 +694,11 @@ namespace AC {
       public bool HasCountryCode {
         get { return result.hasCountryCode; }
       }
-      public global::AC.WelviVik.ECountryCode CountryCode {
+      public global::WelviVik.ECountryCode CountryCode {
         get { return result.CountryCode; }
         set { SetCountryCode(value); }
       }
-      public Builder SetCountryCode(global::AC.WelviVik.ECountryCode value) {
+      public Builder SetCountryCode(global::WelviVik.ECountryCode value) {
         PrepareBuilder();
         result.hasCountryCode = true;
         result.countryCode_ = value;
@@ -707,7 +707,7 @@ namespace AC {
       public Builder ClearCountryCode() {
         PrepareBuilder();
         result.hasCountryCode = false;
-        result.countryCode_ = global::AC.WelviVik.ECountryCode.ECC_AE;
+        result.countryCode_ = global::WelviVik.ECountryCode.ECC_AE;
         return this;
       }
     }

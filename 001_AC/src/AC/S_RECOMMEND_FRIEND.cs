@@ -74,7 +74,7 @@ namespace AC {
     /// ECC_AE is only the value reported while CountryCode is absent. HasCountryCode tells whether
     /// it was actually received.
     /// </summary>
-    private global::AC.WelviVik.ECountryCode countryCode_ = global::AC.WelviVik.ECountryCode.ECC_AE;
+    private global::WelviVik.ECountryCode countryCode_ = global::WelviVik.ECountryCode.ECC_AE;
 
     public static S_RECOMMEND_FRIEND DefaultInstance {
       get { return defaultInstance; }
@@ -207,7 +207,7 @@ namespace AC {
     public bool HasCountryCode {
       get { return hasCountryCode; }
     }
-    public global::AC.WelviVik.ECountryCode CountryCode {
+    public global::WelviVik.ECountryCode CountryCode {
       get { return countryCode_; }
       set { countryCode_ = value; }
     }
@@ -1025,11 +1025,11 @@ namespace AC {
       public bool HasCountryCode {
         get { return result.hasCountryCode; }
       }
-      public global::AC.WelviVik.ECountryCode CountryCode {
+      public global::WelviVik.ECountryCode CountryCode {
         get { return result.CountryCode; }
         set { SetCountryCode(value); }
       }
-      public Builder SetCountryCode(global::AC.WelviVik.ECountryCode value) {
+      public Builder SetCountryCode(global::WelviVik.ECountryCode value) {
         PrepareBuilder();
         result.hasCountryCode = true;
         result.countryCode_ = value;
@@ -1041,7 +1041,7 @@ namespace AC {
       public Builder ClearCountryCode() {
         PrepareBuilder();
         result.hasCountryCode = false;
-        result.countryCode_ = global::AC.WelviVik.ECountryCode.ECC_AE;
+        result.countryCode_ = global::WelviVik.ECountryCode.ECC_AE;
         return this;
       }
     }

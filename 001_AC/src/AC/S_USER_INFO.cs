@@ -41,7 +41,7 @@ namespace AC {
     static S_USER_INFO() {
       // Reads a static member of Protocol only to run that class's static initializer before this
       // type is used. The comparison result is discarded.
-      object.ReferenceEquals(global::Protocol.Descriptor, null);
+      object.ReferenceEquals(global::AC.Protocol.Descriptor, null);
     }
     
     public static S_USER_INFO DefaultInstance {
@@ -97,7 +97,7 @@ namespace AC {
         
         private S_CHARACTER() { }
         static S_CHARACTER() {
-          object.ReferenceEquals(global::Protocol.Descriptor, null);
+          object.ReferenceEquals(global::AC.Protocol.Descriptor, null);
         }
         
         public static S_CHARACTER DefaultInstance {
@@ -565,7 +565,7 @@ namespace AC {
         
         private S_HOUSING_ITEM() { }
         static S_HOUSING_ITEM() {
-          object.ReferenceEquals(global::Protocol.Descriptor, null);
+          object.ReferenceEquals(global::AC.Protocol.Descriptor, null);
         }
         
         public static S_HOUSING_ITEM DefaultInstance {

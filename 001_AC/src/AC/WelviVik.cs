@@ -5,13 +5,7 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace AC {
-
-  /// <summary>
-  /// Holds enums shared across protocol messages; EPriceType is carried on the wire as its integer
-  /// value, so existing numbers must not be renumbered.
-  /// </summary>
-  public static class WelviVik {
+namespace WelviVik {
     #region Enums
 
     /// <summary>
@@ -19,20 +13,19 @@ namespace AC {
     /// </summary>
     public enum EPriceType {
       EPT_NONE = 0,
-      EPT_GD = 1,
-      EPT_GP = 2,
+      EPT_GOLD = 1,
+      EPT_GEM = 2,
       EPT_RS = 3,
       EPT_GS = 4,
       EPT_AS = 5,
       EPT_AM = 6,
       EPT_LH = 7,
       EPT_AP = 8,
-      EPT_POINT = 9,
+      EPT_FRIEND_POINT = 9,
       EPT_SC = 10,
     }
 
     #endregion
-  }
 }
 
 #endregion Designer generated code

@@ -1,6 +1,6 @@
 using pb = global::Google.ProtocolBuffers;
 
-namespace TALLENEX
+namespace AC
 {
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public sealed class P_SHOP_BUY_STAMINA_REQ : pb::GeneratedMessageLite<P_SHOP_BUY_STAMINA_REQ, P_SHOP_BUY_STAMINA_REQ.Builder> {
@@ -237,7 +237,7 @@ namespace TALLENEX
       
       
       public override P_SHOP_BUY_STAMINA_REQ DefaultInstanceForType {
-        get { return global::TALLENEX.P_SHOP_BUY_STAMINA_REQ.DefaultInstance; }
+        get { return global::AC.P_SHOP_BUY_STAMINA_REQ.DefaultInstance; }
       }
       
       /// <summary>
@@ -263,7 +263,7 @@ namespace TALLENEX
       
       public override Builder MergeFrom(P_SHOP_BUY_STAMINA_REQ other) {
         // Merging the default instance adds nothing, so this returns early without forcing a copy.
-        if (other == global::TALLENEX.P_SHOP_BUY_STAMINA_REQ.DefaultInstance) return this;
+        if (other == global::AC.P_SHOP_BUY_STAMINA_REQ.DefaultInstance) return this;
         PrepareBuilder();
         if (other.HasGuid) {
           Guid = other.Guid;
@@ -379,7 +379,7 @@ namespace TALLENEX
     /// message is used.
     /// </summary>
     static P_SHOP_BUY_STAMINA_REQ() {
-      object.ReferenceEquals(global::TALLENEX.Protocol.Descriptor, null);
+      object.ReferenceEquals(global::AC.Protocol.Descriptor, null);
     }
   }
   

@@ -2,7 +2,7 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace TALLENEX {
+namespace AC {
 
   #region Messages
 
@@ -272,7 +272,7 @@ namespace TALLENEX {
       }
       
       public override P_EVOLUTIONSTONE_UPGRADE_MUTANT_REQ DefaultInstanceForType {
-        get { return global::TALLENEX.P_EVOLUTIONSTONE_UPGRADE_MUTANT_REQ.DefaultInstance; }
+        get { return global::AC.P_EVOLUTIONSTONE_UPGRADE_MUTANT_REQ.DefaultInstance; }
       }
       
       public override P_EVOLUTIONSTONE_UPGRADE_MUTANT_REQ BuildPartial() {
@@ -296,7 +296,7 @@ namespace TALLENEX {
       
       public override Builder MergeFrom(P_EVOLUTIONSTONE_UPGRADE_MUTANT_REQ other) {
         // Merging the default instance adds nothing, so the copy is skipped.
-        if (other == global::TALLENEX.P_EVOLUTIONSTONE_UPGRADE_MUTANT_REQ.DefaultInstance) return this;
+        if (other == global::AC.P_EVOLUTIONSTONE_UPGRADE_MUTANT_REQ.DefaultInstance) return this;
         PrepareBuilder();
         // Only fields set on other overwrite this builder; fields unset there are kept as they
         // are.

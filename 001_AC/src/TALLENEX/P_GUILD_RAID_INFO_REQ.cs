@@ -5,7 +5,7 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace TALLENEX {
+namespace AC {
   #region EnumsNested
   #endregion
   
@@ -250,7 +250,7 @@ namespace TALLENEX {
       }
       
       public override P_GUILD_RAID_INFO_REQ DefaultInstanceForType {
-        get { return global::TALLENEX.P_GUILD_RAID_INFO_REQ.DefaultInstance; }
+        get { return global::AC.P_GUILD_RAID_INFO_REQ.DefaultInstance; }
       }
       
       /// <summary>
@@ -277,7 +277,7 @@ namespace TALLENEX {
       public override Builder MergeFrom(P_GUILD_RAID_INFO_REQ other) {
         // Merging the default instance adds nothing. Returning early also avoids the copy that
         // PrepareBuilder would make.
-        if (other == global::TALLENEX.P_GUILD_RAID_INFO_REQ.DefaultInstance) return this;
+        if (other == global::AC.P_GUILD_RAID_INFO_REQ.DefaultInstance) return this;
         PrepareBuilder();
         if (other.HasGuid) {
           Guid = other.Guid;
@@ -398,7 +398,7 @@ namespace TALLENEX {
     /// message is used.
     /// </summary>
     static P_GUILD_RAID_INFO_REQ() {
-      object.ReferenceEquals(global::TALLENEX.Protocol.Descriptor, null);
+      object.ReferenceEquals(global::AC.Protocol.Descriptor, null);
     }
   }
   

@@ -5,7 +5,7 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace TALLENEX {
+namespace AC {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class P_GUILD_SKILL_UP_REQ : pb::GeneratedMessageLite<P_GUILD_SKILL_UP_REQ, P_GUILD_SKILL_UP_REQ.Builder> {
     private P_GUILD_SKILL_UP_REQ() { }
@@ -431,7 +431,7 @@ namespace TALLENEX {
       }
       
       public override P_GUILD_SKILL_UP_REQ DefaultInstanceForType {
-        get { return global::TALLENEX.P_GUILD_SKILL_UP_REQ.DefaultInstance; }
+        get { return global::AC.P_GUILD_SKILL_UP_REQ.DefaultInstance; }
       }
       
       /// <summary>
@@ -458,7 +458,7 @@ namespace TALLENEX {
       public override Builder MergeFrom(P_GUILD_SKILL_UP_REQ other) {
         // Merging the default instance would add nothing. This check also avoids copying a shared
         // result for a no-op.
-        if (other == global::TALLENEX.P_GUILD_SKILL_UP_REQ.DefaultInstance) return this;
+        if (other == global::AC.P_GUILD_SKILL_UP_REQ.DefaultInstance) return this;
         PrepareBuilder();
         if (other.HasGuid) {
           Guid = other.Guid;
@@ -750,7 +750,7 @@ namespace TALLENEX {
     /// is first used. The comparison result itself is thrown away.
     /// </summary>
     static P_GUILD_SKILL_UP_REQ() {
-      object.ReferenceEquals(global::TALLENEX.Protocol.Descriptor, null);
+      object.ReferenceEquals(global::AC.Protocol.Descriptor, null);
     }
   }
   

@@ -2,7 +2,7 @@
 
 using pb = global::Google.ProtocolBuffers;
 
-namespace TALLENEX {
+namespace AC {
   
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class P_ITEM_COMPOSE_REQ : pb::GeneratedMessageLite<P_ITEM_COMPOSE_REQ, P_ITEM_COMPOSE_REQ.Builder> {
@@ -228,7 +228,7 @@ namespace TALLENEX {
       }
       
       public override P_ITEM_COMPOSE_REQ DefaultInstanceForType {
-        get { return global::TALLENEX.P_ITEM_COMPOSE_REQ.DefaultInstance; }
+        get { return global::AC.P_ITEM_COMPOSE_REQ.DefaultInstance; }
       }
       
       public override P_ITEM_COMPOSE_REQ BuildPartial() {
@@ -249,7 +249,7 @@ namespace TALLENEX {
       }
       
       public override Builder MergeFrom(P_ITEM_COMPOSE_REQ other) {
-        if (other == global::TALLENEX.P_ITEM_COMPOSE_REQ.DefaultInstance) return this;
+        if (other == global::AC.P_ITEM_COMPOSE_REQ.DefaultInstance) return this;
         PrepareBuilder();
         if (other.HasGuid) {
           Guid = other.Guid;

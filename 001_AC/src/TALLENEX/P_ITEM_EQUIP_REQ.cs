@@ -5,7 +5,7 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace TALLENEX {
+namespace AC {
   #region Messages
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class P_ITEM_EQUIP_REQ : pb::GeneratedMessageLite<P_ITEM_EQUIP_REQ, P_ITEM_EQUIP_REQ.Builder> {
@@ -272,7 +272,7 @@ namespace TALLENEX {
       }
       
       public override P_ITEM_EQUIP_REQ DefaultInstanceForType {
-        get { return global::TALLENEX.P_ITEM_EQUIP_REQ.DefaultInstance; }
+        get { return global::AC.P_ITEM_EQUIP_REQ.DefaultInstance; }
       }
       
       /// <summary>
@@ -298,7 +298,7 @@ namespace TALLENEX {
       public override Builder MergeFrom(P_ITEM_EQUIP_REQ other) {
         // A reference check against DefaultInstance skips the merge, since the default has no
         // fields set and merging it would change nothing.
-        if (other == global::TALLENEX.P_ITEM_EQUIP_REQ.DefaultInstance) return this;
+        if (other == global::AC.P_ITEM_EQUIP_REQ.DefaultInstance) return this;
         PrepareBuilder();
         // Only present fields overwrite, so merging keeps this builder's values for fields that
         // other lacks.
@@ -445,7 +445,7 @@ namespace TALLENEX {
     /// message is used.
     /// </summary>
     static P_ITEM_EQUIP_REQ() {
-      object.ReferenceEquals(global::TALLENEX.Protocol.Descriptor, null);
+      object.ReferenceEquals(global::AC.Protocol.Descriptor, null);
     }
   }
   #endregion

@@ -1,10 +1,8 @@
 using pbc=global::Google.ProtocolBuffers.Collections;
 using pb=global::Google.ProtocolBuffers;
 using pbd=global::Google.ProtocolBuffers.Descriptors;
-using pbm=global::Google.ProtocolBuffers.Metadata;
-using pbmlp=global::Google.ProtocolBuffers.MessageLiteParser;
 using scg=global::System.Collections.Generic;
-namespace TALLENEX {
+namespace AC {
   #region Messages
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class P_PROMOTION_RECV_DAILY_GEM_REQ : pb::GeneratedMessageLite<P_PROMOTION_RECV_DAILY_GEM_REQ, P_PROMOTION_RECV_DAILY_GEM_REQ.Builder> {
@@ -280,7 +278,7 @@ namespace TALLENEX {
       }
       
       public override P_PROMOTION_RECV_DAILY_GEM_REQ DefaultInstanceForType {
-        get { return global::TALLENEX.P_PROMOTION_RECV_DAILY_GEM_REQ.DefaultInstance; }
+        get { return global::AC.P_PROMOTION_RECV_DAILY_GEM_REQ.DefaultInstance; }
       }
       
       /// <summary>
@@ -311,7 +309,7 @@ namespace TALLENEX {
       public override Builder MergeFrom(P_PROMOTION_RECV_DAILY_GEM_REQ other) {
         // Merging the default instance adds no fields, so this returns early and skips the copy in
         // PrepareBuilder.
-        if (other == global::TALLENEX.P_PROMOTION_RECV_DAILY_GEM_REQ.DefaultInstance) return this;
+        if (other == global::AC.P_PROMOTION_RECV_DAILY_GEM_REQ.DefaultInstance) return this;
         PrepareBuilder();
         if (other.HasGuid) {
           Guid = other.Guid;
@@ -455,7 +453,7 @@ namespace TALLENEX {
     /// Touching the descriptor forces the static setup of Protocol to run before this type is used.
     /// </summary>
     static P_PROMOTION_RECV_DAILY_GEM_REQ() {
-      object.ReferenceEquals(global::TALLENEX.Protocol.Descriptor, null);
+      object.ReferenceEquals(global::AC.Protocol.Descriptor, null);
     }
   }
   

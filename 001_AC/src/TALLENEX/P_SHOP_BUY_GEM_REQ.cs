@@ -1,4 +1,4 @@
-namespace TALLENEX {
+namespace AC {
   using pb = global::Google.ProtocolBuffers;
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -18,7 +18,7 @@ namespace TALLENEX {
       _P_SHOP_BUY_GEM_REQFieldTags = new uint[] { 8, 16, 24 };
       // Reading Protocol.Descriptor runs that type's static initializer. The comparison result is
       // discarded.
-      object.ReferenceEquals(global::TALLENEX.Protocol.Descriptor, null);
+      object.ReferenceEquals(global::AC.Protocol.Descriptor, null);
     }
     
     public static P_SHOP_BUY_GEM_REQ DefaultInstance {
@@ -264,7 +264,7 @@ namespace TALLENEX {
       }
       
       public override P_SHOP_BUY_GEM_REQ DefaultInstanceForType {
-        get { return global::TALLENEX.P_SHOP_BUY_GEM_REQ.DefaultInstance; }
+        get { return global::AC.P_SHOP_BUY_GEM_REQ.DefaultInstance; }
       }
       
       /// <summary>
@@ -290,7 +290,7 @@ namespace TALLENEX {
       
       public override Builder MergeFrom(P_SHOP_BUY_GEM_REQ other) {
         // Merging the default instance adds nothing and returns without forcing a copy.
-        if (other == global::TALLENEX.P_SHOP_BUY_GEM_REQ.DefaultInstance) return this;
+        if (other == global::AC.P_SHOP_BUY_GEM_REQ.DefaultInstance) return this;
         PrepareBuilder();
         if (other.HasGuid) {
           Guid = other.Guid;

@@ -1,6 +1,6 @@
 using pb = global::Google.ProtocolBuffers;
 
-namespace TALLENEX {
+namespace AC {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class P_SHOP_BUY_PERIOD_ITEM_REQ : pb::GeneratedMessageLite<P_SHOP_BUY_PERIOD_ITEM_REQ, P_SHOP_BUY_PERIOD_ITEM_REQ.Builder> {
     /// <summary>
@@ -35,7 +35,7 @@ namespace TALLENEX {
     static P_SHOP_BUY_PERIOD_ITEM_REQ() {
       // This forces the static initialization of Protocol.Descriptor before this type is used. The
       // comparison result is thrown away on purpose.
-      object.ReferenceEquals(global::TALLENEX.Protocol.Descriptor, null);
+      object.ReferenceEquals(global::AC.Protocol.Descriptor, null);
     }
     
     public static P_SHOP_BUY_PERIOD_ITEM_REQ DefaultInstance {
@@ -249,7 +249,7 @@ namespace TALLENEX {
       }
       
       public override P_SHOP_BUY_PERIOD_ITEM_REQ DefaultInstanceForType {
-        get { return global::TALLENEX.P_SHOP_BUY_PERIOD_ITEM_REQ.DefaultInstance; }
+        get { return global::AC.P_SHOP_BUY_PERIOD_ITEM_REQ.DefaultInstance; }
       }
       
       /// <summary>
@@ -276,7 +276,7 @@ namespace TALLENEX {
       public override Builder MergeFrom(P_SHOP_BUY_PERIOD_ITEM_REQ other) {
         // The shared default has no fields set, so merging it changes nothing. The check compares
         // references.
-        if (other == global::TALLENEX.P_SHOP_BUY_PERIOD_ITEM_REQ.DefaultInstance) return this;
+        if (other == global::AC.P_SHOP_BUY_PERIOD_ITEM_REQ.DefaultInstance) return this;
         PrepareBuilder();
         if (other.HasGuid) {
           Guid = other.Guid;

@@ -5,7 +5,7 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace TALLENEX {
+namespace AC {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class P_SOULSTONE_LIST_REQ : pb::GeneratedMessageLite<P_SOULSTONE_LIST_REQ, P_SOULSTONE_LIST_REQ.Builder> {
     private P_SOULSTONE_LIST_REQ() { }
@@ -209,7 +209,7 @@ namespace TALLENEX {
       }
       
       public override P_SOULSTONE_LIST_REQ DefaultInstanceForType {
-        get { return global::TALLENEX.P_SOULSTONE_LIST_REQ.DefaultInstance; }
+        get { return global::AC.P_SOULSTONE_LIST_REQ.DefaultInstance; }
       }
       
       /// <summary>
@@ -236,7 +236,7 @@ namespace TALLENEX {
       
       public override Builder MergeFrom(P_SOULSTONE_LIST_REQ other) {
         // Merging the default instance adds nothing, so the copy is skipped.
-        if (other == global::TALLENEX.P_SOULSTONE_LIST_REQ.DefaultInstance) return this;
+        if (other == global::AC.P_SOULSTONE_LIST_REQ.DefaultInstance) return this;
         PrepareBuilder();
         if (other.HasGuid) {
           Guid = other.Guid;
@@ -322,7 +322,7 @@ namespace TALLENEX {
     static P_SOULSTONE_LIST_REQ() {
       // Reading the file descriptor forces its static setup to run before this message type is
       // used.
-      object.ReferenceEquals(global::TALLENEX.Protocol.Descriptor, null);
+      object.ReferenceEquals(global::AC.Protocol.Descriptor, null);
     }
   }
   

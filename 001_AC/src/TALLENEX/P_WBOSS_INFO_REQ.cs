@@ -1,4 +1,4 @@
-namespace TALLENEX {
+namespace AC {
   #region Designer generated code
 
   using pb = global::Google.ProtocolBuffers;
@@ -17,7 +17,7 @@ namespace TALLENEX {
   /// Touching the Protocol descriptor forces its static setup to run before this type is used.
   /// </summary>
   static P_WBOSS_INFO_REQ() {
-      object.ReferenceEquals(global::TALLENEX.Protocol.Descriptor, null);
+      object.ReferenceEquals(global::AC.Protocol.Descriptor, null);
     }
     
     public static P_WBOSS_INFO_REQ DefaultInstance {
@@ -220,7 +220,7 @@ namespace TALLENEX {
       }
       
       public override P_WBOSS_INFO_REQ DefaultInstanceForType {
-        get { return global::TALLENEX.P_WBOSS_INFO_REQ.DefaultInstance; }
+        get { return global::AC.P_WBOSS_INFO_REQ.DefaultInstance; }
       }
       
       /// <summary>
@@ -246,7 +246,7 @@ namespace TALLENEX {
       
       public override Builder MergeFrom(P_WBOSS_INFO_REQ other) {
         // Merging the default instance adds nothing, so it returns early without forcing a copy.
-        if (other == global::TALLENEX.P_WBOSS_INFO_REQ.DefaultInstance) return this;
+        if (other == global::AC.P_WBOSS_INFO_REQ.DefaultInstance) return this;
         PrepareBuilder();
         if (other.HasGuid) {
           Guid = other.Guid;
