@@ -701,7 +701,7 @@ public class AccountManager : MonoSingleton<AccountManager>
 	/// 스테이지 입장시 인벤토리 체크 및 팝업 띄우기
 	/// 뽑기에서는 사용하지 않음
 	/// </summary>
-	public bool CheckInventoryIntoStage(bool showPopup)
+	public bool CheckInventoryIntoStage(bool showPopup = true)
 	{
 		if (!CheckCharacterInventory(showPopup))
 		{
@@ -876,7 +876,7 @@ public class AccountManager : MonoSingleton<AccountManager>
 	}
 	#endregion
 
-	public bool CheckGold(bool showPopup)
+	public bool CheckGold(bool showPopup = true)
 	{
 		if ((uint)Gold < MonoSingleton<StageManager>.Instance.StageShopManager.GetSelectedGold())
 		{
@@ -892,7 +892,7 @@ public class AccountManager : MonoSingleton<AccountManager>
 		return true;
 	}
 
-	public bool CheckHolyWater(int needHolyWater, bool showPopup)
+	public bool CheckHolyWater(int needHolyWater, bool showPopup = true)
 	{
 		// Comparing int with uint widens both to long, so a negative need never fails.
 		if (needHolyWater > (uint)Stamina)
@@ -907,7 +907,7 @@ public class AccountManager : MonoSingleton<AccountManager>
 		return true;
 	}
 
-	public bool CheckScale(int needScale, bool showPopup)
+	public bool CheckScale(int needScale, bool showPopup = true)
 	{
 		if (needScale > (uint)Ticket)
 		{

@@ -306,7 +306,7 @@ public class AchievementManager : MonoSingleton<AchievementManager>
     /// chain.
     /// </summary>
     public AC.P_ACCOUNT_LOGIN_ACK.Types.S_ACHIEVEMENT GetAchievement(Constants.AchievementCompleteType completeType,
-        Constants.AchievementType type, Constants.AchievementCategory category)
+        Constants.AchievementType type, Constants.AchievementCategory category = Constants.AchievementCategory.Count)
     {
         List<AC.P_ACCOUNT_LOGIN_ACK.Types.S_ACHIEVEMENT> list = GetAchievementList(type, category);
         if (list == null)
@@ -1004,14 +1004,14 @@ public class AchievementManager : MonoSingleton<AchievementManager>
 
         if (totalGem > 0)
         {
-            // Gem analytics is reported only for the Daily and Achievement categories. Other
+            // Gem analytics is reported only for the Daily and Normal categories. Other
             // categories send no cash event.
             if (info.Category == Constants.AchievementCategory.Daily)
             {
                 MonoSingleton<AnalyticsManager>.Instance.CashEvent(AnalyticsManager.CashGain.DailyAchievement,
                     totalGem);
             }
-            else if (info.Category == Constants.AchievementCategory.Achievement)
+            else if (info.Category == Constants.AchievementCategory.Normal)
             {
                 if (info.Type == Constants.AchievementType.StageStars)
                 {

@@ -190,7 +190,7 @@ public class BattleManager : MonoSingleton<BattleManager>
     {
         // A target carrying the conditional skill factor is always critical, so rates and
         // classFactor are ignored in that case.
-        if (conditionalCriticalSkillFactorType != Constants.SkillFactorType.None &&
+        if (conditionalCriticalSkillFactorType != Constants.SkillFactorType.Default &&
             MonoSingleton<SkillManager>.Instance.HasSkillFactor(target, conditionalCriticalSkillFactorType))
         {
             return true;

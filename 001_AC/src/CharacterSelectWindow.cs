@@ -102,7 +102,7 @@ public class CharacterSelectWindow : BaseWindow {
     /// </summary>
     public void OnClickConfirm() {
         // String 60475 is a format string whose first placeholder takes the localized hero name.
-        string strMessage = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(60475, (int)Constants.Language.Count), MonoSingleton<UIManager>.Instance.GetUIString(m_ActorInfo.Name, (int)Constants.Language.Count));
+        string strMessage = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(60475, Constants.Language.Count), MonoSingleton<UIManager>.Instance.GetUIString(m_ActorInfo.Name, Constants.Language.Count));
 
         // The Yes button calls OnCharacterSelectConfirm on this object by name, so renaming that
         // method breaks the prompt silently.
@@ -124,9 +124,9 @@ public class CharacterSelectWindow : BaseWindow {
         // Story text exists only for these three hero ids; any other id shows an empty story
         // label.
         switch (id) {
-            case 10001: return MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Lucky_Story, (int)Constants.Language.Count);
-            case 10021: return MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Puding_Story, (int)Constants.Language.Count);
-            case 10051: return MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Phwang_Story, (int)Constants.Language.Count);
+            case 10001: return MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Lucky_Story, Constants.Language.Count);
+            case 10021: return MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Puding_Story, Constants.Language.Count);
+            case 10051: return MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Phwang_Story, Constants.Language.Count);
             default: return string.Empty;
 
         }
@@ -146,11 +146,11 @@ public class CharacterSelectWindow : BaseWindow {
         if (m_ActorInfo == null)
             return;
 
-        m_lblCharName.text      = MonoSingleton<UIManager>.Instance.GetUIString(m_ActorInfo.Name, (int)Constants.Language.Count);
+        m_lblCharName.text      = MonoSingleton<UIManager>.Instance.GetUIString(m_ActorInfo.Name, Constants.Language.Count);
         m_spCharType.spriteName = MonoSingleton<UIManager>.Instance.GetCategorySpriteName(m_ActorInfo.Category, false);
         m_lblCharType.text      = MonoSingleton<UIManager>.Instance.GetCategoryName(m_ActorInfo.Category);
         m_spCharAttribute.spriteName = MonoSingleton<UIManager>.Instance.GetAttributeSpriteName(m_ActorInfo.AttributeType);
-        m_lblCharAttribute.text = MonoSingleton<UIManager>.Instance.GetUIString(MonoSingleton<UIManager>.Instance.GetAttributeStringArticle(m_ActorInfo.AttributeType), (int)Constants.Language.Count);
+        m_lblCharAttribute.text = MonoSingleton<UIManager>.Instance.GetUIString(MonoSingleton<UIManager>.Instance.GetAttributeStringArticle(m_ActorInfo.AttributeType), Constants.Language.Count);
         // Reads the argument rather than m_ActorInfo; both hold the same reference at this point.
         m_lblCharStory.text     = ChampStroy(actorInfo.ID);
 

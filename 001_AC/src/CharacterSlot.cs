@@ -80,7 +80,7 @@ public class CharacterSlot : MonoBehaviour {
 
 		if (m_Name != null)
 		{
-            m_Name.text = MonoSingleton<UIManager>.Instance.GetUIString(actorInfo.Shortname, (int)Constants.Language.Count);
+            m_Name.text = MonoSingleton<UIManager>.Instance.GetUIString(actorInfo.Shortname, Constants.Language.Count);
 
 		}
 		m_CharacterUI.gameObject.SetActive(true);
@@ -100,7 +100,7 @@ public class CharacterSlot : MonoBehaviour {
 
 		if (m_Name != null)
 		{
-			m_Name.text = MonoSingleton<UIManager>.Instance.GetUIString(actorInfo.Shortname, (int)Constants.Language.Count);
+			m_Name.text = MonoSingleton<UIManager>.Instance.GetUIString(actorInfo.Shortname, Constants.Language.Count);
 		}
 		m_CharacterUI.gameObject.SetActive(true);
 		m_CharacterUI.SetCharacterInfo(characterObject);	

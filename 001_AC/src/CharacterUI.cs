@@ -95,7 +95,7 @@ public class CharacterUI : BaseWindow
         m_lblLevel.gameObject.SetActive(true);
         m_lblLevel.text = String.Format("{0}", characterObject.Lv);
 
-        m_lblName.text = MonoSingleton<UIManager>.Instance.GetUIString(actorInfo.Shortname, (int)Constants.Language.Count);
+        m_lblName.text = MonoSingleton<UIManager>.Instance.GetUIString(actorInfo.Shortname, Constants.Language.Count);
         // Visibility depends on the returned text, so an empty reinforcement string hides the
         // label.
         m_lblReinforcement.text = MonoSingleton<UIManager>.Instance.GetReinforcementString((int)characterObject.ELv, actorInfo.MaxReinforceLevel, true);
@@ -174,7 +174,7 @@ public class CharacterUI : BaseWindow
         else
             m_lblLevel.text = String.Format("{0}", characterObject.Lv);
 
-        m_lblName.text = MonoSingleton<UIManager>.Instance.GetUIString(actorInfo.Shortname, (int)Constants.Language.Count);
+        m_lblName.text = MonoSingleton<UIManager>.Instance.GetUIString(actorInfo.Shortname, Constants.Language.Count);
 
         // ELv 0 hides the label, ELv at MaxReinforceLevel shows "+Max", any other value shows e.g.
         // "+3".

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Debug = AnodyneDebug;
 using AC;
 
 public class CollectionManager : MonoSingleton<CollectionManager>

@@ -110,7 +110,7 @@ public class DisassembleWindow : BaseWindow
         
         m_lblCost       = transform.Find("Root/LabelCost").GetComponent<UILabel>();
         m_lblCostVal    = transform.Find("Root/LabelCostValue").GetComponent<UILabel>();
-        m_lblCost.text  = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Disassemble_Text_Cost);
+        m_lblCost.text  = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Team_DisassembleCost);
         m_lblCostVal.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Team_Cost), TMConstants.DisassembleCost);
     }
     

@@ -34,7 +34,7 @@ public class GuildGrid : GridBase {
 		m_lblGuildName.text = guildObject.Name;
 		m_lblGuildMasterName.text = guildObject.MasterNick;
 		m_lblGuildLevel.text = string.Format("{0}{1}",guildObject.Lv, 
-		                                     MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Common_Lv, Constants.Language.Count) );
+		                                     MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Level_Lv, Constants.Language.Count) );
 		m_sprCountry.atlas = MonoSingleton<UIManager>.Instance.GetAtlas("CountryFlagAtlas");
 		m_sprCountry.spriteName = MonoSingleton<UIManager>.Instance.GetCountrySpriteName( guildObject.CountryCode );
 

@@ -121,7 +121,7 @@ public class InfinityWarRoundInfo {
                     // String concatenation turns (int)Column.MonsterRegenTime1 + i into text, so
                     // the message shows "6" followed by i (e.g. "61") instead of the column number
                     // 7.
-                    DebugUtil.LogError("Resource/Data/InfinityWarRoundInfo.txt " + (int)Column.MonsterRegenTime1 + i 
+                    UnityEngine.Debug.LogError("Resource/Data/InfinityWarRoundInfo.txt " + (int)Column.MonsterRegenTime1 + i 
                                        + " 컬럼의 상태가 잘못 되어 있습니다 - " + "ID = " + ID + ", RoundIndex = " + RoundIndex + ", MonsterIndex = " + i
                                        + ",MonsterRegenTimes = " + MonsterRegenTimes[i] + ", MonsterCounts = " + MonsterCounts[i]
                                        + " 로딩시 " + 8 + "으로 변경됩니다");

@@ -151,7 +151,7 @@ public class LoadingCharacterWindow : BaseWindow
         m_listTypeIcon[index].spriteName = MonoSingleton<UIManager>.Instance.GetActorSubTypeIconSpriteName(actorInfo.ActorSubType, (actorInfo.MutationType == Constants.MutationType.Mutation)? true : false);
         if (actorInfo.ActorMainType == Constants.ActorMainType.Champ)
         {
-            m_listTypeLabel[index].text = MonoSingleton<UIManager>.Instance.GetUIString((actorInfo.MutationType == Constants.MutationType.Mutation) ? StringTableId.UI_Mutation : StringTableId.UI_Champ, Constants.Language.Count);
+            m_listTypeLabel[index].text = MonoSingleton<UIManager>.Instance.GetUIString((actorInfo.MutationType == Constants.MutationType.Mutation) ? StringTableId.UI_Champ_Mutant : StringTableId.UI_Team_Hero, Constants.Language.Count);
         }
         else if (actorInfo.ActorMainType == Constants.ActorMainType.Minimon)
         {
@@ -163,7 +163,7 @@ public class LoadingCharacterWindow : BaseWindow
             }
             else
             {
-                m_listTypeLabel[index].text = MonoSingleton<UIManager>.Instance.GetUIString((actorInfo.MutationType == Constants.MutationType.Mutation) ? StringTableId.UI_Team_Minimon_Mutant : StringTableId.UI_Team_Minimon_Evolution, Constants.Language.Count);
+                m_listTypeLabel[index].text = MonoSingleton<UIManager>.Instance.GetUIString((actorInfo.MutationType == Constants.MutationType.Mutation) ? StringTableId.UI_Minimon_Mutant : StringTableId.UI_Minimon_Evol, Constants.Language.Count);
             }
         }
     }

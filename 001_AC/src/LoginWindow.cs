@@ -502,7 +502,7 @@ public class LoginWindow : BaseWindow
 			case Mode.Provision:
 				// The terms window is only shown for the Korean language; every other language
 				// accepts them automatically.
-				if (MonoSingleton<UIManager>.Instance.Language == ETPFLanguage.ETPF_LANGUAGE_KOREAN)
+				if (MonoSingleton<UIManager>.Instance.Language == Constants.Language.Korean)
 				{
 					StartCoroutine(SetDelayedProvisionWindow());
 				}

@@ -502,7 +502,7 @@ public class NetworkManager : MonoSingleton<NetworkManager>
     #endregion
 
     #region Trans to listener
-    public void RequestAccountLogin(uint guid, uint timeStamp, string autoToken, uint recommendUpdateVersion, uint forceUpdateVersion, string Nickname, bool firstSend)
+    public void RequestAccountLogin(uint guid, uint timeStamp, string autoToken, uint recommendUpdateVersion, uint forceUpdateVersion = 2, string Nickname = "", bool firstSend = false)
     {
         m_GamePeerListener.RequestAccountLogin(guid, timeStamp, autoToken, recommendUpdateVersion, forceUpdateVersion, Nickname, firstSend);
     }

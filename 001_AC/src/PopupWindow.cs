@@ -184,7 +184,7 @@ public class PopupWindow : BaseWindow
 		CheckPopupQueue();
 	}
 
-	public void Open(string strMessage, PopupType popupType, GameObject receiver = null, string yesFunctionName = null, string closeFunctionName = null, string noFunctionName = null, string spriteName = "symbol_system", string strOptionMessage = "")
+	public void Open(string strMessage, PopupType popupType = PopupType.OK, GameObject receiver = null, string yesFunctionName = null, string closeFunctionName = null, string noFunctionName = null, string spriteName = "symbol_system", string strOptionMessage = "")
 	{
 		// bOnClick is reset even when queuing, so a Close from outside a button during the current
 		// popup checks the queue.

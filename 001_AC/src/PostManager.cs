@@ -717,11 +717,11 @@ public class PostManager : MonoSingleton<PostManager>
                 // type passes AttachCount as an extra format argument to the multi-item string.
                 if(recvMail.AttachID == 1002 || recvMail.AttachID == 1003 || recvMail.AttachID == 1001 || recvMail.AttachID == 1004 || recvMail.AttachID == 1201)
                 {
-                    MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format(MonoSingleton<UIManager>.Instance.GetUIString(UIStringTable.ID.GLOBAL_RECEIVED_POST_MONO, Constants.Language.Count), MonoSingleton<UIManager>.Instance.GetRewardStringWithoutCount((WelviVik.ERewardType)recvMail.AttachID, recvMail.AttachCount)), PopupWindow.PopupType.OK, null, null, null, null, "symbol_system", string.Empty);
+                    MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Post_Receive, Constants.Language.Count), MonoSingleton<UIManager>.Instance.GetRewardStringWithoutCount((WelviVik.ERewardType)recvMail.AttachID, recvMail.AttachCount)), PopupWindow.PopupType.OK, null, null, null, null, "symbol_system", string.Empty);
                 }
                 else
                 {
-                    MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format(MonoSingleton<UIManager>.Instance.GetUIString(UIStringTable.ID.COMMON_RECEIVED_POST_MULTI, Constants.Language.Count), MonoSingleton<UIManager>.Instance.GetRewardStringWithoutCount((WelviVik.ERewardType)recvMail.AttachID, recvMail.AttachCount), recvMail.AttachCount), PopupWindow.PopupType.OK, null, null, null, null, "symbol_system", string.Empty);
+                    MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Post_Receive_2, Constants.Language.Count), MonoSingleton<UIManager>.Instance.GetRewardStringWithoutCount((WelviVik.ERewardType)recvMail.AttachID, recvMail.AttachCount), recvMail.AttachCount), PopupWindow.PopupType.OK, null, null, null, null, "symbol_system", string.Empty);
                 }
             }
             else
@@ -880,7 +880,7 @@ public class PostManager : MonoSingleton<PostManager>
         m_reservedReceiveMail = false;
 
         if(popupOpen)
-            MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(UIStringTable.ID.COMMON_RECEIVED_POST, Constants.Language.Count), PopupWindow.PopupType.OK, null, null, null, null, "symbol_system", string.Empty);
+            MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_RecievePost, Constants.Language.Count), PopupWindow.PopupType.OK, null, null, null, null, "symbol_system", string.Empty);
     }
 
 	public PostGrid GetPostGridByMailCode(WelviVik.EMailCode mailCode)

@@ -713,7 +713,7 @@ public class ShopItemUI : GridBase
     private void ProcessBuyCrystal()
     {
         // 구매하시겠습니까?
-        MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format((IFormatProvider)KoreanFormatInfo.CurrentInfo, MonoSingleton<UIManager>.Instance.GetUIString(BaseFormat.UI_BUY_CONFIRM, Constants.Language.Count),
+        MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format((IFormatProvider)KoreanFormatInfo.CurrentInfo, MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Shop_DoYouWantPurchaseItem, Constants.Language.Count),
             string.Format("[9cdd00]{0}[-]",
             (string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Reward_Gem, Constants.Language.Count), m_productInfo.PaidCash)))),
             PopupWindow.PopupType.YesNo,
@@ -819,7 +819,7 @@ public class ShopItemUI : GridBase
             case ShopManager.Mode.MODE_GACH:
                 {
                     // 뽑기를 구매하시겠습니까?
-                    MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format((IFormatProvider)KoreanFormatInfo.CurrentInfo, MonoSingleton<UIManager>.Instance.GetUIString(BaseFormat.UI_BUY_CONFIRM, Constants.Language.Count),
+                    MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format((IFormatProvider)KoreanFormatInfo.CurrentInfo, MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Shop_DoYouWantPurchaseItem, Constants.Language.Count),
                          strItemName),
                          PopupWindow.PopupType.YesNo,
                          this.gameObject,
@@ -847,7 +847,7 @@ public class ShopItemUI : GridBase
             case ShopManager.Mode.MODE_CASH:
                 {
                     // 구매하시겠습니까?
-                    MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format((IFormatProvider)KoreanFormatInfo.CurrentInfo, MonoSingleton<UIManager>.Instance.GetUIString(BaseFormat.UI_BUY_CONFIRM, Constants.Language.Count),
+                    MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format((IFormatProvider)KoreanFormatInfo.CurrentInfo, MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Shop_DoYouWantPurchaseItem, Constants.Language.Count),
                         strItemName),
                         PopupWindow.PopupType.YesNo,
                         this.gameObject,
@@ -861,7 +861,7 @@ public class ShopItemUI : GridBase
             case ShopManager.Mode.MODE_GOLD:
                 {
                     // 구매하시겠습니까?
-                    MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format((IFormatProvider)KoreanFormatInfo.CurrentInfo, MonoSingleton<UIManager>.Instance.GetUIString(BaseFormat.UI_BUY_CONFIRM, Constants.Language.Count),
+                    MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format((IFormatProvider)KoreanFormatInfo.CurrentInfo, MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Shop_DoYouWantPurchaseItem, Constants.Language.Count),
                         strItemName),
                         PopupWindow.PopupType.YesNo,
                         this.gameObject,
@@ -881,7 +881,7 @@ public class ShopItemUI : GridBase
                         case ItemManager.Type.Stamina:
                             {
                                 // 구매하시겠습니다
-                                MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format((IFormatProvider)KoreanFormatInfo.CurrentInfo, MonoSingleton<UIManager>.Instance.GetUIString(BaseFormat.UI_BUY_CONFIRM, Constants.Language.Count),
+                                MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format((IFormatProvider)KoreanFormatInfo.CurrentInfo, MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Shop_DoYouWantPurchaseItem, Constants.Language.Count),
                                     strItemName),
                                     PopupWindow.PopupType.YesNo,
                                     this.gameObject,
@@ -895,7 +895,7 @@ public class ShopItemUI : GridBase
                         case ItemManager.Type.Ticket:
                             {
                                 // 구매하시겠습니다
-                                MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format((IFormatProvider)KoreanFormatInfo.CurrentInfo, MonoSingleton<UIManager>.Instance.GetUIString(BaseFormat.UI_BUY_CONFIRM, Constants.Language.Count),
+                                MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format((IFormatProvider)KoreanFormatInfo.CurrentInfo, MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Shop_DoYouWantPurchaseItem, Constants.Language.Count),
                                     strItemName),
                                     PopupWindow.PopupType.YesNo,
                                     this.gameObject,
@@ -912,7 +912,7 @@ public class ShopItemUI : GridBase
             case ShopManager.Mode.MODE_HOUSING:
                 {
                     // 구매하시겠습니까?
-                    MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format((IFormatProvider)KoreanFormatInfo.CurrentInfo, MonoSingleton<UIManager>.Instance.GetUIString(BaseFormat.UI_BUY_CONFIRM, Constants.Language.Count),
+                    MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format((IFormatProvider)KoreanFormatInfo.CurrentInfo, MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Shop_DoYouWantPurchaseItem, Constants.Language.Count),
                          strItemName),
                     PopupWindow.PopupType.YesNo,
                     this.gameObject,
@@ -926,7 +926,7 @@ public class ShopItemUI : GridBase
             case ShopManager.Mode.MODE_MILEAGE:
                 {
                     // 구매하시겠습니까?
-                    MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format((IFormatProvider)KoreanFormatInfo.CurrentInfo, MonoSingleton<UIManager>.Instance.GetUIString(BaseFormat.UI_BUY_CONFIRM, Constants.Language.Count),
+                    MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format((IFormatProvider)KoreanFormatInfo.CurrentInfo, MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Shop_DoYouWantPurchaseItem, Constants.Language.Count),
                         strItemName),
                         PopupWindow.PopupType.YesNo,
                         this.gameObject,
@@ -940,7 +940,7 @@ public class ShopItemUI : GridBase
             default:
                 {
                     // 구매하시겠습니까?
-                    MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format((IFormatProvider)KoreanFormatInfo.CurrentInfo, MonoSingleton<UIManager>.Instance.GetUIString(BaseFormat.UI_BUY_CONFIRM, Constants.Language.Count),
+                    MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format((IFormatProvider)KoreanFormatInfo.CurrentInfo, MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Shop_DoYouWantPurchaseItem, Constants.Language.Count),
                         strItemName),
                         PopupWindow.PopupType.YesNo,
                         this.gameObject,

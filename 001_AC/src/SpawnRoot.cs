@@ -2,29 +2,6 @@ using UnityEngine;
 using AC;
 
 /// <summary>
-/// 스폰 루트 타겟 정보
-/// </summary>
-[System.Serializable]
-public class TargetInfo
-{
-	/// <summary>
-	/// 타겟으로 삼을 오브젝트
-	/// </summary>
-	public GameObject	targetObj;
-	/// <summary>
-	/// 타겟으로 삼을 Actor
-	/// </summary>
-	public Actor		target;
-
-    /// <summary>
-    /// Set only by InputTargetInfo when an actor spawns onto the current target object, so a later
-    /// actor parented under that earlier object can still claim this slot.
-    /// </summary>
-    public GameObject preTargetObj;
-}
-
-
-/// <summary>
 /// 소환할 수 있는 오브젝트 정보
 /// </summary>
 public class SpawnRoot : MonoBehaviour
@@ -241,7 +218,7 @@ public class SpawnRoot : MonoBehaviour
 	/// <summary>
 	/// An out-of-range index, a null slot or a missing object gives null rather than an exception.
 	/// </summary>
-	public T GetTarget<T>(int index) where T : Component
+	public T GetTarget<T>(int index = 0) where T : Component
 	{
 		if (TargetInfos == null)
 		{

@@ -188,7 +188,7 @@ public class StageRewardManager : MonoSingleton<StageRewardManager> {
 				m_listRewardInfo.Add(info);
 			}
 			catch (System.Exception e) {
-				AutoUnityLogger.Log("Except {0}", e);
+				Debug.Log(string.Format("Except {0}", e));
 			}
 		}
 	}
@@ -208,11 +208,11 @@ public class StageRewardManager : MonoSingleton<StageRewardManager> {
 					m_listRewardCharInfo.Add(rewardInfo);
 				}
 				catch (System.Exception e) {
-					AutoUnityLogger.Log("Except {0}", e);
+					Debug.Log(string.Format("Except {0}", e));
 				}
 			}
 			else
-				AutoUnityLogger.Log("duplicated use ID : {0} CharacterID : {1}", rewardInfo.ID, rewardInfo.CharacterID);
+				Debug.Log(string.Format("duplicated use ID : {0} CharacterID : {1}", rewardInfo.ID, rewardInfo.CharacterID));
 		}
 	}
 
@@ -229,7 +229,7 @@ public class StageRewardManager : MonoSingleton<StageRewardManager> {
 				m_listRewardItemInfo.Add(rewardInfo);
 			}
 			catch (System.Exception e) {
-				AutoUnityLogger.Log("Except {0}", e);
+				Debug.Log(string.Format("Except {0}", e));
 			}
 		}
 	}

@@ -178,7 +178,7 @@ public class StageShopManager
 				m_listStageShopInfo.Add(info);
 			}
 			catch (System.Exception e) {
-				AutoUnityLogger.Log("Except {0}", e);
+				Debug.Log(string.Format("Except {0}", e));
 			}
 		}
 	}
@@ -325,7 +325,7 @@ public class StageShopManager
 		StageShopInfo shopInfo = m_listStageShopInfo.Find(x => x.BuffSkillID == itemID);
 
 		if (shopInfo == null)
-			AutoUnityLogger.Log("Can't Find StageShopInfo : {0}", itemID);
+			Debug.Log(string.Format("Can't Find StageShopInfo : {0}", itemID));
 
 		return shopInfo;
 	}
@@ -335,7 +335,7 @@ public class StageShopManager
 		StageShopInfo shopInfo = m_listStageShopInfo.Find(x => x.ID == (int)id);
 		
 		if (shopInfo == null)
-			AutoUnityLogger.Log("Can't Find StageShopInfo : {0}", id);
+			Debug.Log(string.Format("Can't Find StageShopInfo : {0}", id));
 		
 		return shopInfo;
 	}

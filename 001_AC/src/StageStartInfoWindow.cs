@@ -60,10 +60,10 @@ public class StageStartInfoWindow : BaseWindow
 					WeekStageInfo weekstageInfo = baseStageInfo as WeekStageInfo;
 					m_lblTitle.text			= UIManager.Instance.GetUIString(weekstageInfo.StageDescription);
 					m_lblStage.text			= UIManager.Instance.GetUIString(weekstageInfo.StageName);
-					// String ids are consecutive from UI_HardMode, offset by difficulty minus
-					// Hard; Hard itself maps to UI_HardMode and each level above it to the next
+					// String ids are consecutive from UI_Stage_DifficultyHard, offset by difficulty minus
+					// Hard; Hard itself maps to UI_Stage_DifficultyHard and each level above it to the next
 					// id.
-					m_lblDifficulty.text	= UIManager.Instance.GetUIString((int)StringTableId.UI_HardMode + (weekstageInfo.StageDifficulty) - Constants.StageDifficulty.Hard);
+					m_lblDifficulty.text	= UIManager.Instance.GetUIString((int)StringTableId.UI_Stage_DifficultyHard + (weekstageInfo.StageDifficulty) - Constants.StageDifficulty.Hard);
 					m_lblMode.text			= UIManager.Instance.GetUIString(StringTableId.UI_AccountReward_WeekStage);
 				}
 				break;
@@ -76,7 +76,7 @@ public class StageStartInfoWindow : BaseWindow
 					m_lblTitle.text			= UIManager.Instance.GetUIString(stageInfo.MissionDescriptionID);
 					// Goblin stages show no continent or stage number line.
 					m_lblStage.text			= string.Empty;
-					m_lblDifficulty.text	= UIManager.Instance.GetUIString((int)StringTableId.UI_HardMode + (stageInfo.StageDifficulty) - Constants.StageDifficulty.Hard);
+					m_lblDifficulty.text	= UIManager.Instance.GetUIString((int)StringTableId.UI_Stage_DifficultyHard + (stageInfo.StageDifficulty) - Constants.StageDifficulty.Hard);
 					m_lblMode.text			= UIManager.Instance.GetUIString(StringTableId.UI_Goblin);
 				}
 				break;
@@ -89,10 +89,10 @@ public class StageStartInfoWindow : BaseWindow
                     // Continent names start at UI_ContinentName1 for ContinentIndex 1, so
                     // continent 3, stage 5 reads as the third name followed by "3-5".
                     m_lblStage.text         = string.Format("{0} {1}-{2}", UIManager.Instance.GetUIString((int)(StringTableId.UI_ContinentName1) + (stageInfo.ContinentIndex) - 1), stageInfo.ContinentIndex, stageInfo.StageIndex);
-                    m_lblDifficulty.text    = UIManager.Instance.GetUIString((int)StringTableId.UI_HardMode + (stageInfo.StageDifficulty) - Constants.StageDifficulty.Hard);
-                    // Mode strings are consecutive from UI_StageType1, counted from
+                    m_lblDifficulty.text    = UIManager.Instance.GetUIString((int)StringTableId.UI_Stage_DifficultyHard + (stageInfo.StageDifficulty) - Constants.StageDifficulty.Hard);
+                    // Mode strings are consecutive from UI_StageType_Battle, counted from
                     // StageType.Battle.
-                    m_lblMode.text          = UIManager.Instance.GetUIString((int)(StringTableId.UI_StageType1) + (stageInfo.StageType) - Constants.StageType.Battle);
+                    m_lblMode.text          = UIManager.Instance.GetUIString((int)(StringTableId.UI_StageType_Battle) + (stageInfo.StageType) - Constants.StageType.Battle);
                 }
                 break;
         }

@@ -96,7 +96,7 @@ public class TimeManager : MonoSingleton<TimeManager>
         SetTimeScale(m_StandardTimeScale, true);
     }
 
-    public void SetTimeScaleRate(float rate, bool refreshTimeScale = true)
+    public void SetTimeScaleRate(float rate = 1f, bool refreshTimeScale = true)
     {
         m_TimeScaleRate = rate;
         if (refreshTimeScale == true)

@@ -605,21 +605,21 @@ public class UIManager : MonoSingleton<UIManager>
         switch (option)
         {
             case ItemManager.Option.HP:
-                return GetUIString(StringTableId.UI_Ability_Hp, Language);
+                return GetUIString(StringTableId.UI_Option_HP, Language);
             case ItemManager.Option.AP:
-                return GetUIString(StringTableId.UI_Ability_Ap, Language);
+                return GetUIString(StringTableId.UI_Option_AP, Language);
             case ItemManager.Option.Attack:
-                return GetUIString(StringTableId.UI_Ability_Attack, Language);
+                return GetUIString(StringTableId.UI_Option_Attack, Language);
             case ItemManager.Option.Defense:
-                return GetUIString(StringTableId.UI_Ability_Defence, Language);
+                return GetUIString(StringTableId.UI_Option_Defense, Language);
             case ItemManager.Option.AttackSpeed:
-                return GetUIString(StringTableId.UI_Ability_SpeedAttack, Language);
+                return GetUIString(StringTableId.UI_Option_AttackSpeed, Language);
             case ItemManager.Option.CriticalRate:
-                return GetUIString(StringTableId.UI_Ability_Critical, Language);
+                return GetUIString(StringTableId.UI_Option_CriticalRate, Language);
             case ItemManager.Option.EvadeRate:
-                return GetUIString(StringTableId.UI_Ability_Dodge, Language);
+                return GetUIString(StringTableId.UI_Option_EvadeRate, Language);
             case ItemManager.Option.HitRate:
-                return GetUIString(StringTableId.UI_Ability_Accuracy, Language);
+                return GetUIString(StringTableId.UI_Option_HitRate, Language);
             case ItemManager.Option.NaturalAttribute:
                 return GetUIString(StringTableId.UI_SpiritNature, Language);
             case ItemManager.Option.ColdAttribute:
@@ -1402,7 +1402,7 @@ public class UIManager : MonoSingleton<UIManager>
             {
                 if (PopupNetworkWindow != null)
                 {
-                    PopupNetworkWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_GameExit), PopupWindow.PopupType.YesNo, MonoSingleton<GameManager>.Instance.gameObject, "Quit", null, null, "symbol_system");
+                    PopupNetworkWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_DoYouWantExit), PopupWindow.PopupType.YesNo, MonoSingleton<GameManager>.Instance.gameObject, "Quit", null, null, "symbol_system");
                 }
             }
             else if (MonoSingleton<GameManager>.Instance.TutorialManager == null //tutorial은 popup이 우선
@@ -1755,19 +1755,19 @@ public class UIManager : MonoSingleton<UIManager>
             case Constants.AttributeType.None:
                 return null;
             case Constants.AttributeType.Cold:
-                attriname = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Name_Cold, Constants.Language.Count);
+                attriname = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Attribute_Cold, Constants.Language.Count);
                 break;
             case Constants.AttributeType.Dark:
-                attriname = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Name_Dark, Constants.Language.Count);
+                attriname = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Attribute_Darkness, Constants.Language.Count);
                 break;
             case Constants.AttributeType.Count:
-                attriname = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Name_Fire, Constants.Language.Count);
+                attriname = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Attribute_Fire, Constants.Language.Count);
                 break;
             case Constants.AttributeType.Light:
-                attriname = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Name_Light, Constants.Language.Count);
+                attriname = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Attribute_Light, Constants.Language.Count);
                 break;
             case Constants.AttributeType.StartIndex:
-                attriname = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Name_Natural, Constants.Language.Count);
+                attriname = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Attribute_Nature, Constants.Language.Count);
                 break;
             default:
                 return null;
@@ -2055,10 +2055,10 @@ public class UIManager : MonoSingleton<UIManager>
                 return GetUIString(StringTableId.UI_Acquire_AttendancePresentVip, Constants.Language.Count);
             //캐릭터 수집
             case EGainPlace.EGP_CHARACTER_COLLECTION:
-                return GetUIString(StringTableId.UI_Acquire_CharacterCollection, Constants.Language.Count);
+                return GetUIString(StringTableId.UI_Post_Character_Collection, Constants.Language.Count);
             //튜토리얼 보상
             case EGainPlace.EGP_TUTORIAL_REWARD:
-                return GetUIString(StringTableId.UI_Acquire_TutorialReward, Constants.Language.Count);
+                return GetUIString(StringTableId.UI_Post_TutorialReward, Constants.Language.Count);
             //스토리 스테이지 보상
             case EGainPlace.EGP_STORY_STAGE_REWARD:
                 return GetUIString(StringTableId.UI_Acquire_StoryStageReward, Constants.Language.Count);
@@ -3394,7 +3394,7 @@ public class UIManager : MonoSingleton<UIManager>
     {
         switch (type)
         {
-            case Constants.ContinentType.Default: return GetUIString(StringTableId.UI_All);
+            case Constants.ContinentType.Default: return GetUIString(StringTableId.UI_Total);
             case Constants.ContinentType.Ermenia: return GetUIString(StringTableId.UI_Stage_Ermenia);
             case Constants.ContinentType.Ignistar: return GetUIString(StringTableId.UI_Stage_Ignistar);
             case Constants.ContinentType.Temis: return GetUIString(StringTableId.UI_Stage_Temis);
