@@ -1,0 +1,146 @@
+// Stand-in for the Unity engine (UnityEngine 4.x API): Component (a part of one GameObject, forwarding the
+// GameObject's lookups and messages) and Behaviour (a component that can be enabled and disabled).
+using System;
+
+namespace UnityEngine
+{
+	public class Component : Object
+	{
+		internal GameObject m_GameObject;
+
+		public GameObject gameObject
+		{
+			get { return m_GameObject; }
+		}
+
+		public Transform transform
+		{
+			get { return m_GameObject.transform; }
+		}
+
+		public override string name
+		{
+			get { return m_GameObject.name; }
+			set { m_GameObject.name = value; }
+		}
+
+		public string tag
+		{
+			get { return m_GameObject.tag; }
+			set { m_GameObject.tag = value; }
+		}
+
+		public bool CompareTag(string tag)
+		{
+			return m_GameObject.CompareTag(tag);
+		}
+
+		public Component GetComponent(Type type)
+		{
+			return m_GameObject.GetComponent(type);
+		}
+
+		public T GetComponent<T>()
+		{
+			return m_GameObject.GetComponent<T>();
+		}
+
+		public Component GetComponent(string type)
+		{
+			return m_GameObject.GetComponent(type);
+		}
+
+		public Component[] GetComponents(Type type)
+		{
+			return m_GameObject.GetComponents(type);
+		}
+
+		public T[] GetComponents<T>()
+		{
+			return m_GameObject.GetComponents<T>();
+		}
+
+		public Component GetComponentInChildren(Type type)
+		{
+			return m_GameObject.GetComponentInChildren(type);
+		}
+
+		public T GetComponentInChildren<T>()
+		{
+			return m_GameObject.GetComponentInChildren<T>();
+		}
+
+		public Component[] GetComponentsInChildren(Type type, bool includeInactive = false)
+		{
+			return m_GameObject.GetComponentsInChildren(type, includeInactive);
+		}
+
+		public T[] GetComponentsInChildren<T>(bool includeInactive = false)
+		{
+			return m_GameObject.GetComponentsInChildren<T>(includeInactive);
+		}
+
+		public Component GetComponentInParent(Type type)
+		{
+			return m_GameObject.GetComponentInParent(type);
+		}
+
+		public T GetComponentInParent<T>()
+		{
+			return m_GameObject.GetComponentInParent<T>();
+		}
+
+		public T[] GetComponentsInParent<T>(bool includeInactive = false)
+		{
+			return m_GameObject.GetComponentsInParent<T>(includeInactive);
+		}
+
+		public void SendMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
+		{
+			m_GameObject.SendMessage(methodName, value, options);
+		}
+
+		public void SendMessage(string methodName, SendMessageOptions options)
+		{
+			m_GameObject.SendMessage(methodName, null, options);
+		}
+
+		public void SendMessageUpwards(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
+		{
+			m_GameObject.SendMessageUpwards(methodName, value, options);
+		}
+
+		public void BroadcastMessage(string methodName, object parameter = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
+		{
+			m_GameObject.BroadcastMessage(methodName, parameter, options);
+		}
+
+		public void BroadcastMessage(string methodName, SendMessageOptions options)
+		{
+			m_GameObject.BroadcastMessage(methodName, null, options);
+		}
+	}
+
+	public class Behaviour : Component
+	{
+		internal bool m_Enabled = true;
+
+		/// <summary>Enabling or disabling a MonoBehaviour on an active object runs OnEnable / OnDisable.</summary>
+		public bool enabled
+		{
+			get { return m_Enabled; }
+			set
+			{
+				if (m_Enabled == value)
+					return;
+				m_Enabled = value;
+				EngineHost.EnabledChanged(this);
+			}
+		}
+
+		public bool isActiveAndEnabled
+		{
+			get { return m_Enabled && m_GameObject != null && m_GameObject.activeInHierarchy; }
+		}
+	}
+}
