@@ -20,6 +20,7 @@ namespace Google.ProtocolBuffers
 		void ReadUInt32Array(uint fieldTag, string fieldName, ICollection<uint> list);
 		void ReadUInt64Array(uint fieldTag, string fieldName, ICollection<ulong> list);
 		void ReadBoolArray(uint fieldTag, string fieldName, ICollection<bool> list);
+		void ReadStringArray(uint fieldTag, string fieldName, ICollection<string> list);
 		bool SkipField(uint fieldTag);
 	}
 
@@ -128,6 +129,14 @@ namespace Google.ProtocolBuffers
 		public void ReadBoolArray(uint fieldTag, string fieldName, ICollection<bool> list)
 		{
 			ReadVarintArray(fieldTag, list, v => v != 0);
+		}
+
+		/// <summary>Strings are never packed: each element is its own length-delimited field.</summary>
+		public void ReadStringArray(uint fieldTag, string fieldName, ICollection<string> list)
+		{
+			string value = null;
+			ReadString(ref value);
+			list.Add(value);
 		}
 
 		/// <summary>A packed run (length-delimited) adds all its values; an unpacked element adds one.</summary>

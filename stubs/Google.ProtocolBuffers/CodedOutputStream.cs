@@ -19,6 +19,7 @@ namespace Google.ProtocolBuffers
 		void WriteUInt32Array(int fieldNumber, string fieldName, IEnumerable<uint> list);
 		void WriteUInt64Array(int fieldNumber, string fieldName, IEnumerable<ulong> list);
 		void WriteBoolArray(int fieldNumber, string fieldName, IEnumerable<bool> list);
+		void WriteStringArray(int fieldNumber, string fieldName, IEnumerable<string> list);
 	}
 
 	public sealed class CodedOutputStream : ICodedOutputStream
@@ -107,6 +108,14 @@ namespace Google.ProtocolBuffers
 			}
 		}
 
+		public void WriteStringArray(int fieldNumber, string fieldName, IEnumerable<string> list)
+		{
+			foreach (string element in list)
+			{
+				WriteString(fieldNumber, fieldName, element);
+			}
+		}
+
 		private void WriteTag(int fieldNumber, uint wireType)
 		{
 			WriteRawVarint(WireFormat.MakeTag(fieldNumber, wireType));
@@ -149,8 +158,13 @@ namespace Google.ProtocolBuffers
 
 		public static int ComputeStringSize(int fieldNumber, string value)
 		{
+			return ComputeTagSize(fieldNumber) + ComputeStringSizeNoTag(value);
+		}
+
+		public static int ComputeStringSizeNoTag(string value)
+		{
 			int length = Encoding.UTF8.GetByteCount(value);
-			return ComputeTagSize(fieldNumber) + ComputeUInt64SizeNoTag((ulong)length) + length;
+			return ComputeUInt64SizeNoTag((ulong)length) + length;
 		}
 
 		public static int ComputeMessageSize(int fieldNumber, IMessageLite value)

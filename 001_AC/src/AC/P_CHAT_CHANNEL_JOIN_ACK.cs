@@ -1,0 +1,395 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::Google.ProtocolBuffers;
+using pbc = global::Google.ProtocolBuffers.Collections;
+using scg = global::System.Collections.Generic;
+namespace AC {
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public sealed class P_CHAT_CHANNEL_JOIN_ACK : pb::GeneratedMessageLite<P_CHAT_CHANNEL_JOIN_ACK, P_CHAT_CHANNEL_JOIN_ACK.Builder> {
+    private P_CHAT_CHANNEL_JOIN_ACK() {}
+    private static readonly P_CHAT_CHANNEL_JOIN_ACK defaultInstance = new P_CHAT_CHANNEL_JOIN_ACK().MakeReadOnly();
+    private static readonly string[] _pCHATCHANNELJOINACKFieldNames = new string[] { "ChatChannelId", "GuildGuid", "Result" };
+    private static readonly uint[] _pCHATCHANNELJOINACKFieldTags = new uint[] { 16, 24, 8 };
+    public static P_CHAT_CHANNEL_JOIN_ACK DefaultInstance {
+      get { return defaultInstance; }
+    }
+    
+    public override P_CHAT_CHANNEL_JOIN_ACK DefaultInstanceForType {
+      get { return DefaultInstance; }
+    }
+    
+    protected override P_CHAT_CHANNEL_JOIN_ACK ThisMessage {
+      get { return this; }
+    }
+    
+    #region Nested types
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static class Types {
+      public enum EResultCode {
+        RC_SUCCESS = 0,
+        RC_INVALID_PACKET = 1,
+        RC_DB_ERROR_RETAY_AGAIN = 2,
+        RC_NOT_EXIST_ACCOUNT = 3,
+        RC_FULL_CHANNEL = 4,
+        RC_INVALID_CHANNEL_ID = 5,
+      }
+    }
+    #endregion
+    
+    public const int ResultFieldNumber = 1;
+    private bool hasResult;
+    private global::AC.P_CHAT_CHANNEL_JOIN_ACK.Types.EResultCode result_ = global::AC.P_CHAT_CHANNEL_JOIN_ACK.Types.EResultCode.RC_SUCCESS;
+    public bool HasResult {
+      get { return hasResult; }
+    }
+    public global::AC.P_CHAT_CHANNEL_JOIN_ACK.Types.EResultCode Result {
+      get { return result_; }
+    }
+    
+    public const int ChatChannelIdFieldNumber = 2;
+    private bool hasChatChannelId;
+    private uint chatChannelId_;
+    public bool HasChatChannelId {
+      get { return hasChatChannelId; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint ChatChannelId {
+      get { return chatChannelId_; }
+    }
+    
+    public const int GuildGuidFieldNumber = 3;
+    private bool hasGuildGuid;
+    private uint guildGuid_;
+    public bool HasGuildGuid {
+      get { return hasGuildGuid; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint GuildGuid {
+      get { return guildGuid_; }
+    }
+    
+    public override bool IsInitialized {
+      get {
+        if (!hasResult) return false;
+        return true;
+      }
+    }
+    
+    public override void WriteTo(pb::ICodedOutputStream output) {
+      CalcSerializedSize();
+      string[] field_names = _pCHATCHANNELJOINACKFieldNames;
+      if (hasResult) {
+        output.WriteEnum(1, field_names[2], (int) Result, Result);
+      }
+      if (hasChatChannelId) {
+        output.WriteUInt32(2, field_names[0], ChatChannelId);
+      }
+      if (hasGuildGuid) {
+        output.WriteUInt32(3, field_names[1], GuildGuid);
+      }
+    }
+    
+    private int memoizedSerializedSize = -1;
+    public override int SerializedSize {
+      get {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        return CalcSerializedSize();
+      }
+    }
+    
+    private int CalcSerializedSize() {
+      int size = memoizedSerializedSize;
+      if (size != -1) return size;
+    
+      size = 0;
+      if (hasResult) {
+        size += pb::CodedOutputStream.ComputeEnumSize(1, (int) Result);
+      }
+      if (hasChatChannelId) {
+        size += pb::CodedOutputStream.ComputeUInt32Size(2, ChatChannelId);
+      }
+      if (hasGuildGuid) {
+        size += pb::CodedOutputStream.ComputeUInt32Size(3, GuildGuid);
+      }
+      memoizedSerializedSize = size;
+      return size;
+    }
+    
+    public override int GetHashCode() {
+      int hash = GetType().GetHashCode();
+      if (hasResult) hash ^= result_.GetHashCode();
+      if (hasChatChannelId) hash ^= chatChannelId_.GetHashCode();
+      if (hasGuildGuid) hash ^= guildGuid_.GetHashCode();
+      return hash;
+    }
+    
+    public override bool Equals(object obj) {
+      P_CHAT_CHANNEL_JOIN_ACK other = obj as P_CHAT_CHANNEL_JOIN_ACK;
+      if (other == null) return false;
+      if (hasResult != other.hasResult || (hasResult && !result_.Equals(other.result_))) return false;
+      if (hasChatChannelId != other.hasChatChannelId || (hasChatChannelId && !chatChannelId_.Equals(other.chatChannelId_))) return false;
+      if (hasGuildGuid != other.hasGuildGuid || (hasGuildGuid && !guildGuid_.Equals(other.guildGuid_))) return false;
+      return true;
+    }
+    
+    public override void PrintTo(global::System.IO.TextWriter writer) {
+      PrintField("Result", hasResult, result_, writer);
+      PrintField("ChatChannelId", hasChatChannelId, chatChannelId_, writer);
+      PrintField("GuildGuid", hasGuildGuid, guildGuid_, writer);
+    }
+    
+    #region MessageLite methods fixed up for Builder
+    public static P_CHAT_CHANNEL_JOIN_ACK ParseFrom(pb::ByteString data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static P_CHAT_CHANNEL_JOIN_ACK ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static P_CHAT_CHANNEL_JOIN_ACK ParseFrom(byte[] data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static P_CHAT_CHANNEL_JOIN_ACK ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static P_CHAT_CHANNEL_JOIN_ACK ParseFrom(global::System.IO.Stream input) {
+      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+    }
+    public static P_CHAT_CHANNEL_JOIN_ACK ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+    }
+    public static P_CHAT_CHANNEL_JOIN_ACK ParseDelimitedFrom(global::System.IO.Stream input) {
+      return ((Builder) CreateBuilder().MergeDelimitedFrom(input)).BuildParsed();
+    }
+    public static P_CHAT_CHANNEL_JOIN_ACK ParseDelimitedFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeDelimitedFrom(input, extensionRegistry)).BuildParsed();
+    }
+    public static P_CHAT_CHANNEL_JOIN_ACK ParseFrom(pb::ICodedInputStream input) {
+      return CreateBuilder().MergeFrom(input).BuildParsed();
+    }
+    public static P_CHAT_CHANNEL_JOIN_ACK ParseFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+      return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
+    }
+    private P_CHAT_CHANNEL_JOIN_ACK MakeReadOnly() {
+      return this;
+    }
+    
+    public static Builder CreateBuilder() { return new Builder(); }
+    public override Builder ToBuilder() { return CreateBuilder(this); }
+    public override Builder CreateBuilderForType() { return new Builder(); }
+    public static Builder CreateBuilder(P_CHAT_CHANNEL_JOIN_ACK prototype) {
+      return new Builder(prototype);
+    }
+    #endregion
+    
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class Builder : pb::GeneratedBuilderLite<P_CHAT_CHANNEL_JOIN_ACK, Builder> {
+      protected override Builder ThisBuilder {
+        get { return this; }
+      }
+      public Builder() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+      }
+      internal Builder(P_CHAT_CHANNEL_JOIN_ACK cloneFrom) {
+        result = cloneFrom;
+        resultIsReadOnly = true;
+      }
+      
+      private bool resultIsReadOnly;
+      private P_CHAT_CHANNEL_JOIN_ACK result;
+      
+      private P_CHAT_CHANNEL_JOIN_ACK PrepareBuilder() {
+        if (resultIsReadOnly) {
+          P_CHAT_CHANNEL_JOIN_ACK original = result;
+          result = new P_CHAT_CHANNEL_JOIN_ACK();
+          resultIsReadOnly = false;
+          MergeFrom(original);
+        }
+        return result;
+      }
+      
+      public override bool IsInitialized {
+        get { return result.IsInitialized; }
+      }
+      
+      protected override P_CHAT_CHANNEL_JOIN_ACK MessageBeingBuilt {
+        get { return PrepareBuilder(); }
+      }
+      
+      public override Builder Clear() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+        return this;
+      }
+      
+      public override Builder Clone() {
+        if (resultIsReadOnly) {
+          return new Builder(result);
+        } else {
+          return new Builder().MergeFrom(result);
+        }
+      }
+      
+      public override P_CHAT_CHANNEL_JOIN_ACK DefaultInstanceForType {
+        get { return global::AC.P_CHAT_CHANNEL_JOIN_ACK.DefaultInstance; }
+      }
+      
+      public override P_CHAT_CHANNEL_JOIN_ACK BuildPartial() {
+        if (resultIsReadOnly) {
+          return result;
+        }
+        resultIsReadOnly = true;
+        return result.MakeReadOnly();
+      }
+      
+      public override Builder MergeFrom(pb::IMessageLite other) {
+        if (other is P_CHAT_CHANNEL_JOIN_ACK) {
+          return MergeFrom((P_CHAT_CHANNEL_JOIN_ACK) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+      
+      public override Builder MergeFrom(P_CHAT_CHANNEL_JOIN_ACK other) {
+        if (other == global::AC.P_CHAT_CHANNEL_JOIN_ACK.DefaultInstance) return this;
+        PrepareBuilder();
+        if (other.HasResult) {
+          Result = other.Result;
+        }
+        if (other.HasChatChannelId) {
+          ChatChannelId = other.ChatChannelId;
+        }
+        if (other.HasGuildGuid) {
+          GuildGuid = other.GuildGuid;
+        }
+        return this;
+      }
+      
+      public override Builder MergeFrom(pb::ICodedInputStream input) {
+        return MergeFrom(input, pb::ExtensionRegistry.Empty);
+      }
+      
+      public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+        PrepareBuilder();
+        uint tag;
+        string field_name;
+        while (input.ReadTag(out tag, out field_name)) {
+          if(tag == 0 && field_name != null) {
+            int field_ordinal = global::System.Array.BinarySearch(_pCHATCHANNELJOINACKFieldNames, field_name, global::System.StringComparer.Ordinal);
+            if(field_ordinal >= 0)
+              tag = _pCHATCHANNELJOINACKFieldTags[field_ordinal];
+            else {
+              ParseUnknownField(input, extensionRegistry, tag, field_name);
+              continue;
+            }
+          }
+          switch (tag) {
+            case 0: {
+              throw pb::InvalidProtocolBufferException.InvalidTag();
+            }
+            default: {
+              if (pb::WireFormat.IsEndGroupTag(tag)) {
+                return this;
+              }
+              ParseUnknownField(input, extensionRegistry, tag, field_name);
+              break;
+            }
+            case 8: {
+              object unknown;
+              if(input.ReadEnum(ref result.result_, out unknown)) {
+                result.hasResult = true;
+              } else if(unknown is int) {
+              }
+              break;
+            }
+            case 16: {
+              result.hasChatChannelId = input.ReadUInt32(ref result.chatChannelId_);
+              break;
+            }
+            case 24: {
+              result.hasGuildGuid = input.ReadUInt32(ref result.guildGuid_);
+              break;
+            }
+          }
+        }
+        return this;
+      }
+      
+      
+      public bool HasResult {
+        get { return result.hasResult; }
+      }
+      public global::AC.P_CHAT_CHANNEL_JOIN_ACK.Types.EResultCode Result {
+        get { return result.Result; }
+        set { SetResult(value); }
+      }
+      public Builder SetResult(global::AC.P_CHAT_CHANNEL_JOIN_ACK.Types.EResultCode value) {
+        PrepareBuilder();
+        result.hasResult = true;
+        result.result_ = value;
+        return this;
+      }
+      public Builder ClearResult() {
+        PrepareBuilder();
+        result.hasResult = false;
+        result.result_ = global::AC.P_CHAT_CHANNEL_JOIN_ACK.Types.EResultCode.RC_SUCCESS;
+        return this;
+      }
+      
+      public bool HasChatChannelId {
+        get { return result.hasChatChannelId; }
+      }
+      [global::System.CLSCompliant(false)]
+      public uint ChatChannelId {
+        get { return result.ChatChannelId; }
+        set { SetChatChannelId(value); }
+      }
+      [global::System.CLSCompliant(false)]
+      public Builder SetChatChannelId(uint value) {
+        PrepareBuilder();
+        result.hasChatChannelId = true;
+        result.chatChannelId_ = value;
+        return this;
+      }
+      public Builder ClearChatChannelId() {
+        PrepareBuilder();
+        result.hasChatChannelId = false;
+        result.chatChannelId_ = 0;
+        return this;
+      }
+      
+      public bool HasGuildGuid {
+        get { return result.hasGuildGuid; }
+      }
+      [global::System.CLSCompliant(false)]
+      public uint GuildGuid {
+        get { return result.GuildGuid; }
+        set { SetGuildGuid(value); }
+      }
+      [global::System.CLSCompliant(false)]
+      public Builder SetGuildGuid(uint value) {
+        PrepareBuilder();
+        result.hasGuildGuid = true;
+        result.guildGuid_ = value;
+        return this;
+      }
+      public Builder ClearGuildGuid() {
+        PrepareBuilder();
+        result.hasGuildGuid = false;
+        result.guildGuid_ = 0;
+        return this;
+      }
+      
+    }
+    static P_CHAT_CHANNEL_JOIN_ACK() {
+      object.ReferenceEquals(global::AC.Protocol.Descriptor, null);
+    }
+  }
+  
+}
+
+#endregion Designer generated code

@@ -1,0 +1,345 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::Google.ProtocolBuffers;
+using pbc = global::Google.ProtocolBuffers.Collections;
+using scg = global::System.Collections.Generic;
+namespace AC {
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public sealed class P_GUILD_KICK_MEMBER_ACK : pb::GeneratedMessageLite<P_GUILD_KICK_MEMBER_ACK, P_GUILD_KICK_MEMBER_ACK.Builder> {
+    private P_GUILD_KICK_MEMBER_ACK() {}
+    private static readonly P_GUILD_KICK_MEMBER_ACK defaultInstance = new P_GUILD_KICK_MEMBER_ACK().MakeReadOnly();
+    private static readonly string[] _pGUILDKICKMEMBERACKFieldNames = new string[] { "KickGuid", "Result" };
+    private static readonly uint[] _pGUILDKICKMEMBERACKFieldTags = new uint[] { 16, 8 };
+    public static P_GUILD_KICK_MEMBER_ACK DefaultInstance {
+      get { return defaultInstance; }
+    }
+    
+    public override P_GUILD_KICK_MEMBER_ACK DefaultInstanceForType {
+      get { return DefaultInstance; }
+    }
+    
+    protected override P_GUILD_KICK_MEMBER_ACK ThisMessage {
+      get { return this; }
+    }
+    
+    #region Nested types
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static class Types {
+      public enum EResultCode {
+        RC_SUCCESS = 0,
+        RC_INVALID_PACKET = 1,
+        RC_DB_ERROR_RETAY_AGAIN = 2,
+        RC_NOT_EXIST_ACCOUNT = 3,
+        RC_NOT_GUILD_MASTER = 4,
+      }
+    }
+    #endregion
+    
+    public const int ResultFieldNumber = 1;
+    private bool hasResult;
+    private global::AC.P_GUILD_KICK_MEMBER_ACK.Types.EResultCode result_ = global::AC.P_GUILD_KICK_MEMBER_ACK.Types.EResultCode.RC_SUCCESS;
+    public bool HasResult {
+      get { return hasResult; }
+    }
+    public global::AC.P_GUILD_KICK_MEMBER_ACK.Types.EResultCode Result {
+      get { return result_; }
+    }
+    
+    public const int KickGuidFieldNumber = 2;
+    private bool hasKickGuid;
+    private uint kickGuid_;
+    public bool HasKickGuid {
+      get { return hasKickGuid; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint KickGuid {
+      get { return kickGuid_; }
+    }
+    
+    public override bool IsInitialized {
+      get {
+        if (!hasResult) return false;
+        return true;
+      }
+    }
+    
+    public override void WriteTo(pb::ICodedOutputStream output) {
+      CalcSerializedSize();
+      string[] field_names = _pGUILDKICKMEMBERACKFieldNames;
+      if (hasResult) {
+        output.WriteEnum(1, field_names[1], (int) Result, Result);
+      }
+      if (hasKickGuid) {
+        output.WriteUInt32(2, field_names[0], KickGuid);
+      }
+    }
+    
+    private int memoizedSerializedSize = -1;
+    public override int SerializedSize {
+      get {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        return CalcSerializedSize();
+      }
+    }
+    
+    private int CalcSerializedSize() {
+      int size = memoizedSerializedSize;
+      if (size != -1) return size;
+    
+      size = 0;
+      if (hasResult) {
+        size += pb::CodedOutputStream.ComputeEnumSize(1, (int) Result);
+      }
+      if (hasKickGuid) {
+        size += pb::CodedOutputStream.ComputeUInt32Size(2, KickGuid);
+      }
+      memoizedSerializedSize = size;
+      return size;
+    }
+    
+    public override int GetHashCode() {
+      int hash = GetType().GetHashCode();
+      if (hasResult) hash ^= result_.GetHashCode();
+      if (hasKickGuid) hash ^= kickGuid_.GetHashCode();
+      return hash;
+    }
+    
+    public override bool Equals(object obj) {
+      P_GUILD_KICK_MEMBER_ACK other = obj as P_GUILD_KICK_MEMBER_ACK;
+      if (other == null) return false;
+      if (hasResult != other.hasResult || (hasResult && !result_.Equals(other.result_))) return false;
+      if (hasKickGuid != other.hasKickGuid || (hasKickGuid && !kickGuid_.Equals(other.kickGuid_))) return false;
+      return true;
+    }
+    
+    public override void PrintTo(global::System.IO.TextWriter writer) {
+      PrintField("Result", hasResult, result_, writer);
+      PrintField("KickGuid", hasKickGuid, kickGuid_, writer);
+    }
+    
+    #region MessageLite methods fixed up for Builder
+    public static P_GUILD_KICK_MEMBER_ACK ParseFrom(pb::ByteString data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static P_GUILD_KICK_MEMBER_ACK ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static P_GUILD_KICK_MEMBER_ACK ParseFrom(byte[] data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static P_GUILD_KICK_MEMBER_ACK ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static P_GUILD_KICK_MEMBER_ACK ParseFrom(global::System.IO.Stream input) {
+      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+    }
+    public static P_GUILD_KICK_MEMBER_ACK ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+    }
+    public static P_GUILD_KICK_MEMBER_ACK ParseDelimitedFrom(global::System.IO.Stream input) {
+      return ((Builder) CreateBuilder().MergeDelimitedFrom(input)).BuildParsed();
+    }
+    public static P_GUILD_KICK_MEMBER_ACK ParseDelimitedFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeDelimitedFrom(input, extensionRegistry)).BuildParsed();
+    }
+    public static P_GUILD_KICK_MEMBER_ACK ParseFrom(pb::ICodedInputStream input) {
+      return CreateBuilder().MergeFrom(input).BuildParsed();
+    }
+    public static P_GUILD_KICK_MEMBER_ACK ParseFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+      return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
+    }
+    private P_GUILD_KICK_MEMBER_ACK MakeReadOnly() {
+      return this;
+    }
+    
+    public static Builder CreateBuilder() { return new Builder(); }
+    public override Builder ToBuilder() { return CreateBuilder(this); }
+    public override Builder CreateBuilderForType() { return new Builder(); }
+    public static Builder CreateBuilder(P_GUILD_KICK_MEMBER_ACK prototype) {
+      return new Builder(prototype);
+    }
+    #endregion
+    
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class Builder : pb::GeneratedBuilderLite<P_GUILD_KICK_MEMBER_ACK, Builder> {
+      protected override Builder ThisBuilder {
+        get { return this; }
+      }
+      public Builder() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+      }
+      internal Builder(P_GUILD_KICK_MEMBER_ACK cloneFrom) {
+        result = cloneFrom;
+        resultIsReadOnly = true;
+      }
+      
+      private bool resultIsReadOnly;
+      private P_GUILD_KICK_MEMBER_ACK result;
+      
+      private P_GUILD_KICK_MEMBER_ACK PrepareBuilder() {
+        if (resultIsReadOnly) {
+          P_GUILD_KICK_MEMBER_ACK original = result;
+          result = new P_GUILD_KICK_MEMBER_ACK();
+          resultIsReadOnly = false;
+          MergeFrom(original);
+        }
+        return result;
+      }
+      
+      public override bool IsInitialized {
+        get { return result.IsInitialized; }
+      }
+      
+      protected override P_GUILD_KICK_MEMBER_ACK MessageBeingBuilt {
+        get { return PrepareBuilder(); }
+      }
+      
+      public override Builder Clear() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+        return this;
+      }
+      
+      public override Builder Clone() {
+        if (resultIsReadOnly) {
+          return new Builder(result);
+        } else {
+          return new Builder().MergeFrom(result);
+        }
+      }
+      
+      public override P_GUILD_KICK_MEMBER_ACK DefaultInstanceForType {
+        get { return global::AC.P_GUILD_KICK_MEMBER_ACK.DefaultInstance; }
+      }
+      
+      public override P_GUILD_KICK_MEMBER_ACK BuildPartial() {
+        if (resultIsReadOnly) {
+          return result;
+        }
+        resultIsReadOnly = true;
+        return result.MakeReadOnly();
+      }
+      
+      public override Builder MergeFrom(pb::IMessageLite other) {
+        if (other is P_GUILD_KICK_MEMBER_ACK) {
+          return MergeFrom((P_GUILD_KICK_MEMBER_ACK) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+      
+      public override Builder MergeFrom(P_GUILD_KICK_MEMBER_ACK other) {
+        if (other == global::AC.P_GUILD_KICK_MEMBER_ACK.DefaultInstance) return this;
+        PrepareBuilder();
+        if (other.HasResult) {
+          Result = other.Result;
+        }
+        if (other.HasKickGuid) {
+          KickGuid = other.KickGuid;
+        }
+        return this;
+      }
+      
+      public override Builder MergeFrom(pb::ICodedInputStream input) {
+        return MergeFrom(input, pb::ExtensionRegistry.Empty);
+      }
+      
+      public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+        PrepareBuilder();
+        uint tag;
+        string field_name;
+        while (input.ReadTag(out tag, out field_name)) {
+          if(tag == 0 && field_name != null) {
+            int field_ordinal = global::System.Array.BinarySearch(_pGUILDKICKMEMBERACKFieldNames, field_name, global::System.StringComparer.Ordinal);
+            if(field_ordinal >= 0)
+              tag = _pGUILDKICKMEMBERACKFieldTags[field_ordinal];
+            else {
+              ParseUnknownField(input, extensionRegistry, tag, field_name);
+              continue;
+            }
+          }
+          switch (tag) {
+            case 0: {
+              throw pb::InvalidProtocolBufferException.InvalidTag();
+            }
+            default: {
+              if (pb::WireFormat.IsEndGroupTag(tag)) {
+                return this;
+              }
+              ParseUnknownField(input, extensionRegistry, tag, field_name);
+              break;
+            }
+            case 8: {
+              object unknown;
+              if(input.ReadEnum(ref result.result_, out unknown)) {
+                result.hasResult = true;
+              } else if(unknown is int) {
+              }
+              break;
+            }
+            case 16: {
+              result.hasKickGuid = input.ReadUInt32(ref result.kickGuid_);
+              break;
+            }
+          }
+        }
+        return this;
+      }
+      
+      
+      public bool HasResult {
+        get { return result.hasResult; }
+      }
+      public global::AC.P_GUILD_KICK_MEMBER_ACK.Types.EResultCode Result {
+        get { return result.Result; }
+        set { SetResult(value); }
+      }
+      public Builder SetResult(global::AC.P_GUILD_KICK_MEMBER_ACK.Types.EResultCode value) {
+        PrepareBuilder();
+        result.hasResult = true;
+        result.result_ = value;
+        return this;
+      }
+      public Builder ClearResult() {
+        PrepareBuilder();
+        result.hasResult = false;
+        result.result_ = global::AC.P_GUILD_KICK_MEMBER_ACK.Types.EResultCode.RC_SUCCESS;
+        return this;
+      }
+      
+      public bool HasKickGuid {
+        get { return result.hasKickGuid; }
+      }
+      [global::System.CLSCompliant(false)]
+      public uint KickGuid {
+        get { return result.KickGuid; }
+        set { SetKickGuid(value); }
+      }
+      [global::System.CLSCompliant(false)]
+      public Builder SetKickGuid(uint value) {
+        PrepareBuilder();
+        result.hasKickGuid = true;
+        result.kickGuid_ = value;
+        return this;
+      }
+      public Builder ClearKickGuid() {
+        PrepareBuilder();
+        result.hasKickGuid = false;
+        result.kickGuid_ = 0;
+        return this;
+      }
+      
+    }
+    static P_GUILD_KICK_MEMBER_ACK() {
+      object.ReferenceEquals(global::AC.Protocol.Descriptor, null);
+    }
+  }
+  
+}
+
+#endregion Designer generated code

@@ -1,0 +1,395 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::Google.ProtocolBuffers;
+using pbc = global::Google.ProtocolBuffers.Collections;
+using scg = global::System.Collections.Generic;
+namespace AC {
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public sealed class P_STORY_CHARACTER_RECV_ACK : pb::GeneratedMessageLite<P_STORY_CHARACTER_RECV_ACK, P_STORY_CHARACTER_RECV_ACK.Builder> {
+    private P_STORY_CHARACTER_RECV_ACK() {}
+    private static readonly P_STORY_CHARACTER_RECV_ACK defaultInstance = new P_STORY_CHARACTER_RECV_ACK().MakeReadOnly();
+    private static readonly string[] _pSTORYCHARACTERRECVACKFieldNames = new string[] { "CharacterId", "CharacterSerial", "Result" };
+    private static readonly uint[] _pSTORYCHARACTERRECVACKFieldTags = new uint[] { 24, 16, 8 };
+    public static P_STORY_CHARACTER_RECV_ACK DefaultInstance {
+      get { return defaultInstance; }
+    }
+    
+    public override P_STORY_CHARACTER_RECV_ACK DefaultInstanceForType {
+      get { return DefaultInstance; }
+    }
+    
+    protected override P_STORY_CHARACTER_RECV_ACK ThisMessage {
+      get { return this; }
+    }
+    
+    #region Nested types
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static class Types {
+      public enum EResultCode {
+        RC_SUCCESS = 0,
+        RC_INVALID_PACKET = 1,
+        RC_DB_ERROR_RETAY_AGAIN = 2,
+        RC_NOT_EXIST_ACCOUNT = 3,
+        RC_NOT_EXIST_CHARACTER = 4,
+        RC_NOT_ENOUGH_PAGE = 5,
+      }
+    }
+    #endregion
+    
+    public const int ResultFieldNumber = 1;
+    private bool hasResult;
+    private global::AC.P_STORY_CHARACTER_RECV_ACK.Types.EResultCode result_ = global::AC.P_STORY_CHARACTER_RECV_ACK.Types.EResultCode.RC_SUCCESS;
+    public bool HasResult {
+      get { return hasResult; }
+    }
+    public global::AC.P_STORY_CHARACTER_RECV_ACK.Types.EResultCode Result {
+      get { return result_; }
+    }
+    
+    public const int CharacterSerialFieldNumber = 2;
+    private bool hasCharacterSerial;
+    private ulong characterSerial_;
+    public bool HasCharacterSerial {
+      get { return hasCharacterSerial; }
+    }
+    [global::System.CLSCompliant(false)]
+    public ulong CharacterSerial {
+      get { return characterSerial_; }
+    }
+    
+    public const int CharacterIdFieldNumber = 3;
+    private bool hasCharacterId;
+    private uint characterId_;
+    public bool HasCharacterId {
+      get { return hasCharacterId; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint CharacterId {
+      get { return characterId_; }
+    }
+    
+    public override bool IsInitialized {
+      get {
+        if (!hasResult) return false;
+        return true;
+      }
+    }
+    
+    public override void WriteTo(pb::ICodedOutputStream output) {
+      CalcSerializedSize();
+      string[] field_names = _pSTORYCHARACTERRECVACKFieldNames;
+      if (hasResult) {
+        output.WriteEnum(1, field_names[2], (int) Result, Result);
+      }
+      if (hasCharacterSerial) {
+        output.WriteUInt64(2, field_names[1], CharacterSerial);
+      }
+      if (hasCharacterId) {
+        output.WriteUInt32(3, field_names[0], CharacterId);
+      }
+    }
+    
+    private int memoizedSerializedSize = -1;
+    public override int SerializedSize {
+      get {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        return CalcSerializedSize();
+      }
+    }
+    
+    private int CalcSerializedSize() {
+      int size = memoizedSerializedSize;
+      if (size != -1) return size;
+    
+      size = 0;
+      if (hasResult) {
+        size += pb::CodedOutputStream.ComputeEnumSize(1, (int) Result);
+      }
+      if (hasCharacterSerial) {
+        size += pb::CodedOutputStream.ComputeUInt64Size(2, CharacterSerial);
+      }
+      if (hasCharacterId) {
+        size += pb::CodedOutputStream.ComputeUInt32Size(3, CharacterId);
+      }
+      memoizedSerializedSize = size;
+      return size;
+    }
+    
+    public override int GetHashCode() {
+      int hash = GetType().GetHashCode();
+      if (hasResult) hash ^= result_.GetHashCode();
+      if (hasCharacterSerial) hash ^= characterSerial_.GetHashCode();
+      if (hasCharacterId) hash ^= characterId_.GetHashCode();
+      return hash;
+    }
+    
+    public override bool Equals(object obj) {
+      P_STORY_CHARACTER_RECV_ACK other = obj as P_STORY_CHARACTER_RECV_ACK;
+      if (other == null) return false;
+      if (hasResult != other.hasResult || (hasResult && !result_.Equals(other.result_))) return false;
+      if (hasCharacterSerial != other.hasCharacterSerial || (hasCharacterSerial && !characterSerial_.Equals(other.characterSerial_))) return false;
+      if (hasCharacterId != other.hasCharacterId || (hasCharacterId && !characterId_.Equals(other.characterId_))) return false;
+      return true;
+    }
+    
+    public override void PrintTo(global::System.IO.TextWriter writer) {
+      PrintField("Result", hasResult, result_, writer);
+      PrintField("CharacterSerial", hasCharacterSerial, characterSerial_, writer);
+      PrintField("CharacterId", hasCharacterId, characterId_, writer);
+    }
+    
+    #region MessageLite methods fixed up for Builder
+    public static P_STORY_CHARACTER_RECV_ACK ParseFrom(pb::ByteString data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static P_STORY_CHARACTER_RECV_ACK ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static P_STORY_CHARACTER_RECV_ACK ParseFrom(byte[] data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static P_STORY_CHARACTER_RECV_ACK ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static P_STORY_CHARACTER_RECV_ACK ParseFrom(global::System.IO.Stream input) {
+      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+    }
+    public static P_STORY_CHARACTER_RECV_ACK ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+    }
+    public static P_STORY_CHARACTER_RECV_ACK ParseDelimitedFrom(global::System.IO.Stream input) {
+      return ((Builder) CreateBuilder().MergeDelimitedFrom(input)).BuildParsed();
+    }
+    public static P_STORY_CHARACTER_RECV_ACK ParseDelimitedFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeDelimitedFrom(input, extensionRegistry)).BuildParsed();
+    }
+    public static P_STORY_CHARACTER_RECV_ACK ParseFrom(pb::ICodedInputStream input) {
+      return CreateBuilder().MergeFrom(input).BuildParsed();
+    }
+    public static P_STORY_CHARACTER_RECV_ACK ParseFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+      return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
+    }
+    private P_STORY_CHARACTER_RECV_ACK MakeReadOnly() {
+      return this;
+    }
+    
+    public static Builder CreateBuilder() { return new Builder(); }
+    public override Builder ToBuilder() { return CreateBuilder(this); }
+    public override Builder CreateBuilderForType() { return new Builder(); }
+    public static Builder CreateBuilder(P_STORY_CHARACTER_RECV_ACK prototype) {
+      return new Builder(prototype);
+    }
+    #endregion
+    
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class Builder : pb::GeneratedBuilderLite<P_STORY_CHARACTER_RECV_ACK, Builder> {
+      protected override Builder ThisBuilder {
+        get { return this; }
+      }
+      public Builder() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+      }
+      internal Builder(P_STORY_CHARACTER_RECV_ACK cloneFrom) {
+        result = cloneFrom;
+        resultIsReadOnly = true;
+      }
+      
+      private bool resultIsReadOnly;
+      private P_STORY_CHARACTER_RECV_ACK result;
+      
+      private P_STORY_CHARACTER_RECV_ACK PrepareBuilder() {
+        if (resultIsReadOnly) {
+          P_STORY_CHARACTER_RECV_ACK original = result;
+          result = new P_STORY_CHARACTER_RECV_ACK();
+          resultIsReadOnly = false;
+          MergeFrom(original);
+        }
+        return result;
+      }
+      
+      public override bool IsInitialized {
+        get { return result.IsInitialized; }
+      }
+      
+      protected override P_STORY_CHARACTER_RECV_ACK MessageBeingBuilt {
+        get { return PrepareBuilder(); }
+      }
+      
+      public override Builder Clear() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+        return this;
+      }
+      
+      public override Builder Clone() {
+        if (resultIsReadOnly) {
+          return new Builder(result);
+        } else {
+          return new Builder().MergeFrom(result);
+        }
+      }
+      
+      public override P_STORY_CHARACTER_RECV_ACK DefaultInstanceForType {
+        get { return global::AC.P_STORY_CHARACTER_RECV_ACK.DefaultInstance; }
+      }
+      
+      public override P_STORY_CHARACTER_RECV_ACK BuildPartial() {
+        if (resultIsReadOnly) {
+          return result;
+        }
+        resultIsReadOnly = true;
+        return result.MakeReadOnly();
+      }
+      
+      public override Builder MergeFrom(pb::IMessageLite other) {
+        if (other is P_STORY_CHARACTER_RECV_ACK) {
+          return MergeFrom((P_STORY_CHARACTER_RECV_ACK) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+      
+      public override Builder MergeFrom(P_STORY_CHARACTER_RECV_ACK other) {
+        if (other == global::AC.P_STORY_CHARACTER_RECV_ACK.DefaultInstance) return this;
+        PrepareBuilder();
+        if (other.HasResult) {
+          Result = other.Result;
+        }
+        if (other.HasCharacterSerial) {
+          CharacterSerial = other.CharacterSerial;
+        }
+        if (other.HasCharacterId) {
+          CharacterId = other.CharacterId;
+        }
+        return this;
+      }
+      
+      public override Builder MergeFrom(pb::ICodedInputStream input) {
+        return MergeFrom(input, pb::ExtensionRegistry.Empty);
+      }
+      
+      public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+        PrepareBuilder();
+        uint tag;
+        string field_name;
+        while (input.ReadTag(out tag, out field_name)) {
+          if(tag == 0 && field_name != null) {
+            int field_ordinal = global::System.Array.BinarySearch(_pSTORYCHARACTERRECVACKFieldNames, field_name, global::System.StringComparer.Ordinal);
+            if(field_ordinal >= 0)
+              tag = _pSTORYCHARACTERRECVACKFieldTags[field_ordinal];
+            else {
+              ParseUnknownField(input, extensionRegistry, tag, field_name);
+              continue;
+            }
+          }
+          switch (tag) {
+            case 0: {
+              throw pb::InvalidProtocolBufferException.InvalidTag();
+            }
+            default: {
+              if (pb::WireFormat.IsEndGroupTag(tag)) {
+                return this;
+              }
+              ParseUnknownField(input, extensionRegistry, tag, field_name);
+              break;
+            }
+            case 8: {
+              object unknown;
+              if(input.ReadEnum(ref result.result_, out unknown)) {
+                result.hasResult = true;
+              } else if(unknown is int) {
+              }
+              break;
+            }
+            case 16: {
+              result.hasCharacterSerial = input.ReadUInt64(ref result.characterSerial_);
+              break;
+            }
+            case 24: {
+              result.hasCharacterId = input.ReadUInt32(ref result.characterId_);
+              break;
+            }
+          }
+        }
+        return this;
+      }
+      
+      
+      public bool HasResult {
+        get { return result.hasResult; }
+      }
+      public global::AC.P_STORY_CHARACTER_RECV_ACK.Types.EResultCode Result {
+        get { return result.Result; }
+        set { SetResult(value); }
+      }
+      public Builder SetResult(global::AC.P_STORY_CHARACTER_RECV_ACK.Types.EResultCode value) {
+        PrepareBuilder();
+        result.hasResult = true;
+        result.result_ = value;
+        return this;
+      }
+      public Builder ClearResult() {
+        PrepareBuilder();
+        result.hasResult = false;
+        result.result_ = global::AC.P_STORY_CHARACTER_RECV_ACK.Types.EResultCode.RC_SUCCESS;
+        return this;
+      }
+      
+      public bool HasCharacterSerial {
+        get { return result.hasCharacterSerial; }
+      }
+      [global::System.CLSCompliant(false)]
+      public ulong CharacterSerial {
+        get { return result.CharacterSerial; }
+        set { SetCharacterSerial(value); }
+      }
+      [global::System.CLSCompliant(false)]
+      public Builder SetCharacterSerial(ulong value) {
+        PrepareBuilder();
+        result.hasCharacterSerial = true;
+        result.characterSerial_ = value;
+        return this;
+      }
+      public Builder ClearCharacterSerial() {
+        PrepareBuilder();
+        result.hasCharacterSerial = false;
+        result.characterSerial_ = 0UL;
+        return this;
+      }
+      
+      public bool HasCharacterId {
+        get { return result.hasCharacterId; }
+      }
+      [global::System.CLSCompliant(false)]
+      public uint CharacterId {
+        get { return result.CharacterId; }
+        set { SetCharacterId(value); }
+      }
+      [global::System.CLSCompliant(false)]
+      public Builder SetCharacterId(uint value) {
+        PrepareBuilder();
+        result.hasCharacterId = true;
+        result.characterId_ = value;
+        return this;
+      }
+      public Builder ClearCharacterId() {
+        PrepareBuilder();
+        result.hasCharacterId = false;
+        result.characterId_ = 0;
+        return this;
+      }
+      
+    }
+    static P_STORY_CHARACTER_RECV_ACK() {
+      object.ReferenceEquals(global::AC.Protocol.Descriptor, null);
+    }
+  }
+  
+}
+
+#endregion Designer generated code

@@ -1,0 +1,537 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::Google.ProtocolBuffers;
+using pbc = global::Google.ProtocolBuffers.Collections;
+using scg = global::System.Collections.Generic;
+namespace AC {
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public sealed class P_WBOSS_END_ACK : pb::GeneratedMessageLite<P_WBOSS_END_ACK, P_WBOSS_END_ACK.Builder> {
+    private P_WBOSS_END_ACK() {}
+    private static readonly P_WBOSS_END_ACK defaultInstance = new P_WBOSS_END_ACK().MakeReadOnly();
+    private static readonly string[] _pWBOSSENDACKFieldNames = new string[] { "BossHP", "BossLv", "MyRank", "Result", "TotalPoint", "TotalUser" };
+    private static readonly uint[] _pWBOSSENDACKFieldTags = new uint[] { 32, 24, 40, 8, 16, 48 };
+    public static P_WBOSS_END_ACK DefaultInstance {
+      get { return defaultInstance; }
+    }
+    
+    public override P_WBOSS_END_ACK DefaultInstanceForType {
+      get { return DefaultInstance; }
+    }
+    
+    protected override P_WBOSS_END_ACK ThisMessage {
+      get { return this; }
+    }
+    
+    #region Nested types
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static class Types {
+      public enum EResultCode {
+        RC_SUCCESS = 0,
+        RC_INVALID_PACKET = 1,
+        RC_DB_ERROR_RETAY_AGAIN = 2,
+        RC_NOT_EXIST_ACCOUNT = 3,
+      }
+    }
+    #endregion
+    
+    public const int ResultFieldNumber = 1;
+    private bool hasResult;
+    private global::AC.P_WBOSS_END_ACK.Types.EResultCode result_ = global::AC.P_WBOSS_END_ACK.Types.EResultCode.RC_SUCCESS;
+    public bool HasResult {
+      get { return hasResult; }
+    }
+    public global::AC.P_WBOSS_END_ACK.Types.EResultCode Result {
+      get { return result_; }
+    }
+    
+    public const int TotalPointFieldNumber = 2;
+    private bool hasTotalPoint;
+    private ulong totalPoint_;
+    public bool HasTotalPoint {
+      get { return hasTotalPoint; }
+    }
+    [global::System.CLSCompliant(false)]
+    public ulong TotalPoint {
+      get { return totalPoint_; }
+    }
+    
+    public const int BossLvFieldNumber = 3;
+    private bool hasBossLv;
+    private uint bossLv_;
+    public bool HasBossLv {
+      get { return hasBossLv; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint BossLv {
+      get { return bossLv_; }
+    }
+    
+    public const int BossHPFieldNumber = 4;
+    private bool hasBossHP;
+    private uint bossHP_;
+    public bool HasBossHP {
+      get { return hasBossHP; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint BossHP {
+      get { return bossHP_; }
+    }
+    
+    public const int MyRankFieldNumber = 5;
+    private bool hasMyRank;
+    private int myRank_;
+    public bool HasMyRank {
+      get { return hasMyRank; }
+    }
+    public int MyRank {
+      get { return myRank_; }
+    }
+    
+    public const int TotalUserFieldNumber = 6;
+    private bool hasTotalUser;
+    private uint totalUser_;
+    public bool HasTotalUser {
+      get { return hasTotalUser; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint TotalUser {
+      get { return totalUser_; }
+    }
+    
+    public override bool IsInitialized {
+      get {
+        if (!hasResult) return false;
+        return true;
+      }
+    }
+    
+    public override void WriteTo(pb::ICodedOutputStream output) {
+      CalcSerializedSize();
+      string[] field_names = _pWBOSSENDACKFieldNames;
+      if (hasResult) {
+        output.WriteEnum(1, field_names[3], (int) Result, Result);
+      }
+      if (hasTotalPoint) {
+        output.WriteUInt64(2, field_names[4], TotalPoint);
+      }
+      if (hasBossLv) {
+        output.WriteUInt32(3, field_names[1], BossLv);
+      }
+      if (hasBossHP) {
+        output.WriteUInt32(4, field_names[0], BossHP);
+      }
+      if (hasMyRank) {
+        output.WriteInt32(5, field_names[2], MyRank);
+      }
+      if (hasTotalUser) {
+        output.WriteUInt32(6, field_names[5], TotalUser);
+      }
+    }
+    
+    private int memoizedSerializedSize = -1;
+    public override int SerializedSize {
+      get {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        return CalcSerializedSize();
+      }
+    }
+    
+    private int CalcSerializedSize() {
+      int size = memoizedSerializedSize;
+      if (size != -1) return size;
+    
+      size = 0;
+      if (hasResult) {
+        size += pb::CodedOutputStream.ComputeEnumSize(1, (int) Result);
+      }
+      if (hasTotalPoint) {
+        size += pb::CodedOutputStream.ComputeUInt64Size(2, TotalPoint);
+      }
+      if (hasBossLv) {
+        size += pb::CodedOutputStream.ComputeUInt32Size(3, BossLv);
+      }
+      if (hasBossHP) {
+        size += pb::CodedOutputStream.ComputeUInt32Size(4, BossHP);
+      }
+      if (hasMyRank) {
+        size += pb::CodedOutputStream.ComputeInt32Size(5, MyRank);
+      }
+      if (hasTotalUser) {
+        size += pb::CodedOutputStream.ComputeUInt32Size(6, TotalUser);
+      }
+      memoizedSerializedSize = size;
+      return size;
+    }
+    
+    public override int GetHashCode() {
+      int hash = GetType().GetHashCode();
+      if (hasResult) hash ^= result_.GetHashCode();
+      if (hasTotalPoint) hash ^= totalPoint_.GetHashCode();
+      if (hasBossLv) hash ^= bossLv_.GetHashCode();
+      if (hasBossHP) hash ^= bossHP_.GetHashCode();
+      if (hasMyRank) hash ^= myRank_.GetHashCode();
+      if (hasTotalUser) hash ^= totalUser_.GetHashCode();
+      return hash;
+    }
+    
+    public override bool Equals(object obj) {
+      P_WBOSS_END_ACK other = obj as P_WBOSS_END_ACK;
+      if (other == null) return false;
+      if (hasResult != other.hasResult || (hasResult && !result_.Equals(other.result_))) return false;
+      if (hasTotalPoint != other.hasTotalPoint || (hasTotalPoint && !totalPoint_.Equals(other.totalPoint_))) return false;
+      if (hasBossLv != other.hasBossLv || (hasBossLv && !bossLv_.Equals(other.bossLv_))) return false;
+      if (hasBossHP != other.hasBossHP || (hasBossHP && !bossHP_.Equals(other.bossHP_))) return false;
+      if (hasMyRank != other.hasMyRank || (hasMyRank && !myRank_.Equals(other.myRank_))) return false;
+      if (hasTotalUser != other.hasTotalUser || (hasTotalUser && !totalUser_.Equals(other.totalUser_))) return false;
+      return true;
+    }
+    
+    public override void PrintTo(global::System.IO.TextWriter writer) {
+      PrintField("Result", hasResult, result_, writer);
+      PrintField("TotalPoint", hasTotalPoint, totalPoint_, writer);
+      PrintField("BossLv", hasBossLv, bossLv_, writer);
+      PrintField("BossHP", hasBossHP, bossHP_, writer);
+      PrintField("MyRank", hasMyRank, myRank_, writer);
+      PrintField("TotalUser", hasTotalUser, totalUser_, writer);
+    }
+    
+    #region MessageLite methods fixed up for Builder
+    public static P_WBOSS_END_ACK ParseFrom(pb::ByteString data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static P_WBOSS_END_ACK ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static P_WBOSS_END_ACK ParseFrom(byte[] data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static P_WBOSS_END_ACK ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static P_WBOSS_END_ACK ParseFrom(global::System.IO.Stream input) {
+      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+    }
+    public static P_WBOSS_END_ACK ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+    }
+    public static P_WBOSS_END_ACK ParseDelimitedFrom(global::System.IO.Stream input) {
+      return ((Builder) CreateBuilder().MergeDelimitedFrom(input)).BuildParsed();
+    }
+    public static P_WBOSS_END_ACK ParseDelimitedFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeDelimitedFrom(input, extensionRegistry)).BuildParsed();
+    }
+    public static P_WBOSS_END_ACK ParseFrom(pb::ICodedInputStream input) {
+      return CreateBuilder().MergeFrom(input).BuildParsed();
+    }
+    public static P_WBOSS_END_ACK ParseFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+      return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
+    }
+    private P_WBOSS_END_ACK MakeReadOnly() {
+      return this;
+    }
+    
+    public static Builder CreateBuilder() { return new Builder(); }
+    public override Builder ToBuilder() { return CreateBuilder(this); }
+    public override Builder CreateBuilderForType() { return new Builder(); }
+    public static Builder CreateBuilder(P_WBOSS_END_ACK prototype) {
+      return new Builder(prototype);
+    }
+    #endregion
+    
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class Builder : pb::GeneratedBuilderLite<P_WBOSS_END_ACK, Builder> {
+      protected override Builder ThisBuilder {
+        get { return this; }
+      }
+      public Builder() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+      }
+      internal Builder(P_WBOSS_END_ACK cloneFrom) {
+        result = cloneFrom;
+        resultIsReadOnly = true;
+      }
+      
+      private bool resultIsReadOnly;
+      private P_WBOSS_END_ACK result;
+      
+      private P_WBOSS_END_ACK PrepareBuilder() {
+        if (resultIsReadOnly) {
+          P_WBOSS_END_ACK original = result;
+          result = new P_WBOSS_END_ACK();
+          resultIsReadOnly = false;
+          MergeFrom(original);
+        }
+        return result;
+      }
+      
+      public override bool IsInitialized {
+        get { return result.IsInitialized; }
+      }
+      
+      protected override P_WBOSS_END_ACK MessageBeingBuilt {
+        get { return PrepareBuilder(); }
+      }
+      
+      public override Builder Clear() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+        return this;
+      }
+      
+      public override Builder Clone() {
+        if (resultIsReadOnly) {
+          return new Builder(result);
+        } else {
+          return new Builder().MergeFrom(result);
+        }
+      }
+      
+      public override P_WBOSS_END_ACK DefaultInstanceForType {
+        get { return global::AC.P_WBOSS_END_ACK.DefaultInstance; }
+      }
+      
+      public override P_WBOSS_END_ACK BuildPartial() {
+        if (resultIsReadOnly) {
+          return result;
+        }
+        resultIsReadOnly = true;
+        return result.MakeReadOnly();
+      }
+      
+      public override Builder MergeFrom(pb::IMessageLite other) {
+        if (other is P_WBOSS_END_ACK) {
+          return MergeFrom((P_WBOSS_END_ACK) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+      
+      public override Builder MergeFrom(P_WBOSS_END_ACK other) {
+        if (other == global::AC.P_WBOSS_END_ACK.DefaultInstance) return this;
+        PrepareBuilder();
+        if (other.HasResult) {
+          Result = other.Result;
+        }
+        if (other.HasTotalPoint) {
+          TotalPoint = other.TotalPoint;
+        }
+        if (other.HasBossLv) {
+          BossLv = other.BossLv;
+        }
+        if (other.HasBossHP) {
+          BossHP = other.BossHP;
+        }
+        if (other.HasMyRank) {
+          MyRank = other.MyRank;
+        }
+        if (other.HasTotalUser) {
+          TotalUser = other.TotalUser;
+        }
+        return this;
+      }
+      
+      public override Builder MergeFrom(pb::ICodedInputStream input) {
+        return MergeFrom(input, pb::ExtensionRegistry.Empty);
+      }
+      
+      public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+        PrepareBuilder();
+        uint tag;
+        string field_name;
+        while (input.ReadTag(out tag, out field_name)) {
+          if(tag == 0 && field_name != null) {
+            int field_ordinal = global::System.Array.BinarySearch(_pWBOSSENDACKFieldNames, field_name, global::System.StringComparer.Ordinal);
+            if(field_ordinal >= 0)
+              tag = _pWBOSSENDACKFieldTags[field_ordinal];
+            else {
+              ParseUnknownField(input, extensionRegistry, tag, field_name);
+              continue;
+            }
+          }
+          switch (tag) {
+            case 0: {
+              throw pb::InvalidProtocolBufferException.InvalidTag();
+            }
+            default: {
+              if (pb::WireFormat.IsEndGroupTag(tag)) {
+                return this;
+              }
+              ParseUnknownField(input, extensionRegistry, tag, field_name);
+              break;
+            }
+            case 8: {
+              object unknown;
+              if(input.ReadEnum(ref result.result_, out unknown)) {
+                result.hasResult = true;
+              } else if(unknown is int) {
+              }
+              break;
+            }
+            case 16: {
+              result.hasTotalPoint = input.ReadUInt64(ref result.totalPoint_);
+              break;
+            }
+            case 24: {
+              result.hasBossLv = input.ReadUInt32(ref result.bossLv_);
+              break;
+            }
+            case 32: {
+              result.hasBossHP = input.ReadUInt32(ref result.bossHP_);
+              break;
+            }
+            case 40: {
+              result.hasMyRank = input.ReadInt32(ref result.myRank_);
+              break;
+            }
+            case 48: {
+              result.hasTotalUser = input.ReadUInt32(ref result.totalUser_);
+              break;
+            }
+          }
+        }
+        return this;
+      }
+      
+      
+      public bool HasResult {
+        get { return result.hasResult; }
+      }
+      public global::AC.P_WBOSS_END_ACK.Types.EResultCode Result {
+        get { return result.Result; }
+        set { SetResult(value); }
+      }
+      public Builder SetResult(global::AC.P_WBOSS_END_ACK.Types.EResultCode value) {
+        PrepareBuilder();
+        result.hasResult = true;
+        result.result_ = value;
+        return this;
+      }
+      public Builder ClearResult() {
+        PrepareBuilder();
+        result.hasResult = false;
+        result.result_ = global::AC.P_WBOSS_END_ACK.Types.EResultCode.RC_SUCCESS;
+        return this;
+      }
+      
+      public bool HasTotalPoint {
+        get { return result.hasTotalPoint; }
+      }
+      [global::System.CLSCompliant(false)]
+      public ulong TotalPoint {
+        get { return result.TotalPoint; }
+        set { SetTotalPoint(value); }
+      }
+      [global::System.CLSCompliant(false)]
+      public Builder SetTotalPoint(ulong value) {
+        PrepareBuilder();
+        result.hasTotalPoint = true;
+        result.totalPoint_ = value;
+        return this;
+      }
+      public Builder ClearTotalPoint() {
+        PrepareBuilder();
+        result.hasTotalPoint = false;
+        result.totalPoint_ = 0UL;
+        return this;
+      }
+      
+      public bool HasBossLv {
+        get { return result.hasBossLv; }
+      }
+      [global::System.CLSCompliant(false)]
+      public uint BossLv {
+        get { return result.BossLv; }
+        set { SetBossLv(value); }
+      }
+      [global::System.CLSCompliant(false)]
+      public Builder SetBossLv(uint value) {
+        PrepareBuilder();
+        result.hasBossLv = true;
+        result.bossLv_ = value;
+        return this;
+      }
+      public Builder ClearBossLv() {
+        PrepareBuilder();
+        result.hasBossLv = false;
+        result.bossLv_ = 0;
+        return this;
+      }
+      
+      public bool HasBossHP {
+        get { return result.hasBossHP; }
+      }
+      [global::System.CLSCompliant(false)]
+      public uint BossHP {
+        get { return result.BossHP; }
+        set { SetBossHP(value); }
+      }
+      [global::System.CLSCompliant(false)]
+      public Builder SetBossHP(uint value) {
+        PrepareBuilder();
+        result.hasBossHP = true;
+        result.bossHP_ = value;
+        return this;
+      }
+      public Builder ClearBossHP() {
+        PrepareBuilder();
+        result.hasBossHP = false;
+        result.bossHP_ = 0;
+        return this;
+      }
+      
+      public bool HasMyRank {
+        get { return result.hasMyRank; }
+      }
+      public int MyRank {
+        get { return result.MyRank; }
+        set { SetMyRank(value); }
+      }
+      public Builder SetMyRank(int value) {
+        PrepareBuilder();
+        result.hasMyRank = true;
+        result.myRank_ = value;
+        return this;
+      }
+      public Builder ClearMyRank() {
+        PrepareBuilder();
+        result.hasMyRank = false;
+        result.myRank_ = 0;
+        return this;
+      }
+      
+      public bool HasTotalUser {
+        get { return result.hasTotalUser; }
+      }
+      [global::System.CLSCompliant(false)]
+      public uint TotalUser {
+        get { return result.TotalUser; }
+        set { SetTotalUser(value); }
+      }
+      [global::System.CLSCompliant(false)]
+      public Builder SetTotalUser(uint value) {
+        PrepareBuilder();
+        result.hasTotalUser = true;
+        result.totalUser_ = value;
+        return this;
+      }
+      public Builder ClearTotalUser() {
+        PrepareBuilder();
+        result.hasTotalUser = false;
+        result.totalUser_ = 0;
+        return this;
+      }
+      
+    }
+    static P_WBOSS_END_ACK() {
+      object.ReferenceEquals(global::AC.Protocol.Descriptor, null);
+    }
+  }
+  
+}
+
+#endregion Designer generated code
