@@ -33,6 +33,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint Id {
           get { return id_; }
+          set { id_ = value; }
         }
         
         public const int MaxLvFieldNumber = 2;
@@ -43,6 +44,7 @@ namespace AC {
         }
         public bool MaxLv {
           get { return maxLv_; }
+          set { maxLv_ = value; }
         }
         
         public override bool IsInitialized {
@@ -1214,6 +1216,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public ulong Serial {
           get { return serial_; }
+          set { serial_ = value; }
         }
         
         public const int IdFieldNumber = 2;
@@ -1225,6 +1228,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint Id {
           get { return id_; }
+          set { id_ = value; }
         }
         
         public const int ELvFieldNumber = 3;
@@ -1236,6 +1240,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint ELv {
           get { return eLv_; }
+          set { eLv_ = value; }
         }
         
         public const int EBonusFieldNumber = 4;
@@ -1247,6 +1252,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint EBonus {
           get { return eBonus_; }
+          set { eBonus_ = value; }
         }
         
         public override bool IsInitialized {
@@ -1633,6 +1639,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public ulong Serial {
           get { return serial_; }
+          set { serial_ = value; }
         }
         
         public const int IdFieldNumber = 2;
@@ -1644,6 +1651,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint Id {
           get { return id_; }
+          set { id_ = value; }
         }
         
         public const int LvFieldNumber = 3;
@@ -1655,6 +1663,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint Lv {
           get { return lv_; }
+          set { lv_ = value; }
         }
         
         public const int ExpFieldNumber = 4;
@@ -1666,6 +1675,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint Exp {
           get { return exp_; }
+          set { exp_ = value; }
         }
         
         public const int ELvFieldNumber = 5;
@@ -1677,6 +1687,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint ELv {
           get { return eLv_; }
+          set { eLv_ = value; }
         }
         
         public const int EBonusFieldNumber = 6;
@@ -1688,6 +1699,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint EBonus {
           get { return eBonus_; }
+          set { eBonus_ = value; }
         }
         
         public const int WeaponIdFieldNumber = 7;
@@ -1699,6 +1711,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint WeaponId {
           get { return weaponId_; }
+          set { weaponId_ = value; }
         }
         
         public const int WeaponELvFieldNumber = 8;
@@ -1710,6 +1723,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint WeaponELv {
           get { return weaponELv_; }
+          set { weaponELv_ = value; }
         }
         
         public const int WeaponEBonusFieldNumber = 9;
@@ -1721,6 +1735,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint WeaponEBonus {
           get { return weaponEBonus_; }
+          set { weaponEBonus_ = value; }
         }
         
         public const int ArmorIdFieldNumber = 10;
@@ -1732,6 +1747,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint ArmorId {
           get { return armorId_; }
+          set { armorId_ = value; }
         }
         
         public const int ArmorELvFieldNumber = 11;
@@ -1743,6 +1759,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint ArmorELv {
           get { return armorELv_; }
+          set { armorELv_ = value; }
         }
         
         public const int ArmorEBonusFieldNumber = 12;
@@ -1754,6 +1771,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint ArmorEBonus {
           get { return armorEBonus_; }
+          set { armorEBonus_ = value; }
         }
         
         public const int AccessoryIdFieldNumber = 13;
@@ -1765,6 +1783,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint AccessoryId {
           get { return accessoryId_; }
+          set { accessoryId_ = value; }
         }
         
         public const int AccessoryELvFieldNumber = 14;
@@ -1776,6 +1795,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint AccessoryELv {
           get { return accessoryELv_; }
+          set { accessoryELv_ = value; }
         }
         
         public const int AccessoryEBonusFieldNumber = 15;
@@ -1787,6 +1807,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint AccessoryEBonus {
           get { return accessoryEBonus_; }
+          set { accessoryEBonus_ = value; }
         }
         
         public const int SoulStoneIdFieldNumber = 16;
@@ -1798,6 +1819,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint SoulStoneId {
           get { return soulStoneId_; }
+          set { soulStoneId_ = value; }
         }
         
         public override bool IsInitialized {

@@ -62,6 +62,7 @@ namespace WelviVik {
   }
 
   public enum EGainPlace {
+    EGP_EMPTY = 0,
     EGP_ATTENDANCE_PRESENT = 1,
     EGP_ACHIEVEMENT = 2,
     EGP_ATTENDANCE_VIP = 3,
@@ -319,6 +320,7 @@ namespace WelviVik {
   }
 
   public enum EMailCode {
+    EMC_EMPTY = 0,
     EMC_ATTENDANCE_PRESENT = 1,
     EMC_ACHIEVEMENT = 2,
     EMC_ATTENDANCE_VIP = 3,
