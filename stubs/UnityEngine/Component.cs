@@ -35,6 +35,16 @@ namespace UnityEngine
 			return m_GameObject.CompareTag(tag);
 		}
 
+		// Unity 4's shortcuts to a component of the object (null when it has none).
+		public Animation animation { get { return GetComponent<Animation>(); } }
+		public AudioSource audio { get { return GetComponent<AudioSource>(); } }
+		public Camera camera { get { return GetComponent<Camera>(); } }
+		public Collider collider { get { return GetComponent<Collider>(); } }
+		public Light light { get { return GetComponent<Light>(); } }
+		public ParticleSystem particleSystem { get { return GetComponent<ParticleSystem>(); } }
+		public Renderer renderer { get { return GetComponent<Renderer>(); } }
+		public Rigidbody rigidbody { get { return GetComponent<Rigidbody>(); } }
+
 		public Component GetComponent(Type type)
 		{
 			return m_GameObject.GetComponent(type);

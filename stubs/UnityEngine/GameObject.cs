@@ -108,6 +108,21 @@ namespace UnityEngine
 			return this.tag == tag;
 		}
 
+		/// <summary>Poses the object as the clip does at that time: nothing is animated here.</summary>
+		public void SampleAnimation(AnimationClip clip, float time)
+		{
+		}
+
+		// Unity 4's shortcuts to a component of the object (null when it has none).
+		public Animation animation { get { return GetComponent<Animation>(); } }
+		public AudioSource audio { get { return GetComponent<AudioSource>(); } }
+		public Camera camera { get { return GetComponent<Camera>(); } }
+		public Collider collider { get { return GetComponent<Collider>(); } }
+		public Light light { get { return GetComponent<Light>(); } }
+		public ParticleSystem particleSystem { get { return GetComponent<ParticleSystem>(); } }
+		public Renderer renderer { get { return GetComponent<Renderer>(); } }
+		public Rigidbody rigidbody { get { return GetComponent<Rigidbody>(); } }
+
 		// Components --------------------------------------------------------------------------
 
 		public Component AddComponent(Type componentType)

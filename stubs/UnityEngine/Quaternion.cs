@@ -53,6 +53,16 @@ namespace UnityEngine
 			w = newW;
 		}
 
+		public void SetLookRotation(Vector3 view, Vector3 up)
+		{
+			this = LookRotation(view, up);
+		}
+
+		public void SetLookRotation(Vector3 view)
+		{
+			this = LookRotation(view, Vector3.up);
+		}
+
 		public static Quaternion Euler(float x, float y, float z)
 		{
 			return AngleAxis(y, Vector3.up) * AngleAxis(x, Vector3.right) * AngleAxis(z, Vector3.forward);
