@@ -8,7 +8,6 @@ namespace Google.ProtocolBuffers
 {
 	public interface IMessageLite
 	{
-		bool IsInitialized { get; }
 		int SerializedSize { get; }
 		void WriteTo(ICodedOutputStream output);
 		IBuilderLite WeakCreateBuilderForType();
@@ -16,7 +15,6 @@ namespace Google.ProtocolBuffers
 
 	public interface IBuilderLite
 	{
-		bool IsInitialized { get; }
 		IBuilderLite WeakMergeFrom(ICodedInputStream input, ExtensionRegistry extensionRegistry);
 		IMessageLite WeakBuildPartial();
 	}
@@ -50,13 +48,6 @@ namespace Google.ProtocolBuffers
 			MemoryStream stream = new MemoryStream(SerializedSize);
 			WriteTo(new CodedOutputStream(stream));
 			return stream.ToArray();
-		}
-
-		public override string ToString()
-		{
-			StringWriter writer = new StringWriter();
-			PrintTo(writer);
-			return writer.ToString();
 		}
 
 		protected static void PrintField(string name, bool hasValue, object value, TextWriter writer)
