@@ -338,7 +338,7 @@ namespace UnityEngine
 			if (component != null)
 			{
 				List<Component> list = component.gameObject.m_Components;
-				DisableAndDestroy(component);
+				DisableAndDestroy(component, true);
 				list.Remove(component);
 				return;
 			}
@@ -363,7 +363,7 @@ namespace UnityEngine
 				foreach (Transform t in subtree)
 				{
 					foreach (Component c in t.gameObject.m_Components.ToList())
-						DisableAndDestroy(c);
+						DisableAndDestroy(c, false);
 				}
 				Transform parent = go.transform.parent;
 				if (parent != null)
@@ -380,13 +380,13 @@ namespace UnityEngine
 			}
 		}
 
-		// OnDestroy for a script (OnDisable first when it is destroyed alone), then the component is dead.
-		static void DisableAndDestroy(Component c)
+		// OnDestroy for a script (after OnDisable when disable is set), then the component is dead.
+		static void DisableAndDestroy(Component c, bool disable)
 		{
 			MonoBehaviour mb = c as MonoBehaviour;
 			if (mb != null && !mb.m_Destroyed)
 			{
-				if (!s_BeingDestroyed.Contains(mb.gameObject) && mb.m_Awoken && mb.m_Enabled && mb.gameObject.activeInHierarchy)
+				if (disable && mb.m_Awoken && mb.m_Enabled && mb.gameObject.activeInHierarchy)
 					Call(mb, "OnDisable", null);
 				if (mb.m_Awoken)
 					Call(mb, "OnDestroy", null);

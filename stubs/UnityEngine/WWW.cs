@@ -122,6 +122,7 @@ namespace UnityEngine
 			{
 				using (WebClient client = new WebClient())
 				{
+					client.Proxy = null;
 					byte[] data = postData == null ? client.DownloadData(uri) : client.UploadData(uri, postData);
 					Complete(data, null);
 				}
