@@ -223,6 +223,6 @@ public class EventListWindow : BaseWindow
 	{
 		m_NewEvent.SetActive(active);
 		// The stored flag is always cleared, whichever way the badge is set.
-		MonoSingleton<AchievementManager>.Instance.SetNew(AchievementCategory.Event, active: false);
+		MonoSingleton<AchievementManager>.Instance.SetNew(AchievementCategory.Event, isNew: false);
 	}
 }

@@ -60,7 +60,7 @@ public class GuildMemberGrid : GridBase
 	/// Returns without touching the row when the member is null or its LeaderID has no ActorInfo,
 	/// so a reused row keeps its previous contents and member.
 	/// </summary>
-	public void SetInfo(AC.S_GUILD_MEMBER guildUserObject, bool isGuildMaster, bool isGuildMemberManageMode, bool isGuildGuestManageMode, bool isMyInfo, uint attendanceTime)
+	public void SetInfo(AC.S_GUILD_MEMBER guildUserObject, bool isGuildMaster, bool isGuildMemberManageMode, bool isGuildGuestManageMode, bool isMyInfo, uint attendanceTime = uint.MaxValue)
 	{
 		if (guildUserObject == null)
 		{

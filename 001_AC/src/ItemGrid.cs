@@ -241,7 +241,7 @@ public class ItemGrid : GridBase
 					if ( null == actorInfo )
 						return;
 
-					if ( actorInfo.AttributeType == evoInfo.Attribute && ( actorInfo.RankType == evoInfo.Grade || evoInfo.Grade == ItemManager.Grade.Legendary ) )
+					if ( actorInfo.AttributeType == evoInfo.Attribute && ( (int)actorInfo.RankType == (int)evoInfo.Grade || evoInfo.Grade == ItemManager.Grade.Legendary ) )
 					{
 
 					}

@@ -232,7 +232,7 @@ public class SingleRewardWindow : BaseWindow
 	/// </summary>
 	public void ResponseReward(WelviVik.ERewardType rewardType, uint value)
 	{
-		ResponseReward( NetworkManager.ConvertToS_REWARD(rewardType, value) );
+		ResponseReward( NetworkManager.ConvertToS_REWARD(rewardType, value, 0) );
 	}
 
 	/// <summary>

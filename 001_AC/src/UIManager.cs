@@ -2925,7 +2925,7 @@ public class UIManager : MonoSingleton<UIManager>
     /// <summary>
     /// Returns false only when the matching inventory is full. Types not listed always pass.
     /// </summary>
-    public bool PossibleReceiveReward(ERewardType rewardType, bool showPopup)
+    public bool PossibleReceiveReward(ERewardType rewardType, bool showPopup = true)
     {
         bool possible = true;
 
