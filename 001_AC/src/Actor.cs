@@ -771,12 +771,23 @@ public class Actor : MonoBehaviour
 	
 	public virtual void StartGame(Transform tranStart)
 	{
+		// Monsters and structures have no character of their own: their stats come from the table
+		// at the stage's level, before the scale below is applied.
+		if (m_ActorInfo.ActorMainType == Constants.ActorMainType.Monster || m_ActorInfo.ActorMainType == Constants.ActorMainType.Object)
+		{
+			m_BattleInfo.SetInfo(m_ActorInfo, this);
+		}
+		
 		InGame = true;
 		// FinishBattle is called to clear any battle state left from a previous game before the
 		// new one starts.
 		FinishBattle();
 		
 		m_InGameSceneManager = MonoSingleton<GameManager>.Instance.InGameSceneManager();
+		if (m_InGameSceneManager != null)
+		{
+			m_InGameCamera = m_InGameSceneManager.InGameCamera;
+		}
 		// The agent is disabled while the transform is set so the position is not pulled back by
 		// the agent.
 		m_NavMeshAgent.enabled = false;
@@ -1290,6 +1301,7 @@ public class Actor : MonoBehaviour
 		}
 		m_BattleInfo.SetHP(hp);
 		CheckHP();
+		RefreshHPUI();
 	}
 	
 	protected virtual void CheckHP()
@@ -1386,6 +1398,7 @@ public class Actor : MonoBehaviour
 	{
 		m_BattleInfo.SetMaxHP(maxHP);
 		CheckHP();
+		RefreshHPUI();
 	}
 	
 	public void Stop()
@@ -2341,7 +2354,7 @@ public class Actor : MonoBehaviour
 		return null;
 	}
 	
-	public void SetColorChangeInfo(float startTime, float endTime, Color color, bool forceChange)
+	public void SetColorChangeInfo(float startTime, float endTime, Color color, bool forceChange = false)
 	{
 		// A forced colour change cannot be overridden by another change until it ends.
 		if (m_ColorChangeInfo.Change && m_ColorChangeInfo.ForceChange)
@@ -2732,5 +2745,70 @@ public class Actor : MonoBehaviour
 	public void SetScale(Vector3 scale)
 	{
 		m_Transform.localScale = scale;
+	}
+	
+	/// <summary>
+	/// The window showing this actor's HP as a boss bar; BossWindow.SetInfo sets it.
+	/// </summary>
+	public BossWindow BossWindow { get; set; }
+	
+	public void RefreshHPUI()
+	{
+		if (BossWindow != null && (int)m_BattleInfo.MaxHP > 0)
+		{
+			BossWindow.SetHP((float)(int)m_BattleInfo.HP / (int)m_BattleInfo.MaxHP);
+		}
+	}
+	
+	/// <summary>
+	/// Gives an actor without a character of its own (a monster or a structure) a default one under
+	/// its instance serial, the key ActorManager files it by.
+	/// </summary>
+	protected void SetInstanceCharacterInfo()
+	{
+		ActorManager actorManager = MonoSingleton<ActorManager>.Instance;
+		m_CharacterInfo = actorManager.GetDefaultCharacterInfo(actorManager.GetSerialUsingInstanceID(gameObject), (uint)ID);
+	}
+	
+	/// <summary>
+	/// One AI step against a target: out of reach (attack range plus the target's radius) the actor
+	/// runs to it; in reach the chosen attack type becomes the matching attack, and a skill that
+	/// cannot be used falls back to the basic attack.
+	/// </summary>
+	protected void EngageTarget(Actor target, Constants.AttackType attackType)
+	{
+		Vector3 diff = target.Transform.position - m_Transform.position;
+		diff.y = 0.0f;
+		float reach = m_ActorInfo.AttackRange + target.ActorInfo.Radius;
+		if (diff.sqrMagnitude > reach * reach)
+		{
+			Move(target.Transform.position, MovingState.MoveToDestination);
+			return;
+		}
+		
+		switch (attackType)
+		{
+		case Constants.AttackType.Attack2:
+			Attack(FSMEventID.EVENT_ATTACK2);
+			break;
+		case Constants.AttackType.Attack3:
+			Attack(FSMEventID.EVENT_ATTACK3);
+			break;
+		case Constants.AttackType.Attack4:
+			Attack(FSMEventID.EVENT_ATTACK4);
+			break;
+		case Constants.AttackType.Skill1:
+			if (Skill1() == false) Attack();
+			break;
+		case Constants.AttackType.Skill2:
+			if (Skill2() == false) Attack();
+			break;
+		case Constants.AttackType.USkill:
+			if (USkill() == false) Attack();
+			break;
+		default:
+			Attack();
+			break;
+		}
 	}
 }

@@ -664,7 +664,7 @@ public class ActorManager : MonoSingleton<ActorManager>
 	/// companions. For example, party 2 uses slots 8 to 11, and companion slots 9 to 11 map to
 	/// companion indices 0 to 2.
 	/// </summary>
-	public void GuildRaidPartyMembersCreate(int partyIndex)
+	public void GuildRaidPartyMembersCreate(int partyIndex = 0)
 	{
 		int deckStartIndex = partyIndex * 4;
 		

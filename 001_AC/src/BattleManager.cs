@@ -618,7 +618,7 @@ public class BattleManager : MonoSingleton<BattleManager>
 
 	// 충돌 체크 - 아군, 적 결과는 이 함수의 파라미터에 boolean 으로 들어감
 	// attacker(공격자)가 defender(방어자)에게 공격 혹은 회복. Projectile(투사체) 형태로 나가는 공격일 경우의 충돌체크는 여기로 오지 않고 Projectile 내부에서 처리
-	public void GetWoundedActorList(List<Actor> targets, bool isEnemy, Vector3 collisionCenter, Vector3 collisionForward, CollisionType collisionType, float range, float angleOrWidth)
+	public void GetWoundedActorList(List<Actor> targets, bool isEnemy, Vector3 collisionCenter, Vector3 collisionForward, CollisionType collisionType, float range, float angleOrWidth = 0f)
 	{
 		// The caller's list is always cleared first, so an unknown or degenerate shape returns an
 		// empty list.

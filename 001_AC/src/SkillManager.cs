@@ -851,7 +851,7 @@ public class SkillManager : MonoSingleton<SkillManager>
 		return result;
 	}
 
-	public bool AddTrap(Actor caster, Actor target, SkillFactorSetInfo.SkillFactorInfo skillFactorInfo, int damage, float radius, float duration, int commonEffectID, bool attach)
+	public bool AddTrap(Actor caster, Actor target, SkillFactorSetInfo.SkillFactorInfo skillFactorInfo, int damage, float radius, float duration, int commonEffectID, bool attach = false)
 	{
 		Trap trap = m_plTrap.Spawn();
 		// caster is dereferenced without a null check, unlike AddDOT and AddHOT.

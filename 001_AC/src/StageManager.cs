@@ -2185,7 +2185,7 @@ public class StageManager : MonoSingleton<StageManager>
     public void ResponseArenaShopBuy(AC.P_ARENA_SHOP_BUY_ACK ack)
     {
         string itemInfoValue = string.Empty;
-        switch (ack.ProductType)
+        switch ((WelviVik.ERewardType)ack.ProductType)
         {
             case WelviVik.ERewardType.ERT_STAMINA:
                 itemInfoValue = MonoSingleton<UIManager>.Instance.GetRewardStringWithoutCount(WelviVik.ERewardType.ERT_STAMINA, 0);
@@ -2195,17 +2195,17 @@ public class StageManager : MonoSingleton<StageManager>
             case WelviVik.ERewardType.ERT_NORMAL_CUBE:
             case WelviVik.ERewardType.ERT_PREMIUM_CUBE:
             case WelviVik.ERewardType.ERT_UNIQUE_CUBE:
-                itemInfoValue = MonoSingleton<UIManager>.Instance.GetRewardStringWithoutCount(ack.ProductType, 0);
-                MonoSingleton<AccountManager>.Instance.ReceiveReward(ack.ProductType, ack.ProductValue);
+                itemInfoValue = MonoSingleton<UIManager>.Instance.GetRewardStringWithoutCount((WelviVik.ERewardType)ack.ProductType, 0);
+                MonoSingleton<AccountManager>.Instance.ReceiveReward((WelviVik.ERewardType)ack.ProductType, ack.ProductValue);
                 break;
             case WelviVik.ERewardType.ERT_CHARACTER:
                 // The product value is the actor or item ID, and its info must exist.
                 itemInfoValue = MonoSingleton<UIManager>.Instance.GetUIString(MonoSingleton<ActorManager>.Instance.GetActorInfo((int)ack.ProductValue).Name);
-                MonoSingleton<ActorManager>.Instance.AddRewardCharacter(ack.Serial, (int)ack.ProductValue);
+                MonoSingleton<ActorManager>.Instance.AddRewardCharacter(ack.Serial, ack.ProductValue);
                 break;
             case WelviVik.ERewardType.ERT_ITEM:
                 itemInfoValue = MonoSingleton<UIManager>.Instance.GetUIString(MonoSingleton<ItemManager>.Instance.GetItemInfo((int)ack.ProductValue).Name);
-                MonoSingleton<ItemManager>.Instance.AddRewardItem(ack.Serial, (int)ack.ProductValue);
+                MonoSingleton<ItemManager>.Instance.AddRewardItem(ack.Serial, ack.ProductValue);
                 break;
             case WelviVik.ERewardType.ERT_EVOLUTIONSTONE:
                 MonoSingleton<EvoStoneManager>.Instance.AddEvoStone(ack.ProductValue, 1);
