@@ -36,6 +36,7 @@ namespace UnityEngine
 			public string Name;
 			public bool Additive;
 			public AsyncOperation Operation;
+			public bool IsFirst;
 		}
 
 		static readonly List<GameObject> s_GameObjects = new List<GameObject>();
@@ -102,10 +103,12 @@ namespace UnityEngine
 		/// <summary>True once Application.Quit has taken effect (OnApplicationQuit sent).</summary>
 		public static bool QuitRequested { get; private set; }
 
-		/// <summary>Loads a scene now, outside any frame: the host's start.</summary>
+		/// <summary>Loads a scene now, outside any frame: the player's start (no OnLevelWasLoaded, as in Unity).</summary>
 		public static void LoadFirstScene(string name)
 		{
 			QueueLevel(name, false);
+			foreach (PendingLevel level in s_PendingLevels)
+				level.IsFirst = true;
 			ProcessPendingLevels();
 		}
 
@@ -750,7 +753,8 @@ namespace UnityEngine
 					Debug.LogException(e);
 				}
 				level.Operation.m_IsDone = true;
-				SendToAll("OnLevelWasLoaded", LoadedLevel);
+				if (!level.IsFirst)
+					SendToAll("OnLevelWasLoaded", LoadedLevel);
 			}
 		}
 
