@@ -55,15 +55,16 @@ static bool termsAgreed, pushEnabled = true, purchasesPaid;
 static int channel, paidCash, bonusCash, freeCash, totalPayments;
 static CSCallback purchaseCallback;
 
+/* The cash products on sale; the game files a product named "shop_..." under its shop's gem tab. */
 typedef struct {
     const char *id, *name, *priceText;
     int price, paidCash, bonusCash;
 } Product;
 
 static const Product products[] = {
-    { "gem_001", "gem_001", "1,100", 1100, 10, 0 },
-    { "gem_002", "gem_002", "5,500", 5500, 50, 5 },
-    { "gem_003", "gem_003", "11,000", 11000, 100, 15 },
+    { "gem_001", "shop_gem_001", "1,100", 1100, 10, 0 },
+    { "gem_002", "shop_gem_002", "5,500", 5500, 50, 5 },
+    { "gem_003", "shop_gem_003", "11,000", 11000, 100, 15 },
 };
 
 static void answer(CSCallback callback, const char *format, ...)
