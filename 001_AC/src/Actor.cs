@@ -771,10 +771,16 @@ public class Actor : MonoBehaviour
 	
 	public virtual void StartGame(Transform tranStart)
 	{
-		// Monsters and structures have no character of their own: their stats come from the table
-		// at the stage's level, before the scale below is applied.
+		// Monsters and structures have no character of their own: they get a default one under their
+		// instance serial, the key ActorManager files them by, and their stats come from the table at
+		// the stage's level, before the scale below is applied.
 		if (m_ActorInfo.ActorMainType == Constants.ActorMainType.Monster || m_ActorInfo.ActorMainType == Constants.ActorMainType.Object)
 		{
+			if (m_CharacterInfo == null)
+			{
+				ActorManager actorManager = MonoSingleton<ActorManager>.Instance;
+				m_CharacterInfo = actorManager.GetDefaultCharacterInfo(actorManager.GetSerialUsingInstanceID(gameObject), (uint)ID);
+			}
 			m_BattleInfo.SetInfo(m_ActorInfo, this);
 		}
 		
@@ -2758,16 +2764,6 @@ public class Actor : MonoBehaviour
 		{
 			BossWindow.SetHP((float)(int)m_BattleInfo.HP / (int)m_BattleInfo.MaxHP);
 		}
-	}
-	
-	/// <summary>
-	/// Gives an actor without a character of its own (a monster or a structure) a default one under
-	/// its instance serial, the key ActorManager files it by.
-	/// </summary>
-	protected void SetInstanceCharacterInfo()
-	{
-		ActorManager actorManager = MonoSingleton<ActorManager>.Instance;
-		m_CharacterInfo = actorManager.GetDefaultCharacterInfo(actorManager.GetSerialUsingInstanceID(gameObject), (uint)ID);
 	}
 	
 	/// <summary>

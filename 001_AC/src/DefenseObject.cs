@@ -1,18 +1,17 @@
 using UnityEngine;
 
 /// <summary>
-/// A structure the player defends. It registers with ActorManager under its instance serial and
-/// stands still; a Defense stage is lost when it falls.
+/// A structure the player defends. It joins ActorManager when the game starts it and stands
+/// still; a Defense stage is lost when it falls.
 /// </summary>
 public class DefenseObject : Actor
 {
-	protected override void Awake()
+	public override void StartGame(Transform tranStart)
 	{
-		base.Awake();
+		base.StartGame(tranStart);
 
-		if (m_ActorInfo != null)
+		if (MonoSingleton<ActorManager>.Instance.DefenseObjects.Contains(this) == false)
 		{
-			SetInstanceCharacterInfo();
 			MonoSingleton<ActorManager>.Instance.AddDefenseObject(this);
 		}
 	}

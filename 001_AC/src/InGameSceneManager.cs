@@ -122,16 +122,15 @@ public class InGameSceneManager : BaseSceneManager
 		Champ champ = actorManager.Champ;
 		StartChamp(champ, GameObject.Find("StartPosition"));
 
-		// The actors the scene itself holds register as they wake; they start here.
-		List<Actor> sceneActors = new List<Actor>();
-		sceneActors.AddRange(actorManager.Monsters.ToArray());
-		sceneActors.AddRange(actorManager.DefenseObjects.ToArray());
-		sceneActors.AddRange(actorManager.OffenseObjects.ToArray());
-		for (int i = 0; i < sceneActors.Count; ++i)
+		// The monsters and structures the scene itself holds start where they stand.
+		Actor[] sceneActors = GameObject.FindObjectsOfType<Actor>();
+		for (int i = 0; i < sceneActors.Length; ++i)
 		{
-			if (sceneActors[i] != null && sceneActors[i].InGame == false)
+			Actor actor = sceneActors[i];
+			if (actor.InGame == false && actor.ActorInfo != null &&
+				(actor.ActorInfo.ActorMainType == Constants.ActorMainType.Monster || actor.ActorInfo.ActorMainType == Constants.ActorMainType.Object))
 			{
-				sceneActors[i].StartGame(null);
+				actor.StartGame(null);
 			}
 		}
 

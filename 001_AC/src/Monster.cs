@@ -1,10 +1,10 @@
 using UnityEngine;
 
 /// <summary>
-/// An enemy monster or boss. It registers with ActorManager under its instance serial, takes the
-/// stage's level when the game starts, and fights by its AI table entry: it picks up an enemy in
-/// sight, chases it within its trace range, chooses attacks by AIManager and goes berserk once the
-/// berserk condition holds. Bosses show their HP in the BossWindow, other monsters in an HP bar.
+/// An enemy monster or boss. When the game starts it, it joins ActorManager and takes the stage's
+/// level. It fights by its AI table entry: it picks up an enemy in sight, chases it within its
+/// trace range, chooses attacks by AIManager and goes berserk once the berserk condition holds.
+/// Bosses show their HP in the BossWindow, other monsters in an HP bar.
 /// </summary>
 public class Monster : Actor
 {
@@ -35,9 +35,6 @@ public class Monster : Actor
 			return;
 		}
 
-		SetInstanceCharacterInfo();
-		MonoSingleton<ActorManager>.Instance.AddMonster(m_CharacterInfo.Serial, this);
-
 		m_NavMeshAgent.avoidancePriority = m_ActorInfo.ActorSubType == Constants.ActorSubType.LandBossMonster ? Constants.LandBossNavMeshAvoidancePriority :
 			(IsBoss ? Constants.BossNavMeshAvoidancePriority : Constants.MonsterNavMeshAvoidancePriority);
 	}
@@ -56,6 +53,12 @@ public class Monster : Actor
 	public override void StartGame(Transform tranStart)
 	{
 		base.StartGame(tranStart);
+
+		// Only monsters that enter the game join ActorManager; models shown in windows do not.
+		if (MonoSingleton<ActorManager>.Instance.GetMonster(m_CharacterInfo.Serial) == null)
+		{
+			MonoSingleton<ActorManager>.Instance.AddMonster(m_CharacterInfo.Serial, this);
+		}
 
 		m_AIInfo = MonoSingleton<AIManager>.Instance.GetAIInfo(m_ActorInfo.AIID);
 		m_Berserk = false;

@@ -1,19 +1,18 @@
 using UnityEngine;
 
 /// <summary>
-/// An enemy structure. It registers with ActorManager under its instance serial, never moves, and
+/// An enemy structure. It joins ActorManager when the game starts it, never moves, and
 /// attacks whatever enemy comes within its attack range; a stage is only won once every one of
 /// them has fallen.
 /// </summary>
 public class OffenseObject : Actor
 {
-	protected override void Awake()
+	public override void StartGame(Transform tranStart)
 	{
-		base.Awake();
+		base.StartGame(tranStart);
 
-		if (m_ActorInfo != null)
+		if (MonoSingleton<ActorManager>.Instance.OffenseObjects.Contains(this) == false)
 		{
-			SetInstanceCharacterInfo();
 			MonoSingleton<ActorManager>.Instance.AddOffenseObject(this);
 		}
 	}
