@@ -2768,18 +2768,21 @@ public class Actor : MonoBehaviour
 	
 	/// <summary>
 	/// One AI step against a target: out of reach (attack range plus the target's radius) the actor
-	/// runs to it; in reach the chosen attack type becomes the matching attack, and a skill that
-	/// cannot be used falls back to the basic attack.
+	/// runs to it when it may chase; in reach the chosen attack type becomes the matching attack,
+	/// and a skill that cannot be used falls back to the basic attack. False while out of reach.
 	/// </summary>
-	protected void EngageTarget(Actor target, Constants.AttackType attackType)
+	protected bool EngageTarget(Actor target, Constants.AttackType attackType, bool chase = true)
 	{
 		Vector3 diff = target.Transform.position - m_Transform.position;
 		diff.y = 0.0f;
 		float reach = m_ActorInfo.AttackRange + target.ActorInfo.Radius;
 		if (diff.sqrMagnitude > reach * reach)
 		{
-			Move(target.Transform.position, MovingState.MoveToDestination);
-			return;
+			if (chase)
+			{
+				Move(target.Transform.position, MovingState.MoveToDestination);
+			}
+			return false;
 		}
 		
 		switch (attackType)
@@ -2806,5 +2809,6 @@ public class Actor : MonoBehaviour
 			Attack();
 			break;
 		}
+		return true;
 	}
 }

@@ -456,7 +456,11 @@ public class Champ : Actor
 			}
 		}
 
-		EngageTarget(m_Target, Constants.AttackType.Attack1);
+		// A manual champion does not chase: an enemy out of reach is let go.
+		if (EngageTarget(m_Target, Constants.AttackType.Attack1, auto != Constants.AutoType.Manual) == false && auto == Constants.AutoType.Manual)
+		{
+			SetTarget(null);
+		}
 	}
 
 	protected override void UpdateUI()

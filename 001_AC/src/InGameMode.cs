@@ -69,7 +69,7 @@ public class InGameMode
 	/// <summary>
 	/// True once the stage is over, with m_Win telling how. The champion's death or a fallen
 	/// defense object loses it, and so does running out of time; it is won when monsters have
-	/// fallen and no monster, attacking structure or arena enemy is left standing.
+	/// fallen and no monster, attacking structure, stage target or arena enemy is left standing.
 	/// </summary>
 	protected virtual bool IsClear()
 	{
@@ -108,10 +108,39 @@ public class InGameMode
 		}
 
 		BattleManager battleManager = MonoSingleton<BattleManager>.Instance;
-		if ((uint)battleManager.KilledMonsterCount + (uint)battleManager.KilledBossCount > 0 && actorManager.IsAllMonsterDie())
+		if ((uint)battleManager.KilledMonsterCount + (uint)battleManager.KilledBossCount > 0 && actorManager.IsAllMonsterDie() &&
+			IsStageTargetLeft() == false)
 		{
 			m_Win = true;
 			return true;
+		}
+
+		return false;
+	}
+
+	/// <summary>
+	/// A stage target (a boss the spawn root or the scene names) still standing or not yet spawned
+	/// keeps the stage going, however many monsters are down.
+	/// </summary>
+	bool IsStageTargetLeft()
+	{
+		TargetInfo[] targetInfos = SpawnRoot.instance != null ? SpawnRoot.instance.TargetInfos : m_InGameSceneManager.TargetInfos;
+		if (targetInfos == null)
+		{
+			return false;
+		}
+
+		for (int i = 0; i < targetInfos.Length; ++i)
+		{
+			if (targetInfos[i] == null)
+			{
+				continue;
+			}
+
+			if (targetInfos[i].target != null ? targetInfos[i].target.Dead == false : targetInfos[i].targetObj != null)
+			{
+				return true;
+			}
 		}
 
 		return false;

@@ -156,7 +156,7 @@ public class Monster : Actor
 			SetTarget(MonoSingleton<ActorManager>.Instance.GetClosestEnemy(this, m_ActorInfo.SqrSightRange, false));
 		}
 
-		if (m_Target == null)
+		if (m_Target == null || m_Target.Dead)
 		{
 			// Without an enemy a summoned monster heads for its destination.
 			if (m_FinalDestination != Vector3.zero && m_bCanControl)

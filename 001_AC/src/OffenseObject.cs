@@ -34,7 +34,7 @@ public class OffenseObject : Actor
 			SetTarget(MonoSingleton<ActorManager>.Instance.GetClosestEnemy(this, m_ActorInfo.SqrAttackRange, false));
 		}
 
-		if (m_Target != null)
+		if (m_Target != null && m_Target.Dead == false)
 		{
 			Attack();
 		}
