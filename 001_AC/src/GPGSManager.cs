@@ -4,7 +4,6 @@ using System;
 
 using GooglePlayGames;
 using GooglePlayGames.BasicApi;
-using GooglePlayGames.BasicApi.SavedGame;
 
 
 public class GPGSManager : MonoSingleton<GPGSManager> {
