@@ -62,7 +62,7 @@ public class AbyssMissionResultPopup : BaseWindow
     /// Both roots are hidden before opening, so nothing shows until ShowProcess has set up the
     /// grade box.
     /// </summary>
-    public void Open(uint entryNo, uint missionID, System.Collections.Generic.IList<S_REWARD> rewardList, bool showOpening)
+    public void Open(uint entryNo, uint missionID, System.Collections.Generic.IList<S_REWARD> rewardList, bool showOpening = true)
     {
         m_EntryNo = entryNo;
         m_MissionID = missionID;

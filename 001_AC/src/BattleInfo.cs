@@ -505,7 +505,7 @@ public class BattleInfo
     /// This is the same build as the actor-based SetStat, but the minimon data is passed in
     /// directly. The stage buffs and the IsEnemy check are left out, and no actor HP is pushed.
     /// </summary>
-    public void SetStat(ActorInfo actorInfo, CharacterInfoWrapper characterInfo, ActorInfo minimon1ActorInfo, ActorInfo minimon2ActorInfo, ActorInfo minimon3ActorInfo, BattleInfo minimon1BattleInfo, BattleInfo minimon2BattleInfo, BattleInfo minimon3BattleInfo)
+    public void SetStat(ActorInfo actorInfo, CharacterInfoWrapper characterInfo, ActorInfo minimon1ActorInfo = null, ActorInfo minimon2ActorInfo = null, ActorInfo minimon3ActorInfo = null, BattleInfo minimon1BattleInfo = null, BattleInfo minimon2BattleInfo = null, BattleInfo minimon3BattleInfo = null)
     {
         if (actorInfo == null)
             return;

@@ -95,7 +95,7 @@ public partial class GamePeerListener : UnityPeerListener
                 // This runs before the local guild state is cleared. It is applied to
                 // PID_GUILD_INFO_REQ, the packet id that later guild info requests use. Keep it in
                 // the success path only, so a failed leave does not affect guild info requests.
-                MonoSingleton<NetworkManager>.Instance.SetPacketCool(EPacketID.PID_GUILD_INFO_REQ);
+                MonoSingleton<NetworkManager>.Instance.SetPacketCool(EPacketID.PID_GUILD_INFO_REQ, 0f);
                 // The local guild state is cleared only after the server confirms the leave. Every
                 // failure branch below leaves membership untouched.
                 MonoSingleton<GuildManager>.Instance.OnWithdrawGuild();

@@ -134,14 +134,6 @@ public class TestSceneManager : BaseSceneManager
             }
         }
 
-        if (Input.GetKeyDown(KeyCode.Alpha9))
-        {
-            MonoSingleton<EventManager>.Instance.StartEvent(EventManager.EventID.CHAMP_SELECT_BOSS_WISH, true); ;
-        }
-        if (Input.GetKeyDown(KeyCode.Alpha0))
-        {
-            MonoSingleton<EventManager>.Instance.StartEvent(EventManager.EventID.CHAMP_SELECT_MINION_WISH, true);
-        }
         if (Input.GetKeyDown(KeyCode.O))
         {
             for (int i = 0; i < m_Actors.GetLength(0); i++)
