@@ -163,8 +163,9 @@ public class InGameSceneManager : BaseSceneManager
 
 		MonoSingleton<TriggerManager>.Instance.InitTriggerObjects();
 
-		// Monster drops follow the stage's reward row; stages without one drop nothing.
-		MonoSingleton<ItemManager>.Instance.Preparation(MonoSingleton<StageManager>.Instance.GetStageRewardInfo(m_BaseStageInfo.ID) != null ? m_BaseStageInfo.ID : 0);
+		// Monster drops follow the reward row of a campaign stage's ID; other stages drop nothing.
+		bool hasReward = m_BaseStageInfo is StageInfo && MonoSingleton<StageManager>.Instance.GetStageRewardInfo(m_BaseStageInfo.ID) != null;
+		MonoSingleton<ItemManager>.Instance.Preparation(hasReward ? m_BaseStageInfo.ID : 0);
 	}
 
 	void StartChamp(Champ champ, GameObject startPosition)
