@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Runtime.InteropServices;
 using Seltaria;
 using UnityEngine;
 using Xunit;
@@ -17,21 +16,6 @@ namespace Tests.Seltaria
     public class DalvoFenTest : IDisposable
     {
         private const int MaxFrames = 10;
-
-        /// <summary>
-        /// xunit runs the tests from shadow copies of the assemblies, away from the native library
-        /// that the build puts beside them; loaded here from the output folder, it is then found by
-        /// its name (its soname) when the binding first calls it.
-        /// </summary>
-        static DalvoFenTest()
-        {
-            dlopen(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libSeltariaNative.so"), RTLD_NOW);
-        }
-
-        private const int RTLD_NOW = 2;
-
-        [DllImport("libdl.so.2")]
-        private static extern IntPtr dlopen(string file, int mode);
 
         private readonly string m_Device = Path.Combine(Path.GetTempPath(), "seltaria-" + Guid.NewGuid().ToString("N"));
 
