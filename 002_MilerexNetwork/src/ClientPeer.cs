@@ -349,8 +349,8 @@ namespace Milerex.Network
 
                 // The packet is copied into the args' own buffer, so Packet.Size must not exceed
                 // Constants.BufferSize.
-                m_SendAsyncEventArgs.SetBuffer(m_SendAsyncEventArgs.Offset, sendingPacket.Size);
-                Array.Copy(sendingPacket.Buffer, 0, m_SendAsyncEventArgs.Buffer, m_SendAsyncEventArgs.Offset, sendingPacket.Size);
+                m_SendAsyncEventArgs.SetBuffer(0, sendingPacket.Size);
+                Array.Copy(sendingPacket.Buffer, 0, m_SendAsyncEventArgs.Buffer, 0, sendingPacket.Size);
 
                 bool pending = m_Socket.SendAsync(m_SendAsyncEventArgs);
                 if (pending == false)
@@ -375,14 +375,15 @@ namespace Milerex.Network
             lock (m_csSendingQueue)
             {
                 int packetSize = m_queSendingPacket.Peek().Size;
-                // Partial send: for example, 100 of 250 bytes sent sets the count to 150 from the
-                // same offset.
-                if (m_SendAsyncEventArgs.BytesTransferred != packetSize)
+                // Partial send: for example, 100 of 250 bytes sent sends the remaining 150 from
+                // offset 100.
+                if (m_SendAsyncEventArgs.BytesTransferred != m_SendAsyncEventArgs.Count)
                 {
                     Log(string.Format("SendProcess(Connected:{0}) - need to send more, transferred:{1}, packetSize:{2}",
                         IsConnected(), m_SendAsyncEventArgs.BytesTransferred, packetSize));
 
-                    m_SendAsyncEventArgs.SetBuffer(m_SendAsyncEventArgs.Offset, packetSize - m_SendAsyncEventArgs.BytesTransferred);
+                    m_SendAsyncEventArgs.SetBuffer(m_SendAsyncEventArgs.Offset + m_SendAsyncEventArgs.BytesTransferred,
+                        m_SendAsyncEventArgs.Count - m_SendAsyncEventArgs.BytesTransferred);
                     bool pending = m_Socket.SendAsync(m_SendAsyncEventArgs);
                     if (pending == false)
                     {
