@@ -60,7 +60,6 @@ public class StageInfoWindow : BaseWindow
 
 		m_TeamSelectWindow.SetTeamInfo(MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);
 
-		MonoSingleton<StageManager>.Instance.StageShopManager.ClearSelected();
 		List<StageShopInfo> shopList = MonoSingleton<StageManager>.Instance.StageShopManager.SortedShopItemList;
 		if (shopList.Count > 0)
 			m_scvShop.Init(shopList.Count, ChangeShopGrid);
