@@ -1,0 +1,62 @@
+// Stand-in for the game server (not rebuilt: a plain stand-in, no game rules). On the game port (14530) it reads the
+// client's frames (4-byte header, UInt16 sequence, body) and answers each request with its ACK built from the request
+// (FrameServer, Messages). The login ACK reports the account record kept per Guid; P_PING needs no answer.
+using System.Collections.Generic;
+
+namespace Servers
+{
+	public sealed class GameServer : FrameServer
+	{
+		public const int DefaultPort = 14530;
+
+		readonly Dictionary<uint, Account> m_Accounts = new Dictionary<uint, Account>();
+
+		public GameServer(string address = "127.0.0.1", int port = DefaultPort)
+			: base("game", address, port, 4, true)
+		{
+		}
+
+		/// <summary>The account record of a Guid, created empty where there is none: the seeding hook.</summary>
+		public Account Account(uint guid)
+		{
+			lock (m_Accounts)
+			{
+				if (!m_Accounts.TryGetValue(guid, out Account account))
+				{
+					account = new Account(guid);
+					m_Accounts.Add(guid, account);
+				}
+				return account;
+			}
+		}
+
+		protected override void OnFrame(Connection connection, short id, byte[] body)
+		{
+			if (id == (short)AC.EPacketID.PID_PING)
+			{
+				Log(string.Format("<- {0} {1} (no answer)", id, Messages.Name(id)));
+				return;
+			}
+			Answer(connection, id, body);
+		}
+
+		protected override object CreateAck(Connection connection, short ackId, System.Type ackType, object request)
+		{
+			AC.P_ACCOUNT_LOGIN_REQ login = request as AC.P_ACCOUNT_LOGIN_REQ;
+			if (login == null)
+			{
+				return base.CreateAck(connection, ackId, ackType, request);
+			}
+			lock (m_Accounts)
+			{
+				// A first login makes the record from what the request carries (its nickname).
+				if (!m_Accounts.ContainsKey(login.Guid))
+				{
+					Messages.Copy(login, Account(login.Guid).Login);
+				}
+				connection.Account = Account(login.Guid);
+				return connection.Account.Login.Clone();
+			}
+		}
+	}
+}
