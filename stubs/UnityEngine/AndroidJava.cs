@@ -1,10 +1,8 @@
 // Stand-in for the Unity engine (UnityEngine 4.x API): the Android Java bridge. This player runs no Java VM,
 // so the bridge does nothing: calls are ignored and every value read is the type's default (null for objects).
-using System;
-
 namespace UnityEngine
 {
-	public class AndroidJavaObject : IDisposable
+	public class AndroidJavaObject
 	{
 		public AndroidJavaObject(string className, params object[] args)
 		{
@@ -14,40 +12,9 @@ namespace UnityEngine
 		{
 		}
 
-		public ReturnType Call<ReturnType>(string methodName, params object[] args)
-		{
-			return default(ReturnType);
-		}
-
-		public void CallStatic(string methodName, params object[] args)
-		{
-		}
-
-		public ReturnType CallStatic<ReturnType>(string methodName, params object[] args)
-		{
-			return default(ReturnType);
-		}
-
-		public FieldType Get<FieldType>(string fieldName)
-		{
-			return default(FieldType);
-		}
-
-		public void Set<FieldType>(string fieldName, FieldType val)
-		{
-		}
-
 		public FieldType GetStatic<FieldType>(string fieldName)
 		{
 			return default(FieldType);
-		}
-
-		public void SetStatic<FieldType>(string fieldName, FieldType val)
-		{
-		}
-
-		public void Dispose()
-		{
 		}
 	}
 

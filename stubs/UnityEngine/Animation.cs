@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine (UnityEngine 4.x API): legacy Animation, AnimationState and AnimationClip as
 // holders. Nothing is animated; a playing state's time runs on the game clock (Time.time) from Play, so
-// isPlaying ends after the clip's length unless it loops.
+// isPlaying ends after the clip's length unless the state loops.
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
@@ -9,24 +9,9 @@ namespace UnityEngine
 {
 	public enum WrapMode
 	{
+		Default = 0,
 		Once = 1,
 		Loop = 2,
-		PingPong = 4,
-		Default = 0,
-		ClampForever = 8,
-		Clamp = 1,
-	}
-
-	public enum PlayMode
-	{
-		StopSameLayer = 0,
-		StopAll = 4,
-	}
-
-	public enum QueueMode
-	{
-		CompleteOthers = 0,
-		PlayNow = 2,
 	}
 
 	public enum AnimationCullingType
@@ -38,15 +23,12 @@ namespace UnityEngine
 	public class AnimationClip : Object
 	{
 		public float length { get; set; }
-		public float frameRate { get; set; } = 60f;
-		public WrapMode wrapMode { get; set; }
 	}
 
 	public class AnimationState
 	{
-		internal bool m_Playing;
-		internal float m_StartTime;
-		float m_Time;
+		bool m_Playing;
+		float m_StartTime;
 
 		internal AnimationState(AnimationClip clip, string name)
 		{
@@ -55,11 +37,7 @@ namespace UnityEngine
 		}
 
 		public AnimationClip clip { get; private set; }
-		public string name { get; set; }
-		public bool enabled { get; set; }
-		public float weight { get; set; } = 1f;
-		public float speed { get; set; } = 1f;
-		public int layer { get; set; }
+		public string name { get; private set; }
 		public WrapMode wrapMode { get; set; }
 
 		public float length
@@ -69,41 +47,24 @@ namespace UnityEngine
 
 		public float time
 		{
-			get { return m_Playing ? m_Time + (Time.time - m_StartTime) * speed : m_Time; }
-			set
-			{
-				m_Time = value;
-				m_StartTime = Time.time;
-			}
-		}
-
-		public float normalizedTime
-		{
-			get { return length == 0f ? 0f : time / length; }
-			set { time = value * length; }
+			get { return m_Playing ? Time.time - m_StartTime : 0f; }
+			set { m_StartTime = Time.time - value; }
 		}
 
 		internal bool IsRunning
 		{
-			get
-			{
-				WrapMode mode = wrapMode == WrapMode.Default && clip != null ? clip.wrapMode : wrapMode;
-				return m_Playing && (mode == WrapMode.Loop || mode == WrapMode.PingPong || mode == WrapMode.ClampForever || time < length);
-			}
+			get { return m_Playing && (wrapMode == WrapMode.Loop || time < length); }
 		}
 
-		internal void Start()
+		internal void Play()
 		{
-			enabled = true;
-			time = 0f;
 			m_Playing = true;
+			m_StartTime = Time.time;
 		}
 
 		internal void Stop()
 		{
-			enabled = false;
 			m_Playing = false;
-			m_Time = 0f;
 		}
 	}
 
@@ -112,9 +73,6 @@ namespace UnityEngine
 		readonly List<AnimationState> m_States = new List<AnimationState>();
 		AnimationClip m_Clip;
 
-		public bool playAutomatically { get; set; } = true;
-		public bool animatePhysics { get; set; }
-		public WrapMode wrapMode { get; set; }
 		public AnimationCullingType cullingType { get; set; }
 
 		/// <summary>The default clip; setting it adds it as a state of its own name.</summary>
@@ -125,7 +83,7 @@ namespace UnityEngine
 			{
 				m_Clip = value;
 				if (value != null && this[value.name] == null)
-					AddClip(value, value.name);
+					m_States.Add(new AnimationState(value, value.name));
 			}
 		}
 
@@ -137,23 +95,6 @@ namespace UnityEngine
 		public bool isPlaying
 		{
 			get { return m_States.Any(s => s.IsRunning); }
-		}
-
-		public bool IsPlaying(string name)
-		{
-			AnimationState state = this[name];
-			return state != null && state.IsRunning;
-		}
-
-		public void AddClip(AnimationClip clip, string newName)
-		{
-			RemoveClip(newName);
-			m_States.Add(new AnimationState(clip, newName) { wrapMode = wrapMode });
-		}
-
-		public void RemoveClip(string clipName)
-		{
-			m_States.RemoveAll(s => s.name == clipName);
 		}
 
 		public AnimationClip GetClip(string name)
@@ -172,39 +113,21 @@ namespace UnityEngine
 			return m_Clip != null && Play(m_Clip.name);
 		}
 
-		public bool Play(PlayMode mode)
-		{
-			return Play();
-		}
-
 		/// <summary>Plays the named state (stopping the others); false when there is no such clip.</summary>
-		public bool Play(string animation, PlayMode mode = PlayMode.StopSameLayer)
+		public bool Play(string animation)
 		{
 			AnimationState state = this[animation];
 			if (state == null)
 				return false;
 			foreach (AnimationState other in m_States)
-			{
-				if (other != state)
-					other.Stop();
-			}
-			state.Start();
+				other.Stop();
+			state.Play();
 			return true;
 		}
 
-		public void CrossFade(string animation, float fadeLength = 0.3f, PlayMode mode = PlayMode.StopSameLayer)
+		public void CrossFade(string animation)
 		{
-			Play(animation, mode);
-		}
-
-		public AnimationState PlayQueued(string animation, QueueMode queue = QueueMode.CompleteOthers, PlayMode mode = PlayMode.StopSameLayer)
-		{
-			return Play(animation, mode) ? this[animation] : null;
-		}
-
-		public AnimationState CrossFadeQueued(string animation, float fadeLength = 0.3f, QueueMode queue = QueueMode.CompleteOthers, PlayMode mode = PlayMode.StopSameLayer)
-		{
-			return PlayQueued(animation, queue, mode);
+			Play(animation);
 		}
 
 		public void Stop()
@@ -213,28 +136,10 @@ namespace UnityEngine
 				state.Stop();
 		}
 
-		public void Stop(string name)
-		{
-			AnimationState state = this[name];
-			if (state != null)
-				state.Stop();
-		}
-
 		public void Rewind()
 		{
 			foreach (AnimationState state in m_States)
 				state.time = 0f;
-		}
-
-		public void Rewind(string name)
-		{
-			AnimationState state = this[name];
-			if (state != null)
-				state.time = 0f;
-		}
-
-		public void Sample()
-		{
 		}
 
 		public IEnumerator GetEnumerator()

@@ -69,21 +69,6 @@ namespace UnityEngine
 			get { return RuntimePlatform.LinuxPlayer; }
 		}
 
-		public static bool isEditor
-		{
-			get { return false; }
-		}
-
-		public static bool isPlaying
-		{
-			get { return true; }
-		}
-
-		public static bool isMobilePlatform
-		{
-			get { return false; }
-		}
-
 		public static string dataPath
 		{
 			get { return EngineHost.DataPath; }
@@ -97,11 +82,6 @@ namespace UnityEngine
 		public static string streamingAssetsPath
 		{
 			get { return EngineHost.StreamingAssetsPath; }
-		}
-
-		public static string temporaryCachePath
-		{
-			get { return EngineHost.PersistentDataPath; }
 		}
 
 		/// <summary>The language the host set in EngineHost.SystemLanguage (English unless set).</summary>
@@ -119,30 +99,15 @@ namespace UnityEngine
 			get { return EngineHost.LoadedLevelName; }
 		}
 
-		public static int loadedLevel
-		{
-			get { return EngineHost.LoadedLevel; }
-		}
-
-		public static bool isLoadingLevel
-		{
-			get { return EngineHost.IsLoadingLevel; }
-		}
-
 		/// <summary>Loads the level at the end of the current frame, as Unity does.</summary>
 		public static void LoadLevel(string name)
 		{
-			EngineHost.QueueLevel(name, false);
+			EngineHost.QueueLevel(name);
 		}
 
 		public static AsyncOperation LoadLevelAsync(string levelName)
 		{
-			return EngineHost.QueueLevel(levelName, false);
-		}
-
-		public static void LoadLevelAdditive(string name)
-		{
-			EngineHost.QueueLevel(name, true);
+			return EngineHost.QueueLevel(levelName);
 		}
 
 		/// <summary>No browser here: the URL is logged and kept in EngineHost.LastOpenedURL.</summary>

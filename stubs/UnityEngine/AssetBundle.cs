@@ -7,21 +7,6 @@ namespace UnityEngine
 {
 	public class AssetBundle : Object
 	{
-		public Object mainAsset
-		{
-			get { return null; }
-		}
-
-		public bool Contains(string name)
-		{
-			return false;
-		}
-
-		public Object Load(string name)
-		{
-			return null;
-		}
-
 		public Object Load(string name, Type type)
 		{
 			return null;
@@ -33,11 +18,6 @@ namespace UnityEngine
 		}
 
 		public Object[] LoadAll()
-		{
-			return new Object[0];
-		}
-
-		public Object[] LoadAll(Type type)
 		{
 			return new Object[0];
 		}
@@ -57,11 +37,6 @@ namespace UnityEngine
 
 	public class TextAsset : Object
 	{
-		public string text
-		{
-			get { return System.Text.Encoding.UTF8.GetString(bytes); }
-		}
-
 		public byte[] bytes { get; set; } = new byte[0];
 	}
 
@@ -82,11 +57,6 @@ namespace UnityEngine
 		public static bool MarkAsUsed(string url, int version)
 		{
 			return false;
-		}
-
-		public static bool CleanCache()
-		{
-			return true;
 		}
 	}
 }

@@ -12,15 +12,11 @@ namespace UnityEngine
 	public class AudioClip : Object
 	{
 		public float length { get; set; }
-		public int samples { get; set; }
-		public int channels { get; set; } = 1;
-		public int frequency { get; set; } = 44100;
 	}
 
 	public sealed class AudioListener : Behaviour
 	{
 		public static float volume { get; set; } = 1f;
-		public static bool pause { get; set; }
 	}
 
 	public sealed class AudioSource : Behaviour
@@ -30,30 +26,15 @@ namespace UnityEngine
 
 		public AudioClip clip { get; set; }
 		public float volume { get; set; } = 1f;
-		public float pitch { get; set; } = 1f;
 		public bool loop { get; set; }
-		public bool mute { get; set; }
 		public bool playOnAwake { get; set; } = true;
 		public bool ignoreListenerVolume { get; set; }
-		public bool ignoreListenerPause { get; set; }
-		public bool bypassEffects { get; set; }
 		public int priority { get; set; } = 128;
-		public float minDistance { get; set; } = 1f;
-		public float maxDistance { get; set; } = 500f;
-		public float panLevel { get; set; } = 1f;
-		public float spatialBlend { get; set; }
-		public float dopplerLevel { get; set; } = 1f;
 		public AudioRolloffMode rolloffMode { get; set; }
-
-		public float time
-		{
-			get { return m_Playing ? (Time.time - m_StartTime) * pitch : 0f; }
-			set { m_StartTime = Time.time - value; }
-		}
 
 		public bool isPlaying
 		{
-			get { return m_Playing && clip != null && (loop || time < clip.length); }
+			get { return m_Playing && clip != null && (loop || Time.time - m_StartTime < clip.length); }
 		}
 
 		public void Play()
@@ -62,37 +43,9 @@ namespace UnityEngine
 			m_StartTime = Time.time;
 		}
 
-		public void Play(ulong delay)
-		{
-			Play();
-		}
-
-		public void PlayDelayed(float delay)
-		{
-			Play();
-		}
-
-		public void PlayOneShot(AudioClip clip, float volumeScale = 1f)
-		{
-		}
-
 		public void Stop()
 		{
 			m_Playing = false;
-		}
-
-		public void Pause()
-		{
-			m_Playing = false;
-		}
-
-		public void UnPause()
-		{
-			m_Playing = true;
-		}
-
-		public static void PlayClipAtPoint(AudioClip clip, Vector3 position, float volume = 1f)
-		{
 		}
 	}
 }

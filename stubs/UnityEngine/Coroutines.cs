@@ -18,14 +18,6 @@ namespace UnityEngine
 		}
 	}
 
-	public sealed class WaitForEndOfFrame : YieldInstruction
-	{
-	}
-
-	public sealed class WaitForFixedUpdate : YieldInstruction
-	{
-	}
-
 	/// <summary>A running coroutine; a coroutine that yields it waits until it has finished.</summary>
 	public sealed class Coroutine : YieldInstruction
 	{
@@ -42,6 +34,7 @@ namespace UnityEngine
 	public class AsyncOperation : YieldInstruction
 	{
 		internal bool m_IsDone;
+		internal float m_Progress;
 
 		public bool isDone
 		{
@@ -50,11 +43,10 @@ namespace UnityEngine
 
 		public float progress
 		{
-			get { return m_IsDone ? 1f : 0f; }
+			get { return m_IsDone ? 1f : m_Progress; }
 		}
 
-		public int priority { get; set; }
-
+		/// <summary>While false, a level load stops at progress 0.9 and its scene is not made.</summary>
 		public bool allowSceneActivation { get; set; } = true;
 	}
 }

@@ -4,7 +4,7 @@ using System;
 
 namespace UnityEngine
 {
-	public enum LogType
+	enum LogType
 	{
 		Error = 0,
 		Assert = 1,
@@ -25,17 +25,7 @@ namespace UnityEngine
 			Write(LogType.Log, message);
 		}
 
-		public static void Log(object message, Object context)
-		{
-			Write(LogType.Log, message);
-		}
-
 		public static void LogWarning(object message)
-		{
-			Write(LogType.Warning, message);
-		}
-
-		public static void LogWarning(object message, Object context)
 		{
 			Write(LogType.Warning, message);
 		}
@@ -45,31 +35,9 @@ namespace UnityEngine
 			Write(LogType.Error, message);
 		}
 
-		public static void LogError(object message, Object context)
-		{
-			Write(LogType.Error, message);
-		}
-
 		public static void LogException(Exception exception)
 		{
 			Write(LogType.Exception, exception);
-		}
-
-		public static void LogException(Exception exception, Object context)
-		{
-			Write(LogType.Exception, exception);
-		}
-
-		public static void DrawLine(Vector3 start, Vector3 end, Color color = default(Color), float duration = 0f)
-		{
-		}
-
-		public static void DrawRay(Vector3 start, Vector3 dir, Color color = default(Color), float duration = 0f)
-		{
-		}
-
-		public static void Break()
-		{
 		}
 
 		static void Write(LogType type, object message)

@@ -34,7 +34,6 @@ namespace UnityEngine
 		sealed class PendingLevel
 		{
 			public string Name;
-			public bool Additive;
 			public AsyncOperation Operation;
 			public bool IsFirst;
 		}
@@ -90,12 +89,7 @@ namespace UnityEngine
 
 		public static string LoadedLevelName { get; private set; } = "";
 
-		public static int LoadedLevel { get; private set; } = -1;
-
-		public static bool IsLoadingLevel
-		{
-			get { return s_PendingLevels.Count > 0; }
-		}
+		static int s_LoadedLevel = -1;
 
 		/// <summary>The last URL given to Application.OpenURL.</summary>
 		public static string LastOpenedURL { get; set; }
@@ -106,7 +100,7 @@ namespace UnityEngine
 		/// <summary>Loads a scene now, outside any frame: the player's start (no OnLevelWasLoaded, as in Unity).</summary>
 		public static void LoadFirstScene(string name)
 		{
-			QueueLevel(name, false);
+			QueueLevel(name);
 			foreach (PendingLevel level in s_PendingLevels)
 				level.IsFirst = true;
 			ProcessPendingLevels();
@@ -206,7 +200,7 @@ namespace UnityEngine
 			s_QuitPending = false;
 			QuitRequested = false;
 			LoadedLevelName = "";
-			LoadedLevel = -1;
+			s_LoadedLevel = -1;
 			LastOpenedURL = null;
 			Time.Reset();
 		}
@@ -713,7 +707,7 @@ namespace UnityEngine
 
 		// Levels and quit --------------------------------------------------------------------
 
-		internal static AsyncOperation QueueLevel(string name, bool additive)
+		internal static AsyncOperation QueueLevel(string name)
 		{
 			AsyncOperation operation = new AsyncOperation();
 			if (name == null || !s_Scenes.ContainsKey(name))
@@ -722,27 +716,30 @@ namespace UnityEngine
 				operation.m_IsDone = true;
 				return operation;
 			}
-			s_PendingLevels.Add(new PendingLevel { Name = name, Additive = additive, Operation = operation });
+			s_PendingLevels.Add(new PendingLevel { Name = name, Operation = operation });
 			return operation;
 		}
 
-		// Loads the levels asked for so far; one asked for while a scene is made waits for the next time.
+		// Loads the levels asked for so far; one asked for while a scene is made waits for the next time. A load
+		// whose operation holds back activation (allowSceneActivation false) stays at progress 0.9 until let go.
 		static void ProcessPendingLevels()
 		{
 			List<PendingLevel> levels = s_PendingLevels.ToList();
 			foreach (PendingLevel level in levels)
 			{
-				s_PendingLevels.Remove(level);
-				if (!level.Additive)
+				if (!level.Operation.allowSceneActivation)
 				{
-					foreach (GameObject go in LiveGameObjects())
-					{
-						if (go && go.transform.parent == null && !go.m_DontDestroyOnLoad)
-							DestroyNow(go);
-					}
+					level.Operation.m_Progress = 0.9f;
+					continue;
+				}
+				s_PendingLevels.Remove(level);
+				foreach (GameObject go in LiveGameObjects())
+				{
+					if (go && go.transform.parent == null && !go.m_DontDestroyOnLoad)
+						DestroyNow(go);
 				}
 				LoadedLevelName = level.Name;
-				LoadedLevel = s_SceneOrder.IndexOf(level.Name);
+				s_LoadedLevel = s_SceneOrder.IndexOf(level.Name);
 				Time.s_LevelLoadTime = Time.time;
 				try
 				{
@@ -753,8 +750,9 @@ namespace UnityEngine
 					Debug.LogException(e);
 				}
 				level.Operation.m_IsDone = true;
+				level.Operation.m_Progress = 1f;
 				if (!level.IsFirst)
-					SendToAll("OnLevelWasLoaded", LoadedLevel);
+					SendToAll("OnLevelWasLoaded", s_LoadedLevel);
 			}
 		}
 

@@ -23,18 +23,12 @@ namespace UnityEngine
 		{
 		}
 
-		public GameObject(string name) : this(name, Type.EmptyTypes)
-		{
-		}
-
-		public GameObject(string name, params Type[] components)
+		public GameObject(string name)
 		{
 			this.name = name;
 			tag = "Untagged";
 			EngineHost.Register(this);
 			m_Transform = (Transform)AddComponent(typeof(Transform));
-			foreach (Type type in components)
-				AddComponent(type);
 		}
 
 		// Used by Instantiate: the copy gets its components from the cloning code.
@@ -66,8 +60,6 @@ namespace UnityEngine
 
 		public int layer { get; set; }
 
-		public bool isStatic { get; set; }
-
 		public bool activeSelf
 		{
 			get { return m_ActiveSelf; }
@@ -82,30 +74,11 @@ namespace UnityEngine
 			}
 		}
 
-		[Obsolete("Use activeSelf, activeInHierarchy or SetActive.")]
-		public bool active
-		{
-			get { return activeInHierarchy; }
-			set { SetActive(value); }
-		}
-
 		public void SetActive(bool value)
 		{
 			if (m_ActiveSelf == value)
 				return;
 			EngineHost.ChangeActivation(this, () => m_ActiveSelf = value);
-		}
-
-		[Obsolete("Use SetActive.")]
-		public void SetActiveRecursively(bool state)
-		{
-			foreach (Transform t in m_Transform.SelfAndDescendants())
-				t.gameObject.SetActive(state);
-		}
-
-		public bool CompareTag(string tag)
-		{
-			return this.tag == tag;
 		}
 
 		/// <summary>Poses the object as the clip does at that time: nothing is animated here.</summary>
@@ -118,8 +91,6 @@ namespace UnityEngine
 		public AudioSource audio { get { return GetComponent<AudioSource>(); } }
 		public Camera camera { get { return GetComponent<Camera>(); } }
 		public Collider collider { get { return GetComponent<Collider>(); } }
-		public Light light { get { return GetComponent<Light>(); } }
-		public ParticleSystem particleSystem { get { return GetComponent<ParticleSystem>(); } }
 		public Renderer renderer { get { return GetComponent<Renderer>(); } }
 		public Rigidbody rigidbody { get { return GetComponent<Rigidbody>(); } }
 
@@ -191,38 +162,6 @@ namespace UnityEngine
 				m_Transform.GetChild(i).gameObject.CollectInChildren(type, includeInactive, found);
 		}
 
-		public Component GetComponentInParent(Type type)
-		{
-			for (Transform t = m_Transform; t != null; t = t.parent)
-			{
-				Component c = t.gameObject.GetComponent(type);
-				if (c != null)
-					return c;
-			}
-			return null;
-		}
-
-		public T GetComponentInParent<T>()
-		{
-			return (T)(object)GetComponentInParent(typeof(T));
-		}
-
-		public Component[] GetComponentsInParent(Type type, bool includeInactive = false)
-		{
-			List<Component> found = new List<Component>();
-			for (Transform t = m_Transform; t != null; t = t.parent)
-			{
-				if (includeInactive || t.gameObject.activeInHierarchy)
-					found.AddRange(t.gameObject.GetComponents(type));
-			}
-			return found.ToArray();
-		}
-
-		public T[] GetComponentsInParent<T>(bool includeInactive = false)
-		{
-			return GetComponentsInParent(typeof(T), includeInactive).Cast<T>().ToArray();
-		}
-
 		// Messages ----------------------------------------------------------------------------
 
 		public void SendMessage(string methodName)
@@ -243,15 +182,6 @@ namespace UnityEngine
 		public void SendMessage(string methodName, object value, SendMessageOptions options)
 		{
 			bool received = activeInHierarchy && EngineHost.SendMessageTo(this, methodName, value);
-			if (!received && options == SendMessageOptions.RequireReceiver)
-				Debug.LogError("SendMessage " + methodName + " has no receiver!");
-		}
-
-		public void SendMessageUpwards(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-		{
-			bool received = false;
-			for (Transform t = m_Transform; t != null; t = t.parent)
-				received |= t.gameObject.activeInHierarchy && EngineHost.SendMessageTo(t.gameObject, methodName, value);
 			if (!received && options == SendMessageOptions.RequireReceiver)
 				Debug.LogError("SendMessage " + methodName + " has no receiver!");
 		}
@@ -308,19 +238,5 @@ namespace UnityEngine
 			return null;
 		}
 
-		public static GameObject FindWithTag(string tag)
-		{
-			return FindGameObjectWithTag(tag);
-		}
-
-		public static GameObject FindGameObjectWithTag(string tag)
-		{
-			return FindGameObjectsWithTag(tag).FirstOrDefault();
-		}
-
-		public static GameObject[] FindGameObjectsWithTag(string tag)
-		{
-			return EngineHost.LiveGameObjects().Where(go => go.activeInHierarchy && go.tag == tag).ToArray();
-		}
 	}
 }

@@ -10,16 +10,9 @@ namespace UnityEngine
 		internal bool m_Awoken;
 		internal bool m_Started;
 
-		public bool useGUILayout { get; set; }
-
 		public Coroutine StartCoroutine(IEnumerator routine)
 		{
 			return EngineHost.StartCoroutine(this, routine, null);
-		}
-
-		public Coroutine StartCoroutine_Auto(IEnumerator routine)
-		{
-			return StartCoroutine(routine);
 		}
 
 		/// <summary>Starts the method of that name (returning IEnumerator, with no or one argument) as a coroutine.</summary>
@@ -37,11 +30,6 @@ namespace UnityEngine
 		public void StopCoroutine(IEnumerator routine)
 		{
 			EngineHost.StopCoroutines(this, c => c.m_Routine == routine);
-		}
-
-		public void StopCoroutine(Coroutine routine)
-		{
-			EngineHost.StopCoroutines(this, c => c == routine);
 		}
 
 		public void StopAllCoroutines()
@@ -79,9 +67,5 @@ namespace UnityEngine
 			return EngineHost.IsInvoking(this, methodName);
 		}
 
-		public static void print(object message)
-		{
-			Debug.Log(message);
-		}
 	}
 }

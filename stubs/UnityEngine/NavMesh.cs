@@ -22,31 +22,19 @@ namespace UnityEngine
 	public struct NavMeshHit
 	{
 		public Vector3 position { get; set; }
-		public Vector3 normal { get; set; }
-		public float distance { get; set; }
-		public int mask { get; set; }
-		public bool hit { get; set; }
 	}
 
 	public sealed class NavMeshPath
 	{
 		public Vector3[] corners { get; internal set; } = new Vector3[0];
 		public NavMeshPathStatus status { get; internal set; } = NavMeshPathStatus.PathInvalid;
-
-		public void ClearCorners()
-		{
-			corners = new Vector3[0];
-			status = NavMeshPathStatus.PathInvalid;
-		}
 	}
 
 	public static class NavMesh
 	{
-		public const int AllAreas = -1;
-
 		public static bool SamplePosition(Vector3 sourcePosition, out NavMeshHit hit, float maxDistance, int areaMask)
 		{
-			hit = new NavMeshHit { position = sourcePosition, normal = Vector3.up, distance = 0f, mask = 1, hit = true };
+			hit = new NavMeshHit { position = sourcePosition };
 			return true;
 		}
 
@@ -58,33 +46,19 @@ namespace UnityEngine
 		}
 	}
 
+	/// <summary>Keeps its destination; steers straight at it and moves only by Move and Warp.</summary>
 	public sealed class NavMeshAgent : Behaviour
 	{
 		Vector3 m_Destination;
+		bool m_HasPath;
 
 		public float speed { get; set; } = 3.5f;
-		public float angularSpeed { get; set; } = 120f;
 		public float acceleration { get; set; } = 8f;
 		public float stoppingDistance { get; set; }
 		public float radius { get; set; } = 0.5f;
-		public float height { get; set; } = 2f;
-		public float baseOffset { get; set; }
-		public bool updatePosition { get; set; } = true;
-		public bool updateRotation { get; set; } = true;
-		public bool autoBraking { get; set; } = true;
-		public bool autoRepath { get; set; } = true;
 		public int avoidancePriority { get; set; } = 50;
-		public int walkableMask { get; set; } = -1;
 		public ObstacleAvoidanceType obstacleAvoidanceType { get; set; } = ObstacleAvoidanceType.HighQualityObstacleAvoidance;
 		public Vector3 velocity { get; set; }
-		public bool hasPath { get; private set; }
-		public bool isStopped { get; private set; }
-		public NavMeshPath path { get; set; } = new NavMeshPath();
-
-		public bool pathPending
-		{
-			get { return false; }
-		}
 
 		public Vector3 destination
 		{
@@ -94,58 +68,25 @@ namespace UnityEngine
 
 		public Vector3 steeringTarget
 		{
-			get { return hasPath ? m_Destination : transform.position; }
-		}
-
-		public Vector3 desiredVelocity
-		{
-			get { return hasPath && !isStopped ? (steeringTarget - transform.position).normalized * speed : Vector3.zero; }
-		}
-
-		public Vector3 nextPosition
-		{
-			get { return transform.position; }
-			set { transform.position = value; }
+			get { return m_HasPath ? m_Destination : transform.position; }
 		}
 
 		public float remainingDistance
 		{
-			get { return hasPath ? Vector3.Distance(transform.position, m_Destination) : 0f; }
+			get { return m_HasPath ? Vector3.Distance(transform.position, m_Destination) : 0f; }
 		}
 
 		public bool SetDestination(Vector3 target)
 		{
 			m_Destination = target;
-			hasPath = true;
-			isStopped = false;
-			NavMesh.CalculatePath(transform.position, target, walkableMask, path);
+			m_HasPath = true;
 			return true;
-		}
-
-		public bool CalculatePath(Vector3 targetPosition, NavMeshPath path)
-		{
-			return NavMesh.CalculatePath(transform.position, targetPosition, walkableMask, path);
-		}
-
-		public bool SetPath(NavMeshPath path)
-		{
-			this.path = path;
-			hasPath = path.corners.Length > 0;
-			if (hasPath)
-				m_Destination = path.corners[path.corners.Length - 1];
-			return hasPath;
-		}
-
-		public void ResetPath()
-		{
-			hasPath = false;
-			path.ClearCorners();
 		}
 
 		public bool Warp(Vector3 newPosition)
 		{
 			transform.position = newPosition;
-			ResetPath();
+			m_HasPath = false;
 			return true;
 		}
 
@@ -156,18 +97,7 @@ namespace UnityEngine
 
 		public void Stop()
 		{
-			isStopped = true;
 			velocity = Vector3.zero;
-		}
-
-		public void Stop(bool stopUpdates)
-		{
-			Stop();
-		}
-
-		public void Resume()
-		{
-			isStopped = false;
 		}
 	}
 }

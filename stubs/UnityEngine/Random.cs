@@ -16,11 +16,6 @@ namespace UnityEngine
 			}
 		}
 
-		public static float value
-		{
-			get { return (float)s_Random.NextDouble(); }
-		}
-
 		/// <summary>A float in [min, max].</summary>
 		public static float Range(float min, float max)
 		{
@@ -31,32 +26,6 @@ namespace UnityEngine
 		public static int Range(int min, int max)
 		{
 			return max <= min ? min : s_Random.Next(min, max);
-		}
-
-		public static Vector2 insideUnitCircle
-		{
-			get
-			{
-				float angle = Range(0f, 2f * Mathf.PI);
-				float radius = Mathf.Sqrt(value);
-				return new Vector2(Mathf.Cos(angle) * radius, Mathf.Sin(angle) * radius);
-			}
-		}
-
-		public static Vector3 onUnitSphere
-		{
-			get
-			{
-				float z = Range(-1f, 1f);
-				float angle = Range(0f, 2f * Mathf.PI);
-				float r = Mathf.Sqrt(1f - z * z);
-				return new Vector3(r * Mathf.Cos(angle), r * Mathf.Sin(angle), z);
-			}
-		}
-
-		public static Vector3 insideUnitSphere
-		{
-			get { return onUnitSphere * Mathf.Pow(value, 1f / 3f); }
 		}
 	}
 }

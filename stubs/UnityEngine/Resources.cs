@@ -4,14 +4,6 @@ using System;
 
 namespace UnityEngine
 {
-	public class ResourceRequest : AsyncOperation
-	{
-		public Object asset
-		{
-			get { return null; }
-		}
-	}
-
 	public static class Resources
 	{
 		public static Object Load(string path)
@@ -24,33 +16,9 @@ namespace UnityEngine
 			return null;
 		}
 
-		public static T Load<T>(string path) where T : Object
-		{
-			return null;
-		}
-
-		public static Object[] LoadAll(string path, Type systemTypeInstance)
-		{
-			return new Object[0];
-		}
-
-		public static ResourceRequest LoadAsync(string path)
-		{
-			return new ResourceRequest { m_IsDone = true };
-		}
-
-		public static ResourceRequest LoadAsync(string path, Type type)
-		{
-			return LoadAsync(path);
-		}
-
 		public static AsyncOperation UnloadUnusedAssets()
 		{
 			return new AsyncOperation { m_IsDone = true };
-		}
-
-		public static void UnloadAsset(Object assetToUnload)
-		{
 		}
 	}
 }

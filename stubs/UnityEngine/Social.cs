@@ -7,9 +7,6 @@ namespace UnityEngine.SocialPlatforms
 {
 	public interface ILocalUser
 	{
-		bool authenticated { get; }
-		string userName { get; }
-		string id { get; }
 		void Authenticate(Action<bool> callback);
 	}
 }
@@ -20,10 +17,6 @@ namespace UnityEngine
 	{
 		sealed class LocalUser : ILocalUser
 		{
-			public bool authenticated { get { return false; } }
-			public string userName { get { return ""; } }
-			public string id { get { return "0"; } }
-
 			public void Authenticate(Action<bool> callback)
 			{
 				if (callback != null)

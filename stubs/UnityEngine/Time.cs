@@ -8,7 +8,6 @@ namespace UnityEngine
 	{
 		internal static readonly Stopwatch s_RealClock = Stopwatch.StartNew();
 		internal static float s_Time;
-		internal static float s_UnscaledTime;
 		internal static float s_DeltaTime;
 		internal static float s_UnscaledDeltaTime;
 		internal static float s_LevelLoadTime;
@@ -16,14 +15,10 @@ namespace UnityEngine
 		static float s_TimeScale = 1f;
 
 		public static float time { get { return s_Time; } }
-		public static float unscaledTime { get { return s_UnscaledTime; } }
 		public static float deltaTime { get { return s_DeltaTime; } }
 		public static float unscaledDeltaTime { get { return s_UnscaledDeltaTime; } }
-		public static float smoothDeltaTime { get { return s_DeltaTime; } }
 		public static float timeSinceLevelLoad { get { return s_Time - s_LevelLoadTime; } }
 		public static int frameCount { get { return s_FrameCount; } }
-		public static float fixedDeltaTime { get; set; } = 0.02f;
-		public static float maximumDeltaTime { get; set; } = 0.333333343f;
 
 		public static float realtimeSinceStartup
 		{
@@ -38,7 +33,7 @@ namespace UnityEngine
 
 		internal static void Reset()
 		{
-			s_Time = s_UnscaledTime = s_DeltaTime = s_UnscaledDeltaTime = s_LevelLoadTime = 0f;
+			s_Time = s_DeltaTime = s_UnscaledDeltaTime = s_LevelLoadTime = 0f;
 			s_FrameCount = 0;
 			s_TimeScale = 1f;
 		}
@@ -47,7 +42,6 @@ namespace UnityEngine
 		{
 			s_FrameCount++;
 			s_UnscaledDeltaTime = step;
-			s_UnscaledTime += step;
 			s_DeltaTime = step * s_TimeScale;
 			s_Time += s_DeltaTime;
 		}

@@ -99,11 +99,6 @@ namespace UnityEngine
 		{
 		}
 
-		public static string EscapeURL(string s)
-		{
-			return Uri.EscapeDataString(s);
-		}
-
 		void ReadFile(string path)
 		{
 			try
