@@ -36,10 +36,8 @@ public class ChatPeerListener : UnityPeerListener
   
     protected override void ChangeConnectStatus()
     {
-        if (!m_Connected) m_Connected = true;
-
-        // Resets the sent-packet counter so the new session starts numbering afresh.
-        m_LastSendedPacketID = -1;
+        // The base marks the peer connected, unlocks the send list and fires the connect callback.
+        base.ChangeConnectStatus();
 		// 연결 후 같이 요청을 해놓자.
         MonoSingleton<NetworkManager>.Instance.RequestChannelChatJoin(MonoSingleton<NetworkManager>.Instance.ChannelID, 0);
 		// A guild guid of 0 means no guild, so no guild join is requested.
@@ -96,7 +94,7 @@ public class ChatPeerListener : UnityPeerListener
         // so nothing is queued for later.
         if (MonoSingleton<NetworkManager>.Instance.IsValidChannelID(channelID) == false) return;
 		
-		if (m_NetworkStatus == NetworkStatus.Connected) {
+		if (m_NetworkStatus == NetworkStatus.Connect) {
 	        P_CHAT_CHANNEL_JOIN_REQ.Builder builder = P_CHAT_CHANNEL_JOIN_REQ.CreateBuilder();
 	        builder.SetChatChannelId(channelID);
 			builder.SetGuildGuid(guildGuid);

@@ -643,4 +643,228 @@ public partial class GamePeerListener : UnityPeerListener
         base.SendPacket<P_GUILD_SKILL_INIT_REQ, P_GUILD_SKILL_INIT_REQ.Builder>(packet, EPacketID.PID_GUILD_SKILL_INIT_REQ);
     }
 
+    // P_GUILD_SKILL_INIT_ACK: every skill back to level 0, paid in gems.
+    public void ResponseGuildSkillInit(Packet packet)
+    {
+        var ack = ReceiveSuccess(P_GUILD_SKILL_INIT_ACK.CreateBuilder(), packet, a => a.Result);
+        if (ack == null)
+            return;
+
+        MonoSingleton<AccountManager>.Instance.DecreaseCurrency(WelviVik.EPriceType.EPT_GEM, ack.Price);
+        MonoSingleton<GuildManager>.Instance.OnGuildSkillInit(ack.SkillPoint);
+    }
+
+    #region 길드 정보
+    public void RequestMyGuildInfo(uint guid)
+    {
+        SendPacket(P_GUILD_INFO_REQ.CreateBuilder().SetGuid(guid).Build(), EPacketID.PID_GUILD_INFO_REQ);
+    }
+
+    // A player without a guild gets the no-guild view (GuildManager asks for recommendations then).
+    public void ResponseMyGuildInfo(Packet packet)
+    {
+        var ack = ReceivePacket(P_GUILD_INFO_ACK.CreateBuilder(), packet);
+        switch (ack.Result)
+        {
+            case P_GUILD_INFO_ACK.Types.EResultCode.RC_SUCCESS:
+                MonoSingleton<GuildManager>.Instance.OnMyGuildInfo(ack.GuildInfo, ack.MemberListList);
+                MonoSingleton<NetworkManager>.Instance.RequestGuildChatJoin(MonoSingleton<GuildManager>.Instance.GuildGuid);
+                break;
+            case P_GUILD_INFO_ACK.Types.EResultCode.RC_NOT_EXIST_GUILD:
+            case P_GUILD_INFO_ACK.Types.EResultCode.RC_NOT_GUILD_USER:
+                MonoSingleton<GuildManager>.Instance.OnMyGuildInfo(null, null);
+                break;
+            default:
+                ShowResultWindow(packet, ack.Result);
+                break;
+        }
+    }
+
+    public void RequestGuildDetailInfo(uint guildGuid)
+    {
+        SendPacket(P_GUILD_DETAIL_INFO_REQ.CreateBuilder().SetGuid(AccountGuid).SetGuildGuid(guildGuid).Build(), EPacketID.PID_GUILD_DETAIL_INFO_REQ);
+    }
+
+    public void ResponseGuildDetailInfo(Packet packet)
+    {
+        var ack = ReceivePacket(P_GUILD_DETAIL_INFO_ACK.CreateBuilder(), packet);
+        if (ack != null)
+            MonoSingleton<GuildManager>.Instance.OnGuildDetailInfo(ack.GuildInfo, ack.MemberListList);
+    }
+
+    public void RequestRankerGuild()
+    {
+        SendPacket(P_GUILD_TOP_RANK_REQ.CreateBuilder().SetGuid(AccountGuid).Build(), EPacketID.PID_GUILD_TOP_RANK_REQ);
+    }
+
+    public void ResponseRankerGuild(Packet packet)
+    {
+        var ack = ReceiveSuccess(P_GUILD_TOP_RANK_ACK.CreateBuilder(), packet, a => a.Result);
+        if (ack == null)
+            return;
+
+        MonoSingleton<GuildManager>.Instance.OnRankerGuild(ack.RankListList, ack.RaidRankListList);
+    }
+
+    public void RequestRecommendedGuildList(uint guildCount)
+    {
+        SendPacket(P_GUILD_RECOMMEND_LIST_REQ.CreateBuilder().SetGuid(AccountGuid).SetGuildCount(guildCount).Build(), EPacketID.PID_GUILD_RECOMMEND_LIST_REQ);
+    }
+
+    public void ResponseRecommendedGuildList(Packet packet)
+    {
+        var ack = ReceiveSuccess(P_GUILD_RECOMMEND_LIST_ACK.CreateBuilder(), packet, a => a.Result);
+        if (ack == null)
+            return;
+
+        MonoSingleton<GuildManager>.Instance.OnRecommendGuildList(ack.GuildListList);
+    }
+
+    public void RequestFindGuild(string guildName)
+    {
+        SendPacket(P_GUILD_FIND_REQ.CreateBuilder().SetGuid(AccountGuid).SetGuildName(guildName).Build(), EPacketID.PID_GUILD_FIND_REQ);
+    }
+
+    public void ResponseFindGuild(Packet packet)
+    {
+        var ack = ReceivePacket(P_GUILD_FIND_ACK.CreateBuilder(), packet);
+        if (ack.Result != P_GUILD_FIND_ACK.Types.EResultCode.RC_SUCCESS || !ack.HasGuildHeader)
+        {
+            ShowResultWindow(packet, ack.Result);
+            return;
+        }
+
+        MonoSingleton<GuildManager>.Instance.OnFindGuild(ack.GuildHeader);
+    }
+    #endregion
+
+    #region 길드 생성, 해산, 가입
+    public void RequestCheckDuplication(string guildName)
+    {
+        SendPacket(P_GUILD_NAME_CHECK_REQ.CreateBuilder().SetGuid(AccountGuid).SetGuildName(guildName).Build(), EPacketID.PID_GUILD_NAME_CHECK_REQ);
+    }
+
+    // A taken name is an answer, not an error: the window is told the name can't be used.
+    public void ResponseCheckDuplication(Packet packet)
+    {
+        var ack = ReceivePacket(P_GUILD_NAME_CHECK_ACK.CreateBuilder(), packet);
+        switch (ack.Result)
+        {
+            case P_GUILD_NAME_CHECK_ACK.Types.EResultCode.RC_SUCCESS:
+                MonoSingleton<GuildManager>.Instance.OnCheckDuplication(true);
+                break;
+            case P_GUILD_NAME_CHECK_ACK.Types.EResultCode.RC_DUPLICATE_NAME:
+                MonoSingleton<GuildManager>.Instance.OnCheckDuplication(false);
+                break;
+            default:
+                ShowResultWindow(packet, ack.Result);
+                break;
+        }
+    }
+
+    public void RequestCreateGuild(uint guid, string guildName, string intro, uint emblemID)
+    {
+        P_GUILD_CREATE_REQ.Builder builder = P_GUILD_CREATE_REQ.CreateBuilder();
+        builder.SetGuid(guid);
+        builder.SetGuildName(guildName);
+        builder.SetIntro(intro);
+        builder.SetEmblem(emblemID);
+        builder.SetCountryCode(MonoSingleton<UIManager>.Instance.ChangeCountryCodeAndroidToServer(MonoSingleton<SettingManager>.Instance.Country));
+        SendPacket(builder.Build(), EPacketID.PID_GUILD_CREATE_REQ);
+    }
+
+    // The founder's own member record comes in the member list.
+    public void ResponseCreateGuild(Packet packet)
+    {
+        var ack = ReceivePacket(P_GUILD_CREATE_ACK.CreateBuilder(), packet);
+        if (ack.Result != P_GUILD_CREATE_ACK.Types.EResultCode.RC_SUCCESS || ack.MemberListCount == 0)
+        {
+            ShowResultWindow(packet, ack.Result);
+            return;
+        }
+
+        AC.S_GUILD_MEMBER founder = ack.MemberListList[0];
+        for (int i = 0; i < ack.MemberListCount; ++i)
+        {
+            if (ack.MemberListList[i].Guid == AccountGuid)
+                founder = ack.MemberListList[i];
+        }
+
+        MonoSingleton<AccountManager>.Instance.DecreaseCurrency(ack.PriceType, ack.Price);
+        MonoSingleton<GuildManager>.Instance.OnCreateGuild(ack.GuildInfo, founder);
+        MonoSingleton<NetworkManager>.Instance.RequestGuildChatJoin(MonoSingleton<GuildManager>.Instance.GuildGuid);
+    }
+
+    public void RequestDeleteGuild(uint guid, uint guildGuid)
+    {
+        SendPacket(P_GUILD_DELETE_REQ.CreateBuilder().SetGuid(guid).SetGuildGuid(guildGuid).Build(), EPacketID.PID_GUILD_DELETE_REQ);
+    }
+
+    public void ResponseDeleteGuild(Packet packet)
+    {
+        var ack = ReceiveSuccess(P_GUILD_DELETE_ACK.CreateBuilder(), packet, a => a.Result);
+        if (ack == null)
+            return;
+
+        MonoSingleton<NetworkManager>.Instance.SetPacketCool(EPacketID.PID_GUILD_INFO_REQ, 0f);
+        MonoSingleton<GuildManager>.Instance.OnDeleteGuild();
+        MonoSingleton<NetworkManager>.Instance.RequestGuildChatLeave();
+    }
+
+    public void RequestJoinGuild(uint guid, uint guildGuid)
+    {
+        SendPacket(P_GUILD_JOIN_REQ.CreateBuilder().SetGuid(guid).SetGuildGuid(guildGuid).Build(), EPacketID.PID_GUILD_JOIN_REQ);
+    }
+
+    public void ResponseJoinGuild(Packet packet)
+    {
+        var ack = ReceiveSuccess(P_GUILD_JOIN_ACK.CreateBuilder(), packet, a => a.Result);
+        if (ack == null)
+            return;
+
+        MonoSingleton<GuildManager>.Instance.OnJoinGuild(ack.GuildInfo, ack.MemberListList);
+        MonoSingleton<NetworkManager>.Instance.RequestGuildChatJoin(MonoSingleton<GuildManager>.Instance.GuildGuid);
+    }
+
+    public void RequestCancelJoinGuild(uint guid, uint guildGuid)
+    {
+        SendPacket(P_GUILD_CANCEL_JOIN_REQ.CreateBuilder().SetGuid(guid).SetGuildGuid(guildGuid).Build(), EPacketID.PID_GUILD_CANCEL_JOIN_REQ);
+    }
+    #endregion
+
+    #region 길드 출석, 스킬
+    public void RequestGuildAttendance(uint guid, uint guildGuid)
+    {
+        SendPacket(P_GUILD_ATTENDANCE_REQ.CreateBuilder().SetGuid(guid).SetGuildGuid(guildGuid).Build(), EPacketID.PID_GUILD_ATTENDANCE_REQ);
+    }
+
+    public void ResponseGuildAttendance(Packet packet)
+    {
+        var ack = ReceiveSuccess(P_GUILD_ATTENDANCE_ACK.CreateBuilder(), packet, a => a.Result);
+        if (ack == null)
+            return;
+
+        MonoSingleton<AccountManager>.Instance.ReceiveReward((WelviVik.ERewardType)ack.RewardType, ack.RewardValue);
+        MonoSingleton<GuildManager>.Instance.AttendanceCheck(ack.AttendanceTime, ack.GainExp, ack.GuildTotalExp, ack.IsLevelUp, ack.GuildLv,
+            ack.GoldSkillLv, ack.ExpSkillLv, ack.BpSkillLv, ack.AtkSkillLv, ack.HpSkillLv, ack.DefSkillLv, ack.SkillPoint, ack.MaxMember);
+    }
+
+    public void RequestGuildSkillSet(uint guid, uint guildGuid, uint goldSkillLevel, uint expSkillLevel, uint bpSkillLevel, uint damageSkillLevel, uint hpSkillLevel, uint defenseSkillLevel)
+    {
+        P_GUILD_SKILL_UP_REQ.Builder builder = P_GUILD_SKILL_UP_REQ.CreateBuilder();
+        builder.SetGuid(guid).SetGuildGuid(guildGuid);
+        builder.SetGoldSkillLv(goldSkillLevel).SetExpSkillLv(expSkillLevel).SetBpSkillLv(bpSkillLevel);
+        builder.SetAtkSkillLv(damageSkillLevel).SetHpSkillLv(hpSkillLevel).SetDefSkillLv(defenseSkillLevel);
+        SendPacket(builder.Build(), EPacketID.PID_GUILD_SKILL_UP_REQ);
+    }
+
+    public void ResponseGuildSkillSet(Packet packet)
+    {
+        var ack = ReceiveSuccess(P_GUILD_SKILL_UP_ACK.CreateBuilder(), packet, a => a.Result);
+        if (ack == null)
+            return;
+
+        MonoSingleton<GuildManager>.Instance.OnGuildSkillSet(ack.SkillPoint, ack.GoldSkillLv, ack.ExpSkillLv, ack.BpSkillLv, ack.AtkSkillLv, ack.HpSkillLv, ack.DefSkillLv);
+    }
+    #endregion
 }

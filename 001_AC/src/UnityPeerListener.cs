@@ -174,13 +174,13 @@ public partial class UnityPeerListener : IPeerListener
 	{
 		switch (m_Error)
 		{
-			case EWhenErrorOccured.EWhenErrorOccured_Connect:
+			case EWhenErrorOccured.WHEN_CONNECT:
 				ErrorWhenConnect();
-				m_Error = EWhenErrorOccured.EWhenErrorOccured_None;
+				m_Error = EWhenErrorOccured.WHEN_NONE;
 				break;
-			case EWhenErrorOccured.EWhenErrorOccured_Receive:
-			case EWhenErrorOccured.EWhenErrorOccured_Send:
-				m_Error = EWhenErrorOccured.EWhenErrorOccured_None;
+			case EWhenErrorOccured.WHEN_RECV:
+			case EWhenErrorOccured.WHEN_SEND:
+				m_Error = EWhenErrorOccured.WHEN_NONE;
 				break;
 			default:
 				break;
@@ -208,7 +208,7 @@ public partial class UnityPeerListener : IPeerListener
 
 	protected void UpdateNetworkStatus()
 	{
-		for (int i = 0; i < m_queNetworkStatus.Count; i++)
+		while (m_queNetworkStatus.Count > 0)
 		{
 			ProcessNetworkStatus(m_queNetworkStatus.Dequeue());
 		}
@@ -388,7 +388,7 @@ public partial class UnityPeerListener : IPeerListener
 	/// Copies exactly BufferSize bytes before parsing. Returns null on malformed data, so callers
 	/// must check for it.
 	/// </summary>
-	protected T ReceivePacket<T, TBuilder>(TBuilder builder, Packet packet) where T : Google.ProtocolBuffers.GeneratedMessageLite<T, TBuilder> where TBuilder : Google.ProtocolBuffers.GeneratedBuilderLite<T, TBuilder>
+	protected T ReceivePacket<T, TBuilder>(Google.ProtocolBuffers.GeneratedBuilderLite<T, TBuilder> builder, Packet packet) where T : Google.ProtocolBuffers.GeneratedMessageLite<T, TBuilder> where TBuilder : Google.ProtocolBuffers.GeneratedBuilderLite<T, TBuilder>
 	{
 		byte[] idBinary = new byte[packet.BufferSize];
 
@@ -402,6 +402,17 @@ public partial class UnityPeerListener : IPeerListener
 			UnityEngine.Debug.LogError(e.Message);
 			return null;
 		}
+	}
+
+	/// <summary>
+	/// Serializes the message into a pooled packet behind this peer's header and queues it; firstSend
+	/// puts it ahead of everything already queued.
+	/// </summary>
+	protected void SendPacket<T, TBuilder>(Google.ProtocolBuffers.GeneratedMessageLite<T, TBuilder> message, AC.EPacketID packetID, bool firstSend = false) where T : Google.ProtocolBuffers.GeneratedMessageLite<T, TBuilder> where TBuilder : Google.ProtocolBuffers.GeneratedBuilderLite<T, TBuilder>
+	{
+		byte[] data = message.ToByteArray();
+
+		Send(Packet.Create((short)packetID, m_HeaderSize, (short)data.Length, m_UseSequence, data), firstSend);
 	}
 
 	public void ReSend()
@@ -468,6 +479,63 @@ public partial class UnityPeerListener : IPeerListener
 	{
 		ShowResultWindow(String.Format("NetworkError - packet:{0}, code:{1}", packetID, result), gameObject, OkFuncName, CloseFuncName);
 	}
+
+	/// <summary>
+	/// The failure branch the handlers share: the string named after the result code (RC_NOT_OWN_ITEM
+	/// shows S_NOT_OWN_ITEM), or the one the handlers use for a code whose string has another name,
+	/// else the packet id and the code.
+	/// </summary>
+	protected void ShowResultWindow(Packet packet, Enum result, GameObject gameObject = null, string OkFuncName = null, string CloseFuncName = null)
+	{
+		string name = result.ToString();
+		StringTableId stringTableID;
+		if (!s_ResultStringIds.TryGetValue(name, out stringTableID) && name.StartsWith("RC_") && Enum.IsDefined(typeof(StringTableId), "S_" + name.Substring(3)))
+		{
+			stringTableID = (StringTableId)Enum.Parse(typeof(StringTableId), "S_" + name.Substring(3));
+		}
+
+		if (stringTableID != StringTableId.Default)
+		{
+			ShowResultWindow(stringTableID, gameObject, OkFuncName, CloseFuncName);
+		}
+		else
+		{
+			ShowResultWindow(packet.PacketID, Convert.ToInt32(result), gameObject, OkFuncName, CloseFuncName);
+		}
+	}
+
+	static readonly Dictionary<string, StringTableId> s_ResultStringIds = new Dictionary<string, StringTableId>
+	{
+		{ "RC_DB_ERROR_RETAY_AGAIN", StringTableId.S_DB_ERROR },
+		{ "RC_REDIS_ERROR_RETAY_AGAIN", StringTableId.S_DB_ERROR },
+		{ "RC_NOT_EXIST_ITEM", StringTableId.S_NONE_ITEM },
+		{ "RC_NOT_EXIST_STAGE", StringTableId.S_NONE_STAGE },
+		{ "RC_NOT_EXIST_CHARACTER", StringTableId.S_NONE_CHARACTER },
+		{ "RC_NOT_EXIST_PRICE", StringTableId.S_NONE_PRICE_INFO },
+		{ "RC_NOT_EXIST_RATE", StringTableId.S_NONE_CHANCE_RATE_VALUE },
+		{ "RC_NOT_EXIST_REWARD", StringTableId.S_NOT_DEFINE_REWARD },
+		{ "RC_NOT_EXIST_LEVEL", StringTableId.S_NO_LEVEL_INFORMATION },
+		{ "RC_NOT_ENOUGH_PRICE", StringTableId.S_SHORTAGE_MONEY },
+		{ "RC_NOT_ENOUGH_GOLD", StringTableId.S_NOT_ENOUGH_PRICE },
+		{ "RC_NOT_ENOUGH_TICKET", StringTableId.S_SHORTAGE_BEENL },
+		{ "RC_NOT_ENOUGH_SLOT", StringTableId.S_SHORTAGE_INVENTORY },
+		{ "RC_NOT_CLEAR_PREV_STAGE", StringTableId.S_NOT_CLEARED_PREV_STAGE },
+		{ "RC_NOT_ABLE_SELL", StringTableId.S_CANNOT_SELL },
+		{ "RC_NOT_ABLE_EQUIP", StringTableId.S_CANNOT_EQUIP_ITEM },
+		{ "RC_NOT_ABLE_TO_ENCHANT", StringTableId.S_CANNOT_REINFORCE_ITEM },
+		{ "RC_NOT_EQUIP", StringTableId.S_NOT_EQUIPED_ITEM },
+		{ "RC_ALREADY_EQUIP", StringTableId.S_ALREADY_EQUIP_ITEM },
+		{ "RC_ALREADY_MAX_ELV", StringTableId.S_FULL_REINFORCE },
+		{ "RC_ALREADY_RECV_REWARD", StringTableId.S_ALREADY_GET_REWARD },
+		{ "RC_INVALID_ITEM_POS", StringTableId.S_INVALID_EQUIP_POSITION },
+		{ "RC_INVALID_EQUIP_POS", StringTableId.S_INVALID_EQUIP_POSITION },
+		{ "RC_EXCEED_FRIEND_POINT", StringTableId.S_EXCEED_FRIENDSHIP_POINT },
+		{ "RC_EXCEED_STAMINA", StringTableId.S_EXCEED_HOLYWATER },
+		{ "RC_EXCEED_TICKET", StringTableId.S_EXCEED_SCALE },
+		{ "RC_WRONG_PRODUCT_ID", StringTableId.S_INVALID_PRODUCT_ID },
+		{ "RC_DELETED_FRIEND", StringTableId.S_SEND_POINT_DELETED_FRIEND },
+		{ "RC_WEEKLY_INIT_TIME", StringTableId.S_CANT_DO_ANYTHING_WHEN_WEEKLY_INIT },
+	};
 
 	#endregion
 }

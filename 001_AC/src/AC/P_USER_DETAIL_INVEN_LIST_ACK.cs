@@ -10,8 +10,8 @@ namespace AC {
   public sealed class P_USER_DETAIL_INVEN_LIST_ACK : pb::GeneratedMessageLite<P_USER_DETAIL_INVEN_LIST_ACK, P_USER_DETAIL_INVEN_LIST_ACK.Builder> {
     private P_USER_DETAIL_INVEN_LIST_ACK() {}
     private static readonly P_USER_DETAIL_INVEN_LIST_ACK defaultInstance = new P_USER_DETAIL_INVEN_LIST_ACK().MakeReadOnly();
-    private static readonly string[] _pUSERDETAILINVENLISTACKFieldNames = new string[] { "CharacterList", "Result" };
-    private static readonly uint[] _pUSERDETAILINVENLISTACKFieldTags = new uint[] { 18, 8 };
+    private static readonly string[] _pUSERDETAILINVENLISTACKFieldNames = new string[] { "CharacterList", "CurrentDeckId", "DeckList", "Result" };
+    private static readonly uint[] _pUSERDETAILINVENLISTACKFieldTags = new uint[] { 18, 32, 26, 8 };
     public static P_USER_DETAIL_INVEN_LIST_ACK DefaultInstance {
       get { return defaultInstance; }
     }
@@ -477,10 +477,36 @@ namespace AC {
       return characterList_[index];
     }
     
+    public const int DeckListFieldNumber = 3;
+    private pbc::PopsicleList<global::AC.S_DECK> deckList_ = new pbc::PopsicleList<global::AC.S_DECK>();
+    public scg::IList<global::AC.S_DECK> DeckListList {
+      get { return deckList_; }
+    }
+    public int DeckListCount {
+      get { return deckList_.Count; }
+    }
+    public global::AC.S_DECK GetDeckList(int index) {
+      return deckList_[index];
+    }
+    
+    public const int CurrentDeckIdFieldNumber = 4;
+    private bool hasCurrentDeckId;
+    private uint currentDeckId_;
+    public bool HasCurrentDeckId {
+      get { return hasCurrentDeckId; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint CurrentDeckId {
+      get { return currentDeckId_; }
+    }
+    
     public override bool IsInitialized {
       get {
         if (!hasResult) return false;
         foreach (global::AC.P_USER_DETAIL_INVEN_LIST_ACK.Types.S_CHARACTER element in CharacterListList) {
+          if (!element.IsInitialized) return false;
+        }
+        foreach (global::AC.S_DECK element in DeckListList) {
           if (!element.IsInitialized) return false;
         }
         return true;
@@ -491,10 +517,16 @@ namespace AC {
       CalcSerializedSize();
       string[] field_names = _pUSERDETAILINVENLISTACKFieldNames;
       if (hasResult) {
-        output.WriteEnum(1, field_names[1], (int) Result, Result);
+        output.WriteEnum(1, field_names[3], (int) Result, Result);
       }
       if (characterList_.Count > 0) {
         output.WriteMessageArray<global::AC.P_USER_DETAIL_INVEN_LIST_ACK.Types.S_CHARACTER>(2, field_names[0], characterList_);
+      }
+      if (deckList_.Count > 0) {
+        output.WriteMessageArray<global::AC.S_DECK>(3, field_names[2], deckList_);
+      }
+      if (hasCurrentDeckId) {
+        output.WriteUInt32(4, field_names[1], CurrentDeckId);
       }
     }
     
@@ -518,6 +550,12 @@ namespace AC {
       foreach (global::AC.P_USER_DETAIL_INVEN_LIST_ACK.Types.S_CHARACTER element in CharacterListList) {
         size += pb::CodedOutputStream.ComputeMessageSize(2, element);
       }
+      foreach (global::AC.S_DECK element in DeckListList) {
+        size += pb::CodedOutputStream.ComputeMessageSize(3, element);
+      }
+      if (hasCurrentDeckId) {
+        size += pb::CodedOutputStream.ComputeUInt32Size(4, CurrentDeckId);
+      }
       memoizedSerializedSize = size;
       return size;
     }
@@ -527,6 +565,9 @@ namespace AC {
       if (hasResult) hash ^= result_.GetHashCode();
       foreach(global::AC.P_USER_DETAIL_INVEN_LIST_ACK.Types.S_CHARACTER i in characterList_)
         hash ^= i.GetHashCode();
+      foreach(global::AC.S_DECK i in deckList_)
+        hash ^= i.GetHashCode();
+      if (hasCurrentDeckId) hash ^= currentDeckId_.GetHashCode();
       return hash;
     }
     
@@ -537,12 +578,18 @@ namespace AC {
       if(characterList_.Count != other.characterList_.Count) return false;
       for(int ix=0; ix < characterList_.Count; ix++)
         if(!characterList_[ix].Equals(other.characterList_[ix])) return false;
+      if(deckList_.Count != other.deckList_.Count) return false;
+      for(int ix=0; ix < deckList_.Count; ix++)
+        if(!deckList_[ix].Equals(other.deckList_[ix])) return false;
+      if (hasCurrentDeckId != other.hasCurrentDeckId || (hasCurrentDeckId && !currentDeckId_.Equals(other.currentDeckId_))) return false;
       return true;
     }
     
     public override void PrintTo(global::System.IO.TextWriter writer) {
       PrintField("Result", hasResult, result_, writer);
       PrintField("CharacterList", characterList_, writer);
+      PrintField("DeckList", deckList_, writer);
+      PrintField("CurrentDeckId", hasCurrentDeckId, currentDeckId_, writer);
     }
     
     #region MessageLite methods fixed up for Builder
@@ -578,6 +625,7 @@ namespace AC {
     }
     private P_USER_DETAIL_INVEN_LIST_ACK MakeReadOnly() {
       characterList_.MakeReadOnly();
+      deckList_.MakeReadOnly();
       return this;
     }
     
@@ -668,6 +716,12 @@ namespace AC {
         if (other.characterList_.Count != 0) {
           result.characterList_.Add(other.characterList_);
         }
+        if (other.deckList_.Count != 0) {
+          result.deckList_.Add(other.deckList_);
+        }
+        if (other.HasCurrentDeckId) {
+          CurrentDeckId = other.CurrentDeckId;
+        }
         return this;
       }
       
@@ -710,6 +764,14 @@ namespace AC {
             }
             case 18: {
               input.ReadMessageArray(tag, field_name, result.characterList_, global::AC.P_USER_DETAIL_INVEN_LIST_ACK.Types.S_CHARACTER.DefaultInstance, extensionRegistry);
+              break;
+            }
+            case 26: {
+              input.ReadMessageArray(tag, field_name, result.deckList_, global::AC.S_DECK.DefaultInstance, extensionRegistry);
+              break;
+            }
+            case 32: {
+              result.hasCurrentDeckId = input.ReadUInt32(ref result.currentDeckId_);
               break;
             }
           }
@@ -779,6 +841,72 @@ namespace AC {
       public Builder ClearCharacterList() {
         PrepareBuilder();
         result.characterList_.Clear();
+        return this;
+      }
+      
+      public pbc::IPopsicleList<global::AC.S_DECK> DeckListList {
+        get { return PrepareBuilder().deckList_; }
+      }
+      public int DeckListCount {
+        get { return result.DeckListCount; }
+      }
+      public global::AC.S_DECK GetDeckList(int index) {
+        return result.GetDeckList(index);
+      }
+      public Builder SetDeckList(int index, global::AC.S_DECK value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.deckList_[index] = value;
+        return this;
+      }
+      public Builder SetDeckList(int index, global::AC.S_DECK.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.deckList_[index] = builderForValue.Build();
+        return this;
+      }
+      public Builder AddDeckList(global::AC.S_DECK value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.deckList_.Add(value);
+        return this;
+      }
+      public Builder AddDeckList(global::AC.S_DECK.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.deckList_.Add(builderForValue.Build());
+        return this;
+      }
+      public Builder AddRangeDeckList(scg::IEnumerable<global::AC.S_DECK> values) {
+        PrepareBuilder();
+        result.deckList_.Add(values);
+        return this;
+      }
+      public Builder ClearDeckList() {
+        PrepareBuilder();
+        result.deckList_.Clear();
+        return this;
+      }
+      
+      public bool HasCurrentDeckId {
+        get { return result.hasCurrentDeckId; }
+      }
+      [global::System.CLSCompliant(false)]
+      public uint CurrentDeckId {
+        get { return result.CurrentDeckId; }
+        set { SetCurrentDeckId(value); }
+      }
+      [global::System.CLSCompliant(false)]
+      public Builder SetCurrentDeckId(uint value) {
+        PrepareBuilder();
+        result.hasCurrentDeckId = true;
+        result.currentDeckId_ = value;
+        return this;
+      }
+      public Builder ClearCurrentDeckId() {
+        PrepareBuilder();
+        result.hasCurrentDeckId = false;
+        result.currentDeckId_ = 0;
         return this;
       }
       

@@ -1,0 +1,345 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::Google.ProtocolBuffers;
+using pbc = global::Google.ProtocolBuffers.Collections;
+using scg = global::System.Collections.Generic;
+namespace AC {
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public sealed class P_CHARACTER_CHANGE_LEADER_ACK : pb::GeneratedMessageLite<P_CHARACTER_CHANGE_LEADER_ACK, P_CHARACTER_CHANGE_LEADER_ACK.Builder> {
+    private P_CHARACTER_CHANGE_LEADER_ACK() {}
+    private static readonly P_CHARACTER_CHANGE_LEADER_ACK defaultInstance = new P_CHARACTER_CHANGE_LEADER_ACK().MakeReadOnly();
+    private static readonly string[] _pCHARACTERCHANGELEADERACKFieldNames = new string[] { "CharSerial", "Result" };
+    private static readonly uint[] _pCHARACTERCHANGELEADERACKFieldTags = new uint[] { 16, 8 };
+    public static P_CHARACTER_CHANGE_LEADER_ACK DefaultInstance {
+      get { return defaultInstance; }
+    }
+    
+    public override P_CHARACTER_CHANGE_LEADER_ACK DefaultInstanceForType {
+      get { return DefaultInstance; }
+    }
+    
+    protected override P_CHARACTER_CHANGE_LEADER_ACK ThisMessage {
+      get { return this; }
+    }
+    
+    #region Nested types
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static class Types {
+      public enum EResultCode {
+        RC_SUCCESS = 0,
+        RC_INVALID_PACKET = 1,
+        RC_DB_ERROR_RETAY_AGAIN = 2,
+        RC_NOT_EXIST_ACCOUNT = 3,
+        RC_NOT_OWN_CHARACTER = 4,
+      }
+    }
+    #endregion
+    
+    public const int ResultFieldNumber = 1;
+    private bool hasResult;
+    private global::AC.P_CHARACTER_CHANGE_LEADER_ACK.Types.EResultCode result_ = global::AC.P_CHARACTER_CHANGE_LEADER_ACK.Types.EResultCode.RC_SUCCESS;
+    public bool HasResult {
+      get { return hasResult; }
+    }
+    public global::AC.P_CHARACTER_CHANGE_LEADER_ACK.Types.EResultCode Result {
+      get { return result_; }
+    }
+    
+    public const int CharSerialFieldNumber = 2;
+    private bool hasCharSerial;
+    private ulong charSerial_;
+    public bool HasCharSerial {
+      get { return hasCharSerial; }
+    }
+    [global::System.CLSCompliant(false)]
+    public ulong CharSerial {
+      get { return charSerial_; }
+    }
+    
+    public override bool IsInitialized {
+      get {
+        if (!hasResult) return false;
+        return true;
+      }
+    }
+    
+    public override void WriteTo(pb::ICodedOutputStream output) {
+      CalcSerializedSize();
+      string[] field_names = _pCHARACTERCHANGELEADERACKFieldNames;
+      if (hasResult) {
+        output.WriteEnum(1, field_names[1], (int) Result, Result);
+      }
+      if (hasCharSerial) {
+        output.WriteUInt64(2, field_names[0], CharSerial);
+      }
+    }
+    
+    private int memoizedSerializedSize = -1;
+    public override int SerializedSize {
+      get {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        return CalcSerializedSize();
+      }
+    }
+    
+    private int CalcSerializedSize() {
+      int size = memoizedSerializedSize;
+      if (size != -1) return size;
+    
+      size = 0;
+      if (hasResult) {
+        size += pb::CodedOutputStream.ComputeEnumSize(1, (int) Result);
+      }
+      if (hasCharSerial) {
+        size += pb::CodedOutputStream.ComputeUInt64Size(2, CharSerial);
+      }
+      memoizedSerializedSize = size;
+      return size;
+    }
+    
+    public override int GetHashCode() {
+      int hash = GetType().GetHashCode();
+      if (hasResult) hash ^= result_.GetHashCode();
+      if (hasCharSerial) hash ^= charSerial_.GetHashCode();
+      return hash;
+    }
+    
+    public override bool Equals(object obj) {
+      P_CHARACTER_CHANGE_LEADER_ACK other = obj as P_CHARACTER_CHANGE_LEADER_ACK;
+      if (other == null) return false;
+      if (hasResult != other.hasResult || (hasResult && !result_.Equals(other.result_))) return false;
+      if (hasCharSerial != other.hasCharSerial || (hasCharSerial && !charSerial_.Equals(other.charSerial_))) return false;
+      return true;
+    }
+    
+    public override void PrintTo(global::System.IO.TextWriter writer) {
+      PrintField("Result", hasResult, result_, writer);
+      PrintField("CharSerial", hasCharSerial, charSerial_, writer);
+    }
+    
+    #region MessageLite methods fixed up for Builder
+    public static P_CHARACTER_CHANGE_LEADER_ACK ParseFrom(pb::ByteString data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static P_CHARACTER_CHANGE_LEADER_ACK ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static P_CHARACTER_CHANGE_LEADER_ACK ParseFrom(byte[] data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static P_CHARACTER_CHANGE_LEADER_ACK ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static P_CHARACTER_CHANGE_LEADER_ACK ParseFrom(global::System.IO.Stream input) {
+      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+    }
+    public static P_CHARACTER_CHANGE_LEADER_ACK ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+    }
+    public static P_CHARACTER_CHANGE_LEADER_ACK ParseDelimitedFrom(global::System.IO.Stream input) {
+      return ((Builder) CreateBuilder().MergeDelimitedFrom(input)).BuildParsed();
+    }
+    public static P_CHARACTER_CHANGE_LEADER_ACK ParseDelimitedFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeDelimitedFrom(input, extensionRegistry)).BuildParsed();
+    }
+    public static P_CHARACTER_CHANGE_LEADER_ACK ParseFrom(pb::ICodedInputStream input) {
+      return CreateBuilder().MergeFrom(input).BuildParsed();
+    }
+    public static P_CHARACTER_CHANGE_LEADER_ACK ParseFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+      return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
+    }
+    private P_CHARACTER_CHANGE_LEADER_ACK MakeReadOnly() {
+      return this;
+    }
+    
+    public static Builder CreateBuilder() { return new Builder(); }
+    public override Builder ToBuilder() { return CreateBuilder(this); }
+    public override Builder CreateBuilderForType() { return new Builder(); }
+    public static Builder CreateBuilder(P_CHARACTER_CHANGE_LEADER_ACK prototype) {
+      return new Builder(prototype);
+    }
+    #endregion
+    
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class Builder : pb::GeneratedBuilderLite<P_CHARACTER_CHANGE_LEADER_ACK, Builder> {
+      protected override Builder ThisBuilder {
+        get { return this; }
+      }
+      public Builder() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+      }
+      internal Builder(P_CHARACTER_CHANGE_LEADER_ACK cloneFrom) {
+        result = cloneFrom;
+        resultIsReadOnly = true;
+      }
+      
+      private bool resultIsReadOnly;
+      private P_CHARACTER_CHANGE_LEADER_ACK result;
+      
+      private P_CHARACTER_CHANGE_LEADER_ACK PrepareBuilder() {
+        if (resultIsReadOnly) {
+          P_CHARACTER_CHANGE_LEADER_ACK original = result;
+          result = new P_CHARACTER_CHANGE_LEADER_ACK();
+          resultIsReadOnly = false;
+          MergeFrom(original);
+        }
+        return result;
+      }
+      
+      public override bool IsInitialized {
+        get { return result.IsInitialized; }
+      }
+      
+      protected override P_CHARACTER_CHANGE_LEADER_ACK MessageBeingBuilt {
+        get { return PrepareBuilder(); }
+      }
+      
+      public override Builder Clear() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+        return this;
+      }
+      
+      public override Builder Clone() {
+        if (resultIsReadOnly) {
+          return new Builder(result);
+        } else {
+          return new Builder().MergeFrom(result);
+        }
+      }
+      
+      public override P_CHARACTER_CHANGE_LEADER_ACK DefaultInstanceForType {
+        get { return global::AC.P_CHARACTER_CHANGE_LEADER_ACK.DefaultInstance; }
+      }
+      
+      public override P_CHARACTER_CHANGE_LEADER_ACK BuildPartial() {
+        if (resultIsReadOnly) {
+          return result;
+        }
+        resultIsReadOnly = true;
+        return result.MakeReadOnly();
+      }
+      
+      public override Builder MergeFrom(pb::IMessageLite other) {
+        if (other is P_CHARACTER_CHANGE_LEADER_ACK) {
+          return MergeFrom((P_CHARACTER_CHANGE_LEADER_ACK) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+      
+      public override Builder MergeFrom(P_CHARACTER_CHANGE_LEADER_ACK other) {
+        if (other == global::AC.P_CHARACTER_CHANGE_LEADER_ACK.DefaultInstance) return this;
+        PrepareBuilder();
+        if (other.HasResult) {
+          Result = other.Result;
+        }
+        if (other.HasCharSerial) {
+          CharSerial = other.CharSerial;
+        }
+        return this;
+      }
+      
+      public override Builder MergeFrom(pb::ICodedInputStream input) {
+        return MergeFrom(input, pb::ExtensionRegistry.Empty);
+      }
+      
+      public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+        PrepareBuilder();
+        uint tag;
+        string field_name;
+        while (input.ReadTag(out tag, out field_name)) {
+          if(tag == 0 && field_name != null) {
+            int field_ordinal = global::System.Array.BinarySearch(_pCHARACTERCHANGELEADERACKFieldNames, field_name, global::System.StringComparer.Ordinal);
+            if(field_ordinal >= 0)
+              tag = _pCHARACTERCHANGELEADERACKFieldTags[field_ordinal];
+            else {
+              ParseUnknownField(input, extensionRegistry, tag, field_name);
+              continue;
+            }
+          }
+          switch (tag) {
+            case 0: {
+              throw pb::InvalidProtocolBufferException.InvalidTag();
+            }
+            default: {
+              if (pb::WireFormat.IsEndGroupTag(tag)) {
+                return this;
+              }
+              ParseUnknownField(input, extensionRegistry, tag, field_name);
+              break;
+            }
+            case 8: {
+              object unknown;
+              if(input.ReadEnum(ref result.result_, out unknown)) {
+                result.hasResult = true;
+              } else if(unknown is int) {
+              }
+              break;
+            }
+            case 16: {
+              result.hasCharSerial = input.ReadUInt64(ref result.charSerial_);
+              break;
+            }
+          }
+        }
+        return this;
+      }
+      
+      
+      public bool HasResult {
+        get { return result.hasResult; }
+      }
+      public global::AC.P_CHARACTER_CHANGE_LEADER_ACK.Types.EResultCode Result {
+        get { return result.Result; }
+        set { SetResult(value); }
+      }
+      public Builder SetResult(global::AC.P_CHARACTER_CHANGE_LEADER_ACK.Types.EResultCode value) {
+        PrepareBuilder();
+        result.hasResult = true;
+        result.result_ = value;
+        return this;
+      }
+      public Builder ClearResult() {
+        PrepareBuilder();
+        result.hasResult = false;
+        result.result_ = global::AC.P_CHARACTER_CHANGE_LEADER_ACK.Types.EResultCode.RC_SUCCESS;
+        return this;
+      }
+      
+      public bool HasCharSerial {
+        get { return result.hasCharSerial; }
+      }
+      [global::System.CLSCompliant(false)]
+      public ulong CharSerial {
+        get { return result.CharSerial; }
+        set { SetCharSerial(value); }
+      }
+      [global::System.CLSCompliant(false)]
+      public Builder SetCharSerial(ulong value) {
+        PrepareBuilder();
+        result.hasCharSerial = true;
+        result.charSerial_ = value;
+        return this;
+      }
+      public Builder ClearCharSerial() {
+        PrepareBuilder();
+        result.hasCharSerial = false;
+        result.charSerial_ = 0UL;
+        return this;
+      }
+      
+    }
+    static P_CHARACTER_CHANGE_LEADER_ACK() {
+      object.ReferenceEquals(global::AC.Protocol.Descriptor, null);
+    }
+  }
+  
+}
+
+#endregion Designer generated code

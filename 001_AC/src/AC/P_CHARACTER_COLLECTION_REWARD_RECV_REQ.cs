@@ -1,0 +1,332 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::Google.ProtocolBuffers;
+using pbc = global::Google.ProtocolBuffers.Collections;
+using scg = global::System.Collections.Generic;
+namespace AC {
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public sealed class P_CHARACTER_COLLECTION_REWARD_RECV_REQ : pb::GeneratedMessageLite<P_CHARACTER_COLLECTION_REWARD_RECV_REQ, P_CHARACTER_COLLECTION_REWARD_RECV_REQ.Builder> {
+    private P_CHARACTER_COLLECTION_REWARD_RECV_REQ() {}
+    private static readonly P_CHARACTER_COLLECTION_REWARD_RECV_REQ defaultInstance = new P_CHARACTER_COLLECTION_REWARD_RECV_REQ().MakeReadOnly();
+    private static readonly string[] _pCHARACTERCOLLECTIONREWARDRECVREQFieldNames = new string[] { "Guid", "Id" };
+    private static readonly uint[] _pCHARACTERCOLLECTIONREWARDRECVREQFieldTags = new uint[] { 8, 16 };
+    public static P_CHARACTER_COLLECTION_REWARD_RECV_REQ DefaultInstance {
+      get { return defaultInstance; }
+    }
+    
+    public override P_CHARACTER_COLLECTION_REWARD_RECV_REQ DefaultInstanceForType {
+      get { return DefaultInstance; }
+    }
+    
+    protected override P_CHARACTER_COLLECTION_REWARD_RECV_REQ ThisMessage {
+      get { return this; }
+    }
+    
+    public const int GuidFieldNumber = 1;
+    private bool hasGuid;
+    private uint guid_;
+    public bool HasGuid {
+      get { return hasGuid; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint Guid {
+      get { return guid_; }
+    }
+    
+    public const int IdFieldNumber = 2;
+    private bool hasId;
+    private uint id_;
+    public bool HasId {
+      get { return hasId; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint Id {
+      get { return id_; }
+    }
+    
+    public override bool IsInitialized {
+      get {
+        if (!hasGuid) return false;
+        if (!hasId) return false;
+        return true;
+      }
+    }
+    
+    public override void WriteTo(pb::ICodedOutputStream output) {
+      CalcSerializedSize();
+      string[] field_names = _pCHARACTERCOLLECTIONREWARDRECVREQFieldNames;
+      if (hasGuid) {
+        output.WriteUInt32(1, field_names[0], Guid);
+      }
+      if (hasId) {
+        output.WriteUInt32(2, field_names[1], Id);
+      }
+    }
+    
+    private int memoizedSerializedSize = -1;
+    public override int SerializedSize {
+      get {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        return CalcSerializedSize();
+      }
+    }
+    
+    private int CalcSerializedSize() {
+      int size = memoizedSerializedSize;
+      if (size != -1) return size;
+    
+      size = 0;
+      if (hasGuid) {
+        size += pb::CodedOutputStream.ComputeUInt32Size(1, Guid);
+      }
+      if (hasId) {
+        size += pb::CodedOutputStream.ComputeUInt32Size(2, Id);
+      }
+      memoizedSerializedSize = size;
+      return size;
+    }
+    
+    public override int GetHashCode() {
+      int hash = GetType().GetHashCode();
+      if (hasGuid) hash ^= guid_.GetHashCode();
+      if (hasId) hash ^= id_.GetHashCode();
+      return hash;
+    }
+    
+    public override bool Equals(object obj) {
+      P_CHARACTER_COLLECTION_REWARD_RECV_REQ other = obj as P_CHARACTER_COLLECTION_REWARD_RECV_REQ;
+      if (other == null) return false;
+      if (hasGuid != other.hasGuid || (hasGuid && !guid_.Equals(other.guid_))) return false;
+      if (hasId != other.hasId || (hasId && !id_.Equals(other.id_))) return false;
+      return true;
+    }
+    
+    public override void PrintTo(global::System.IO.TextWriter writer) {
+      PrintField("Guid", hasGuid, guid_, writer);
+      PrintField("Id", hasId, id_, writer);
+    }
+    
+    #region MessageLite methods fixed up for Builder
+    public static P_CHARACTER_COLLECTION_REWARD_RECV_REQ ParseFrom(pb::ByteString data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static P_CHARACTER_COLLECTION_REWARD_RECV_REQ ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static P_CHARACTER_COLLECTION_REWARD_RECV_REQ ParseFrom(byte[] data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static P_CHARACTER_COLLECTION_REWARD_RECV_REQ ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static P_CHARACTER_COLLECTION_REWARD_RECV_REQ ParseFrom(global::System.IO.Stream input) {
+      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+    }
+    public static P_CHARACTER_COLLECTION_REWARD_RECV_REQ ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+    }
+    public static P_CHARACTER_COLLECTION_REWARD_RECV_REQ ParseDelimitedFrom(global::System.IO.Stream input) {
+      return ((Builder) CreateBuilder().MergeDelimitedFrom(input)).BuildParsed();
+    }
+    public static P_CHARACTER_COLLECTION_REWARD_RECV_REQ ParseDelimitedFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeDelimitedFrom(input, extensionRegistry)).BuildParsed();
+    }
+    public static P_CHARACTER_COLLECTION_REWARD_RECV_REQ ParseFrom(pb::ICodedInputStream input) {
+      return CreateBuilder().MergeFrom(input).BuildParsed();
+    }
+    public static P_CHARACTER_COLLECTION_REWARD_RECV_REQ ParseFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+      return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
+    }
+    private P_CHARACTER_COLLECTION_REWARD_RECV_REQ MakeReadOnly() {
+      return this;
+    }
+    
+    public static Builder CreateBuilder() { return new Builder(); }
+    public override Builder ToBuilder() { return CreateBuilder(this); }
+    public override Builder CreateBuilderForType() { return new Builder(); }
+    public static Builder CreateBuilder(P_CHARACTER_COLLECTION_REWARD_RECV_REQ prototype) {
+      return new Builder(prototype);
+    }
+    #endregion
+    
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class Builder : pb::GeneratedBuilderLite<P_CHARACTER_COLLECTION_REWARD_RECV_REQ, Builder> {
+      protected override Builder ThisBuilder {
+        get { return this; }
+      }
+      public Builder() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+      }
+      internal Builder(P_CHARACTER_COLLECTION_REWARD_RECV_REQ cloneFrom) {
+        result = cloneFrom;
+        resultIsReadOnly = true;
+      }
+      
+      private bool resultIsReadOnly;
+      private P_CHARACTER_COLLECTION_REWARD_RECV_REQ result;
+      
+      private P_CHARACTER_COLLECTION_REWARD_RECV_REQ PrepareBuilder() {
+        if (resultIsReadOnly) {
+          P_CHARACTER_COLLECTION_REWARD_RECV_REQ original = result;
+          result = new P_CHARACTER_COLLECTION_REWARD_RECV_REQ();
+          resultIsReadOnly = false;
+          MergeFrom(original);
+        }
+        return result;
+      }
+      
+      public override bool IsInitialized {
+        get { return result.IsInitialized; }
+      }
+      
+      protected override P_CHARACTER_COLLECTION_REWARD_RECV_REQ MessageBeingBuilt {
+        get { return PrepareBuilder(); }
+      }
+      
+      public override Builder Clear() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+        return this;
+      }
+      
+      public override Builder Clone() {
+        if (resultIsReadOnly) {
+          return new Builder(result);
+        } else {
+          return new Builder().MergeFrom(result);
+        }
+      }
+      
+      public override P_CHARACTER_COLLECTION_REWARD_RECV_REQ DefaultInstanceForType {
+        get { return global::AC.P_CHARACTER_COLLECTION_REWARD_RECV_REQ.DefaultInstance; }
+      }
+      
+      public override P_CHARACTER_COLLECTION_REWARD_RECV_REQ BuildPartial() {
+        if (resultIsReadOnly) {
+          return result;
+        }
+        resultIsReadOnly = true;
+        return result.MakeReadOnly();
+      }
+      
+      public override Builder MergeFrom(pb::IMessageLite other) {
+        if (other is P_CHARACTER_COLLECTION_REWARD_RECV_REQ) {
+          return MergeFrom((P_CHARACTER_COLLECTION_REWARD_RECV_REQ) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+      
+      public override Builder MergeFrom(P_CHARACTER_COLLECTION_REWARD_RECV_REQ other) {
+        if (other == global::AC.P_CHARACTER_COLLECTION_REWARD_RECV_REQ.DefaultInstance) return this;
+        PrepareBuilder();
+        if (other.HasGuid) {
+          Guid = other.Guid;
+        }
+        if (other.HasId) {
+          Id = other.Id;
+        }
+        return this;
+      }
+      
+      public override Builder MergeFrom(pb::ICodedInputStream input) {
+        return MergeFrom(input, pb::ExtensionRegistry.Empty);
+      }
+      
+      public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+        PrepareBuilder();
+        uint tag;
+        string field_name;
+        while (input.ReadTag(out tag, out field_name)) {
+          if(tag == 0 && field_name != null) {
+            int field_ordinal = global::System.Array.BinarySearch(_pCHARACTERCOLLECTIONREWARDRECVREQFieldNames, field_name, global::System.StringComparer.Ordinal);
+            if(field_ordinal >= 0)
+              tag = _pCHARACTERCOLLECTIONREWARDRECVREQFieldTags[field_ordinal];
+            else {
+              ParseUnknownField(input, extensionRegistry, tag, field_name);
+              continue;
+            }
+          }
+          switch (tag) {
+            case 0: {
+              throw pb::InvalidProtocolBufferException.InvalidTag();
+            }
+            default: {
+              if (pb::WireFormat.IsEndGroupTag(tag)) {
+                return this;
+              }
+              ParseUnknownField(input, extensionRegistry, tag, field_name);
+              break;
+            }
+            case 8: {
+              result.hasGuid = input.ReadUInt32(ref result.guid_);
+              break;
+            }
+            case 16: {
+              result.hasId = input.ReadUInt32(ref result.id_);
+              break;
+            }
+          }
+        }
+        return this;
+      }
+      
+      
+      public bool HasGuid {
+        get { return result.hasGuid; }
+      }
+      [global::System.CLSCompliant(false)]
+      public uint Guid {
+        get { return result.Guid; }
+        set { SetGuid(value); }
+      }
+      [global::System.CLSCompliant(false)]
+      public Builder SetGuid(uint value) {
+        PrepareBuilder();
+        result.hasGuid = true;
+        result.guid_ = value;
+        return this;
+      }
+      public Builder ClearGuid() {
+        PrepareBuilder();
+        result.hasGuid = false;
+        result.guid_ = 0;
+        return this;
+      }
+      
+      public bool HasId {
+        get { return result.hasId; }
+      }
+      [global::System.CLSCompliant(false)]
+      public uint Id {
+        get { return result.Id; }
+        set { SetId(value); }
+      }
+      [global::System.CLSCompliant(false)]
+      public Builder SetId(uint value) {
+        PrepareBuilder();
+        result.hasId = true;
+        result.id_ = value;
+        return this;
+      }
+      public Builder ClearId() {
+        PrepareBuilder();
+        result.hasId = false;
+        result.id_ = 0;
+        return this;
+      }
+      
+    }
+    static P_CHARACTER_COLLECTION_REWARD_RECV_REQ() {
+      object.ReferenceEquals(global::AC.Protocol.Descriptor, null);
+    }
+  }
+  
+}
+
+#endregion Designer generated code

@@ -1,0 +1,332 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::Google.ProtocolBuffers;
+using pbc = global::Google.ProtocolBuffers.Collections;
+using scg = global::System.Collections.Generic;
+namespace AC {
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public sealed class P_DECK_CHANGE_CURRENT_REQ : pb::GeneratedMessageLite<P_DECK_CHANGE_CURRENT_REQ, P_DECK_CHANGE_CURRENT_REQ.Builder> {
+    private P_DECK_CHANGE_CURRENT_REQ() {}
+    private static readonly P_DECK_CHANGE_CURRENT_REQ defaultInstance = new P_DECK_CHANGE_CURRENT_REQ().MakeReadOnly();
+    private static readonly string[] _pDECKCHANGECURRENTREQFieldNames = new string[] { "CurrentDeckId", "Guid" };
+    private static readonly uint[] _pDECKCHANGECURRENTREQFieldTags = new uint[] { 16, 8 };
+    public static P_DECK_CHANGE_CURRENT_REQ DefaultInstance {
+      get { return defaultInstance; }
+    }
+    
+    public override P_DECK_CHANGE_CURRENT_REQ DefaultInstanceForType {
+      get { return DefaultInstance; }
+    }
+    
+    protected override P_DECK_CHANGE_CURRENT_REQ ThisMessage {
+      get { return this; }
+    }
+    
+    public const int GuidFieldNumber = 1;
+    private bool hasGuid;
+    private uint guid_;
+    public bool HasGuid {
+      get { return hasGuid; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint Guid {
+      get { return guid_; }
+    }
+    
+    public const int CurrentDeckIdFieldNumber = 2;
+    private bool hasCurrentDeckId;
+    private uint currentDeckId_;
+    public bool HasCurrentDeckId {
+      get { return hasCurrentDeckId; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint CurrentDeckId {
+      get { return currentDeckId_; }
+    }
+    
+    public override bool IsInitialized {
+      get {
+        if (!hasGuid) return false;
+        if (!hasCurrentDeckId) return false;
+        return true;
+      }
+    }
+    
+    public override void WriteTo(pb::ICodedOutputStream output) {
+      CalcSerializedSize();
+      string[] field_names = _pDECKCHANGECURRENTREQFieldNames;
+      if (hasGuid) {
+        output.WriteUInt32(1, field_names[1], Guid);
+      }
+      if (hasCurrentDeckId) {
+        output.WriteUInt32(2, field_names[0], CurrentDeckId);
+      }
+    }
+    
+    private int memoizedSerializedSize = -1;
+    public override int SerializedSize {
+      get {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        return CalcSerializedSize();
+      }
+    }
+    
+    private int CalcSerializedSize() {
+      int size = memoizedSerializedSize;
+      if (size != -1) return size;
+    
+      size = 0;
+      if (hasGuid) {
+        size += pb::CodedOutputStream.ComputeUInt32Size(1, Guid);
+      }
+      if (hasCurrentDeckId) {
+        size += pb::CodedOutputStream.ComputeUInt32Size(2, CurrentDeckId);
+      }
+      memoizedSerializedSize = size;
+      return size;
+    }
+    
+    public override int GetHashCode() {
+      int hash = GetType().GetHashCode();
+      if (hasGuid) hash ^= guid_.GetHashCode();
+      if (hasCurrentDeckId) hash ^= currentDeckId_.GetHashCode();
+      return hash;
+    }
+    
+    public override bool Equals(object obj) {
+      P_DECK_CHANGE_CURRENT_REQ other = obj as P_DECK_CHANGE_CURRENT_REQ;
+      if (other == null) return false;
+      if (hasGuid != other.hasGuid || (hasGuid && !guid_.Equals(other.guid_))) return false;
+      if (hasCurrentDeckId != other.hasCurrentDeckId || (hasCurrentDeckId && !currentDeckId_.Equals(other.currentDeckId_))) return false;
+      return true;
+    }
+    
+    public override void PrintTo(global::System.IO.TextWriter writer) {
+      PrintField("Guid", hasGuid, guid_, writer);
+      PrintField("CurrentDeckId", hasCurrentDeckId, currentDeckId_, writer);
+    }
+    
+    #region MessageLite methods fixed up for Builder
+    public static P_DECK_CHANGE_CURRENT_REQ ParseFrom(pb::ByteString data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static P_DECK_CHANGE_CURRENT_REQ ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static P_DECK_CHANGE_CURRENT_REQ ParseFrom(byte[] data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static P_DECK_CHANGE_CURRENT_REQ ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static P_DECK_CHANGE_CURRENT_REQ ParseFrom(global::System.IO.Stream input) {
+      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+    }
+    public static P_DECK_CHANGE_CURRENT_REQ ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+    }
+    public static P_DECK_CHANGE_CURRENT_REQ ParseDelimitedFrom(global::System.IO.Stream input) {
+      return ((Builder) CreateBuilder().MergeDelimitedFrom(input)).BuildParsed();
+    }
+    public static P_DECK_CHANGE_CURRENT_REQ ParseDelimitedFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeDelimitedFrom(input, extensionRegistry)).BuildParsed();
+    }
+    public static P_DECK_CHANGE_CURRENT_REQ ParseFrom(pb::ICodedInputStream input) {
+      return CreateBuilder().MergeFrom(input).BuildParsed();
+    }
+    public static P_DECK_CHANGE_CURRENT_REQ ParseFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+      return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
+    }
+    private P_DECK_CHANGE_CURRENT_REQ MakeReadOnly() {
+      return this;
+    }
+    
+    public static Builder CreateBuilder() { return new Builder(); }
+    public override Builder ToBuilder() { return CreateBuilder(this); }
+    public override Builder CreateBuilderForType() { return new Builder(); }
+    public static Builder CreateBuilder(P_DECK_CHANGE_CURRENT_REQ prototype) {
+      return new Builder(prototype);
+    }
+    #endregion
+    
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class Builder : pb::GeneratedBuilderLite<P_DECK_CHANGE_CURRENT_REQ, Builder> {
+      protected override Builder ThisBuilder {
+        get { return this; }
+      }
+      public Builder() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+      }
+      internal Builder(P_DECK_CHANGE_CURRENT_REQ cloneFrom) {
+        result = cloneFrom;
+        resultIsReadOnly = true;
+      }
+      
+      private bool resultIsReadOnly;
+      private P_DECK_CHANGE_CURRENT_REQ result;
+      
+      private P_DECK_CHANGE_CURRENT_REQ PrepareBuilder() {
+        if (resultIsReadOnly) {
+          P_DECK_CHANGE_CURRENT_REQ original = result;
+          result = new P_DECK_CHANGE_CURRENT_REQ();
+          resultIsReadOnly = false;
+          MergeFrom(original);
+        }
+        return result;
+      }
+      
+      public override bool IsInitialized {
+        get { return result.IsInitialized; }
+      }
+      
+      protected override P_DECK_CHANGE_CURRENT_REQ MessageBeingBuilt {
+        get { return PrepareBuilder(); }
+      }
+      
+      public override Builder Clear() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+        return this;
+      }
+      
+      public override Builder Clone() {
+        if (resultIsReadOnly) {
+          return new Builder(result);
+        } else {
+          return new Builder().MergeFrom(result);
+        }
+      }
+      
+      public override P_DECK_CHANGE_CURRENT_REQ DefaultInstanceForType {
+        get { return global::AC.P_DECK_CHANGE_CURRENT_REQ.DefaultInstance; }
+      }
+      
+      public override P_DECK_CHANGE_CURRENT_REQ BuildPartial() {
+        if (resultIsReadOnly) {
+          return result;
+        }
+        resultIsReadOnly = true;
+        return result.MakeReadOnly();
+      }
+      
+      public override Builder MergeFrom(pb::IMessageLite other) {
+        if (other is P_DECK_CHANGE_CURRENT_REQ) {
+          return MergeFrom((P_DECK_CHANGE_CURRENT_REQ) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+      
+      public override Builder MergeFrom(P_DECK_CHANGE_CURRENT_REQ other) {
+        if (other == global::AC.P_DECK_CHANGE_CURRENT_REQ.DefaultInstance) return this;
+        PrepareBuilder();
+        if (other.HasGuid) {
+          Guid = other.Guid;
+        }
+        if (other.HasCurrentDeckId) {
+          CurrentDeckId = other.CurrentDeckId;
+        }
+        return this;
+      }
+      
+      public override Builder MergeFrom(pb::ICodedInputStream input) {
+        return MergeFrom(input, pb::ExtensionRegistry.Empty);
+      }
+      
+      public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+        PrepareBuilder();
+        uint tag;
+        string field_name;
+        while (input.ReadTag(out tag, out field_name)) {
+          if(tag == 0 && field_name != null) {
+            int field_ordinal = global::System.Array.BinarySearch(_pDECKCHANGECURRENTREQFieldNames, field_name, global::System.StringComparer.Ordinal);
+            if(field_ordinal >= 0)
+              tag = _pDECKCHANGECURRENTREQFieldTags[field_ordinal];
+            else {
+              ParseUnknownField(input, extensionRegistry, tag, field_name);
+              continue;
+            }
+          }
+          switch (tag) {
+            case 0: {
+              throw pb::InvalidProtocolBufferException.InvalidTag();
+            }
+            default: {
+              if (pb::WireFormat.IsEndGroupTag(tag)) {
+                return this;
+              }
+              ParseUnknownField(input, extensionRegistry, tag, field_name);
+              break;
+            }
+            case 8: {
+              result.hasGuid = input.ReadUInt32(ref result.guid_);
+              break;
+            }
+            case 16: {
+              result.hasCurrentDeckId = input.ReadUInt32(ref result.currentDeckId_);
+              break;
+            }
+          }
+        }
+        return this;
+      }
+      
+      
+      public bool HasGuid {
+        get { return result.hasGuid; }
+      }
+      [global::System.CLSCompliant(false)]
+      public uint Guid {
+        get { return result.Guid; }
+        set { SetGuid(value); }
+      }
+      [global::System.CLSCompliant(false)]
+      public Builder SetGuid(uint value) {
+        PrepareBuilder();
+        result.hasGuid = true;
+        result.guid_ = value;
+        return this;
+      }
+      public Builder ClearGuid() {
+        PrepareBuilder();
+        result.hasGuid = false;
+        result.guid_ = 0;
+        return this;
+      }
+      
+      public bool HasCurrentDeckId {
+        get { return result.hasCurrentDeckId; }
+      }
+      [global::System.CLSCompliant(false)]
+      public uint CurrentDeckId {
+        get { return result.CurrentDeckId; }
+        set { SetCurrentDeckId(value); }
+      }
+      [global::System.CLSCompliant(false)]
+      public Builder SetCurrentDeckId(uint value) {
+        PrepareBuilder();
+        result.hasCurrentDeckId = true;
+        result.currentDeckId_ = value;
+        return this;
+      }
+      public Builder ClearCurrentDeckId() {
+        PrepareBuilder();
+        result.hasCurrentDeckId = false;
+        result.currentDeckId_ = 0;
+        return this;
+      }
+      
+    }
+    static P_DECK_CHANGE_CURRENT_REQ() {
+      object.ReferenceEquals(global::AC.Protocol.Descriptor, null);
+    }
+  }
+  
+}
+
+#endregion Designer generated code
