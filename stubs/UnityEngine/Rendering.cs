@@ -66,13 +66,11 @@ namespace UnityEngine
 		public Material material
 		{
 			get { return m_Materials.Length > 0 ? m_Materials[0] : null; }
-			set { m_Materials = new[] { value }; }
 		}
 
 		public Material[] materials
 		{
 			get { return (Material[])m_Materials.Clone(); }
-			set { m_Materials = value == null ? new Material[0] : (Material[])value.Clone(); }
 		}
 	}
 
@@ -125,7 +123,6 @@ namespace UnityEngine
 		public void SetColor(string propertyName, Color color) { m_Values[propertyName] = color; }
 		public Color GetColor(string propertyName) { return Get(propertyName, Color.white); }
 		public void SetFloat(string propertyName, float value) { m_Values[propertyName] = value; }
-		public float GetFloat(string propertyName) { return Get(propertyName, 0f); }
 	}
 
 	public enum TextureFormat

@@ -23,7 +23,6 @@ namespace UnityEngine
 
 		public WWW(string url, byte[] postData)
 		{
-			this.url = url;
 			Uri uri;
 			if (!Uri.TryCreate(url, UriKind.Absolute, out uri))
 				Complete(null, "Malformed URL: " + url);
@@ -39,8 +38,6 @@ namespace UnityEngine
 		{
 			return new WWW(url);
 		}
-
-		public string url { get; private set; }
 
 		public bool isDone
 		{
@@ -78,7 +75,7 @@ namespace UnityEngine
 				lock (m_Lock)
 				{
 					if (m_AssetBundle == null && m_IsDone && m_Error == null)
-						m_AssetBundle = new AssetBundle { name = Path.GetFileName(url) };
+						m_AssetBundle = new AssetBundle();
 					return m_AssetBundle;
 				}
 			}
