@@ -27,7 +27,8 @@ public partial class GamePeerListener : UnityPeerListener
 
     /// <summary>
     /// The account arrives whole: the owned lists are cleared before they are filled, so a login after
-    /// a reconnect leaves no doubles. Decks go in before SetInfo, whose team number is clamped to them.
+    /// a reconnect leaves no doubles. Decks go in after SetInfo has set the current team, so adding
+    /// that deck creates its team (the champion the lobby shows).
     /// </summary>
     public void ResponseAccountLogin(Packet packet)
     {
@@ -63,11 +64,6 @@ public partial class GamePeerListener : UnityPeerListener
         MonoSingleton<AchievementManager>.Instance.ClearMyAchievement();
         MonoSingleton<AchievementManager>.Instance.AddAchievements(ack.AchievementListList);
 
-        TeamManager teamManager = actorManager.TeamManager;
-        teamManager.ClearMyDeck();
-        for (int i = 0; i < ack.DeckListCount; ++i)
-            teamManager.AddDeck(ack.DeckListList[i]);
-
         MonoSingleton<BuffManager>.Instance.ClearMyBuff();
         for (int i = 0; i < ack.BuffListCount; ++i)
             MonoSingleton<BuffManager>.Instance.AddBuff(ack.BuffListList[i]);
@@ -95,6 +91,11 @@ public partial class GamePeerListener : UnityPeerListener
         GuildManager guildManager = MonoSingleton<GuildManager>.Instance;
         guildManager.SetGuildGuid(ack.GuildGuid);
         guildManager.SetGuildSkillLevel(ack.GoldGuildSkLv, ack.ExpGuildSkLv, ack.BpGuildSkLv, ack.AtkGuildSkLv, ack.HpGuildSkLv, ack.DefGuildSkLv);
+
+        TeamManager teamManager = actorManager.TeamManager;
+        teamManager.ClearMyDeck();
+        for (int i = 0; i < ack.DeckListCount; ++i)
+            teamManager.AddDeck(ack.DeckListList[i]);
 
         if (MonoSingleton<GameManager>.Instance.TutorialManager != null)
             MonoSingleton<GameManager>.Instance.TutorialManager.SetCompleteSteps(ack.Tutorial);
