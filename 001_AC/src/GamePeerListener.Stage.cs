@@ -184,15 +184,17 @@ public partial class GamePeerListener : UnityPeerListener
             MonoSingleton<TitleManager>.Instance.ReceiveReward(ack.RewardTitle);
 
         if (ack.HasStageReward1)
-        {
             accountManager.ReceiveReward(ack.StageReward1);
-            MonoSingleton<UIManager>.Instance.SingleRewardWindow.ResponseReward(ack.StageReward1);
-        }
 
-        MonoSingleton<UIManager>.Instance.StageRewardWindow.SetInfo(ack.ChampSerial, ack.Minimon1Serial, ack.Minimon2Serial, ack.Minimon3Serial, (int)ack.StageId,
-            ack.GainGold, ack.PeriodItemBonusGold, ack.GuildBonusGold, ack.EventBonusGold, ack.GainTicket, ack.GainCube, ack.GainPCube,
-            ack.GainExp, ack.PeriodItemBonusExp, ack.GuildBonusExp, ack.EventBonusExp, ack.ClearTime, ack.GainAccountExp,
-            ack.StageReward1, ack.StageReward2, ack.StageReward3, ack.AnniversaryDropItemCount, ack.RewardTitle, ack.SpiritId, ack.SpiritCount);
+        // A repeat run shows the single reward window, any other run the three cards.
+        UIManager uiManager = MonoSingleton<UIManager>.Instance;
+        if (uiManager.SingleRewardWindow != null)
+            uiManager.SingleRewardWindow.ResponseReward(ack.StageReward1);
+        if (uiManager.StageRewardWindow != null)
+            uiManager.StageRewardWindow.SetInfo(ack.ChampSerial, ack.Minimon1Serial, ack.Minimon2Serial, ack.Minimon3Serial, (int)ack.StageId,
+                ack.GainGold, ack.PeriodItemBonusGold, ack.GuildBonusGold, ack.EventBonusGold, ack.GainTicket, ack.GainCube, ack.GainPCube,
+                ack.GainExp, ack.PeriodItemBonusExp, ack.GuildBonusExp, ack.EventBonusExp, ack.ClearTime, ack.GainAccountExp,
+                ack.StageReward1, ack.StageReward2, ack.StageReward3, ack.AnniversaryDropItemCount, ack.RewardTitle, ack.SpiritId, ack.SpiritCount);
     }
 
     // 두번째 보상 선택: the second card (reward 2 of the end reply) is bought.
