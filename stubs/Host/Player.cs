@@ -1,0 +1,132 @@
+// Stand-in for the Unity player's part (the program that hosts the game; Unity is not rebuilt): what the player
+// does for this code and no more. It points the engine stand-in at the data folders and the settings, says what
+// each scene name holds (the scene managers and bootstrap objects the code names; windows and art live in scene
+// and prefab assets, which are not written), loads the first scene and runs frames, printing what happened.
+//   mono Host.exe [frames [persistentDataPath]]      frames 0: until the program quits
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using Mono.Data.Sqlite;
+using UnityEngine;
+
+namespace Host
+{
+	public static class Player
+	{
+		/// <summary>The build's first scene: the bootstrap object that sizes the screen and loads "Intro".</summary>
+		public const string FirstScene = "Bootstrap";
+
+		/// <summary>001_AC/Data of this checkout (Application.dataPath).</summary>
+		public static readonly string DataPath = typeof(Player).Assembly.GetCustomAttributes<AssemblyMetadataAttribute>()
+			.First(a => a.Key == "DataPath").Value;
+
+		/// <summary>The stage tables and the column of each that names a stage's scene (as the game reads them).</summary>
+		static readonly KeyValuePair<string, int>[] StageSceneColumns =
+		{
+			new KeyValuePair<string, int>("StageTable.bytes", (int)StageInfo.StageTableColumn.SceneID),
+			new KeyValuePair<string, int>("TowerStageTable.bytes", (int)InfinityWarStageInfo.Column.SceneName),
+			new KeyValuePair<string, int>("WorldBossTable.bytes", (int)WorldBossStageInfo.Column.SceneName),
+			new KeyValuePair<string, int>("ArenaTable.bytes", (int)ArenaStageInfo.Column.SceneName),
+			new KeyValuePair<string, int>("DTWStageTable.bytes", (int)WeekStageInfo.Column.SceneID),
+			new KeyValuePair<string, int>("GuildRaidTable.bytes", (int)GuildRaidStageInfo.Column.SceneName),
+			new KeyValuePair<string, int>("EnvoysBookStageTable.bytes", (int)StoryStageInfo.StoryStageTableColumn.SceneID),
+		};
+
+		/// <summary>
+		/// What the player sets before the first scene: the folders (data, streaming assets, persistentDataPath),
+		/// the settings (patch server AC_CDN_URL at the data folder, the SDK's device folder and data version)
+		/// and the scenes of the build.
+		/// </summary>
+		public static void Setup(string persistentDataPath)
+		{
+			Directory.CreateDirectory(persistentDataPath);
+			EngineHost.DataPath = DataPath;
+			EngineHost.StreamingAssetsPath = Path.Combine(DataPath, "StreamingAssets");
+			EngineHost.PersistentDataPath = persistentDataPath;
+			Environment.SetEnvironmentVariable("AC_CDN_URL", new Uri(DataPath + "/").AbsoluteUri);
+			Environment.SetEnvironmentVariable("SELTARIA_DATA_DIR", persistentDataPath);
+			Environment.SetEnvironmentVariable("SELTARIA_DATA_VERSION", "local");
+
+			foreach (string stage in StageSceneNames())
+			{
+				Register<InGameSceneManager>(stage);
+			}
+			Register<ResolutionRefresh>(FirstScene);
+			Register<IntroSceneManager>("Intro");
+			Register<LoginSceneManager>("Login");
+			Register<ClearSceneManager>("Clear");
+			Register<LoadingSceneManager>("Loading");
+			Register<LobbySceneManager>("Lobby");
+			Register<CharacterSelectSceneManager>("VMAP_401");
+			Register<CutSceneSceneManager>("Intro_CutScene");
+		}
+
+		/// <summary>Setup, then the first scene.</summary>
+		public static void Start(string persistentDataPath)
+		{
+			Setup(persistentDataPath);
+			EngineHost.LoadFirstScene(FirstScene);
+		}
+
+		static void Register<T>(string scene) where T : MonoBehaviour
+		{
+			EngineHost.RegisterScene(scene, () =>
+			{
+				Console.WriteLine("[host] scene {0}: {1}", scene, typeof(T).Name);
+				GameObject go = new GameObject(typeof(T).Name);
+				// A scene manager plays the scene's music from an AudioSource on its own object.
+				if (typeof(BaseSceneManager).IsAssignableFrom(typeof(T)))
+				{
+					go.AddComponent<AudioSource>();
+				}
+				go.AddComponent<T>();
+			});
+		}
+
+		static IEnumerable<string> StageSceneNames()
+		{
+			foreach (KeyValuePair<string, int> table in StageSceneColumns)
+			{
+				using (SqliteConnection connection = new SqliteConnection("URI=file:" + Path.Combine(DataPath, "AssetBundle/Table", table.Key)))
+				{
+					connection.Open();
+					SqliteCommand command = new SqliteCommand("select * from \"File\";", connection);
+					using (SqliteDataReader reader = command.ExecuteReader())
+					{
+						while (reader.Read())
+						{
+							// Cells are stored as the game's CypherManager.Crypt leaves them; Crypt gives them back.
+							yield return new string(reader.GetValue(table.Value).ToString().Select(c => (char)(c ^ 127)).ToArray());
+						}
+					}
+				}
+			}
+		}
+
+		public static int Main(string[] args)
+		{
+			int frames = args.Length > 0 ? int.Parse(args[0]) : 300;
+			string persistent = args.Length > 1 ? args[1] : Path.Combine(Path.GetTempPath(), "ac-player");
+			Start(persistent);
+			HashSet<string> managers = new HashSet<string>();
+			int frame = 0;
+			for (; (frames == 0 || frame < frames) && !EngineHost.QuitRequested; frame++)
+			{
+				EngineHost.Frame();
+				GameObject root = GameObject.Find(" Manager");
+				List<string> created = root == null ? new List<string>()
+					: root.transform.Cast<Transform>().Select(t => t.name).Where(managers.Add).ToList();
+				if (created.Count > 0)
+				{
+					Console.WriteLine("[host] frame {0}: {1} managers: {2}", frame, managers.Count, string.Join(", ", created));
+				}
+				Thread.Sleep((int)(EngineHost.FrameTime * 1000));
+			}
+			Console.WriteLine("[host] ran {0} frames; scene {1}{2}", frame, Application.loadedLevelName, EngineHost.QuitRequested ? "; quit" : "");
+			return 0;
+		}
+	}
+}
