@@ -172,7 +172,7 @@ public class LobbySceneManager : BaseSceneManager
 			yield return null;
 		}
 
-		if(MonoSingleton<NetworkManager>.Instance.HavePacketCoolInfo(AC.EPacketID.PID_FRIEND_LIST_REQ))
+		if(MonoSingleton<NetworkManager>.Instance.IsEndPacketCool(AC.EPacketID.PID_FRIEND_LIST_REQ))
 			MonoSingleton<FriendManager>.Instance.RequestFriendList();
 	}
 

@@ -63,8 +63,8 @@ public class StageWindow : BaseWindow
 	}
 
 	/// <summary>
-	/// Opens on the map. The story progress and pages are asked for; the replies (or, within the
-	/// request cooldown, the held data) refresh the window.
+	/// Opens on the map. The story progress and pages, and the stage records until they are answered,
+	/// are asked for; the replies (or, within the request cooldown, the held data) refresh the window.
 	/// </summary>
 	public override void Open()
 	{
@@ -73,6 +73,8 @@ public class StageWindow : BaseWindow
 		ChangeMode(Mode.DEFAULT);
 		MonoSingleton<NetworkManager>.Instance.RequestStoryModeLastStage();
 		MonoSingleton<NetworkManager>.Instance.RequestStoryModePageList();
+		if (!MonoSingleton<StageManager>.Instance.IsResponseStageBookInfo())
+			MonoSingleton<StageManager>.Instance.RequestStageBookInfo();
 	}
 
 	/// <summary>
