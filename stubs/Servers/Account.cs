@@ -20,6 +20,13 @@ namespace Servers
 		/// </summary>
 		public readonly Dictionary<string, IEnumerable> Lists = new Dictionary<string, IEnumerable>();
 
+		/// <summary>
+		/// The single fields other ACKs carry (gold gained, a price...), by name ("GainGold" sets P_SHOP_BUY_GOLD_ACK's
+		/// GainGold): every ACK to this account's connection with a field of that name and type carries the value, in
+		/// place of what the request gave. Empty by default.
+		/// </summary>
+		public readonly Dictionary<string, object> Fields = new Dictionary<string, object>();
+
 		public Account(uint guid)
 		{
 			Guid = guid;

@@ -87,6 +87,19 @@ namespace Servers
 			}
 		}
 
+		/// <summary>Sets the values kept under a field's name (as "GainGold") on the builder's field of that name and type.</summary>
+		public static void SetFields(IDictionary<string, object> fields, object builder)
+		{
+			foreach (KeyValuePair<string, object> field in fields)
+			{
+				MethodInfo set = builder.GetType().GetMethod("Set" + field.Key, new[] { field.Value.GetType() });
+				if (set != null)
+				{
+					Invoke(set, builder, field.Value);
+				}
+			}
+		}
+
 		/// <summary>Sets Result (where the ACK has one) to an EResultCode number; gives the code's name.</summary>
 		public static string SetResult(object builder, int result)
 		{

@@ -119,4 +119,40 @@ namespace Tests.Start
             Scene<LoadingSceneManager>().OnLoadCompleteUI(null);
         }
     }
+
+    /// <summary>A test class whose every test starts in the lobby, in a Session of its own.</summary>
+    public abstract class LobbyTest : IDisposable
+    {
+        protected readonly Session m_Session = new Session();
+
+        protected LobbyTest()
+        {
+            try
+            {
+                m_Session.Lobby();
+            }
+            catch
+            {
+                m_Session.Dispose();
+                throw;
+            }
+        }
+
+        public void Dispose()
+        {
+            m_Session.Dispose();
+        }
+
+        /// <summary>A list every ACK to the account carries under the repeated field's name ("MailList").</summary>
+        protected void Seed<T>(string list, params T[] messages)
+        {
+            m_Session.Account.Lists[list] = messages;
+        }
+
+        /// <summary>A value every ACK to the account carries in the field of that name and type ("GainGold").</summary>
+        protected void SeedField(string field, object value)
+        {
+            m_Session.Account.Fields[field] = value;
+        }
+    }
 }
