@@ -1,3 +1,5 @@
+using System;
+using Seltaria;
 using Tests.Start;
 using WelviVik;
 using Xunit;
@@ -7,7 +9,8 @@ namespace Tests.Jobs
     /// <summary>
     /// Shop, gacha and payments (ShopWindow's tabs), from the lobby: the request a shop tile's confirmation makes
     /// (ShopItemUI: PopupWindow's "Yes" calls the named method by SendMessage) goes to the stand-in server, whose
-    /// ACK reaches its manager.
+    /// ACK reaches its managers. The summon window that shows a draw (GachaWindow) is an absent prefab: the
+    /// draw is checked where it lands before the window opens.
     /// </summary>
     [Collection("Engine")]
     public class ShopJobsTest : LobbyTest
@@ -24,6 +27,82 @@ namespace Tests.Jobs
             NetworkManager.Instance.RequestBuyGold(1);                              // ShopItemUI.RequestBuyGold, shop 1
 
             Session.Until(() => AccountManager.Instance.Gold == gold + 105);
+            Assert.Equal(0u, (uint)AccountManager.Instance.Crystal);
+        }
+
+        [Fact]
+        public void BuyBuffAddsTheBuff()
+        {
+            uint now = TimeManager.Instance.DateTimeToUnixTimeStamp(TimeManager.Instance.GetCurrentServerTime());
+            SeedField("Buff", (AC.S_BUFF)Servers.Messages.Build(AC.S_BUFF.CreateBuilder().SetType(EBuffType.EBT_GAME_SPEED).SetEndTime(now + 3600)));
+            NetworkManager.Instance.RequestBuyPeriodItem(1);                        // ShopItemUI.RequestBuyBuff
+
+            Session.Until(() => BuffManager.Instance.HasRapidPlay());
+        }
+
+        [Fact]
+        public void BuyHousingItemAddsTheDecoration()
+        {
+            SeedField("ItemSerial", 9UL);
+            SeedField("ItemId", 70000u);
+            NetworkManager.Instance.RequestBuyHousingItem(1);                       // ShopItemUI.RequestBuyHousingItem
+
+            Session.Until(() => HousingManager.Instance.GetItem(9) != null);
+            Assert.Equal(70000u, HousingManager.Instance.GetItem(9).Id);
+            Assert.True(HousingManager.Instance.IsNew(9));
+        }
+
+        [Fact]
+        public void GachaCharacterAddsTheDrawnCharacterAndItsBook()
+        {
+            AccountManager.Instance.IncreaseCurrency(EPriceType.EPT_GEM, 100);
+            SeedField("CharacterSerial", 5UL);
+            SeedField("CharacterId", 10001u);
+            SeedField("PriceType", EPriceType.EPT_GEM);
+            SeedField("Price", 100u);
+            NetworkManager.Instance.RequestBuyGachaCharacter(2);                    // ShopItemUI.RequestBuyGacha, shop 2
+
+            Session.Until(() => ActorManager.Instance.GetCharacterInfo(5) != null);
+            Assert.Equal(0u, (uint)AccountManager.Instance.Crystal);
+            Assert.Equal(10001u, (uint)GachaManager.Instance.Character.Id);
+        }
+
+        [Fact]
+        public void GachaItemAddsTheDrawnItem()
+        {
+            SeedField("ItemSerial", 6UL);
+            SeedField("ItemId", 2001u);
+            NetworkManager.Instance.RequestBuyGachaItem(2);                         // ShopItemUI.RequestBuyGacha, equipment summon
+
+            Session.Until(() => ItemManager.Instance.GetItem(6) != null);
+            Assert.Equal(2001u, ItemManager.Instance.GetItem(6).Id);
+        }
+
+        [Fact]
+        public void FreeGachaMovesTheFreeDrawsOn()
+        {
+            SeedField("CharacterSerial", 5UL);
+            SeedField("CharacterId", 10001u);
+            SeedField("NormalFreeGachaCount", 2u);
+            SeedField("NormalFreeGachaRepeatDate", 1000u);
+            NetworkManager.Instance.RequestShopBuyFreeGacha(2);                     // ShopItemUI.RequestBuyGacha, a free draw
+
+            Session.Until(() => ActorManager.Instance.GetCharacterInfo(5) != null);
+            Assert.Equal(2u, (uint)AccountManager.Instance.FreeGachaCount);
+            Assert.Equal(1000u, (uint)AccountManager.Instance.FreeGachaDoDate);
+        }
+
+        [Fact]
+        public void GemPurchaseAnswersUnpaidAndCreditsNothing()
+        {
+            DalvoFen.Instance.SetPurchaseCashCallback(SeltariaManager.OnPurchaseCash);     // LoginWindow, on the SDK login
+            string failure = null;
+            // ShopItemUI.RequestbuyGems, for the store's product gem_001.
+            SeltariaManager.Instance.IsRequest = true;
+            DalvoFen.Instance.PurchaseCashProduct("gem_001", (code, msg, infos) => failure = code);
+
+            Session.Until(() => !SeltariaManager.Instance.IsRequest);
+            Assert.Null(failure);
             Assert.Equal(0u, (uint)AccountManager.Instance.Crystal);
         }
     }
