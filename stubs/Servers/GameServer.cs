@@ -1,6 +1,7 @@
 // Stand-in for the game server (not rebuilt: a plain stand-in, no game rules). On the game port (14530) it reads the
 // client's frames (4-byte header, UInt16 sequence, body) and answers each request with its ACK built from the request
 // (FrameServer, Messages). The login ACK reports the account record kept per Guid; P_PING needs no answer.
+using System;
 using System.Collections.Generic;
 
 namespace Servers
@@ -49,13 +50,20 @@ namespace Servers
 			}
 			lock (m_Accounts)
 			{
-				// A first login makes the record from what the request carries (its nickname).
+				// A first login makes the record from what the request carries (its nickname); a later login with a
+				// nickname names an account that has none (the nickname made after the first login).
 				if (!m_Accounts.ContainsKey(login.Guid))
 				{
 					Messages.Copy(login, Account(login.Guid).Login);
 				}
+				else if (login.Nick != "" && Account(login.Guid).Login.Nick == "")
+				{
+					Account(login.Guid).Login.SetNick(login.Nick);
+				}
 				connection.Account = Account(login.Guid);
-				return connection.Account.Login.Clone();
+				// The server's clock is this machine's, unless the record sets one.
+				AC.P_ACCOUNT_LOGIN_ACK.Builder ack = connection.Account.Login.Clone();
+				return ack.HasServerTime ? ack : ack.SetServerTime((uint)DateTimeOffset.UtcNow.ToUnixTimeSeconds());
 			}
 		}
 	}
