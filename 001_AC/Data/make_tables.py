@@ -41,13 +41,13 @@ def tbl(name, columns, rows=()):
 # Tables the code reads at start and copes with empty (every reader skips rows of another width).
 for name, columns in zip(*[iter('''StringTable 6 ReinforceCost 5 ReinforceRate 8 EvolutionCost 4 AttendanceEventTable 4
     RankRewardTable 9 BuffIconTable 6 NicknameProhibitedWordTable 1 ChatProhibitedWordTable 1 Country 4
-    InventoryExtendTable 7 Vip_Global 17 StatTable 64 ReinforceTable 4 AttributeTable 9 RewardTable 37
+    Vip_Global 17 StatTable 64 ReinforceTable 4 AttributeTable 9 RewardTable 37
     TowerStageTable 13 TowerRoundTable 31 WorldBossTable 13 ArenaTable 7 DTWStageTable 27 GuildRaidTable 14
     BuffShopTable 4 EnvoysBookChapterTable 10 EnvoysBookStageTable 31 EnvoysBookStageReward 4 SideStoryTable 8
     EnvoysBookEnterCostTable 2 BrokenAbyssTable 9 GuildLevelTable 6 GuildSkillTable 8 GuildEmblemTable 4 AITable 76
     TitleTable 6 EventTable 10 RewardCodeUI 6 RewardCharTable 3 RewardItemTable 3 AchievementTable 18 RewardEventUI 6
-    FaceBook 3 SoulStoneTable 18 SoulStonePassiveGradeTable 6 CubeCostTable 5 CharacterDictionaryTable 20
-    EvoStoneTable 8 CommonEffectTable 5 SummonTable 32 SkillFactorSetTable 30 SkillTable 60'''.split())] * 2):
+    FaceBook 3 SoulStonePassiveGradeTable 6 CubeCostTable 5 CharacterDictionaryTable 20
+    CommonEffectTable 5 SummonTable 32 SkillFactorSetTable 30 SkillTable 60'''.split())] * 2):
     tbl(name, int(columns))
 
 # Levels 1-10: cumulative experience of champion, minimon and account; account level unlocks (code 0: none).
@@ -81,3 +81,14 @@ tbl('StageTable', 29, [[1, '', '', 1, 1, 1, 1, 1, 0, 1, 0, 0, '', 'Stage_1', '']
 # Shop 1: gold (item 5000) for 10 crystals, gold tab; shop 2: champion summon (item 3001) for 100 crystals, gacha tab.
 tbl('CashShopTable', 23, [[1, 'gold', 3, 0, 0, 5000, '', 2, 10, 0, '', '', 0, 0, 0, 0, 0, 0, 0, 0, 0, 1, 0],
                           [2, 'summon', 0, 0, 2, 3001, '', 2, 100, 0, '', '', 0, 0, 0, 0, 0, 0, 0, 0, 0, 1, 1]])
+
+# The character inventory of 10 slots extends by 4 for 10 crystals.
+tbl('InventoryExtendTable', 7, [[1, 'character', 1, 10, 4, 2, 10]])
+
+# Soul stones of nature: empty of grades 1 and 2 (ids 1 and 6, as SoulStoneManager.GetEmptySoulStoneID counts them), made 101.
+tbl('SoulStoneTable', 18, [[1, 'empty', 0, 0, '', '', 1, 0, 0, 0, 0, 0, 0, 0, 1, 10, 100, 100],
+                           [6, 'empty', 0, 0, '', '', 2, 0, 0, 0, 0, 0, 0, 0, 1, 20, 200, 200],
+                           [101, 'made', 0, 0, '', '', 1, 1, 0, 0, 0, 0, 0, 0, 1, 10, 0, 0]])
+
+# Evolution stones of nature, grades 1 and 2.
+tbl('EvoStoneTable', 8, [[1, 1, 1, '', 0, '', '', 10], [2, 2, 1, '', 0, '', '', 20]])

@@ -27,6 +27,9 @@ namespace Tests.Start
         /// <summary>The account the game server reports at login; seed it before Login.</summary>
         public Account Account { get; private set; }
 
+        /// <summary>More of the login ACK's account (characters, items...), added to the seeded one at Login.</summary>
+        public Action<AC.P_ACCOUNT_LOGIN_ACK.Builder> SeedLogin;
+
         public Session()
         {
             EngineHost.Reset();
@@ -96,6 +99,10 @@ namespace Tests.Start
                     .AddItemList(AC.P_ACCOUNT_LOGIN_ACK.Types.S_ITEM.CreateBuilder().SetSerial(ItemSerial).SetId(2001))
                     .SetCurrentDeckId(1).AddDeckList(AC.S_DECK.CreateBuilder().SetDeckNo(1).SetChampSerial(CharacterSerial)
                         .SetMiniMon1Serial(0).SetMiniMon2Serial(0).SetMiniMon3Serial(0));
+                if (SeedLogin != null)
+                {
+                    SeedLogin(Account.Login);
+                }
                 AccountManager.Instance.SetSeltariaInfo((uint)uid, (uint)timestamp, token);
                 NetworkManager.Instance.RequestAccountLogin((uint)AccountManager.Instance.Guid, AccountManager.Instance.TimeStamp, AccountManager.Instance.AuthToken, 1u);
             }, null);
@@ -127,6 +134,7 @@ namespace Tests.Start
 
         protected LobbyTest()
         {
+            m_Session.SeedLogin = SeedLogin;
             try
             {
                 m_Session.Lobby();
@@ -141,6 +149,11 @@ namespace Tests.Start
         public void Dispose()
         {
             m_Session.Dispose();
+        }
+
+        /// <summary>More of the account the login reports (characters, items...): the class's own, before the lobby.</summary>
+        protected virtual void SeedLogin(AC.P_ACCOUNT_LOGIN_ACK.Builder login)
+        {
         }
 
         /// <summary>A list every ACK to the account carries under the repeated field's name ("MailList").</summary>

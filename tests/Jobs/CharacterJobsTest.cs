@@ -1,0 +1,147 @@
+using Servers;
+using Tests.Start;
+using Xunit;
+
+namespace Tests.Jobs
+{
+    /// <summary>
+    /// Characters and teams (StatusWindow, opened by UIManager.StatusWindowOpen): each request as the window's
+    /// handler makes it, from the lobby, with a second champion (Material) to use up.
+    /// </summary>
+    [Collection("Engine")]
+    public class CharacterJobsTest : LobbyTest
+    {
+        const ulong Material = 3;
+
+        protected override void SeedLogin(AC.P_ACCOUNT_LOGIN_ACK.Builder login)
+        {
+            login.SetGold(1000).AddCharacterList(AC.P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER.CreateBuilder().SetSerial(Material).SetId(10001).SetLv(1));
+        }
+
+        static AccountManager Account
+        {
+            get { return AccountManager.Instance; }
+        }
+
+        static ActorManager Actors
+        {
+            get { return ActorManager.Instance; }
+        }
+
+        void Fields(params object[] namesAndValues)
+        {
+            for (int i = 0; i < namesAndValues.Length; i += 2)
+            {
+                SeedField((string)namesAndValues[i], namesAndValues[i + 1]);
+            }
+        }
+
+        [Fact]
+        public void StatusWindowOpenFillsTheEvolutionStones()
+        {
+            Seed("EvolutionStoneList", (AC.P_EVOLUTIONSTONE_LIST_ACK.Types.S_EVOLUTIONSTONE)Messages.Build(
+                AC.P_EVOLUTIONSTONE_LIST_ACK.Types.S_EVOLUTIONSTONE.CreateBuilder().SetId(1).SetCount(2)));
+            Fields("FireWaterCount", 7u);
+            NetworkManager.Instance.RequestEvolutionStoneList();                 // StatusWindow.Open
+
+            Session.Until(() => EvoStoneManager.Instance.FireSpiritCount == 7);
+            Assert.Equal(2u, EvoStoneManager.Instance.HaveEvolutionStoneList[0].Count);
+        }
+
+        [Fact]
+        public void JoinTeamPutsTheChampionInTheCurrentDeck()
+        {
+            // StatusWindow.RequestEquipChamp: the deck changed locally, then sent.
+            AC.S_DECK deck = Actors.TeamManager.EquipeChamp(Material);
+            NetworkManager.Instance.RequestDeckChange((uint)Account.Guid, deck);
+
+            Session.Until(() => Actors.TeamManager.GetDeck(1).ChampSerial == Material);
+        }
+
+        [Fact]
+        public void SelectTeamSetsTheCurrentTeam()
+        {
+            Actors.TeamManager.AddDeck(2);                                      // a second team, bought
+            NetworkManager.Instance.RequestSetSelectTeam(2);                     // TeamSelectWindow.OnClickRightTeam, then Close
+
+            Session.Until(() => Account.DelegateTeamNumber == 2);
+            Assert.Equal(2u, Actors.TeamManager.CurrentTeamID);
+        }
+
+        [Fact]
+        public void SlotBuyAddsADeckAndTakesItsPrice()
+        {
+            Fields("Price", 30u, "Deck", (AC.S_DECK)Messages.Build(AC.S_DECK.CreateBuilder().SetDeckNo(2).SetChampSerial(Material)));
+            Account.IncreaseCurrency(WelviVik.EPriceType.EPT_GEM, 100);     // the SDK's cash, at login
+            uint decks = Account.HaveDeckCount;
+            NetworkManager.Instance.RequestSlotBuy();                            // TeamStatusWindow.OnClickAddSlot
+
+            Session.Until(() => Account.HaveDeckCount == decks + 1);
+            Assert.True(Actors.TeamManager.IsHaveDeck(2));
+            Assert.Equal(70u, (uint)Account.Crystal);
+        }
+
+        [Fact]
+        public void EnchantRaisesTheLevelAndUsesTheMaterial()
+        {
+            Fields("ELv", 2u);
+            NetworkManager.Instance.RequestReinforce(Session.CharacterSerial, Material);   // ReinforcementWindow
+
+            Session.Until(() => Actors.GetCharacterInfo(Material) == null);
+            // ActorManager.ResponseReinforce then swaps the lobby champion's record: the champion (a prefab) is absent.
+            Assert.Equal(2u, (uint)Actors.GetCharacterInfo(Session.CharacterSerial).ELv);
+        }
+
+        [Fact]
+        public void CompoundReplacesBothWithTheNewCharacter()
+        {
+            Fields("NewCharSerial", 9UL, "NewCharId", 10001u);
+            NetworkManager.Instance.RequestCompoundCharacter(Session.CharacterSerial, Material);   // CompoundWindow.OnClickCompound
+
+            Session.Until(() => Actors.GetCharacterInfo(9) != null);
+            Assert.Null(Actors.GetCharacterInfo(Material));
+        }
+
+        [Fact]
+        public void EvolutionReplacesBothWithTheEvolvedCharacter()
+        {
+            Fields("NewCharSerial", 9UL, "NewCharId", 10001u);
+            NetworkManager.Instance.RequestEvolveCharacter(Session.CharacterSerial, Material, 0);   // EvolutionWindow.OnClickEvolution
+
+            Session.Until(() => Actors.GetCharacterInfo(9) != null);
+            Assert.Null(Actors.GetCharacterInfo(Material));
+        }
+
+        [Fact]
+        public void DisassembleGivesTwoCharacters()
+        {
+            Fields("NewChar1Serial", 8UL, "NewChar1Id", 10001u, "NewChar2Serial", 9UL, "NewChar2Id", 10001u);
+            NetworkManager.Instance.RequestDisassembleCharacter(Material);       // DisassembleWindow.Update
+
+            Session.Until(() => Actors.GetCharacterInfo(9) != null);
+            Assert.NotNull(Actors.GetCharacterInfo(8));
+            Assert.Null(Actors.GetCharacterInfo(Material));
+        }
+
+        [Fact]
+        public void SellRemovesTheCharacterAndPaysGold()
+        {
+            Fields("GainGold", 50u);
+            NetworkManager.Instance.RequestSellCharacter(Material);              // StatusWindow.RequestCharacterSell
+
+            Session.Until(() => Actors.GetCharacterInfo(Material) == null);
+            Assert.Equal(1050u, (uint)Account.Gold);
+        }
+
+        [Fact]
+        public void InventoryExtendAddsCharacterSlots()
+        {
+            uint slots = Account.GetInventoryCount(Constants.InventoryType.Character);
+            // StatusWindow.RequestCharacterExpandInventory
+            InventoryInfo info = UIManager.Instance.GetInventoryInfo(Constants.InventoryType.Character, slots);
+            NetworkManager.Instance.RequestCharacterInventoryExtend(info.ID);
+
+            Session.Until(() => Account.GetInventoryCount(Constants.InventoryType.Character) == slots + 4);
+        }
+    }
+}
