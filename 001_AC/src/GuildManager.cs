@@ -229,15 +229,14 @@ class GuildManager : MonoSingleton<GuildManager>
 
 	void WidthdrawGuild()
 	{
+		bool wasGuest = IsGuildGuest();
 		ClearGuildMembers();
 		GuildObject = null;
 		ClearGuildSkilllevel();
 		m_GuildUserObject = null;
 		GuildGuid = 0;
 
-		// IsGuildGuest reads m_GuildUserObject, which was set to null just above, so this check is
-		// always false and the else branch always runs.
-		if (IsGuildGuest())
+		if (wasGuest)
 		{
 			UIManager.Instance.GuildWIndow.CancelJoin();
 		}
