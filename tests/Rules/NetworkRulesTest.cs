@@ -1,0 +1,70 @@
+using System.Linq;
+using AC;
+using Tests.Start;
+using UnityEngine;
+using Xunit;
+
+namespace Tests.Rules
+{
+    /// <summary>
+    /// The game peer's send rules every request rests on (UnityPeerListener, NetworkManager), from the lobby against
+    /// the stand-in game server, which records each frame it receives with the sequence the client stamped on it.
+    /// </summary>
+    [Collection("Engine")]
+    public class NetworkRulesTest : LobbyTest
+    {
+        EPacketID[] Received()
+        {
+            return m_Session.Game.Received().Select(frame => frame.Key).ToArray();
+        }
+
+        /// <summary>Waits until the server has received the request, and with it every request queued before it.</summary>
+        void UntilReceived(EPacketID id)
+        {
+            Session.Until(() => Received().Contains(id));
+        }
+
+        [Fact]
+        public void RequestsGoOneAtATimeEachCarryingTheSequenceOfTheReplyBefore()
+        {
+            // Queued in one go, as LobbySceneManager.RequestEvent queues them.
+            NetworkManager.Instance.RequestServerEventList();
+            NetworkManager.Instance.RequestSeverAchievementEventList();
+            NetworkManager.Instance.RequestAttendanceReward();
+            UntilReceived(EPacketID.PID_ACCOUNT_ATTENDANCE_REWARD_REQ);
+
+            // Each request waited for the reply to the one before (sent + 1) and carries that reply's sequence.
+            ushort[] sequences = m_Session.Game.Received().Reverse().Take(3).Reverse().Select(frame => frame.Value).ToArray();
+            Assert.Equal(new[] { sequences[0], (ushort)(sequences[0] + 1), (ushort)(sequences[0] + 2) }, sequences);
+        }
+
+        [Fact]
+        public void AnsweredListIsNotAskedAgain()
+        {
+            NetworkManager.Instance.RequestSoulStoneList();                    // LobbySceneManager.RequestEvent
+            Session.Until(() => NetworkManager.Instance.HavePacketCoolInfo(EPacketID.PID_SOULSTONE_LIST_REQ));
+            NetworkManager.Instance.RequestSoulStoneList();                    // the lobby entered again
+            NetworkManager.Instance.RequestServerEventList();
+            UntilReceived(EPacketID.PID_SERVER_EVENT_LIST_REQ);
+
+            Assert.Equal(1, Received().Count(id => id == EPacketID.PID_SOULSTONE_LIST_REQ));
+        }
+
+        [Fact]
+        public void ReconnectLogsInAgainThenResendsTheUnansweredRequest()
+        {
+            // The server drops the connection and comes back; the request made meanwhile gets no reply.
+            m_Session.Game.Stop();
+            m_Session.Game.Start();
+            int before = Received().Length;
+            NetworkManager.Instance.RequestDelegateCharacter(Session.CharacterSerial);   // PopupLeaderChangeWindow.OnClickChange
+            EngineHost.Frame();                                                // sent, and lost
+            Session.Until(() => !NetworkManager.Instance.IsConnected(NetworkManager.PeerType.Game));
+
+            NetworkManager.Instance.OnClickReconnect();                        // the reconnect popup's button (WaitingWindow)
+
+            Session.Until(() => AccountManager.Instance.DelegateChampSerial == Session.CharacterSerial);
+            Assert.Equal(new[] { EPacketID.PID_ACCOUNT_LOGIN_REQ, EPacketID.PID_CHARACTER_CHANGE_LEADER_REQ }, Received().Skip(before).ToArray());
+        }
+    }
+}
