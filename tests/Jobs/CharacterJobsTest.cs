@@ -6,7 +6,7 @@ namespace Tests.Jobs
 {
     /// <summary>
     /// Characters and teams (StatusWindow, opened by UIManager.StatusWindowOpen): each request as the window's
-    /// handler makes it, from the lobby, with a second champion (Material) to use up.
+    /// handler makes it, from the lobby, with a second champion (Material, leading team 2) to use up.
     /// </summary>
     [Collection("Engine")]
     public class CharacterJobsTest : LobbyTest
@@ -15,7 +15,8 @@ namespace Tests.Jobs
 
         protected override void SeedLogin(AC.P_ACCOUNT_LOGIN_ACK.Builder login)
         {
-            login.SetGold(1000).AddCharacterList(AC.P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER.CreateBuilder().SetSerial(Material).SetId(10001).SetLv(1));
+            login.SetGold(1000).AddCharacterList(AC.P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER.CreateBuilder().SetSerial(Material).SetId(10001).SetLv(1))
+                .AddDeckList(AC.S_DECK.CreateBuilder().SetDeckNo(2).SetChampSerial(Material).SetMiniMon1Serial(0).SetMiniMon2Serial(0).SetMiniMon3Serial(0));
         }
 
         static AccountManager Account
@@ -61,7 +62,6 @@ namespace Tests.Jobs
         [Fact]
         public void SelectTeamSetsTheCurrentTeam()
         {
-            Actors.TeamManager.AddDeck(2);                                      // a second team, bought
             NetworkManager.Instance.RequestSetSelectTeam(2);                     // TeamSelectWindow.OnClickRightTeam, then Close
 
             Session.Until(() => Account.DelegateTeamNumber == 2);
@@ -71,13 +71,13 @@ namespace Tests.Jobs
         [Fact]
         public void SlotBuyAddsADeckAndTakesItsPrice()
         {
-            Fields("Price", 30u, "Deck", (AC.S_DECK)Messages.Build(AC.S_DECK.CreateBuilder().SetDeckNo(2).SetChampSerial(Material)));
+            Fields("Price", 30u, "Deck", (AC.S_DECK)Messages.Build(AC.S_DECK.CreateBuilder().SetDeckNo(3).SetChampSerial(Material)));
             Account.IncreaseCurrency(WelviVik.EPriceType.EPT_GEM, 100);     // the SDK's cash, at login
             uint decks = Account.HaveDeckCount;
             NetworkManager.Instance.RequestSlotBuy();                            // TeamStatusWindow.OnClickAddSlot
 
             Session.Until(() => Account.HaveDeckCount == decks + 1);
-            Assert.True(Actors.TeamManager.IsHaveDeck(2));
+            Assert.True(Actors.TeamManager.IsHaveDeck(3));
             Assert.Equal(70u, (uint)Account.Crystal);
         }
 

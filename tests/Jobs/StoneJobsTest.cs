@@ -1,0 +1,147 @@
+using Servers;
+using Tests.Start;
+using Xunit;
+using S_SOULSTONE = AC.P_SOULSTONE_LIST_ACK.Types.S_SOULSTONE;
+using S_EVOLUTIONSTONE = AC.P_EVOLUTIONSTONE_LIST_ACK.Types.S_EVOLUTIONSTONE;
+
+namespace Tests.Jobs
+{
+    /// <summary>
+    /// Soul stones and evolution stones (StatusWindow's soul stone tab, EvoStoneWindow), from the lobby, with a
+    /// second champion (Material): the server's lists are asked for first, as the lobby and StatusWindow.Open do.
+    /// </summary>
+    [Collection("Engine")]
+    public class StoneJobsTest : LobbyTest
+    {
+        const ulong Material = 3;
+        const ulong Empty = 20;     // two empty nature stones of grade 1 (id 1)
+        const ulong Empty2 = 22;    // an empty one of grade 2 (id 6)
+        const ulong Made = 21;      // a made one (id 101)
+
+        protected override void SeedLogin(AC.P_ACCOUNT_LOGIN_ACK.Builder login)
+        {
+            login.SetGold(1000).AddCharacterList(AC.P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER.CreateBuilder().SetSerial(Material).SetId(10001).SetLv(1));
+        }
+
+        static SoulStoneManager Souls
+        {
+            get { return SoulStoneManager.Instance; }
+        }
+
+        void SoulStones()
+        {
+            Seed("SoulStoneList", Stone(Empty, 1, 2), Stone(Empty2, 6, 1), Stone(Made, 101, 1));
+            NetworkManager.Instance.RequestSoulStoneList();                      // LobbySceneManager.RequestEvent
+            Session.Until(() => Souls.GetMySoulStone(Made) != null);
+        }
+
+        static S_SOULSTONE Stone(ulong serial, uint id, uint count)
+        {
+            return (S_SOULSTONE)Messages.Build(S_SOULSTONE.CreateBuilder().SetSerial(serial).SetId(id).SetCount(count));
+        }
+
+        [Fact]
+        public void SoulStoneListCountsTheEmptyStones()
+        {
+            SoulStones();
+
+            Assert.Equal(2, Souls.HaveSoulStoneEmpty(Constants.AttributeType.Nature, Constants.SoulStoneType.Grade1));
+            Assert.Equal(Empty, Souls.HaveSoulStoneEmptySerial(Constants.AttributeType.Nature, Constants.SoulStoneType.Grade1));
+        }
+
+        [Fact]
+        public void MakeTurnsACharacterAndAnEmptyStoneIntoAStone()
+        {
+            SoulStones();
+            SeedField("MakeSoulStoneSerial", 23UL);
+            SeedField("MakeSoulStoneId", 101u);
+            NetworkManager.Instance.RequestSoulStoneMake(Material, Empty);       // SoulStoneWindow, the material and the empty stone
+
+            Session.Until(() => Souls.GetMySoulStone(23) != null);
+            Assert.Null(ActorManager.Instance.GetCharacterInfo(Material));
+            Assert.Equal(1, Souls.HaveSoulStoneEmpty(Constants.AttributeType.Nature, Constants.SoulStoneType.Grade1));
+        }
+
+        [Fact]
+        public void EquipSetsTheCharactersStone()
+        {
+            SoulStones();
+            NetworkManager.Instance.RequestSoulStoneEquip(Session.CharacterSerial, Made);   // SoulStoneInvenWindow.OnClickEquip
+
+            Session.Until(() => Souls.GetMySoulStone(Made) == null);
+            Assert.Equal(101u, (uint)ActorManager.Instance.GetCharacterInfo(Session.CharacterSerial).SoulStoneId);
+        }
+
+        [Fact]
+        public void SellRemovesTheStone()
+        {
+            SoulStones();
+            NetworkManager.Instance.RequestSoulStoneSell(Made, 1);              // SoulStoneInvenWindow.OnClickSell
+
+            // Then the result popup (absent), before the gold.
+            Session.Until(() => Souls.GetMySoulStone(Made) == null);
+        }
+
+        [Fact]
+        public void UpgradeTurnsEmptyStonesIntoOneOfTheNextGrade()
+        {
+            SoulStones();
+            SeedField("DelCount", 2u);
+            SeedField("AddCount", 1u);
+            // CompareItemWindow.RequestUpgradeSoulStone: the empty stones of the grade and of the next.
+            NetworkManager.Instance.RequestSoulStoneUpgrade(Empty, Souls.HaveSoulStoneEmptySerial(Constants.AttributeType.Nature, Constants.SoulStoneType.Grade2));
+
+            Session.Until(() => Souls.HaveSoulStoneEmpty(Constants.AttributeType.Nature, Constants.SoulStoneType.Grade1) == 0);
+            Assert.Equal(2, Souls.HaveSoulStoneEmpty(Constants.AttributeType.Nature, Constants.SoulStoneType.Grade2));
+        }
+
+        void EvolutionStones()
+        {
+            Seed("EvolutionStoneList", (S_EVOLUTIONSTONE)Messages.Build(S_EVOLUTIONSTONE.CreateBuilder().SetId(1).SetCount(5)));
+            NetworkManager.Instance.RequestEvolutionStoneList();                 // StatusWindow.Open
+            Session.Until(() => EvoStoneManager.Instance.HaveEvolutionStoneList.Count == 1);
+        }
+
+        static uint EvolutionStones(uint id)
+        {
+            S_EVOLUTIONSTONE stone = EvoStoneManager.Instance.HaveEvolutionStoneList.Find(s => s.Id == id);
+            return stone == null ? 0 : stone.Count;
+        }
+
+        [Fact]
+        public void EvolutionStoneUpgradeTurnsTwoIntoOneOfTheNextGrade()
+        {
+            EvolutionStones();
+            SeedField("Price", 100u);
+            // EvoStoneWindow.RequestReinforceEvoStone: the stone and the next grade's.
+            NetworkManager.Instance.RequestEvolutionStoneUpgrade(1, EvoStoneManager.Instance.GetNextGradeEvoStone(1));
+
+            Session.Until(() => EvolutionStones(2) == 1);
+            Assert.Equal(3u, EvolutionStones(1));
+            Assert.Equal(900u, (uint)AccountManager.Instance.Gold);
+        }
+
+        [Fact]
+        public void EvolutionStoneRecombineMakesTheNextGrade()
+        {
+            EvolutionStones();
+            SeedField("Grade5Id", 1u);
+            // EvoStoneWindow.RequestReCombineEvoStone, after a failed upgrade: the stone left and the next grade's.
+            NetworkManager.Instance.RequestEvolutionStoneReUpgrade(1, EvoStoneManager.Instance.GetNextGradeEvoStone(1));
+
+            Session.Until(() => EvolutionStones(2) == 1);
+            Assert.Equal(4u, EvolutionStones(1));
+        }
+
+        [Fact]
+        public void EvolutionStoneSpiritUpgradeUsesTheMaterials()
+        {
+            EvolutionStones();
+            // EvoStoneWindow.RequestSpiritUpgrade: the material stone and the next grade's.
+            NetworkManager.Instance.RequestEvolutionStoneMutantUpgrade(1, EvoStoneManager.Instance.GetNextGradeEvoStone(1));
+
+            Session.Until(() => EvolutionStones(2) == 1);
+            Assert.Equal(5u - EvoStoneWindow.NeedMaterialCount, EvolutionStones(1));
+        }
+    }
+}
