@@ -37,15 +37,20 @@ namespace Tests.Jobs
             }
         }
 
-        [Fact]
-        public void StatusWindowOpenFillsTheEvolutionStones()
+        void OpenStatusWindow()
         {
             Seed("EvolutionStoneList", (AC.P_EVOLUTIONSTONE_LIST_ACK.Types.S_EVOLUTIONSTONE)Messages.Build(
                 AC.P_EVOLUTIONSTONE_LIST_ACK.Types.S_EVOLUTIONSTONE.CreateBuilder().SetId(1).SetCount(2)));
             Fields("FireWaterCount", 7u);
             NetworkManager.Instance.RequestEvolutionStoneList();                 // StatusWindow.Open
-
             Session.Until(() => EvoStoneManager.Instance.FireSpiritCount == 7);
+        }
+
+        [Fact]
+        public void StatusWindowOpenFillsTheEvolutionStones()
+        {
+            OpenStatusWindow();
+
             Assert.Equal(2u, EvoStoneManager.Instance.HaveEvolutionStoneList[0].Count);
         }
 
@@ -62,7 +67,8 @@ namespace Tests.Jobs
         [Fact]
         public void SelectTeamSetsTheCurrentTeam()
         {
-            NetworkManager.Instance.RequestSetSelectTeam(2);                     // TeamSelectWindow.OnClickRightTeam, then Close
+            // TeamSelectWindow.OnClickRightTeam: the next team after the current one.
+            NetworkManager.Instance.RequestSetSelectTeam(Actors.TeamManager.GetNextTeamNumber(Account.DelegateTeamNumber));
 
             Session.Until(() => Account.DelegateTeamNumber == 2);
             Assert.Equal(2u, Actors.TeamManager.CurrentTeamID);
@@ -103,13 +109,16 @@ namespace Tests.Jobs
         }
 
         [Fact]
-        public void EvolutionReplacesBothWithTheEvolvedCharacter()
+        public void EvolutionReplacesBothAndSpendsTheStone()
         {
+            OpenStatusWindow();
             Fields("NewCharSerial", 9UL, "NewCharId", 10001u);
-            NetworkManager.Instance.RequestEvolveCharacter(Session.CharacterSerial, Material, 0);   // EvolutionWindow.OnClickEvolution
+            // EvolutionWindow.RequestEvolveMinimon, with evolution stone 1 put in.
+            NetworkManager.Instance.RequestEvolveCharacter(Session.CharacterSerial, Material, 1);
 
             Session.Until(() => Actors.GetCharacterInfo(9) != null);
             Assert.Null(Actors.GetCharacterInfo(Material));
+            Assert.Equal(1u, EvoStoneManager.Instance.HaveEvolutionStoneList[0].Count);
         }
 
         [Fact]
