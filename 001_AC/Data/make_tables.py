@@ -43,7 +43,7 @@ for name, columns in zip(*[iter('''StringTable 6 ReinforceCost 5 ReinforceRate 8
     RankRewardTable 9 BuffIconTable 6 NicknameProhibitedWordTable 1 ChatProhibitedWordTable 1 Country 4
     Vip_Global 17 StatTable 64 ReinforceTable 4 AttributeTable 9 RewardTable 37
     TowerStageTable 13 TowerRoundTable 31 WorldBossTable 13 ArenaTable 7 DTWStageTable 27 GuildRaidTable 14
-    BuffShopTable 4 EnvoysBookChapterTable 10 EnvoysBookStageTable 31 EnvoysBookStageReward 4 SideStoryTable 8
+    EnvoysBookChapterTable 10 EnvoysBookStageTable 31 EnvoysBookStageReward 4 SideStoryTable 8
     EnvoysBookEnterCostTable 2 BrokenAbyssTable 9 GuildLevelTable 6 GuildSkillTable 8 GuildEmblemTable 4 AITable 76
     TitleTable 6 EventTable 10 RewardCodeUI 6 RewardCharTable 3 RewardItemTable 3 AchievementTable 18 RewardEventUI 6
     FaceBook 3 SoulStonePassiveGradeTable 6 CubeCostTable 5 CharacterDictionaryTable 20
@@ -75,8 +75,13 @@ HOUSE = {70000: 105, 70001: 106, 70002: 104, 70003: 103, 70004: 102, 70005: 100,
 tbl('ItemTable', 32, [item(2001, 2, 1, 2, 10, 3, 1), item(5000, 7, inventory=3), item(3001, 14)]
     + [item(id, 12, position) for id, position in HOUSE.items()])
 
-# Stage 1: normal difficulty, continent 1, stage 1, battle, scene "Stage_1", no stamina cost.
-tbl('StageTable', 29, [[1, '', '', 1, 1, 1, 1, 1, 0, 1, 0, 0, '', 'Stage_1', ''] + [0] * 14])
+# Stage 1: normal difficulty, continent 1, stage 1, battle, scene "Stage_1", no stamina cost; stage 2 the same but
+# second in the continent and costing 5 stamina.
+tbl('StageTable', 29, [[1, '', '', 1, 1, 1, 1, 1, 0, 1, 0, 0, '', 'Stage_1', ''] + [0] * 14,
+                       [2, '', '', 1, 2, 1, 1, 1, 0, 1, 0, 0, '', 'Stage_1', '', 0, 0, 0, 5] + [0] * 10])
+
+# The stage shop's attack buff (row 2, AttackUp), 100 gold a stage.
+tbl('BuffShopTable', 4, [[2, 'attack up', 2, 100]])
 
 # Shop 1: gold (item 5000) for 10 crystals, gold tab; shop 2: champion summon (item 3001) for 100 crystals, gacha tab.
 tbl('CashShopTable', 23, [[1, 'gold', 3, 0, 0, 5000, '', 2, 10, 0, '', '', 0, 0, 0, 0, 0, 0, 0, 0, 0, 1, 0],
