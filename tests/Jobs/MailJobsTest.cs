@@ -1,0 +1,35 @@
+using AC;
+using Tests.Start;
+using WelviVik;
+using Xunit;
+
+namespace Tests.Jobs
+{
+    /// <summary>
+    /// Mail (the mailbox's PostWindow), from the lobby. The list's answer goes to PostManager, which first clears the
+    /// post window's grids: that window is an absent prefab, so the list runs as far as its request.
+    /// Collecting one mail pays its attachment before its popup.
+    /// </summary>
+    [Collection("Engine")]
+    public class MailJobsTest : LobbyTest
+    {
+        [Fact]
+        public void MailListIsAskedOfTheServer()
+        {
+            NetworkManager.Instance.RequestMailList();                                 // PostWindow.Open
+
+            Session.Until(() => System.Array.Exists(m_Session.Game.Received(), frame => frame.Key == EPacketID.PID_MAIL_LIST_REQ));
+        }
+
+        [Fact]
+        public void CollectingAMailPaysItsAttachment()
+        {
+            SeedField("AttachID", (uint)ERewardType.ERT_GOLD);
+            SeedField("AttachCount", 100u);
+            uint gold = AccountManager.Instance.Gold;
+            NetworkManager.Instance.RequestMailRecv(3, (uint)ERewardType.ERT_GOLD);     // PostGrid.OnClickReceive
+
+            Session.Until(() => AccountManager.Instance.Gold == gold + 100);
+        }
+    }
+}
