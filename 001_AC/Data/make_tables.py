@@ -63,16 +63,17 @@ tbl('CharacterTable', 70, [[10001, 0, 'champion', 0, 1, 1, 1, 1, 1, '', 1, 100, 
                            + [0, 0, 0, 10, 5, 1, 10, 0, 1, 0, 0, 1, 1, '', '', '', 0, 0, 0]])
 
 
-def item(id, kind, position=0, inventory=0, sale=0, option=0, gacha=0):
-    return [id, 0, '', 0, kind, 0, 1, 1, position] + [int(kind == 2)] * 3 + [inventory, 0, 2, 0, 1, '', '', '',
+def item(id, kind, position=0, inventory=0, sale=0, option=0, gacha=0, grade=1):
+    return [id, 0, '', 0, kind, 0, grade, 1, position] + [int(kind == 2)] * 3 + [inventory, 0, 2, 0, 1, '', '', '',
             int(sale > 0), sale, option, 10 * int(option > 0), 0, 0, 0, 0, 0, 0, gacha, 0]
 
 
-# Sword 2001 (weapon, sellable, +10 attack), gold 5000, champion summon 3001, and the default lobby furniture
-# 70000-70011 (housing, one per house position 100-110) that the lobby puts where nothing is equipped.
+# Sword 2001 (weapon, sellable, +10 attack, normal grade), sword 2002 (the same, rare grade), gold 5000, champion
+# summon 3001, and the default lobby furniture 70000-70011 (housing, one per house position 100-110) that the lobby
+# puts where nothing is equipped.
 HOUSE = {70000: 105, 70001: 106, 70002: 104, 70003: 103, 70004: 102, 70005: 100, 70006: 101, 70007: 109, 70008: 107,
          70010: 108, 70011: 110}
-tbl('ItemTable', 32, [item(2001, 2, 1, 2, 10, 3, 1), item(5000, 7, inventory=3), item(3001, 14)]
+tbl('ItemTable', 32, [item(2001, 2, 1, 2, 10, 3, 1), item(2002, 2, 1, 2, 10, 3, 1, grade=3), item(5000, 7, inventory=3), item(3001, 14)]
     + [item(id, 12, position) for id, position in HOUSE.items()])
 
 # Stage 1: normal difficulty, continent 1, stage 1, battle, scene "Stage_1", no stamina cost; stage 2 the same but
