@@ -41,6 +41,27 @@ namespace Tests.Rules
         }
 
         [Fact]
+        public void RewardsReachTheManagerOfTheirKind()
+        {
+            // What a mail, a stage or an achievement pays (S_REWARD): an item, a character, gold (the amount in Id).
+            AccountManager account = AccountManager.Instance;
+            uint gold = account.Gold;
+
+            account.ReceiveReward(Reward(ERewardType.ERT_ITEM, 8, 2001));
+            account.ReceiveReward(Reward(ERewardType.ERT_CHARACTER, 9, 10001));
+            account.ReceiveReward(Reward(ERewardType.ERT_GOLD, 0, 100));
+
+            Assert.Equal(2001u, ItemManager.Instance.GetItem(8).Id);
+            Assert.Equal(10001u, (uint)ActorManager.Instance.GetCharacterInfo(9).Id);
+            Assert.Equal(gold + 100, (uint)account.Gold);
+        }
+
+        static S_REWARD Reward(ERewardType type, ulong serial, uint id)
+        {
+            return S_REWARD.CreateBuilder().SetType(type).SetSerial(serial).SetId(id).Build();
+        }
+
+        [Fact]
         public void AccountExpReachingTheNextLevelsStartRaisesTheLevel()
         {
             // ExpTable: level 2 starts at 100 experience (a reward of account experience: mail, gift box, achievement).
