@@ -45,7 +45,7 @@ for name, columns in zip(*[iter('''StringTable 6 ReinforceCost 5 ReinforceRate 8
     TowerStageTable 13 TowerRoundTable 31 WorldBossTable 13 ArenaTable 7 DTWStageTable 27 GuildRaidTable 14
     EnvoysBookChapterTable 10 EnvoysBookStageTable 31 EnvoysBookStageReward 4 SideStoryTable 8
     EnvoysBookEnterCostTable 2 BrokenAbyssTable 9 GuildLevelTable 6 GuildSkillTable 8 GuildEmblemTable 4 AITable 76
-    TitleTable 6 EventTable 10 RewardCodeUI 6 RewardCharTable 3 RewardItemTable 3 AchievementTable 18 RewardEventUI 6
+    TitleTable 6 EventTable 10 RewardCodeUI 6 RewardCharTable 3 RewardItemTable 3 RewardEventUI 6
     FaceBook 3 SoulStonePassiveGradeTable 6 CubeCostTable 5 CharacterDictionaryTable 20
     CommonEffectTable 5 SummonTable 32 SkillFactorSetTable 30 SkillTable 60'''.split())] * 2):
     tbl(name, int(columns))
@@ -98,3 +98,6 @@ tbl('SoulStoneTable', 18, [[1, 'empty', 0, 0, '', '', 1, 0, 0, 0, 0, 0, 0, 0, 1,
 
 # Evolution stones of nature, grades 1 and 2.
 tbl('EvoStoneTable', 8, [[1, 1, 1, '', 0, '', '', 10], [2, 2, 1, '', 0, '', '', 20]])
+
+# Achievement 101: a normal stage-clear chain of one step, one clear, paying 100 gold.
+tbl('AchievementTable', 18, [[101, '', 0, '', 0, 2, 101, 0, 1, '', '', 1, 1, 1, 100, 0, 0, 0]])

@@ -292,8 +292,6 @@ public partial class GamePeerListener : UnityPeerListener
         if (ack == null)
             return;
 
-        MonoSingleton<AccountManager>.Instance.ReceiveReward((ERewardType)ack.RewardId1, ack.RewardCount1);
-        MonoSingleton<AccountManager>.Instance.ReceiveReward((ERewardType)ack.RewardId2, ack.RewardCount2);
         MonoSingleton<AchievementManager>.Instance.TakeReward(ack.AchievementId, (ERewardType)ack.RewardId1, ack.RewardCount1, (ERewardType)ack.RewardId2, ack.RewardCount2);
     }
     #endregion
