@@ -30,9 +30,9 @@ public class LoadingSceneManager : BaseSceneManager
 	{
 		MonoSingleton<UIManager>.Instance.LoadingTipManager.OnStartLoadingTip();
 		yield return null;
-		// Lobby and VMAP_401 need no actors, effects, sound or stage; each load step yields a
-		// frame so the tip keeps animating.
-		if (MonoSingleton<GameManager>.Instance.SceneName != "Lobby" && MonoSingleton<GameManager>.Instance.SceneName != "VMAP_401")
+		// Lobby, VMAP_401 and the cut scenes need no actors, effects, sound or stage; each load
+		// step yields a frame so the tip keeps animating.
+		if (MonoSingleton<GameManager>.Instance.SceneName != "Lobby" && MonoSingleton<GameManager>.Instance.SceneName != "VMAP_401" && !Util.IsCutSceneName(MonoSingleton<GameManager>.Instance.SceneName))
 		{
 			if (MonoSingleton<StageManager>.Instance.CurrentBaseStageInfo.StageType == Constants.StageType.GuildRaid)
 			{
