@@ -84,9 +84,11 @@ tbl('StageTable', 29, [[1, '', '', 1, 1, 1, 1, 1, 0, 1, 0, 0, '', 'Stage_1', '']
 # The stage shop's attack buff (row 2, AttackUp), 100 gold a stage.
 tbl('BuffShopTable', 4, [[2, 'attack up', 2, 100]])
 
-# Shop 1: gold (item 5000) for 10 crystals, gold tab; shop 2: champion summon (item 3001) for 100 crystals, gacha tab.
+# Shop 1: gold (item 5000) for 10 crystals, gold tab; shop 2: champion summon (item 3001) for 100 crystals, gacha tab;
+# shop 3: nature water (reward 1271) for 10 crystals, mileage tab.
 tbl('CashShopTable', 23, [[1, 'gold', 3, 0, 0, 5000, '', 2, 10, 0, '', '', 0, 0, 0, 0, 0, 0, 0, 0, 0, 1, 0],
-                          [2, 'summon', 0, 0, 2, 3001, '', 2, 100, 0, '', '', 0, 0, 0, 0, 0, 0, 0, 0, 0, 1, 1]])
+                          [2, 'summon', 0, 0, 2, 3001, '', 2, 100, 0, '', '', 0, 0, 0, 0, 0, 0, 0, 0, 0, 1, 1],
+                          [3, 'nature water', 6, 0, 0, 1271, '', 2, 10, 0, '', '', 0, 0, 0, 0, 0, 0, 0, 0, 0, 1, 0]])
 
 # The character inventory of 10 slots extends by 4 for 10 crystals.
 tbl('InventoryExtendTable', 7, [[1, 'character', 1, 10, 4, 2, 10]])

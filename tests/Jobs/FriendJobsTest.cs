@@ -77,6 +77,14 @@ namespace Tests.Jobs
         }
 
         [Fact]
+        public void RecommendingAPlayerReachesTheServer()
+        {
+            NetworkManager.Instance.RequestWorship("friend");                         // FriendsWindow.OnClickRegistRecommandButton
+
+            Session.Until(() => System.Array.Exists(m_Session.Game.Received(), frame => frame.Key == EPacketID.PID_ACCOUNT_WORSHIP_REQ));
+        }
+
+        [Fact]
         public void VisitShowsThePlayersHouseThenTheirTeam()
         {
             SeedField("Nick", "friend");

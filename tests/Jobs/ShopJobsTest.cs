@@ -53,6 +53,18 @@ namespace Tests.Jobs
         }
 
         [Fact]
+        public void BuySpiritAddsTheProductsWater()
+        {
+            AccountManager.Instance.IncreaseCurrency(EPriceType.EPT_GEM, 10);
+            SeedField("UsedGem", 10u);
+            SeedField("GainWater", 3u);
+            NetworkManager.Instance.RequestBuySpirit(3);                            // ShopItemUI.RequestBuySpirit, shop 3
+
+            Session.Until(() => EvoStoneManager.Instance.NatureSpiritCount == 3);
+            Assert.Equal(0u, (uint)AccountManager.Instance.Crystal);
+        }
+
+        [Fact]
         public void GachaCharacterAddsTheDrawnCharacterAndItsBook()
         {
             AccountManager.Instance.IncreaseCurrency(EPriceType.EPT_GEM, 100);
