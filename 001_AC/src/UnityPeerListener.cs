@@ -295,10 +295,7 @@ public partial class UnityPeerListener : IPeerListener
 
 			m_ClientPeer.Send(sendPacket);
 
-			if (sendPacket.PacketID != m_LastSendedPacket.PacketID)
-			{
-				Packet.Clone(sendPacket, m_LastSendedPacket);
-			}
+			Packet.Clone(sendPacket, m_LastSendedPacket);
 
 			m_listSendPacket.RemoveAt(0);
 		}

@@ -50,10 +50,19 @@ namespace Tests.Rules
             Assert.Equal(1, Received().Count(id => id == EPacketID.PID_SOULSTONE_LIST_REQ));
         }
 
+        const ulong OtherCharacter = 5;
+
+        protected override void SeedLogin(P_ACCOUNT_LOGIN_ACK.Builder login)
+        {
+            login.AddCharacterList(P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER.CreateBuilder().SetSerial(OtherCharacter).SetId(10001).SetLv(1));
+        }
+
         [Fact]
         public void ReconnectLogsInAgainThenResendsTheUnansweredRequest()
         {
-            // The server drops the connection and comes back; the request made meanwhile gets no reply.
+            NetworkManager.Instance.RequestDelegateCharacter(OtherCharacter);
+            Session.Until(() => AccountManager.Instance.DelegateChampSerial == OtherCharacter);
+            // The server drops the connection and comes back; the next request (of the same kind) gets no reply.
             m_Session.Game.Stop();
             m_Session.Game.Start();
             int before = Received().Length;
