@@ -42,7 +42,7 @@ def tbl(name, columns, rows=()):
 for name, columns in zip(*[iter('''StringTable 6 ReinforceCost 5 ReinforceRate 8 EvolutionCost 4 AttendanceEventTable 4
     RankRewardTable 9 BuffIconTable 6 NicknameProhibitedWordTable 1 ChatProhibitedWordTable 1 Country 4
     Vip_Global 17 StatTable 64 ReinforceTable 4 AttributeTable 9 RewardTable 37
-    TowerStageTable 13 TowerRoundTable 31 WorldBossTable 13 ArenaTable 7 DTWStageTable 27 GuildRaidTable 14
+    TowerRoundTable 31 WorldBossTable 13 ArenaTable 7 DTWStageTable 27 GuildRaidTable 14
     EnvoysBookChapterTable 10 EnvoysBookStageTable 31 EnvoysBookStageReward 4 SideStoryTable 8
     EnvoysBookEnterCostTable 2 BrokenAbyssTable 9 GuildLevelTable 6 GuildSkillTable 8 GuildEmblemTable 4 AITable 76
     TitleTable 6 EventTable 10 RewardCodeUI 6 RewardCharTable 3 RewardItemTable 3 RewardEventUI 6
@@ -103,3 +103,6 @@ tbl('EvoStoneTable', 8, [[1, 1, 1, '', 0, '', '', 10], [2, 2, 1, '', 0, '', '', 
 
 # Achievement 101: a normal stage-clear chain of one step, one clear, paying 100 gold.
 tbl('AchievementTable', 18, [[101, '', 0, '', 0, 2, 101, 0, 1, '', '', 1, 1, 1, 100, 0, 0, 0]])
+
+# Tower floor 1: scene "Tower_1", 3 rounds, 100 gold.
+tbl('TowerStageTable', 13, [[1, 1, '', 1, 0, 'Tower_1', 8, 0, 0, 3, 100, 0, 0]])
