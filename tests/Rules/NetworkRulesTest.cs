@@ -50,6 +50,19 @@ namespace Tests.Rules
             Assert.Equal(1, Received().Count(id => id == EPacketID.PID_SOULSTONE_LIST_REQ));
         }
 
+        [Fact]
+        public void RefusedReplyIsNotAppliedAndTheSendsGoOn()
+        {
+            // The shared failure branch (ReceiveSuccess): a Result other than RC_SUCCESS goes to the failure popup.
+            m_Session.Account.Lists["RecommendFriendList"] = new[] { (S_RECOMMEND_FRIEND)Servers.Messages.Build(S_RECOMMEND_FRIEND.CreateBuilder().SetGuid(8).SetNick("someone")) };
+            m_Session.Game.SetNextResult(EPacketID.PID_FRIEND_RECOMMEND_LIST_ACK, (int)P_FRIEND_RECOMMEND_LIST_ACK.Types.EResultCode.RC_DB_ERROR_RETAY_AGAIN);
+            FriendManager.Instance.RequestFriendRecommendList();               // FriendsWindow.Open
+            NetworkManager.Instance.RequestDelegateCharacter(OtherCharacter);
+
+            Session.Until(() => AccountManager.Instance.DelegateChampSerial == OtherCharacter);
+            Assert.Empty(FriendManager.Instance.RecommendedFriends);
+        }
+
         const ulong OtherCharacter = 5;
 
         protected override void SeedLogin(P_ACCOUNT_LOGIN_ACK.Builder login)
