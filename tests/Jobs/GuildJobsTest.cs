@@ -1,7 +1,5 @@
 using System;
-using System.Collections;
 using System.Linq;
-using System.Reflection;
 using AC;
 using Servers;
 using Tests.Start;
@@ -38,25 +36,11 @@ namespace Tests.Jobs
             return (S_GUILD_MEMBER)Messages.Build(S_GUILD_MEMBER.CreateBuilder().SetGuid(guid).SetNick(nick).SetGrade(grade));
         }
 
-        /// <summary>GuildManager is internal to the game: its properties and parameterless methods are read by name.</summary>
-        static T Guild<T>(string member)
-        {
-            Type type = typeof(GameManager).Assembly.GetType("GuildManager");
-            object guild = type.GetProperty("Instance", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy).GetValue(null, null);
-            PropertyInfo property = type.GetProperty(member);
-            return (T)(property != null ? property.GetValue(guild, null) : type.GetMethod(member, Type.EmptyTypes).Invoke(guild, null));
-        }
-
-        static int Count(string list)
-        {
-            return Guild<IList>(list).Count;
-        }
-
         /// <summary>GuildWindow.Open: our guild, then its ranking.</summary>
         void OpenGuild()
         {
             NetworkManager.Instance.RequestMyGuildInfo(Me);
-            Session.Until(() => Guild<uint>("GuildGuid") == GuildGuid);
+            Session.Until(() => GuildManager.Instance.GuildGuid == GuildGuid);
         }
 
         [Fact]
@@ -65,10 +49,10 @@ namespace Tests.Jobs
             Seed("RankList", (S_GUILD_RANK)Messages.Build(S_GUILD_RANK.CreateBuilder().SetGuid(GuildGuid).SetRank(1)));
             OpenGuild();
 
-            Session.Until(() => Count("RankerGuildList") == 1);
-            Assert.True(Guild<bool>("IsGuildMaster"));
-            Assert.Equal(2, Count("GuildMemberList"));
-            Assert.Equal(1, Count("GuildGuestList"));
+            Session.Until(() => GuildManager.Instance.RankerGuildList.Count == 1);
+            Assert.True(GuildManager.Instance.IsGuildMaster());
+            Assert.Equal(2, GuildManager.Instance.GuildMemberList.Count);
+            Assert.Equal(1, GuildManager.Instance.GuildGuestList.Count);
         }
 
         [Fact]
@@ -78,8 +62,8 @@ namespace Tests.Jobs
             Seed("GuildList", (S_GUILD_HEADER)Messages.Build(S_GUILD_HEADER.CreateBuilder().SetGuid(12).SetName("other")));
             NetworkManager.Instance.RequestMyGuildInfo(Me);                            // GuildWindow.Open
 
-            Session.Until(() => Count("RecommendGuildList") == 1);
-            Assert.False(Guild<bool>("HasGuild"));
+            Session.Until(() => GuildManager.Instance.RecommendGuildList.Count == 1);
+            Assert.False(GuildManager.Instance.HasGuild());
         }
 
         [Fact]
@@ -91,8 +75,8 @@ namespace Tests.Jobs
             SeedField("Price", 100u);
             NetworkManager.Instance.RequestCreateGuild(Me, "guild", "intro", 1);     // GuildGuestWindow.OnClickRequestGuildCreation
 
-            Session.Until(() => Guild<uint>("GuildGuid") == GuildGuid);
-            Assert.True(Guild<bool>("IsGuildMaster"));
+            Session.Until(() => GuildManager.Instance.GuildGuid == GuildGuid);
+            Assert.True(GuildManager.Instance.IsGuildMaster());
             Assert.Equal(gold - 100, (uint)AccountManager.Instance.Gold);
         }
 
@@ -101,15 +85,15 @@ namespace Tests.Jobs
         {
             SeedField("GuildHeader", (S_GUILD_HEADER)Messages.Build(S_GUILD_HEADER.CreateBuilder().SetGuid(GuildGuid).SetName("guild")));
             NetworkManager.Instance.RequestFindGuild("guild");                         // GuildGuestWindow.OnClickFindGuild
-            Session.Until(() => Count("RecommendGuildList") == 1);
+            Session.Until(() => GuildManager.Instance.RecommendGuildList.Count == 1);
 
             Seed("MemberList", Member(21, "member", EMemberGrade.EMG_MASTER), Member(Me, Session.Nick, EMemberGrade.EMG_GUEST));
             NetworkManager.Instance.RequestJoinGuild(Me, GuildGuid);                   // GuildGrid.OnClickRequestJoin
-            Session.Until(() => Guild<bool>("IsGuildGuest"));
-            Assert.False(Guild<bool>("HasGuild"));
+            Session.Until(() => GuildManager.Instance.IsGuildGuest());
+            Assert.False(GuildManager.Instance.HasGuild());
 
             NetworkManager.Instance.RequestCancelJoinGuild(Me, GuildGuid);             // GuildGuestWindow.OnClickCancelJoin
-            Session.Until(() => Guild<uint>("GuildGuid") == 0);
+            Session.Until(() => GuildManager.Instance.GuildGuid == 0);
         }
 
         [Fact]
@@ -119,11 +103,11 @@ namespace Tests.Jobs
             NetworkManager.Instance.RequestAcceptJoiningGuild(Me, 22, GuildGuid);      // GuildMemberGrid.OnClickAccept
             NetworkManager.Instance.RequestBanishMember(Me, 21, GuildGuid);            // GuildMemberGrid.OnBanish
 
-            Session.Until(() => Count("GuildGuestList") == 0 && Count("GuildMemberList") == 2);
+            Session.Until(() => GuildManager.Instance.GuildGuestList.Count == 0 && GuildManager.Instance.GuildMemberList.Count == 2);
             NetworkManager.Instance.RequestChangeGuildMaster(Me, 22, GuildGuid);       // GuildMemberGrid.OnSuccession
 
-            Session.Until(() => !Guild<bool>("IsGuildMaster"));
-            Assert.Equal("applicant", Guild<S_GUILD_INFO>("GuildObject").GuildHeader.MasterNick);
+            Session.Until(() => !GuildManager.Instance.IsGuildMaster());
+            Assert.Equal("applicant", GuildManager.Instance.GuildObject.GuildHeader.MasterNick);
         }
 
         [Fact]
@@ -135,8 +119,8 @@ namespace Tests.Jobs
             NetworkManager.Instance.RequestChangeGuildNotice(Me, "notice", GuildGuid); // GuildTextChangeWindow.OnClickOK
             NetworkManager.Instance.RequestChangeGuildIntro(Me, "intro", GuildGuid);
 
-            Session.Until(() => Guild<S_GUILD_INFO>("GuildObject").Intro == "intro");
-            S_GUILD_INFO guild = Guild<S_GUILD_INFO>("GuildObject");
+            Session.Until(() => GuildManager.Instance.GuildObject.Intro == "intro");
+            S_GUILD_INFO guild = GuildManager.Instance.GuildObject;
             Assert.Equal(3u, guild.GuildHeader.Emblem);
             Assert.Equal("renamed", guild.GuildHeader.Name);
             Assert.Equal("notice", guild.Notice);
@@ -148,8 +132,8 @@ namespace Tests.Jobs
             OpenGuild();
             NetworkManager.Instance.RequestDeleteGuild(Me, GuildGuid);                 // GuildMainWindow.OnGuildDeleteConfirm
 
-            Session.Until(() => Guild<uint>("GuildGuid") == 0);
-            Assert.Null(Guild<S_GUILD_INFO>("GuildObject"));
+            Session.Until(() => GuildManager.Instance.GuildGuid == 0);
+            Assert.Null(GuildManager.Instance.GuildObject);
             Assert.True(NetworkManager.Instance.IsEndPacketCool(EPacketID.PID_GUILD_INFO_REQ));
         }
 
@@ -166,8 +150,8 @@ namespace Tests.Jobs
             NetworkManager.Instance.RequestGuildAttendance(Me, GuildGuid);             // GuildMainWindow.OnClickGuildAttendance
 
             Session.Until(() => AccountManager.Instance.Gold == gold + 50);
-            Assert.Equal(2u, Guild<S_GUILD_INFO>("GuildObject").GuildHeader.Lv);
-            Assert.Equal(now, Guild<IList>("GuildMemberList").Cast<S_GUILD_MEMBER>().Single(m => m.Guid == Me).Attendance);
+            Assert.Equal(2u, GuildManager.Instance.GuildObject.GuildHeader.Lv);
+            Assert.Equal(now, GuildManager.Instance.GuildMemberList.Cast<S_GUILD_MEMBER>().Single(m => m.Guid == Me).Attendance);
         }
 
         [Fact]
@@ -175,10 +159,10 @@ namespace Tests.Jobs
         {
             OpenGuild();
             NetworkManager.Instance.RequestGuildSkillSet(Me, GuildGuid, 1, 0, 0, 0, 0, 0);  // GuildMainWindow.OnClickGuildSkillApply
-            Session.Until(() => Guild<bool>("IsSkillLevelUp"));
+            Session.Until(() => GuildManager.Instance.IsSkillLevelUp());
 
             NetworkManager.Instance.RequestGuildSkillInit(Me, GuildGuid);                  // GuildMainWindow.OnClickGuildSkillInit
-            Session.Until(() => !Guild<bool>("IsSkillLevelUp"));
+            Session.Until(() => !GuildManager.Instance.IsSkillLevelUp());
         }
     }
 }
