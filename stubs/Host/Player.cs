@@ -9,7 +9,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
-using Mono.Data.Sqlite;
 using UnityEngine;
 
 namespace Host
@@ -86,24 +85,14 @@ namespace Host
 			});
 		}
 
-		static IEnumerable<string> StageSceneNames()
+		/// <summary>The scene of every stage row, read as the game reads its tables (SQLiteManager, through CypherManager).</summary>
+		static List<string> StageSceneNames()
 		{
-			foreach (KeyValuePair<string, int> table in StageSceneColumns)
-			{
-				using (SqliteConnection connection = new SqliteConnection("URI=file:" + Path.Combine(DataPath, "AssetBundle/Table", table.Key)))
-				{
-					connection.Open();
-					SqliteCommand command = new SqliteCommand("select * from \"File\";", connection);
-					using (SqliteDataReader reader = command.ExecuteReader())
-					{
-						while (reader.Read())
-						{
-							// Cells are stored as the game's CypherManager.Crypt leaves them; Crypt gives them back.
-							yield return new string(reader.GetValue(table.Value).ToString().Select(c => (char)(c ^ 127)).ToArray());
-						}
-					}
-				}
-			}
+			CypherManager.CreateInstance();
+			List<string> scenes = StageSceneColumns
+				.SelectMany(table => SQLiteManager.ReadSQLiteFile_Static(table.Key, false).Select(row => row[table.Value])).ToList();
+			CypherManager.DestroyInstance();
+			return scenes;
 		}
 
 		public static int Main(string[] args)
