@@ -8,8 +8,6 @@ namespace Servers
 {
 	public sealed class Account
 	{
-		public readonly uint Guid;
-
 		/// <summary>What the login ACK reports: nickname, gold, gems, stamina, characters, items, decks, ...</summary>
 		public readonly AC.P_ACCOUNT_LOGIN_ACK.Builder Login = AC.P_ACCOUNT_LOGIN_ACK.CreateBuilder();
 
@@ -26,10 +24,5 @@ namespace Servers
 		/// place of what the request gave. Empty by default.
 		/// </summary>
 		public readonly Dictionary<string, object> Fields = new Dictionary<string, object>();
-
-		public Account(uint guid)
-		{
-			Guid = guid;
-		}
 	}
 }

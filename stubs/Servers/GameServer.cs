@@ -1,6 +1,6 @@
 // Stand-in for the game server (not rebuilt: a plain stand-in, no game rules). On the game port (14530) it reads the
 // client's frames (4-byte header, UInt16 sequence, body) and answers each request with its ACK built from the request
-// (FrameServer, Messages). The login ACK reports the account record kept per Guid; P_PING needs no answer.
+// (FrameServer, Messages). The login ACK reports the account record kept per Guid.
 using System;
 using System.Collections.Generic;
 
@@ -24,29 +24,19 @@ namespace Servers
 			{
 				if (!m_Accounts.TryGetValue(guid, out Account account))
 				{
-					account = new Account(guid);
+					account = new Account();
 					m_Accounts.Add(guid, account);
 				}
 				return account;
 			}
 		}
 
-		protected override void OnFrame(Connection connection, short id, byte[] body)
-		{
-			if (id == (short)AC.EPacketID.PID_PING)
-			{
-				Log(string.Format("<- {0} {1} (no answer)", id, Messages.Name(id)));
-				return;
-			}
-			Answer(connection, id, body);
-		}
-
-		protected override object CreateAck(Connection connection, short ackId, System.Type ackType, object request)
+		protected override object CreateAck(Connection connection, System.Type ackType, object request)
 		{
 			AC.P_ACCOUNT_LOGIN_REQ login = request as AC.P_ACCOUNT_LOGIN_REQ;
 			if (login == null)
 			{
-				return base.CreateAck(connection, ackId, ackType, request);
+				return base.CreateAck(connection, ackType, request);
 			}
 			lock (m_Accounts)
 			{

@@ -113,19 +113,6 @@ namespace Servers
 			return code.ToString();
 		}
 
-		/// <summary>The body of an ACK that has no message class: Result (field 1, varint) alone.</summary>
-		public static byte[] ResultOnly(int result)
-		{
-			List<byte> body = new List<byte> { 0x08 };
-			uint value = (uint)result;
-			for (; value >= 0x80; value >>= 7)
-			{
-				body.Add((byte)(value | 0x80));
-			}
-			body.Add((byte)value);
-			return body.ToArray();
-		}
-
 		/// <summary>Gives the required fields still unset their defaults, then builds the message.</summary>
 		public static object Build(object builder)
 		{
