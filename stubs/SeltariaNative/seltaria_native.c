@@ -8,8 +8,7 @@
  *  - version info with no maintenance, whose dataVer is the setting SELTARIA_DATA_VERSION (what the
  *    game's AssetBundleManager puts into its BundleList.json address);
  *  - no social platform (Facebook, Google+, Kakao, Naver): their calls fail with -714;
- *  - billing that answers every purchase unpaid; only a test's own call to
- *    seltaria_test_setPurchasesPaid, which no game or host code calls, sets it otherwise.
+ *  - no cash, and billing that answers every purchase unpaid.
  * Every answer is queued and delivered, as JSON, by _patiunity_updateCallback on the calling thread.
  */
 #include <stdarg.h>
@@ -51,8 +50,8 @@ static struct {
 } device;
 static bool loggedIn;
 static char authToken[33];
-static bool termsAgreed, pushEnabled = true, purchasesPaid;
-static int channel, paidCash, bonusCash, freeCash, totalPayments;
+static bool termsAgreed, pushEnabled = true;
+static int channel;
 static CSCallback purchaseCallback;
 
 /* The cash products on sale; the game files a product named "shop_..." under its shop's gem tab. */
@@ -196,7 +195,7 @@ static bool guestAuthDataOf(const char *auth, char *out, size_t size)
     return true;
 }
 
-/* The login answer: {uid, timestamp, authToken, otherInfos:{locale, free_cash, paid_cash, bonus_cash, total_payments}}. */
+/* The login answer: {uid, timestamp, authToken, otherInfos:{locale, free_cash, paid_cash, bonus_cash, total_payments}}, no cash. */
 static void logIn(CSCallback success)
 {
     loggedIn = true;
@@ -204,9 +203,9 @@ static void logIn(CSCallback success)
     saveDevice();
     randomHex(authToken, 32);
     answer(success,
-           "{\"uid\":%d,\"timestamp\":%d,\"authToken\":\"%s\",\"otherInfos\":{\"locale\":\"KR\",\"free_cash\":%d,"
-           "\"paid_cash\":%d,\"bonus_cash\":%d,\"total_payments\":%d}}",
-           device.uid, (int)time(NULL), authToken, freeCash, paidCash, bonusCash, totalPayments);
+           "{\"uid\":%d,\"timestamp\":%d,\"authToken\":\"%s\",\"otherInfos\":{\"locale\":\"KR\",\"free_cash\":0,"
+           "\"paid_cash\":0,\"bonus_cash\":0,\"total_payments\":0}}",
+           device.uid, (int)time(NULL), authToken);
 }
 
 static void logInWith(const char *auth, CSCallback success, CSCallback failure)
@@ -424,7 +423,7 @@ int _patiunity_getCurrentChannelNumber(void) { return channel; }
 
 void _patiunity_getCashBalance(CSCallback success, CSCallback failure)
 {
-    answer(success, "{\"paid\":%d,\"bonus\":%d,\"free\":%d}", paidCash, bonusCash, freeCash);
+    answer(success, "{\"paid\":0,\"bonus\":0,\"free\":0}");
 }
 
 void _patiunity_getCashProducts(CSCallback success, CSCallback failure)
@@ -446,8 +445,7 @@ void _patiunity_setPurchaseCashCallback(CSCallback success) { purchaseCallback =
 
 /*
  * Unpaid: the purchase result callback gets hasSuccess false with code "3" (billing unavailable), or,
- * when none is registered, the failure callback gets errorCode "3". Paid (tests only): the product's
- * cash is credited and reported as the store would.
+ * when none is registered, the failure callback gets errorCode "3".
  */
 void _patiunity_purchaseCashProduct(const char *pid, CSCallback failure)
 {
@@ -459,25 +457,12 @@ void _patiunity_purchaseCashProduct(const char *pid, CSCallback failure)
     }
     if (!product) {
         answer(failure, "{\"errorCode\":\"-1\",\"errorMsg\":\"no such product\",\"otherInfos\":{}}");
-    } else if (!purchasesPaid) {
-        if (purchaseCallback.function) {
-            answer(purchaseCallback, "{\"hasSuccess\":false,\"otherInfos\":{\"code\":\"3\",\"product_id\":\"%s\"}}", product->id);
-        } else {
-            answer(failure, "{\"errorCode\":\"3\",\"errorMsg\":\"billing unavailable\",\"otherInfos\":{}}");
-        }
+    } else if (purchaseCallback.function) {
+        answer(purchaseCallback, "{\"hasSuccess\":false,\"otherInfos\":{\"code\":\"3\",\"product_id\":\"%s\"}}", product->id);
     } else {
-        paidCash += product->paidCash;
-        bonusCash += product->bonusCash;
-        totalPayments += product->price;
-        answer(purchaseCallback,
-               "{\"hasSuccess\":true,\"otherInfos\":{\"free_diff\":0,\"paid_diff\":%d,\"bonus_diff\":%d,\"product_id\":\"%s\","
-               "\"product_name\":\"%s\",\"total_payments\":%d}}",
-               product->paidCash, product->bonusCash, product->id, product->name, totalPayments);
+        answer(failure, "{\"errorCode\":\"3\",\"errorMsg\":\"billing unavailable\",\"otherInfos\":{}}");
     }
 }
-
-/* Test-only: no game or host code calls this. */
-void seltaria_test_setPurchasesPaid(bool paid) { purchasesPaid = paid; }
 
 /* ---- Friends ---- */
 
