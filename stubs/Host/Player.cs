@@ -35,15 +35,14 @@ namespace Host
 		};
 
 		/// <summary>
-		/// What the player sets before the first scene: the folders (data, streaming assets, persistentDataPath),
-		/// the settings (patch server AC_CDN_URL at the data folder, the SDK's device folder and data version)
-		/// and the scenes of the build.
+		/// What the player sets before the first scene: the folders (data, whose StreamingAssets the engine finds
+		/// itself, persistentDataPath), the settings (patch server AC_CDN_URL at the data folder, the SDK's device
+		/// folder and data version) and the scenes of the build; then the first scene.
 		/// </summary>
-		public static void Setup(string persistentDataPath)
+		public static void Start(string persistentDataPath)
 		{
 			Directory.CreateDirectory(persistentDataPath);
 			EngineHost.DataPath = DataPath;
-			EngineHost.StreamingAssetsPath = Path.Combine(DataPath, "StreamingAssets");
 			EngineHost.PersistentDataPath = persistentDataPath;
 			Environment.SetEnvironmentVariable("AC_CDN_URL", new Uri(DataPath + "/").AbsoluteUri);
 			Environment.SetEnvironmentVariable("SELTARIA_DATA_DIR", persistentDataPath);
@@ -61,12 +60,6 @@ namespace Host
 			Register<LobbySceneManager>("Lobby");
 			Register<CharacterSelectSceneManager>("VMAP_401");
 			Register<CutSceneSceneManager>("Intro_CutScene");
-		}
-
-		/// <summary>Setup, then the first scene.</summary>
-		public static void Start(string persistentDataPath)
-		{
-			Setup(persistentDataPath);
 			EngineHost.LoadFirstScene(FirstScene);
 		}
 
