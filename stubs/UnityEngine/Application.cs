@@ -7,11 +7,7 @@ namespace UnityEngine
 	{
 		OSXEditor = 0,
 		OSXPlayer = 1,
-		WindowsPlayer = 2,
-		OSXWebPlayer = 3,
 		OSXDashboardPlayer = 4,
-		WindowsWebPlayer = 5,
-		WindowsEditor = 7,
 		IPhonePlayer = 8,
 		Android = 11,
 		LinuxPlayer = 13,
@@ -19,47 +15,10 @@ namespace UnityEngine
 
 	public enum SystemLanguage
 	{
-		Afrikaans = 0,
-		Arabic = 1,
-		Basque = 2,
-		Belarusian = 3,
-		Bulgarian = 4,
-		Catalan = 5,
 		Chinese = 6,
-		Czech = 7,
-		Danish = 8,
-		Dutch = 9,
 		English = 10,
-		Estonian = 11,
-		Faroese = 12,
-		Finnish = 13,
-		French = 14,
-		German = 15,
-		Greek = 16,
-		Hebrew = 17,
-		Icelandic = 19,
-		Indonesian = 20,
-		Italian = 21,
 		Japanese = 22,
 		Korean = 23,
-		Latvian = 24,
-		Lithuanian = 25,
-		Norwegian = 26,
-		Polish = 27,
-		Portuguese = 28,
-		Romanian = 29,
-		Russian = 30,
-		SerboCroatian = 31,
-		Slovak = 32,
-		Slovenian = 33,
-		Spanish = 34,
-		Swedish = 35,
-		Thai = 36,
-		Turkish = 37,
-		Ukrainian = 38,
-		Vietnamese = 39,
-		Hungarian = 18,
-		Unknown = 40,
 	}
 
 	public static class Application
@@ -81,13 +40,12 @@ namespace UnityEngine
 
 		public static string streamingAssetsPath
 		{
-			get { return EngineHost.StreamingAssetsPath; }
+			get { return System.IO.Path.Combine(EngineHost.DataPath, "StreamingAssets"); }
 		}
 
-		/// <summary>The language the host set in EngineHost.SystemLanguage (English unless set).</summary>
 		public static SystemLanguage systemLanguage
 		{
-			get { return EngineHost.SystemLanguage; }
+			get { return SystemLanguage.English; }
 		}
 
 		public static bool runInBackground { get; set; }
@@ -110,10 +68,9 @@ namespace UnityEngine
 			return EngineHost.QueueLevel(levelName);
 		}
 
-		/// <summary>No browser here: the URL is logged and kept in EngineHost.LastOpenedURL.</summary>
+		/// <summary>No browser here: the URL is logged.</summary>
 		public static void OpenURL(string url)
 		{
-			EngineHost.LastOpenedURL = url;
 			Debug.Log("OpenURL: " + url);
 		}
 

@@ -4,15 +4,6 @@ using System;
 
 namespace UnityEngine
 {
-	enum LogType
-	{
-		Error = 0,
-		Assert = 1,
-		Warning = 2,
-		Log = 3,
-		Exception = 4,
-	}
-
 	public static class Debug
 	{
 		public static bool isDebugBuild
@@ -22,39 +13,27 @@ namespace UnityEngine
 
 		public static void Log(object message)
 		{
-			Write(LogType.Log, message);
+			Console.Out.WriteLine(Text(message));
 		}
 
 		public static void LogWarning(object message)
 		{
-			Write(LogType.Warning, message);
+			Console.Out.WriteLine("Warning: " + Text(message));
 		}
 
 		public static void LogError(object message)
 		{
-			Write(LogType.Error, message);
+			Console.Error.WriteLine("Error: " + Text(message));
 		}
 
 		public static void LogException(Exception exception)
 		{
-			Write(LogType.Exception, exception);
+			Console.Error.WriteLine("Exception: " + Text(exception));
 		}
 
-		static void Write(LogType type, object message)
+		static string Text(object message)
 		{
-			string text = message == null ? "Null" : message.ToString();
-			switch (type)
-			{
-				case LogType.Log:
-					Console.Out.WriteLine(text);
-					break;
-				case LogType.Warning:
-					Console.Out.WriteLine("Warning: " + text);
-					break;
-				default:
-					Console.Error.WriteLine((type == LogType.Exception ? "Exception: " : "Error: ") + text);
-					break;
-			}
+			return message == null ? "Null" : message.ToString();
 		}
 	}
 }

@@ -14,7 +14,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -54,28 +53,16 @@ namespace UnityEngine
 		// Host configuration (kept by Reset) -------------------------------------------------
 
 		/// <summary>Application.dataPath: the folder of the player's data (AssetBundle/Table/... are read below it).</summary>
-		public static string DataPath { get; set; } = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data");
+		public static string DataPath { get; set; }
 
 		/// <summary>Application.persistentDataPath: a writable folder kept between runs.</summary>
-		public static string PersistentDataPath { get; set; } = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Persistent");
-
-		static string s_StreamingAssetsPath;
-
-		/// <summary>Application.streamingAssetsPath: DataPath/StreamingAssets unless set.</summary>
-		public static string StreamingAssetsPath
-		{
-			get { return s_StreamingAssetsPath ?? Path.Combine(DataPath, "StreamingAssets"); }
-			set { s_StreamingAssetsPath = value; }
-		}
-
-		/// <summary>Application.systemLanguage.</summary>
-		public static SystemLanguage SystemLanguage { get; set; } = SystemLanguage.English;
+		public static string PersistentDataPath { get; set; }
 
 		/// <summary>Game seconds one frame adds to the clock (before Time.timeScale).</summary>
-		public static float FrameTime { get; set; } = 1f / 30f;
+		public const float FrameTime = 1f / 30f;
 
 		/// <summary>Real milliseconds RunUntil waits after each frame that did not end its wait.</summary>
-		public static int FrameSleepMilliseconds { get; set; } = 5;
+		const int FrameSleepMilliseconds = 5;
 
 		/// <summary>Says what a scene holds: loading the scene runs create, which makes its objects.</summary>
 		public static void RegisterScene(string name, Action create)
@@ -90,9 +77,6 @@ namespace UnityEngine
 		public static string LoadedLevelName { get; private set; } = "";
 
 		static int s_LoadedLevel = -1;
-
-		/// <summary>The last URL given to Application.OpenURL.</summary>
-		public static string LastOpenedURL { get; set; }
 
 		/// <summary>True once Application.Quit has taken effect (OnApplicationQuit sent).</summary>
 		public static bool QuitRequested { get; private set; }
@@ -168,20 +152,14 @@ namespace UnityEngine
 				if (done())
 					return true;
 				Frame();
-				if (!done() && FrameSleepMilliseconds > 0)
+				if (!done())
 					Thread.Sleep(FrameSleepMilliseconds);
 			}
 			return done();
 		}
 
-		/// <summary>Sends OnApplicationPause(paused) to every live script, as the player does when sent to the background.</summary>
-		public static void Pause(bool paused)
-		{
-			SendToAll("OnApplicationPause", paused);
-		}
-
 		/// <summary>Destroys every object and clears the engine's state (clock, coroutines, Invokes, pending loads,
-		/// loaded level, quit). The host configuration (folders, scenes, FrameTime) stays.</summary>
+		/// loaded level, quit). The host configuration (folders, scenes) stays.</summary>
 		public static void Reset()
 		{
 			foreach (GameObject go in s_GameObjects.ToList())
@@ -201,7 +179,6 @@ namespace UnityEngine
 			QuitRequested = false;
 			LoadedLevelName = "";
 			s_LoadedLevel = -1;
-			LastOpenedURL = null;
 			Time.Reset();
 		}
 
@@ -677,12 +654,12 @@ namespace UnityEngine
 
 		internal static void CancelInvokes(MonoBehaviour mb, string name)
 		{
-			s_Invokes.RemoveAll(e => e.Target == (object)mb && (name == null || e.Method == name));
+			s_Invokes.RemoveAll(e => e.Target == (object)mb && e.Method == name);
 		}
 
 		internal static bool IsInvoking(MonoBehaviour mb, string name)
 		{
-			return s_Invokes.Any(e => e.Target == (object)mb && (name == null || e.Method == name));
+			return s_Invokes.Any(e => e.Target == (object)mb && e.Method == name);
 		}
 
 		static void RunInvokes()

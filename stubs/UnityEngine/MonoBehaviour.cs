@@ -47,19 +47,9 @@ namespace UnityEngine
 			EngineHost.AddInvoke(this, methodName, time, repeatRate);
 		}
 
-		public void CancelInvoke()
-		{
-			EngineHost.CancelInvokes(this, null);
-		}
-
 		public void CancelInvoke(string methodName)
 		{
 			EngineHost.CancelInvokes(this, methodName);
-		}
-
-		public bool IsInvoking()
-		{
-			return EngineHost.IsInvoking(this, null);
 		}
 
 		public bool IsInvoking(string methodName)

@@ -5,17 +5,13 @@ namespace UnityEngine
 {
 	public enum ObstacleAvoidanceType
 	{
-		NoObstacleAvoidance = 0,
 		LowQualityObstacleAvoidance = 1,
-		MedQualityObstacleAvoidance = 2,
-		GoodQualityObstacleAvoidance = 3,
 		HighQualityObstacleAvoidance = 4,
 	}
 
 	public enum NavMeshPathStatus
 	{
 		PathComplete = 0,
-		PathPartial = 1,
 		PathInvalid = 2,
 	}
 

@@ -45,11 +45,6 @@ namespace UnityEngine
 			set { this = Euler(value); }
 		}
 
-		public void SetLookRotation(Vector3 view, Vector3 up)
-		{
-			this = LookRotation(view, up);
-		}
-
 		public void SetLookRotation(Vector3 view)
 		{
 			this = LookRotation(view, Vector3.up);

@@ -3,17 +3,11 @@ namespace UnityEngine
 {
 	public static class Random
 	{
-		static int s_Seed = 0;
 		static System.Random s_Random = new System.Random();
 
 		public static int seed
 		{
-			get { return s_Seed; }
-			set
-			{
-				s_Seed = value;
-				s_Random = new System.Random(value);
-			}
+			set { s_Random = new System.Random(value); }
 		}
 
 		/// <summary>A float in [min, max].</summary>

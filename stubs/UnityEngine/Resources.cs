@@ -6,11 +6,6 @@ namespace UnityEngine
 {
 	public static class Resources
 	{
-		public static Object Load(string path)
-		{
-			return null;
-		}
-
 		public static Object Load(string path, Type systemTypeInstance)
 		{
 			return null;

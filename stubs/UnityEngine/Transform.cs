@@ -92,11 +92,6 @@ namespace UnityEngine
 			LookAt(target.position, Vector3.up);
 		}
 
-		public void LookAt(Vector3 worldPosition)
-		{
-			LookAt(worldPosition, Vector3.up);
-		}
-
 		public void LookAt(Vector3 worldPosition, Vector3 worldUp)
 		{
 			Vector3 direction = worldPosition - position;
