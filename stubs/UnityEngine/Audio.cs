@@ -1,17 +1,15 @@
 // Stand-in for the Unity engine (UnityEngine 4.x API): AudioSource, AudioClip and AudioListener as holders.
-// No sound is made; a source plays on the game clock (Time.time) for its clip's length unless it loops.
+// No sound is made: clips are engine assets and none is loaded here, so a source never plays.
 namespace UnityEngine
 {
 	public enum AudioRolloffMode
 	{
-		Logarithmic = 0,
 		Linear = 1,
-		Custom = 2,
 	}
 
 	public class AudioClip : Object
 	{
-		public float length { get; set; }
+		public float length { get; }
 	}
 
 	public sealed class AudioListener : Behaviour
@@ -21,9 +19,6 @@ namespace UnityEngine
 
 	public sealed class AudioSource : Behaviour
 	{
-		bool m_Playing;
-		float m_StartTime;
-
 		public AudioClip clip { get; set; }
 		public float volume { get; set; } = 1f;
 		public bool loop { get; set; }
@@ -34,18 +29,15 @@ namespace UnityEngine
 
 		public bool isPlaying
 		{
-			get { return m_Playing && clip != null && (loop || Time.time - m_StartTime < clip.length); }
+			get { return false; }
 		}
 
 		public void Play()
 		{
-			m_Playing = true;
-			m_StartTime = Time.time;
 		}
 
 		public void Stop()
 		{
-			m_Playing = false;
 		}
 	}
 }

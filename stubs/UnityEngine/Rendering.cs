@@ -1,7 +1,6 @@
 // Stand-in for the Unity engine (UnityEngine 4.x API): cameras, renderers, materials, shaders, textures, fonts
-// and lightmaps as plain holders. Nothing is drawn; values are kept so the code that sets them can read them back.
-using System;
-using System.Collections.Generic;
+// and lightmaps as plain holders. Nothing is drawn; materials and textures are engine assets, so a renderer
+// has no material and a texture holds no image.
 using System.Linq;
 
 namespace UnityEngine
@@ -59,18 +58,16 @@ namespace UnityEngine
 
 	public class Renderer : Component
 	{
-		Material[] m_Materials = new Material[0];
-
 		public bool enabled { get; set; } = true;
 
 		public Material material
 		{
-			get { return m_Materials.Length > 0 ? m_Materials[0] : null; }
+			get { return null; }
 		}
 
 		public Material[] materials
 		{
-			get { return (Material[])m_Materials.Clone(); }
+			get { return new Material[0]; }
 		}
 	}
 
@@ -87,42 +84,18 @@ namespace UnityEngine
 		}
 	}
 
-	/// <summary>Holds its shader and the values set on it by property name.</summary>
+	/// <summary>No material is loaded or made here: the type is named by the code that reaches renderers.</summary>
 	public class Material : Object
 	{
-		readonly Dictionary<string, object> m_Values = new Dictionary<string, object>();
-
-		public Material(Shader shader)
-		{
-			this.shader = shader;
-			name = shader == null ? "" : shader.name;
-		}
-
 		public Shader shader { get; set; }
-		public int renderQueue { get; set; } = 2000;
+		public int renderQueue { get; set; }
+		public Color color { get; set; }
+		public Texture mainTexture { get; set; }
 
-		public Color color
-		{
-			get { return GetColor("_Color"); }
-			set { SetColor("_Color", value); }
-		}
-
-		public Texture mainTexture
-		{
-			get { return Get<Texture>("_MainTex", null); }
-			set { m_Values["_MainTex"] = value; }
-		}
-
-		T Get<T>(string name, T otherwise)
-		{
-			object value;
-			return m_Values.TryGetValue(name, out value) && value is T ? (T)value : otherwise;
-		}
-
-		public bool HasProperty(string propertyName) { return m_Values.ContainsKey(propertyName); }
-		public void SetColor(string propertyName, Color color) { m_Values[propertyName] = color; }
-		public Color GetColor(string propertyName) { return Get(propertyName, Color.white); }
-		public void SetFloat(string propertyName, float value) { m_Values[propertyName] = value; }
+		public bool HasProperty(string propertyName) { return false; }
+		public void SetColor(string propertyName, Color color) { }
+		public Color GetColor(string propertyName) { return Color.white; }
+		public void SetFloat(string propertyName, float value) { }
 	}
 
 	public enum TextureFormat
@@ -136,7 +109,7 @@ namespace UnityEngine
 		public int height { get; protected set; }
 	}
 
-	/// <summary>A texture of a given size; images are not decoded, but a PNG's size is read.</summary>
+	/// <summary>A texture of a given size; images are not decoded.</summary>
 	public class Texture2D : Texture
 	{
 		public Texture2D(int width, int height) : this(width, height, TextureFormat.ARGB32, true)
@@ -149,54 +122,10 @@ namespace UnityEngine
 			this.height = height;
 		}
 
-		// Takes the size of a PNG image; any other data gives Unity's 8x8 placeholder and false.
-		internal bool LoadImage(byte[] data)
-		{
-			bool png = data != null && data.Length >= 24 && data[1] == 'P' && data[2] == 'N' && data[3] == 'G';
-			width = png ? ReadBigEndian(data, 16) : 8;
-			height = png ? ReadBigEndian(data, 20) : 8;
-			return png;
-		}
-
-		static int ReadBigEndian(byte[] data, int offset)
-		{
-			return (data[offset] << 24) | (data[offset + 1] << 16) | (data[offset + 2] << 8) | data[offset + 3];
-		}
-
-		static int NextPowerOfTwo(int value)
-		{
-			int p = 1;
-			while (p < value)
-				p <<= 1;
-			return p;
-		}
-
-		/// <summary>Lays the textures out in rows (padding between them) in an atlas of at most maximumAtlasSize,
-		/// takes the atlas's size and returns each texture's rect in 0..1 atlas coordinates.</summary>
+		/// <summary>Nothing is packed (an atlas is drawn art): every rect is empty.</summary>
 		public Rect[] PackTextures(Texture2D[] textures, int padding, int maximumAtlasSize)
 		{
-			var places = new Vector2[textures.Length];
-			int x = 0, y = 0, rowHeight = 0, usedWidth = 0;
-			for (int i = 0; i < textures.Length; i++)
-			{
-				Texture2D t = textures[i];
-				if (x > 0 && x + t.width > maximumAtlasSize)
-				{
-					x = 0;
-					y += rowHeight + padding;
-					rowHeight = 0;
-				}
-				places[i] = new Vector2(x, y);
-				x += t.width + padding;
-				usedWidth = Math.Max(usedWidth, x - padding);
-				rowHeight = Math.Max(rowHeight, t.height);
-			}
-			width = Math.Min(NextPowerOfTwo(Math.Max(1, usedWidth)), maximumAtlasSize);
-			height = Math.Min(NextPowerOfTwo(Math.Max(1, y + rowHeight)), maximumAtlasSize);
-			var rects = new Rect[textures.Length];
-			for (int i = 0; i < textures.Length; i++)
-				rects[i] = new Rect(places[i].x / width, places[i].y / height, (float)textures[i].width / width, (float)textures[i].height / height);
-			return rects;
+			return new Rect[textures.Length];
 		}
 	}
 
@@ -209,15 +138,9 @@ namespace UnityEngine
 		public Texture2D lightmapFar { get; set; }
 	}
 
-	/// <summary>The scene's lightmaps; reading gives a copy of the array, as in Unity.</summary>
+	/// <summary>The scene's lightmaps.</summary>
 	public static class LightmapSettings
 	{
-		static LightmapData[] s_Lightmaps = new LightmapData[0];
-
-		public static LightmapData[] lightmaps
-		{
-			get { return (LightmapData[])s_Lightmaps.Clone(); }
-			set { s_Lightmaps = value == null ? new LightmapData[0] : (LightmapData[])value.Clone(); }
-		}
+		public static LightmapData[] lightmaps { get; set; } = new LightmapData[0];
 	}
 }

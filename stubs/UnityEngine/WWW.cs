@@ -81,15 +81,10 @@ namespace UnityEngine
 			}
 		}
 
-		/// <summary>The downloaded image as a texture (a PNG's size is read; other data gives the 8x8 placeholder).</summary>
+		/// <summary>Images are not decoded here: the texture is Unity's 8x8 placeholder.</summary>
 		public Texture2D texture
 		{
-			get
-			{
-				Texture2D texture = new Texture2D(8, 8);
-				texture.LoadImage(bytes);
-				return texture;
-			}
+			get { return new Texture2D(8, 8); }
 		}
 
 		public void Dispose()
