@@ -218,9 +218,9 @@ public class StatusResultWindow : BaseWindow
         ActorInfo actorInfoSelect = ActorManager.Instance.GetActorInfo(selObject.Id);
 
         BattleInfo _battleInfoSelect = new BattleInfo();
-        _battleInfoSelect.SetStat(actorInfoSelect, _defaultSelInven, null, null, null, null, null, null);
+        _battleInfoSelect.SetStat(actorInfoSelect, _defaultSelInven);
         BattleInfo _battleInfoNew = new BattleInfo();
-        _battleInfoNew.SetStat(actorInfoNew, _defaultInven, null, null, null, null, null, null);
+        _battleInfoNew.SetStat(actorInfoNew, _defaultInven);
 		
 		if( actorInfoNew == null || actorInfoSelect == null )
 			return;
