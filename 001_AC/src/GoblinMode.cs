@@ -15,11 +15,6 @@ public class GoblinMode : InGameMode
 	private uint m_DropedFeverCube;
 	private uint m_DropedFeverPCube;
 
-	public override ModeKind Mode
-	{
-		get { return ModeKind.Mode_Goblin; }
-	}
-
 	public bool IsFever
 	{
 		get { return FeverEndTime > 0f; }

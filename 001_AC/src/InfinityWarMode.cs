@@ -15,16 +15,10 @@ public class InfinityWarMode : InGameMode
 
 	private int		m_CurrentRound;
 	private float	m_RoundStartTime;
-	private bool	m_bEnd;
 
 	public uint ClearRoundCount
 	{
 		get { return (uint)m_CurrentRound; }
-	}
-
-	public override ModeKind Mode
-	{
-		get { return ModeKind.Mode_InfinityWar; }
 	}
 
 	public override void Init(InGameSceneManager inGameSceneManager, Champ champ, BaseStageInfo baseStageInfo)
@@ -110,18 +104,8 @@ public class InfinityWarMode : InGameMode
 		return false;
 	}
 
-	public override void Update()
+	protected override void UpdateProgress()
 	{
-		if (MonoSingleton<ActorManager>.Instance.Champ != null)
-		{
-			m_Champ = MonoSingleton<ActorManager>.Instance.Champ;
-		}
-
-		if (m_bEnd || m_Champ == null)
-		{
-			return;
-		}
-
 		if (m_CurrentRound < m_listRound.Count)
 		{
 			InfinityWarRoundInfo roundInfo = m_listRound[m_CurrentRound];
@@ -149,11 +133,10 @@ public class InfinityWarMode : InGameMode
 				StartRound(m_CurrentRound + 1);
 			}
 		}
+	}
 
-		if (IsClear())
-		{
-			m_bEnd = true;
-			m_InGameSceneManager.InfinityWarFinish(m_Win, ClearRoundCount);
-		}
+	protected override void Finish()
+	{
+		m_InGameSceneManager.InfinityWarFinish(m_Win, ClearRoundCount);
 	}
 }
