@@ -164,16 +164,27 @@ public class InGameMode
 			return;
 		}
 
-		UpdateTime();
+		UpdateProgress();
 
 		if (IsClear())
 		{
 			m_bEnd = true;
-			m_InGameSceneManager.GameFinish(m_Win);
+			Finish();
 		}
 	}
 
-	void UpdateTime()
+	/// <summary>
+	/// Tells the scene manager how the stage ended.
+	/// </summary>
+	protected virtual void Finish()
+	{
+		m_InGameSceneManager.GameFinish(m_Win);
+	}
+
+	/// <summary>
+	/// Runs each frame before the clear check; here it shows the time left of a timed stage.
+	/// </summary>
+	protected virtual void UpdateProgress()
 	{
 		if (m_TimeLimit <= 0f || MonoSingleton<UIManager>.Instance.InGameModeWindow == null)
 		{
