@@ -2758,7 +2758,7 @@ public class Actor : MonoBehaviour
 	/// </summary>
 	public BossWindow BossWindow { get; set; }
 	
-	public void RefreshHPUI()
+	public virtual void RefreshHPUI()
 	{
 		if (BossWindow != null && (int)m_BattleInfo.MaxHP > 0)
 		{

@@ -82,7 +82,7 @@ public class Monster : Actor
 			}
 		}
 
-		RefreshValueHPUI();
+		RefreshHPUI();
 	}
 
 	/// <summary>
@@ -94,29 +94,17 @@ public class Monster : Actor
 		SetHP((int)hp);
 	}
 
-	public override void SetHP(int hp)
+	public void RefreshValueHPUI()
 	{
-		base.SetHP(hp);
-		RefreshHPBar();
-	}
-
-	public override void SetMaxHP(int maxHP)
-	{
-		base.SetMaxHP(maxHP);
-		RefreshHPBar();
+		RefreshHPUI();
 	}
 
 	/// <summary>
 	/// Brings the boss bar and the monster's own HP bar to its HP.
 	/// </summary>
-	public void RefreshValueHPUI()
+	public override void RefreshHPUI()
 	{
-		RefreshHPUI();
-		RefreshHPBar();
-	}
-
-	void RefreshHPBar()
-	{
+		base.RefreshHPUI();
 		if (m_HPBar != null && (int)m_BattleInfo.MaxHP > 0)
 		{
 			float ratio = (float)(int)m_BattleInfo.HP / (int)m_BattleInfo.MaxHP;
