@@ -82,6 +82,7 @@ public class Champ : Actor
 		if (minimon != null)
 		{
 			minimon.Champ = this;
+			minimon.SlotIndex = slotIndex;
 		}
 	}
 
@@ -134,9 +135,8 @@ public class Champ : Actor
 				continue;
 			}
 
-			// Minimons start a little behind the champion, side by side.
 			m_Minimons[i].StartGame(tranStart);
-			m_Minimons[i].Warp(m_Transform.position - m_Transform.forward * 2.0f + m_Transform.right * (i - 1) * 1.5f);
+			m_Minimons[i].Warp(m_Minimons[i].GetPlace(this));
 		}
 
 		UIManager uiManager = MonoSingleton<UIManager>.Instance;

@@ -80,12 +80,19 @@ public class Minimon : Actor
 	}
 
 	/// <summary>
-	/// Each slot keeps its own place behind the leader; within MinimonAccelerationSqrDistance of it
-	/// the minimon stands still.
+	/// Each slot keeps its own place a little behind the leader, side by side.
+	/// </summary>
+	public Vector3 GetPlace(Actor leader)
+	{
+		return leader.Transform.position - leader.Transform.forward * 2.0f + leader.Transform.right * (SlotIndex - 1) * 1.5f;
+	}
+
+	/// <summary>
+	/// Within MinimonAccelerationSqrDistance of its place the minimon stands still.
 	/// </summary>
 	void FollowLeader(Actor leader)
 	{
-		Vector3 place = leader.Transform.position - leader.Transform.forward * 2.0f + leader.Transform.right * (SlotIndex - 1) * 1.5f;
+		Vector3 place = GetPlace(leader);
 		Vector3 diff = place - m_Transform.position;
 		diff.y = 0.0f;
 		if (diff.sqrMagnitude > Constants.MinimonAccelerationSqrDistance)
