@@ -14,12 +14,11 @@ namespace AvoEx
     {
         private const string FileName = "EncryptPrefs.json";
 
-        private static readonly object sLock = new object();
         private static Dictionary<string, string> sValues;
         private static string sPath;
 
         public static bool GetBool(string key, bool defaultValue = false) { return Get(key, defaultValue, bool.Parse); }
-        public static void SetBool(string key, bool value) { Set(key, value ? "True" : "False"); }
+        public static void SetBool(string key, bool value) { Set(key, value.ToString()); }
 
         public static int GetInt(string key, int defaultValue = 0) { return Get(key, defaultValue, s => int.Parse(s, CultureInfo.InvariantCulture)); }
         public static void SetInt(string key, int value) { Set(key, value.ToString(CultureInfo.InvariantCulture)); }
@@ -35,20 +34,13 @@ namespace AvoEx
 
         public static void DeleteKey(string key)
         {
-            lock (sLock)
-            {
-                if (Values.Remove(key)) Save();
-            }
+            if (Values.Remove(key)) Save();
         }
 
         public static void Save()
         {
-            lock (sLock)
-            {
-                string json = JsonConvert.SerializeObject(Values, Formatting.Indented);
-                Directory.CreateDirectory(Path.GetDirectoryName(sPath));
-                File.WriteAllText(sPath, json);
-            }
+            string json = JsonConvert.SerializeObject(Values, Formatting.Indented);
+            File.WriteAllText(sPath, json);
         }
 
         /// <summary>The stored values, read again from the file when persistentDataPath has changed.</summary>
@@ -61,7 +53,7 @@ namespace AvoEx
                 {
                     sPath = path;
                     sValues = File.Exists(path)
-                        ? JsonConvert.DeserializeObject<Dictionary<string, string>>(File.ReadAllText(path)) ?? new Dictionary<string, string>()
+                        ? JsonConvert.DeserializeObject<Dictionary<string, string>>(File.ReadAllText(path))
                         : new Dictionary<string, string>();
                 }
                 return sValues;
@@ -71,22 +63,13 @@ namespace AvoEx
         private static T Get<T>(string key, T defaultValue, Func<string, T> parse)
         {
             string text;
-            lock (sLock)
-            {
-                if (key == null || !Values.TryGetValue(key, out text) || text == null) return defaultValue;
-            }
-            try { return parse(text); }
-            catch (FormatException) { return defaultValue; }
-            catch (OverflowException) { return defaultValue; }
+            return Values.TryGetValue(key, out text) && text != null ? parse(text) : defaultValue;
         }
 
         private static void Set(string key, string value)
         {
-            lock (sLock)
-            {
-                Values[key] = value;
-                Save();
-            }
+            Values[key] = value;
+            Save();
         }
     }
 }
