@@ -37,7 +37,7 @@ namespace UnityEngine
 
 	public class TextAsset : Object
 	{
-		public byte[] bytes { get; set; } = new byte[0];
+		public byte[] bytes { get; } = new byte[0];
 	}
 
 	public static class Caching

@@ -94,7 +94,6 @@ namespace UnityEngine
 
 		public bool HasProperty(string propertyName) { return false; }
 		public void SetColor(string propertyName, Color color) { }
-		public Color GetColor(string propertyName) { return Color.white; }
 		public void SetFloat(string propertyName, float value) { }
 	}
 

@@ -13,7 +13,6 @@ public class UICamera : MonoBehaviour
 
     public class MouseOrTouch
     {
-        public Vector2 pos;
         public ClickNotification clickNotification = ClickNotification.Always;
     }
 

@@ -5,7 +5,6 @@ using UnityEngine;
 public class UIFont : MonoBehaviour
 {
     public Font dynamicFont;
-    public Material material;
     public Rect uvRect = new Rect(0f, 0f, 1f, 1f);
     public int texWidth = 1;
     public int texHeight = 1;

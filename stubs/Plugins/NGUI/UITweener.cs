@@ -27,8 +27,6 @@ public abstract class UITweener : MonoBehaviour
     private float mDirection = 1f;
     private float mDelayLeft;
 
-    public float tweenFactor { get { return mFactor; } }
-
     protected virtual void Update()
     {
         float delta = ignoreTimeScale ? Time.unscaledDeltaTime : Time.deltaTime;

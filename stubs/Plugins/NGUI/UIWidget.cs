@@ -21,7 +21,6 @@ public class UIWidget : MonoBehaviour
     public Pivot pivot = Pivot.Center;
     public int width = 100;
     public int height = 100;
-    public int depth;
 
     /// <summary>The transform this widget follows and the edge offsets from it (left, bottom, right, top).</summary>
     public Transform anchorTarget;
@@ -37,7 +36,7 @@ public class UIWidget : MonoBehaviour
 
     public float finalAlpha { get { return color.a; } }
 
-    public virtual Material material { get; set; }
+    public virtual Material material { get { return null; } }
 
     protected virtual void Awake() { }
 
