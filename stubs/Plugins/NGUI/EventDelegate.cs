@@ -51,4 +51,13 @@ public class EventDelegate
         // A copy, so a callback may add to or clear the list it is run from.
         foreach (EventDelegate del in list.ToArray()) del.Execute();
     }
+
+    /// <summary>Executes the list with sender as the widget's current (X.current) while it runs.</summary>
+    internal static void Execute<T>(List<EventDelegate> list, ref T current, T sender)
+    {
+        T previous = current;
+        current = sender;
+        try { Execute(list); }
+        finally { current = previous; }
+    }
 }

@@ -44,9 +44,6 @@ public class UIButton : UIButtonColor
     protected virtual void OnClick()
     {
         if (!isEnabled) return;
-        UIButton previous = current;
-        current = this;
-        try { EventDelegate.Execute(onClick); }
-        finally { current = previous; }
+        EventDelegate.Execute(onClick, ref current, this);
     }
 }

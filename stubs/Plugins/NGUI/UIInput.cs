@@ -22,10 +22,7 @@ public class UIInput : MonoBehaviour
             if (mValue == value) return;
             mValue = value;
             if (label != null) label.text = value;
-            UIInput previous = current;
-            current = this;
-            try { EventDelegate.Execute(onChange); }
-            finally { current = previous; }
+            EventDelegate.Execute(onChange, ref current, this);
         }
     }
 }
@@ -45,10 +42,7 @@ public class UIToggle : MonoBehaviour
         {
             if (mValue == value) return;
             mValue = value;
-            UIToggle previous = current;
-            current = this;
-            try { EventDelegate.Execute(onChange); }
-            finally { current = previous; }
+            EventDelegate.Execute(onChange, ref current, this);
         }
     }
 }

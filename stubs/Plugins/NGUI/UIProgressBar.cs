@@ -21,10 +21,7 @@ public class UIProgressBar : MonoBehaviour
             float clamped = Mathf.Clamp01(value);
             if (mValue == clamped) return;
             mValue = clamped;
-            UIProgressBar previous = current;
-            current = this;
-            try { EventDelegate.Execute(onChange); }
-            finally { current = previous; }
+            EventDelegate.Execute(onChange, ref current, this);
         }
     }
 }

@@ -44,10 +44,7 @@ public abstract class UITweener : MonoBehaviour
         if (!finished) return;
 
         enabled = false;
-        UITweener previous = current;
-        current = this;
-        try { EventDelegate.Execute(onFinished); }
-        finally { current = previous; }
+        EventDelegate.Execute(onFinished, ref current, this);
     }
 
     public void Play(bool forward)
