@@ -5,19 +5,13 @@ using System.IO;
 
 namespace Google.ProtocolBuffers
 {
-	/// <summary>Bytes handed to ParseFrom.</summary>
+	/// <summary>Bytes handed to ParseFrom: the messages name it in their signatures, and nothing makes one.</summary>
 	public sealed class ByteString
 	{
 		internal readonly byte[] Bytes;
 
-		private ByteString(byte[] bytes)
+		private ByteString()
 		{
-			Bytes = bytes;
-		}
-
-		public static ByteString CopyFrom(byte[] bytes)
-		{
-			return new ByteString((byte[])bytes.Clone());
 		}
 	}
 
