@@ -105,10 +105,10 @@ namespace UnityEngine
 		public Transform parent
 		{
 			get { return m_Parent; }
-			set { SetParent(value, true); }
+			set { SetParent(value); }
 		}
 
-		void SetParent(Transform parent, bool worldPositionStays)
+		void SetParent(Transform parent)
 		{
 			if (parent == m_Parent || (parent != null && parent.IsChildOf(this)))
 				return;
@@ -123,12 +123,9 @@ namespace UnityEngine
 				if (parent != null)
 					parent.m_Children.Add(this);
 			});
-			if (worldPositionStays)
-			{
-				position = worldPosition;
-				rotation = worldRotation;
-				localScale = parent == null ? worldScale : Vector3.InverseScale(worldScale, parent.lossyScale);
-			}
+			position = worldPosition;
+			rotation = worldRotation;
+			localScale = parent == null ? worldScale : Vector3.InverseScale(worldScale, parent.lossyScale);
 		}
 
 		public Transform root
