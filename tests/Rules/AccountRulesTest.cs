@@ -18,8 +18,8 @@ namespace Tests.Rules
         {
             StageManager stageManager = StageManager.Instance;
             AccountManager account = AccountManager.Instance;
-            // StageInfoWindow's start button, on stage 2 (5 stamina) with team 1.
-            System.Action start = () => stageManager.RequestBeginStage(2, 1, 0, string.Empty, false);
+            // StageInfoWindow's start button, on stage 1 (5 stamina) with team 1.
+            System.Action start = () => stageManager.RequestBeginStage(1, 1, 0, string.Empty, false);
 
             start();                                                            // no stamina
             account.IncreaseStageCurrency(EStaminaType.EST_STAMINA, 5);
