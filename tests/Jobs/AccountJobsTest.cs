@@ -11,15 +11,8 @@ namespace Tests.Jobs
     /// the native stand-in, the game server's to the stand-in server.
     /// </summary>
     [Collection("Engine")]
-    public class AccountJobsTest : IDisposable
+    public class AccountJobsTest : SessionTest
     {
-        readonly Session m_Session = new Session();
-
-        public void Dispose()
-        {
-            m_Session.Dispose();
-        }
-
         [Fact]
         public void NicknameMadeAfterLoginNamesTheAccount()
         {
@@ -92,7 +85,7 @@ namespace Tests.Jobs
         {
             m_Session.SeedLogin = login => login.SetDailyInitTime((uint)(DateTimeOffset.UtcNow.ToUnixTimeSeconds() - 60));
             m_Session.Login();
-            m_Session.Account.Fields["IsInit"] = 1u;
+            SeedField("IsInit", 1u);
             Assert.True(TimeManager.Instance.GetRemainTimeFromDailyContentsReset() < 0);
 
             TimeManager.Instance.CheckDailyContents();                           // AchievementWindow.Open
@@ -109,7 +102,7 @@ namespace Tests.Jobs
             GameManager.Instance.ChangeCharacterSelectScene();                   // LoginWindow.OnClickStart
             m_Session.Loading();
             Session.Until(() => Session.Scene<CharacterSelectSceneManager>() != null);
-            m_Session.Account.Fields["ChampSerial"] = 5UL;
+            SeedField("ChampSerial", 5UL);
 
             NetworkManager.Instance.RequestAccountSelectChamp(10001);            // CharacterSelectWindow.OnCharacterSelectConfirm
 

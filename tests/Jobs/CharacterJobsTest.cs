@@ -55,6 +55,15 @@ namespace Tests.Jobs
         }
 
         [Fact]
+        public void LeaderChangeSetsTheAccountsLeader()
+        {
+            NetworkManager.Instance.RequestDelegateCharacter(Session.CharacterSerial);   // PopupLeaderChangeWindow.OnClickChange
+
+            Session.Until(() => Account.DelegateChampSerial == Session.CharacterSerial);
+            Assert.Equal(10001u, (uint)Account.DelegateChampID);
+        }
+
+        [Fact]
         public void JoinTeamPutsTheChampionInTheCurrentDeck()
         {
             // StatusWindow.RequestEquipChamp: the deck changed locally, then sent.

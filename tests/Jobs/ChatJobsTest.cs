@@ -46,6 +46,16 @@ namespace Tests.Jobs
         }
 
         [Fact]
+        public void ChannelChangeMovesTheChat()
+        {
+            uint channel = NetworkManager.Instance.ConvertChannelIDToServer(3);  // ChatWindow.OnClickChangeChannel
+            NetworkManager.Instance.RequestChannelChatChange(NetworkManager.Instance.ChannelID, channel);
+
+            Session.Until(() => NetworkManager.Instance.ChannelID == channel);
+            Assert.Equal(3u, NetworkManager.Instance.ChannelIDInLanguage);
+        }
+
+        [Fact]
         public void ChatLinesReachTheChatServer()
         {
             // ChatWindow.OnSubmit: the text made valid, no scene command, then the tab's request.

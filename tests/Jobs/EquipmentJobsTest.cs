@@ -4,7 +4,7 @@ using Xunit;
 namespace Tests.Jobs
 {
     /// <summary>
-    /// Equipment (StatusWindow's item tab), from the lobby, with a second sword (Material) and 5 cubes: the request
+    /// Items and equipment (StatusWindow's item tab), from the lobby, with a second sword (Material) and 5 cubes: the request
     /// the window's handler makes, whose ACK reaches ItemManager before the (absent) window is refreshed.
     /// </summary>
     [Collection("Engine")]
@@ -15,6 +15,14 @@ namespace Tests.Jobs
         protected override void SeedLogin(AC.P_ACCOUNT_LOGIN_ACK.Builder login)
         {
             login.SetGold(1000).SetCube(5).AddItemList(AC.P_ACCOUNT_LOGIN_ACK.Types.S_ITEM.CreateBuilder().SetSerial(Material).SetId(2001));
+        }
+
+        [Fact]
+        public void ItemSellRemovesTheItem()
+        {
+            ItemManager.Instance.RequestItemSell(Session.ItemSerial);           // StatusWindow.RequestItemSell
+
+            Session.Until(() => ItemManager.Instance.GetItem(Session.ItemSerial) == null);
         }
 
         [Fact]

@@ -77,11 +77,20 @@ namespace Tests.Jobs
         }
 
         [Fact]
+        public void RecommendListFillsTheFriendManager()
+        {
+            Seed("RecommendFriendList", (S_RECOMMEND_FRIEND)Messages.Build(S_RECOMMEND_FRIEND.CreateBuilder().SetGuid(10).SetNick("someone")));
+            FriendManager.Instance.RequestFriendRecommendList();                // FriendsWindow.Open
+
+            Session.Until(() => FriendManager.Instance.RecommendedFriends.Count == 1);
+        }
+
+        [Fact]
         public void RecommendingAPlayerReachesTheServer()
         {
             NetworkManager.Instance.RequestWorship("friend");                         // FriendsWindow.OnClickRegistRecommandButton
 
-            Session.Until(() => System.Array.Exists(m_Session.Game.Received(), frame => frame.Key == EPacketID.PID_ACCOUNT_WORSHIP_REQ));
+            UntilReceived(EPacketID.PID_ACCOUNT_WORSHIP_REQ);
         }
 
         [Fact]

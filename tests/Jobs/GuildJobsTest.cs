@@ -97,7 +97,7 @@ namespace Tests.Jobs
         }
 
         [Fact]
-        public void TheMasterManagesMembers()
+        public void TheMasterAcceptsBanishesAndHandsOnTheMastership()
         {
             OpenGuild();
             NetworkManager.Instance.RequestAcceptJoiningGuild(Me, 22, GuildGuid);      // GuildMemberGrid.OnClickAccept
@@ -111,7 +111,7 @@ namespace Tests.Jobs
         }
 
         [Fact]
-        public void TheMasterEditsTheGuild()
+        public void TheMasterChangesTheEmblemNameNoticeAndIntro()
         {
             OpenGuild();
             NetworkManager.Instance.RequestChangeGuildEmblem(Me, 3, GuildGuid);        // GuildEmblemWindow.OnClickOK
@@ -124,6 +124,15 @@ namespace Tests.Jobs
             Assert.Equal(3u, guild.GuildHeader.Emblem);
             Assert.Equal("renamed", guild.GuildHeader.Name);
             Assert.Equal("notice", guild.Notice);
+        }
+
+        [Fact]
+        public void GuildLeaveLetsGuildInfoBeAskedAgain()
+        {
+            Assert.False(NetworkManager.Instance.HavePacketCoolInfo(EPacketID.PID_GUILD_INFO_REQ));
+            NetworkManager.Instance.RequestLeaveGuild(Me, GuildGuid);                  // GuildMainWindow.OnGuildWithdrawConfirm
+
+            Session.Until(() => NetworkManager.Instance.HavePacketCoolInfo(EPacketID.PID_GUILD_INFO_REQ));
         }
 
         [Fact]

@@ -34,6 +34,17 @@ namespace Tests.Jobs
         }
 
         [Fact]
+        public void GiftBoxPaysItsRewards()
+        {
+            Seed("RewardTypeList", (uint)WelviVik.ERewardType.ERT_GOLD);
+            Seed("RewardCountList", 100u);
+            uint gold = AccountManager.Instance.Gold;
+            NetworkManager.Instance.RequestPromotionGiftBox();                 // CouponWindow, after the coupon is used
+
+            Session.Until(() => AccountManager.Instance.Gold == gold + 100);
+        }
+
+        [Fact]
         public void TitleListFillsTheHeldTitlesOnce()
         {
             Seed("TitleList", 7u, 8u);

@@ -18,7 +18,7 @@ namespace Tests.Jobs
         {
             NetworkManager.Instance.RequestMailList();                                 // PostWindow.Open
 
-            Session.Until(() => System.Array.Exists(m_Session.Game.Received(), frame => frame.Key == EPacketID.PID_MAIL_LIST_REQ));
+            UntilReceived(EPacketID.PID_MAIL_LIST_REQ);
         }
 
         [Fact]

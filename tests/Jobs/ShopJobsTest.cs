@@ -80,6 +80,16 @@ namespace Tests.Jobs
         }
 
         [Fact]
+        public void GachaSetAddsTheDrawnCharacters()
+        {
+            Seed("CharacterSerialList", 5UL);
+            Seed("CharacterIdList", 10001u);
+            NetworkManager.Instance.RequestBuyGachaSet(2);                     // ShopItemUI, the 10+1 summon
+
+            Session.Until(() => ActorManager.Instance.GetCharacterInfo(5) != null);
+        }
+
+        [Fact]
         public void GachaItemAddsTheDrawnItem()
         {
             SeedField("ItemSerial", 6UL);

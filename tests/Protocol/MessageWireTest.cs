@@ -43,16 +43,7 @@ namespace Tests.Protocol
         }
 
         [Fact]
-        public void HandWrittenAckBytesGiveTheResult()
-        {
-            P_ACCOUNT_LOGIN_ACK ack = P_ACCOUNT_LOGIN_ACK.ParseFrom(new byte[] { 0x08, 0x01 });
-
-            Assert.True(ack.HasResult);
-            Assert.Equal(P_ACCOUNT_LOGIN_ACK.Types.EResultCode.RC_INVALID_PACKET, ack.Result);
-        }
-
-        [Fact]
-        public void UnknownFieldsOfEveryWireTypeAreSkipped()
+        public void HandWrittenBytesAreReadPastUnknownFieldsOfEveryWireType()
         {
             byte[] bytes =
             {
@@ -61,13 +52,14 @@ namespace Tests.Protocol
                 0xB1, 0x06, 1, 2, 3, 4, 5, 6, 7, 8, // field 102, fixed64
                 0xBD, 0x06, 1, 2, 3, 4,             // field 103, fixed32
                 0xC3, 0x06, 0x08, 0x01, 0xC4, 0x06, // field 104, a group holding a varint
-                0x08, 0x00,                         // Result = RC_SUCCESS
+                0x08, 0x01,                         // Result = RC_INVALID_PACKET
                 0x38, 0xAC, 0x02,                   // Gold = 300
             };
 
             P_ACCOUNT_LOGIN_ACK ack = P_ACCOUNT_LOGIN_ACK.ParseFrom(bytes);
 
-            Assert.Equal(P_ACCOUNT_LOGIN_ACK.Types.EResultCode.RC_SUCCESS, ack.Result);
+            Assert.True(ack.HasResult);
+            Assert.Equal(P_ACCOUNT_LOGIN_ACK.Types.EResultCode.RC_INVALID_PACKET, ack.Result);
             Assert.Equal(300u, ack.Gold);
         }
 

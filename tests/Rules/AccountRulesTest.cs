@@ -36,7 +36,7 @@ namespace Tests.Rules
 
             // The requests go out in order: once a later one is in, every stage start sent before it is in too.
             NetworkManager.Instance.RequestServerEventList();
-            Session.Until(() => m_Session.Game.Received().Any(frame => frame.Key == EPacketID.PID_SERVER_EVENT_LIST_REQ));
+            UntilReceived(EPacketID.PID_SERVER_EVENT_LIST_REQ);
             Assert.Equal(1, m_Session.Game.Received().Count(frame => frame.Key == EPacketID.PID_STAGE_START_REQ));
         }
 

@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using AC;
 using Tests.Start;
@@ -8,15 +7,8 @@ namespace Tests.Rules
 {
     /// <summary>The chat peer's channel join on connect (ChatPeerListener), against the stand-in chat server.</summary>
     [Collection("Engine")]
-    public class ChatRulesTest : IDisposable
+    public class ChatRulesTest : SessionTest
     {
-        readonly Session m_Session = new Session();
-
-        public void Dispose()
-        {
-            m_Session.Dispose();
-        }
-
         [Fact]
         public void FullChannelAtTheFirstJoinJoinsAnotherQuietly()
         {

@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using AC;
 using Tests.Start;
 using Xunit;
@@ -21,7 +20,7 @@ namespace Tests.Rules
             TimeManager.Instance.CheckDailyContents();                           // AchievementWindow.Open
             NetworkManager.Instance.RequestServerEventList();                    // a later request: once it is in, all before it are
 
-            Session.Until(() => m_Session.Game.Received().Any(frame => frame.Key == EPacketID.PID_SERVER_EVENT_LIST_REQ));
+            UntilReceived(EPacketID.PID_SERVER_EVENT_LIST_REQ);
             Assert.DoesNotContain(m_Session.Game.Received(), frame => frame.Key == EPacketID.PID_ACHIEVEMENT_IS_DAILY_INIT_REQ);
         }
     }

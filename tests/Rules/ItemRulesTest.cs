@@ -1,10 +1,14 @@
 using AC;
+using Servers;
 using Tests.Start;
 using Xunit;
 
 namespace Tests.Rules
 {
-    /// <summary>ItemManager's grade sale (StatusWindow's "sell the grade"), from the lobby, with an enchanted sword and a rare one.</summary>
+    /// <summary>
+    /// ItemManager's sales, from the lobby: the grade sale (StatusWindow's "sell the grade"), with an enchanted sword
+    /// and a rare one, and a sale the server refuses.
+    /// </summary>
     [Collection("Engine")]
     public class ItemRulesTest : LobbyTest
     {
@@ -30,6 +34,18 @@ namespace Tests.Rules
             Assert.False(items.RequestItemSellByGrade(ItemManager.Grade.Normal));
             Assert.NotNull(items.GetItem(Enchanted));
             Assert.NotNull(items.GetItem(Rare));
+        }
+
+        [Fact]
+        public void RefusedSaleKeepsTheItem()
+        {
+            m_Session.Game.SetNextResult(EPacketID.PID_ITEM_SELL_ACK, (int)P_ITEM_SELL_ACK.Types.EResultCode.RC_NOT_OWN_ITEM);
+            Seed("FriendList", (S_FRIEND)Messages.Build(S_FRIEND.CreateBuilder().SetGuid(7).SetNick("friend")));
+            ItemManager.Instance.RequestItemSell(Session.ItemSerial);
+            FriendManager.Instance.RequestFriendList();                         // answered after the sale's ACK
+
+            Session.Until(() => FriendManager.Instance.Friends.Count == 1);
+            Assert.NotNull(ItemManager.Instance.GetItem(Session.ItemSerial));
         }
     }
 }

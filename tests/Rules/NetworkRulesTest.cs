@@ -13,15 +13,16 @@ namespace Tests.Rules
     [Collection("Engine")]
     public class NetworkRulesTest : LobbyTest
     {
+        const ulong OtherCharacter = 5;
+
+        protected override void SeedLogin(P_ACCOUNT_LOGIN_ACK.Builder login)
+        {
+            login.AddCharacterList(P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER.CreateBuilder().SetSerial(OtherCharacter).SetId(10001).SetLv(1));
+        }
+
         EPacketID[] Received()
         {
             return m_Session.Game.Received().Select(frame => frame.Key).ToArray();
-        }
-
-        /// <summary>Waits until the server has received the request, and with it every request queued before it.</summary>
-        void UntilReceived(EPacketID id)
-        {
-            Session.Until(() => Received().Contains(id));
         }
 
         [Fact]
@@ -54,20 +55,13 @@ namespace Tests.Rules
         public void RefusedReplyIsNotAppliedAndTheSendsGoOn()
         {
             // The shared failure branch (ReceiveSuccess): a Result other than RC_SUCCESS goes to the failure popup.
-            m_Session.Account.Lists["RecommendFriendList"] = new[] { (S_RECOMMEND_FRIEND)Servers.Messages.Build(S_RECOMMEND_FRIEND.CreateBuilder().SetGuid(8).SetNick("someone")) };
+            Seed("RecommendFriendList", (S_RECOMMEND_FRIEND)Servers.Messages.Build(S_RECOMMEND_FRIEND.CreateBuilder().SetGuid(8).SetNick("someone")));
             m_Session.Game.SetNextResult(EPacketID.PID_FRIEND_RECOMMEND_LIST_ACK, (int)P_FRIEND_RECOMMEND_LIST_ACK.Types.EResultCode.RC_DB_ERROR_RETAY_AGAIN);
             FriendManager.Instance.RequestFriendRecommendList();               // FriendsWindow.Open
             NetworkManager.Instance.RequestDelegateCharacter(OtherCharacter);
 
             Session.Until(() => AccountManager.Instance.DelegateChampSerial == OtherCharacter);
             Assert.Empty(FriendManager.Instance.RecommendedFriends);
-        }
-
-        const ulong OtherCharacter = 5;
-
-        protected override void SeedLogin(P_ACCOUNT_LOGIN_ACK.Builder login)
-        {
-            login.AddCharacterList(P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER.CreateBuilder().SetSerial(OtherCharacter).SetId(10001).SetLv(1));
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using Host;
 using Seltaria;
 using Servers;
@@ -127,11 +128,32 @@ namespace Tests.Start
         }
     }
 
-    /// <summary>A test class whose every test starts in the lobby, in a Session of its own.</summary>
-    public abstract class LobbyTest : IDisposable
+    /// <summary>A test class whose every test has a Session of its own.</summary>
+    public abstract class SessionTest : IDisposable
     {
         protected readonly Session m_Session = new Session();
 
+        public void Dispose()
+        {
+            m_Session.Dispose();
+        }
+
+        /// <summary>A list every ACK to the account carries under the repeated field's name ("MailList").</summary>
+        protected void Seed<T>(string list, params T[] messages)
+        {
+            m_Session.Account.Lists[list] = messages;
+        }
+
+        /// <summary>A value every ACK to the account carries in the field of that name and type ("GainGold").</summary>
+        protected void SeedField(string field, object value)
+        {
+            m_Session.Account.Fields[field] = value;
+        }
+    }
+
+    /// <summary>A test class whose every test starts in the lobby, in a Session of its own.</summary>
+    public abstract class LobbyTest : SessionTest
+    {
         protected LobbyTest()
         {
             m_Session.SeedLogin = SeedLogin;
@@ -146,26 +168,15 @@ namespace Tests.Start
             }
         }
 
-        public void Dispose()
-        {
-            m_Session.Dispose();
-        }
-
         /// <summary>More of the account the login reports (characters, items...): the class's own, before the lobby.</summary>
         protected virtual void SeedLogin(AC.P_ACCOUNT_LOGIN_ACK.Builder login)
         {
         }
 
-        /// <summary>A list every ACK to the account carries under the repeated field's name ("MailList").</summary>
-        protected void Seed<T>(string list, params T[] messages)
+        /// <summary>Waits until the game server has received a request of that id, and with it every request sent before it.</summary>
+        protected void UntilReceived(AC.EPacketID id)
         {
-            m_Session.Account.Lists[list] = messages;
-        }
-
-        /// <summary>A value every ACK to the account carries in the field of that name and type ("GainGold").</summary>
-        protected void SeedField(string field, object value)
-        {
-            m_Session.Account.Fields[field] = value;
+            Session.Until(() => m_Session.Game.Received().Any(frame => frame.Key == id));
         }
     }
 }

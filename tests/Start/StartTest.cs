@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using Servers;
 using UnityEngine;
@@ -8,15 +7,8 @@ namespace Tests.Start
 {
     /// <summary>The start chain, from the host's first scene to the lobby's first requests.</summary>
     [Collection("Engine")]
-    public class StartTest : IDisposable
+    public class StartTest : SessionTest
     {
-        readonly Session m_Session = new Session();
-
-        public void Dispose()
-        {
-            m_Session.Dispose();
-        }
-
         [Fact]
         public void FirstSceneLoadsIntroWhoseManagerCreatesGameManagerAndItsManagers()
         {
@@ -55,8 +47,8 @@ namespace Tests.Start
         public void LobbyFirstRequestsReachTheirHandlers()
         {
             m_Session.Lobby();
-            m_Session.Account.Lists["EventList"] = new[] { (AC.P_SERVER_EVENT_LIST_ACK.Types.S_EVENT)Messages.Build(AC.P_SERVER_EVENT_LIST_ACK.Types.S_EVENT.CreateBuilder().SetValue(2)) };
-            m_Session.Account.Lists["FriendList"] = new[] { (AC.S_FRIEND)Messages.Build(AC.S_FRIEND.CreateBuilder().SetGuid(7).SetNick("friend")) };
+            Seed("EventList", (AC.P_SERVER_EVENT_LIST_ACK.Types.S_EVENT)Messages.Build(AC.P_SERVER_EVENT_LIST_ACK.Types.S_EVENT.CreateBuilder().SetValue(2)));
+            Seed("FriendList", (AC.S_FRIEND)Messages.Build(AC.S_FRIEND.CreateBuilder().SetGuid(7).SetNick("friend")));
 
             // LobbySceneManager.Start stops at its first window (BuffWindow); what it then calls (RequestEvent,
             // then RequestPackets once logged in) is called here in its order.
