@@ -74,9 +74,6 @@ namespace AC
         PID_MAIL_RECV_ACK       = 104,
 
         //프로모션
-        /// <summary>
-        /// Coupon use sits at 121 and 122, below the promotion pairs; its reply is P_COUPON_USE_ACK.
-        /// </summary>
         PID_COUPON_USE_REQ                  = 121,
         PID_COUPON_USE_ACK                  = 122,
         PID_PROMOTION_RECV_GIFTBOX_REQ      = 123,

@@ -29,7 +29,7 @@ namespace AC {
     public const int ClearTimeFieldNumber = 4;
     public const int ClearRoundCountFieldNumber = 5;
     /// <summary>
-    /// Field numbers 5 to 7 are not used here. If numbers are added or changed, the name array, the
+    /// Field numbers 6 and 7 are not used here. If numbers are added or changed, the name array, the
     /// tag array and the switch cases must all be updated to match.
     /// </summary>
     public const int LeaderIdFieldNumber = 8;
@@ -354,7 +354,7 @@ namespace AC {
       int size = SerializedSize;
       string[] field_names = _pTOWERENDREQFieldNames;
       if (hasGuid) {
-        // Index 4 is "Guid" in the sorted name array. Each write in this method pairs a field
+        // Index 5 is "Guid" in the sorted name array. Each write in this method pairs a field
         // number with that field's own slot in the array.
         output.WriteUInt32(1, field_names[5], Guid);
       }
