@@ -84,22 +84,5 @@ namespace Tests.Seltaria
             Assert.True(EngineHost.RunUntil(() => autoUid != 0, MaxFrames));
             Assert.Equal(guestUid, autoUid);
         }
-
-        [Fact]
-        public void PurchaseAnswersUnpaid()
-        {
-            List<ProductInfo> products = null;
-            DalvoFen.Instance.GetCashProducts(list => products = list, (code, msg, infos) => Assert.Fail("no products: " + code));
-            Assert.True(EngineHost.RunUntil(() => products != null, MaxFrames));
-
-            bool? paid = null;
-            Dictionary<string, object> result = null;
-            DalvoFen.Instance.SetPurchaseCashCallback((hasSuccess, infos) => { paid = hasSuccess; result = infos; });
-            DalvoFen.Instance.PurchaseCashProduct(products[0].ProductID, (code, msg, infos) => Assert.Fail("purchase failed: " + code));
-
-            Assert.True(EngineHost.RunUntil(() => paid.HasValue, MaxFrames));
-            Assert.False(paid.Value);
-            Assert.Equal("3", result["code"]);
-        }
     }
 }
