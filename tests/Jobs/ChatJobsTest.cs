@@ -26,16 +26,10 @@ namespace Tests.Jobs
         }
 
         [Fact]
-        public void ChatJoinsItsChannelOnConnect()
+        public void ChatJoinsItsChannelOnConnectAndOnReconnectTheGuildToo()
         {
             Session.Until(() => ChatGot(EPacketID.PID_CHAT_CHANNEL_JOIN_REQ) == 1);
             Assert.True(NetworkManager.Instance.IsValidChannelID(NetworkManager.Instance.ChannelID));
-        }
-
-        [Fact]
-        public void ReconnectedChatJoinsTheChannelAndTheGuildAgain()
-        {
-            Session.Until(() => ChatGot(EPacketID.PID_CHAT_CHANNEL_JOIN_REQ) == 1);
             m_Session.Chat.Stop();
             Session.Until(() => !NetworkManager.Instance.IsConnected(NetworkManager.PeerType.Chat));
             EngineHost.RunFrames(1);                                                   // the peer takes the disconnect its socket queued

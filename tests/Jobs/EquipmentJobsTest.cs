@@ -18,14 +18,6 @@ namespace Tests.Jobs
         }
 
         [Fact]
-        public void ItemSellRemovesTheItem()
-        {
-            ItemManager.Instance.RequestItemSell(Session.ItemSerial);           // StatusWindow.RequestItemSell
-
-            Session.Until(() => ItemManager.Instance.GetItem(Session.ItemSerial) == null);
-        }
-
-        [Fact]
         public void EquipMovesTheItemOntoTheCharacter()
         {
             // StatusWindow.RequestItemEquip, the champion and the chosen item.

@@ -7,7 +7,7 @@ namespace Tests.Rules
 {
     /// <summary>
     /// ItemManager's sales, from the lobby: the grade sale (StatusWindow's "sell the grade"), with an enchanted sword
-    /// and a rare one, and a sale the server refuses.
+    /// and a rare one, then the sale of one of them, and a sale the server refuses.
     /// </summary>
     [Collection("Engine")]
     public class ItemRulesTest : LobbyTest
@@ -22,7 +22,7 @@ namespace Tests.Rules
         }
 
         [Fact]
-        public void GradeSaleSellsOnlyUnenchantedItemsUpToTheChosenGrade()
+        public void GradeSaleSellsOnlyUnenchantedItemsUpToTheChosenGradeAndASaleSellsTheItem()
         {
             ItemManager items = ItemManager.Instance;
             // StatusWindow.RequestItemSellByGrade (the popup's "Yes"): the grade of the selected sword, normal.
@@ -34,6 +34,9 @@ namespace Tests.Rules
             Assert.False(items.RequestItemSellByGrade(ItemManager.Grade.Normal));
             Assert.NotNull(items.GetItem(Enchanted));
             Assert.NotNull(items.GetItem(Rare));
+
+            items.RequestItemSell(Rare);                                        // StatusWindow.RequestItemSell
+            Session.Until(() => items.GetItem(Rare) == null);
         }
 
         [Fact]
