@@ -129,10 +129,13 @@ namespace Tests.Jobs
         [Fact]
         public void GuildLeaveLetsGuildInfoBeAskedAgain()
         {
-            Assert.False(NetworkManager.Instance.HavePacketCoolInfo(EPacketID.PID_GUILD_INFO_REQ));
+            Seed("MemberList", Member(21, "member", EMemberGrade.EMG_MASTER), Member(Me, Session.Nick, EMemberGrade.EMG_MEMBER));
+            OpenGuild();
             NetworkManager.Instance.RequestLeaveGuild(Me, GuildGuid);                  // GuildMainWindow.OnGuildWithdrawConfirm
+            Session.Until(() => GuildManager.Instance.GuildGuid == 0);
 
-            Session.Until(() => NetworkManager.Instance.HavePacketCoolInfo(EPacketID.PID_GUILD_INFO_REQ));
+            NetworkManager.Instance.RequestMyGuildInfo(Me);                            // GuildWindow.Open
+            Session.Until(() => m_Session.Game.Received().Count(frame => frame.Key == EPacketID.PID_GUILD_INFO_REQ) == 2);
         }
 
         [Fact]
