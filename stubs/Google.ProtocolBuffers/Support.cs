@@ -30,6 +30,14 @@ namespace Google.ProtocolBuffers
 		}
 	}
 
+	/// <summary>Made by two messages' CreateExtensionWriter, which nothing calls: the messages define no extensions.</summary>
+	public sealed class ExtensionWriter
+	{
+		public ExtensionWriter(object message)
+		{
+		}
+	}
+
 	public class InvalidProtocolBufferException : IOException
 	{
 		public InvalidProtocolBufferException(string message) : base(message)

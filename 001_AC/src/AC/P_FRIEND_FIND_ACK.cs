@@ -17,6 +17,14 @@ namespace AC {
     /// </summary>
     private static readonly uint[] _pFRIENDFINDACKFieldTags = new uint[] { 18, 8 };
     
+    #region Extensions
+    internal new pb::ExtensionWriter CreateExtensionWriter(P_FRIEND_FIND_ACK message) {
+      return new pb::ExtensionWriter(message);
+    }
+    internal new pb::ExtensionWriter CreateExtensionWriter(P_FRIEND_FIND_ACK.Builder message) {
+      return new pb::ExtensionWriter(message);
+    }
+    #endregion
     
     private P_FRIEND_FIND_ACK() {
     }

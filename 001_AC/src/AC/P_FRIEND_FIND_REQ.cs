@@ -21,6 +21,14 @@ namespace AC {
     /// </summary>
     private static readonly uint[] _pFRIENDFINDREQFieldTags = new uint[] { 10 };
     
+    #region Extensions
+    internal new pb::ExtensionWriter CreateExtensionWriter(P_FRIEND_FIND_REQ message) {
+      return new pb::ExtensionWriter(message);
+    }
+    internal new pb::ExtensionWriter CreateExtensionWriter(P_FRIEND_FIND_REQ.Builder message) {
+      return new pb::ExtensionWriter(message);
+    }
+    #endregion
     
     private P_FRIEND_FIND_REQ() {
     }
