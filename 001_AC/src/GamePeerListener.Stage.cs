@@ -267,12 +267,13 @@ public partial class GamePeerListener : UnityPeerListener
         StageManager.Instance.StartTower(ack.StageId);
     }
 
+    // The round count has no field in the request.
     public void RequestEndTower(int stageID, bool win, uint clearRoundCount, uint clearTime, uint leaderID, uint leaderLV, uint leaderELV, uint champID, uint champLV, uint champELV,
                                 uint minimon1ID, uint minimon1LV, uint minimon1ELV, uint minimon2ID, uint minimon2LV, uint minimon2ELV,
                                 uint minimon3ID, uint minimon3LV, uint minimon3ELV, uint teamNo)
     {
         P_TOWER_END_REQ.Builder builder = P_TOWER_END_REQ.CreateBuilder();
-        builder.SetGuid(AccountGuid).SetStageId((uint)stageID).SetWin(win).SetClearRoundCount(clearRoundCount).SetClearTime(clearTime);
+        builder.SetGuid(AccountGuid).SetStageId((uint)stageID).SetWin(win).SetClearTime(clearTime);
         builder.SetLeaderId(leaderID).SetLeaderLv(leaderLV).SetLeaderELv(leaderELV).SetChampId(champID).SetChampLv(champLV).SetChampELv(champELV);
         builder.SetMinimon1Id(minimon1ID).SetMinimon1Lv(minimon1LV).SetMinimon1ELv(minimon1ELV).SetMinimon2Id(minimon2ID).SetMinimon2Lv(minimon2LV).SetMinimon2ELv(minimon2ELV);
         builder.SetMinimon3Id(minimon3ID).SetMinimon3Lv(minimon3LV).SetMinimon3ELv(minimon3ELV).SetTeamNo(teamNo);

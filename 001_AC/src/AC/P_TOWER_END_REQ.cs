@@ -14,22 +14,21 @@ namespace AC {
     /// Array.BinarySearch and StringComparer.Ordinal. A new name must go in its sorted slot, or
     /// lookups of later names fail.
     /// </summary>
-    private static readonly string[] _pTOWERENDREQFieldNames = new string[] { "ChampELv", "ChampId", "ChampLv", "ClearRoundCount", "ClearTime", "Guid", "LeaderELv", "LeaderId", "LeaderLv", "Minimon1ELv", "Minimon1Id", "Minimon1Lv", "Minimon2ELv", "Minimon2Id", "Minimon2Lv", "Minimon3ELv", "Minimon3Id", "Minimon3Lv", "StageId", "TeamNo", "Win" };
+    private static readonly string[] _pTOWERENDREQFieldNames = new string[] { "ChampELv", "ChampId", "ChampLv", "ClearTime", "Guid", "LeaderELv", "LeaderId", "LeaderLv", "Minimon1ELv", "Minimon1Id", "Minimon1Lv", "Minimon2ELv", "Minimon2Id", "Minimon2Lv", "Minimon3ELv", "Minimon3Id", "Minimon3Lv", "StageId", "TeamNo", "Win" };
     /// <summary>
     /// Each entry is the wire tag for the name at the same index in the name array, so the two
     /// arrays must be reordered together. A tag is the field number times 8 plus wire type 0
     /// (varint). For example, ChampELv is field 13, so 13 * 8 = 104, and Minimon1ELv is field 16,
     /// so 128.
     /// </summary>
-    private static readonly uint[] _pTOWERENDREQFieldTags = new uint[] { 104, 88, 96, 40, 32, 8, 80, 64, 72, 128, 112, 120, 152, 136, 144, 176, 160, 168, 16, 184, 24 };
+    private static readonly uint[] _pTOWERENDREQFieldTags = new uint[] { 104, 88, 96, 32, 8, 80, 64, 72, 128, 112, 120, 152, 136, 144, 176, 160, 168, 16, 184, 24 };
 
     public const int GuidFieldNumber = 1;
     public const int StageIdFieldNumber = 2;
     public const int WinFieldNumber = 3;
     public const int ClearTimeFieldNumber = 4;
-    public const int ClearRoundCountFieldNumber = 5;
     /// <summary>
-    /// Field numbers 6 and 7 are not used here. If numbers are added or changed, the name array, the
+    /// Field numbers 5 to 7 are not used here. If numbers are added or changed, the name array, the
     /// tag array and the switch cases must all be updated to match.
     /// </summary>
     public const int LeaderIdFieldNumber = 8;
@@ -124,17 +123,6 @@ namespace AC {
     public uint ClearTime {
       get { return clearTime_; }
       set { clearTime_ = value; }
-    }
-    
-    public bool HasClearRoundCount {
-      get { return hasClearRoundCount; }
-    }
-    private bool hasClearRoundCount;
-    private uint clearRoundCount_;
-    [global::System.CLSCompliant(false)]
-    public uint ClearRoundCount {
-      get { return clearRoundCount_; }
-      set { clearRoundCount_ = value; }
     }
     
     public bool HasLeaderId {
@@ -354,30 +342,27 @@ namespace AC {
       int size = SerializedSize;
       string[] field_names = _pTOWERENDREQFieldNames;
       if (hasGuid) {
-        // Index 5 is "Guid" in the sorted name array. Each write in this method pairs a field
+        // Index 4 is "Guid" in the sorted name array. Each write in this method pairs a field
         // number with that field's own slot in the array.
-        output.WriteUInt32(1, field_names[5], Guid);
+        output.WriteUInt32(1, field_names[4], Guid);
       }
       if (hasStageId) {
-        output.WriteUInt32(2, field_names[18], StageId);
+        output.WriteUInt32(2, field_names[17], StageId);
       }
       if (hasWin) {
-        output.WriteBool(3, field_names[20], Win);
+        output.WriteBool(3, field_names[19], Win);
       }
       if (hasClearTime) {
-        output.WriteUInt32(4, field_names[4], ClearTime);
-      }
-      if (hasClearRoundCount) {
-        output.WriteUInt32(5, field_names[3], ClearRoundCount);
+        output.WriteUInt32(4, field_names[3], ClearTime);
       }
       if (hasLeaderId) {
-        output.WriteUInt32(8, field_names[7], LeaderId);
+        output.WriteUInt32(8, field_names[6], LeaderId);
       }
       if (hasLeaderLv) {
-        output.WriteUInt32(9, field_names[8], LeaderLv);
+        output.WriteUInt32(9, field_names[7], LeaderLv);
       }
       if (hasLeaderELv) {
-        output.WriteUInt32(10, field_names[6], LeaderELv);
+        output.WriteUInt32(10, field_names[5], LeaderELv);
       }
       if (hasChampId) {
         output.WriteUInt32(11, field_names[1], ChampId);
@@ -389,34 +374,34 @@ namespace AC {
         output.WriteUInt32(13, field_names[0], ChampELv);
       }
       if (hasMinimon1Id) {
-        output.WriteUInt32(14, field_names[10], Minimon1Id);
+        output.WriteUInt32(14, field_names[9], Minimon1Id);
       }
       if (hasMinimon1Lv) {
-        output.WriteUInt32(15, field_names[11], Minimon1Lv);
+        output.WriteUInt32(15, field_names[10], Minimon1Lv);
       }
       if (hasMinimon1ELv) {
-        output.WriteUInt32(16, field_names[9], Minimon1ELv);
+        output.WriteUInt32(16, field_names[8], Minimon1ELv);
       }
       if (hasMinimon2Id) {
-        output.WriteUInt32(17, field_names[13], Minimon2Id);
+        output.WriteUInt32(17, field_names[12], Minimon2Id);
       }
       if (hasMinimon2Lv) {
-        output.WriteUInt32(18, field_names[14], Minimon2Lv);
+        output.WriteUInt32(18, field_names[13], Minimon2Lv);
       }
       if (hasMinimon2ELv) {
-        output.WriteUInt32(19, field_names[12], Minimon2ELv);
+        output.WriteUInt32(19, field_names[11], Minimon2ELv);
       }
       if (hasMinimon3Id) {
-        output.WriteUInt32(20, field_names[16], Minimon3Id);
+        output.WriteUInt32(20, field_names[15], Minimon3Id);
       }
       if (hasMinimon3Lv) {
-        output.WriteUInt32(21, field_names[17], Minimon3Lv);
+        output.WriteUInt32(21, field_names[16], Minimon3Lv);
       }
       if (hasMinimon3ELv) {
-        output.WriteUInt32(22, field_names[15], Minimon3ELv);
+        output.WriteUInt32(22, field_names[14], Minimon3ELv);
       }
       if (hasTeamNo) {
-        output.WriteUInt32(23, field_names[19], TeamNo);
+        output.WriteUInt32(23, field_names[18], TeamNo);
       }
     }
     
@@ -450,9 +435,6 @@ namespace AC {
       }
       if (hasClearTime) {
         size += pb::CodedOutputStream.ComputeUInt32Size(4, ClearTime);
-      }
-      if (hasClearRoundCount) {
-        size += pb::CodedOutputStream.ComputeUInt32Size(5, ClearRoundCount);
       }
       if (hasLeaderId) {
         size += pb::CodedOutputStream.ComputeUInt32Size(8, LeaderId);
@@ -518,7 +500,6 @@ namespace AC {
       if (hasStageId) hash ^= stageId_.GetHashCode();
       if (hasWin) hash ^= win_.GetHashCode();
       if (hasClearTime) hash ^= clearTime_.GetHashCode();
-      if (hasClearRoundCount) hash ^= clearRoundCount_.GetHashCode();
       if (hasLeaderId) hash ^= leaderId_.GetHashCode();
       if (hasLeaderLv) hash ^= leaderLv_.GetHashCode();
       if (hasLeaderELv) hash ^= leaderELv_.GetHashCode();
@@ -549,7 +530,6 @@ namespace AC {
       if (hasStageId != other.hasStageId || (hasStageId && !stageId_.Equals(other.stageId_))) return false;
       if (hasWin != other.hasWin || (hasWin && !win_.Equals(other.win_))) return false;
       if (hasClearTime != other.hasClearTime || (hasClearTime && !clearTime_.Equals(other.clearTime_))) return false;
-      if (hasClearRoundCount != other.hasClearRoundCount || (hasClearRoundCount && !clearRoundCount_.Equals(other.clearRoundCount_))) return false;
       if (hasLeaderId != other.hasLeaderId || (hasLeaderId && !leaderId_.Equals(other.leaderId_))) return false;
       if (hasLeaderLv != other.hasLeaderLv || (hasLeaderLv && !leaderLv_.Equals(other.leaderLv_))) return false;
       if (hasLeaderELv != other.hasLeaderELv || (hasLeaderELv && !leaderELv_.Equals(other.leaderELv_))) return false;
@@ -574,7 +554,6 @@ namespace AC {
       PrintField("StageId", hasStageId, stageId_, writer);
       PrintField("Win", hasWin, win_, writer);
       PrintField("ClearTime", hasClearTime, clearTime_, writer);
-      PrintField("ClearRoundCount", hasClearRoundCount, clearRoundCount_, writer);
       PrintField("LeaderId", hasLeaderId, leaderId_, writer);
       PrintField("LeaderLv", hasLeaderLv, leaderLv_, writer);
       PrintField("LeaderELv", hasLeaderELv, leaderELv_, writer);
@@ -766,9 +745,6 @@ namespace AC {
         if (other.HasClearTime) {
           ClearTime = other.ClearTime;
         }
-        if (other.HasClearRoundCount) {
-          ClearRoundCount = other.ClearRoundCount;
-        }
         if (other.HasLeaderId) {
           LeaderId = other.LeaderId;
         }
@@ -883,10 +859,6 @@ namespace AC {
             }
             case 32: {
               result.hasClearTime = input.ReadUInt32(ref result.clearTime_);
-              break;
-            }
-            case 40: {
-              result.hasClearRoundCount = input.ReadUInt32(ref result.clearRoundCount_);
               break;
             }
             case 64: {
@@ -1048,28 +1020,6 @@ namespace AC {
         PrepareBuilder();
         result.hasClearTime = false;
         result.clearTime_ = 0;
-        return this;
-      }
-      
-      public bool HasClearRoundCount {
-        get { return result.hasClearRoundCount; }
-      }
-      [global::System.CLSCompliant(false)]
-      public uint ClearRoundCount {
-        get { return result.ClearRoundCount; }
-        set { SetClearRoundCount(value); }
-      }
-      [global::System.CLSCompliant(false)]
-      public Builder SetClearRoundCount(uint value) {
-        PrepareBuilder();
-        result.hasClearRoundCount = true;
-        result.clearRoundCount_ = value;
-        return this;
-      }
-      public Builder ClearClearRoundCount() {
-        PrepareBuilder();
-        result.hasClearRoundCount = false;
-        result.clearRoundCount_ = 0;
         return this;
       }
       
