@@ -193,9 +193,8 @@ public class GameManager : MonoSingleton<GameManager>
 
         // The tutorial prefab is instantiated only if no TutorialManager is already assigned,
         // which avoids a second copy.
-        // Without the prefab (no assets) a bare component still keeps the tutorial progress.
-        if (this.TutorialManager == null && ResourceManager.Instance.InstantiateResource("Prefabs/Tutorial/TutorialManager") == null)
-			new GameObject("TutorialManager").AddComponent<TutorialManager>();
+        if (this.TutorialManager == null)
+			ResourceManager.Instance.InstantiateResource("Prefabs/Tutorial/TutorialManager");
 
         // Tables are loaded only after UIManager exists. The bundle copy of the table is deleted
         // only after the load.

@@ -1,7 +1,8 @@
 // Stand-in for the Unity player's part (the program that hosts the game; Unity is not rebuilt): what the player
 // does for this code and no more. It points the engine stand-in at the data folders and the settings, says what
 // each scene name holds (the scene managers and bootstrap objects the code names; windows and art live in scene
-// and prefab assets, which are not written), loads the first scene and runs frames, printing what happened.
+// and prefab assets, which are not written) and one prefab, the tutorial's, that GameManager instantiates with its
+// managers; it loads the first scene and runs frames, printing what happened.
 //   mono Host.exe [frames [persistentDataPath]]      frames 0: until the program quits
 using System;
 using System.Collections.Generic;
@@ -37,7 +38,7 @@ namespace Host
 		/// <summary>
 		/// What the player sets before the first scene: the folders (data, whose StreamingAssets the engine finds
 		/// itself, persistentDataPath), the settings (patch server AC_CDN_URL at the data folder, the SDK's device
-		/// folder and data version) and the scenes of the build; then the first scene.
+		/// folder and data version), the scenes of the build and the tutorial prefab; then the first scene.
 		/// </summary>
 		public static void Start(string persistentDataPath)
 		{
@@ -60,6 +61,7 @@ namespace Host
 			Register<LobbySceneManager>("Lobby");
 			Register<CharacterSelectSceneManager>("VMAP_401");
 			Register<CutSceneSceneManager>("Intro_CutScene");
+			EngineHost.RegisterResource("Prefabs/Tutorial/TutorialManager", () => new GameObject("TutorialManager").AddComponent<TutorialManager>().gameObject);
 			EngineHost.LoadFirstScene(FirstScene);
 		}
 

@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine (UnityEngine 4.x API): EngineHost is not a Unity type. It is the entry of the
 // stand-in for the program that plays the Unity player's role (stubs/Host) and for the tests: it sets the
-// folders, says what each scene name holds, loads scenes and runs frames, and it keeps the live objects.
+// folders, says what each scene name and resource path holds, loads scenes and runs frames, and it keeps the live
+// objects.
 //
 // Time: the game clock is deterministic. Each Frame() advances Time.time (and Time.deltaTime) by FrameTime game
 // seconds, scaled by Time.timeScale, whatever the real time taken; WaitForSeconds and Invoke count on that clock.
@@ -45,10 +46,12 @@ namespace UnityEngine
 		static readonly List<PendingLevel> s_PendingLevels = new List<PendingLevel>();
 		static readonly List<string> s_SceneOrder = new List<string>();
 		static readonly Dictionary<string, Action> s_Scenes = new Dictionary<string, Action>();
+		static readonly Dictionary<string, Object> s_Resources = new Dictionary<string, Object>();
 		static readonly Dictionary<Type, Dictionary<string, MethodInfo>> s_MethodCache = new Dictionary<Type, Dictionary<string, MethodInfo>>();
 		static readonly HashSet<GameObject> s_BeingDestroyed = new HashSet<GameObject>();
 		static bool s_InFrame;
 		static bool s_QuitPending;
+		static bool s_MakingAsset;
 
 		// Host configuration (kept by Reset) -------------------------------------------------
 
@@ -70,6 +73,27 @@ namespace UnityEngine
 			if (!s_Scenes.ContainsKey(name))
 				s_SceneOrder.Add(name);
 			s_Scenes[name] = create;
+		}
+
+		/// <summary>Says what Resources.Load finds at a path: the asset create makes, a prefab kept out of the scene
+		/// (its scripts wake only in the copies Instantiate makes).</summary>
+		public static void RegisterResource(string path, Func<Object> create)
+		{
+			s_MakingAsset = true;
+			try
+			{
+				s_Resources[path] = create();
+			}
+			finally
+			{
+				s_MakingAsset = false;
+			}
+		}
+
+		internal static Object LoadResource(string path, Type type)
+		{
+			Object asset;
+			return s_Resources.TryGetValue(path, out asset) && type.IsInstanceOfType(asset) ? asset : null;
 		}
 
 		// Engine state (cleared by Reset) ----------------------------------------------------
@@ -159,7 +183,7 @@ namespace UnityEngine
 		}
 
 		/// <summary>Destroys every object and clears the engine's state (clock, coroutines, Invokes, pending loads,
-		/// loaded level, quit). The host configuration (folders, scenes) stays.</summary>
+		/// loaded level, quit). The host configuration (folders, scenes, resources) stays.</summary>
 		public static void Reset()
 		{
 			foreach (GameObject go in s_GameObjects.ToList())
@@ -186,7 +210,8 @@ namespace UnityEngine
 
 		internal static void Register(GameObject go)
 		{
-			s_GameObjects.Add(go);
+			if (!s_MakingAsset)
+				s_GameObjects.Add(go);
 		}
 
 		internal static IEnumerable<GameObject> LiveGameObjects()
@@ -223,7 +248,7 @@ namespace UnityEngine
 			c.m_GameObject = go;
 			go.m_Components.Add(c);
 			MonoBehaviour mb = c as MonoBehaviour;
-			if (mb != null)
+			if (mb != null && !s_MakingAsset)
 			{
 				s_Behaviours.Add(mb);
 				if (go.activeInHierarchy)

@@ -1,5 +1,5 @@
-// Stand-in for the Unity engine (UnityEngine 4.x API): Resources. The player carries no asset files, so every
-// path finds nothing and gives null, as Unity does for a missing path.
+// Stand-in for the Unity engine (UnityEngine 4.x API): Resources. The player carries no asset files: a path finds
+// what the host registered for it (EngineHost.RegisterResource), any other gives null, as Unity does for a missing path.
 using System;
 
 namespace UnityEngine
@@ -8,7 +8,7 @@ namespace UnityEngine
 	{
 		public static Object Load(string path, Type systemTypeInstance)
 		{
-			return null;
+			return EngineHost.LoadResource(path, systemTypeInstance);
 		}
 
 		public static AsyncOperation UnloadUnusedAssets()
