@@ -162,9 +162,6 @@ public class PostWindow : BaseWindow
 	}
 
 	public void OnClickGiftTab() { ChangeTab(PostTab.PostTab_Gift); }
-	public void OnClickFriendShipTab() { ChangeTab(PostTab.PostTab_friendShip); }
-	public void OnClickStaminaTab() { ChangeTab(PostTab.PostTab_Stamina); }
-	public void OnClickCurrencyTab() { ChangeTab(PostTab.PostTab_Currency); }
 
 	/// <summary>
 	/// Claims every mail of the shown tab; the gift tab is ERT_NONE to PostManager, currency is gold.

@@ -58,10 +58,6 @@ public class SoulStonePassiveWindow : BaseWindow
 		grid.SetInfo(MonoSingleton<UIManager>.Instance.GetUIString(list[index].Name));
 	}
 
-	public void OnClickGrade2() { ChangeGrade(Constants.SoulStoneType.Grade2); }
-	public void OnClickGrade3() { ChangeGrade(Constants.SoulStoneType.Grade3); }
-	public void OnClickGrade4() { ChangeGrade(Constants.SoulStoneType.Grade4); }
-
 	public void OnClickClose()
 	{
 		Close();

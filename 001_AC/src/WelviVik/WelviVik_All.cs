@@ -320,7 +320,6 @@ namespace WelviVik {
   }
 
   public enum EMailCode {
-    EMC_EMPTY = 0,
     EMC_ATTENDANCE_PRESENT = 1,
     EMC_ACHIEVEMENT = 2,
     EMC_ATTENDANCE_VIP = 3,
@@ -369,13 +368,6 @@ namespace WelviVik {
     EMC_IAB_NATURE_PACKAGE = 1045,
     EMC_IAB_ARMOR_PACKAGE = 1051,
     EMC_IAB_WEAPON_PACKAGE = 1052,
-    EMC_EVOLUSION_RANDOM = 2001,
-    EMC_EVOLUSION = 2002,
-    EMC_SHOP_CHAR_FP = 2011,
-    EMC_SHOP_CHAR_30 = 2012,
-    EMC_SHOP_300 = 2013,
-    EMC_SHOP_ITEM_FP = 2014,
-    EMC_SHOP_ITEM_30 = 2015,
   }
 
   public enum EItemEquipPos {
