@@ -125,7 +125,7 @@ public class SoulStoneInvenWindow : BaseWindow
 			this.m_selects_stats.Name.text = MonoSingleton<UIManager>.Instance.GetUIString(soulStoneInfo.Name, Constants.Language.Count);
 			this.m_selects_soul.SetSoulinfo(MonoSingleton<SoulStoneManager>.Instance.GetDefaultSoulStone(selectedSoulStoneObject.Serial, selectedSoulStoneObject.Id));
 			MonoSingleton<UIManager>.Instance.SetSoulStoneData(this.m_selects_stats, soulStoneInfo);
-			// Make and Equip are always opposite: Inventory status unblocks Make and blocks Equip,
+			// Make and Equip are always opposite: Empty status unblocks Make and blocks Equip,
 			// and any other status does the reverse.
 			this.m_blockMake.gameObject.SetActive((soulStoneInfo.SoulStoneStatus == Constants.SoulStoneStatus.Empty) ? false : true);
 			this.m_blockEquip.gameObject.SetActive((soulStoneInfo.SoulStoneStatus == Constants.SoulStoneStatus.Empty) ? true : false);
@@ -183,7 +183,7 @@ public class SoulStoneInvenWindow : BaseWindow
 		{
 			return;
 		}
-		// Inventory-status stones are sold in bulk through SellItemWindow, up to
+		// Empty-status stones are sold in bulk through SellItemWindow, up to
 		// HaveSoulStoneEmpty for that attribute and grade. Other stones are sold one at a time
 		// after a Yes/No popup.
 		if (soulStoneInfo.SoulStoneStatus == Constants.SoulStoneStatus.Empty)

@@ -146,7 +146,7 @@ public class SoulStoneWindow : BaseWindow
         // The craft button stays blocked until SetSub supplies a character.
         m_sprMakeBlock.gameObject.SetActive(true);
 
-        // The requirement text shows only for SS_NORMAL stones.
+        // The requirement text shows only for Empty stones.
         m_lblDescription.gameObject.SetActive(soulstoneInfo.SoulStoneStatus == Constants.SoulStoneStatus.Empty ? true : false);
         
         // The required count is the grade plus 3, so a grade 2 stone asks for 5 of the same

@@ -463,8 +463,8 @@ public class StatusDetailWindow : BaseWindow
             m_lblCharName.text = MonoSingleton<UIManager>.Instance.GetUIString(m_ActorInfo.Name, Constants.Language.Count) + reinforceMark;
         }
 
-        // The experience curve is chosen by main type: champs use the Champ table and every other
-        // type uses the Hero table.
+        // The experience curve is chosen by main type: champs use the Champ curve and every other
+        // type uses the Minimon curve.
         float expRatio = MonoSingleton<StatManager>.Instance.GetExpRatio((uint)characterObject.Exp, m_ActorInfo.ActorMainType == Constants.ActorMainType.Champ ? Constants.ExpType.Champ : Constants.ExpType.Minimon);
         // The ratio is cut to a whole percent, not rounded. For example, a ratio of 0.457 shows as
         // "45% (Lv.n)", while the slider gets the exact 0.457.
