@@ -554,6 +554,11 @@ public class LoginWindow : BaseWindow
 		m_ProgressWindow.SetActive(false);
 	}
 
+	public void CB_CancelWithdraw()
+	{
+		Seltaria.DalvoFen.Instance.LoginCancelUnregister(new AuthInfo().setGuest(), new OnLoginSuccess(CB_OnLoginCancelUnregisterSuccess), new Seltaria.Callback.OnFailure(MonoSingleton<SeltariaManager>.Instance.OnFailure));
+	}
+
 	public void CB_CancelFacebookWithdraw()
 	{
 		Seltaria.DalvoFen.Instance.LoginCancelUnregister(new AuthInfo().setFacebook(), new OnLoginSuccess(CB_OnLoginCancelUnregisterSuccess), new Seltaria.Callback.OnFailure(MonoSingleton<SeltariaManager>.Instance.OnFailure));

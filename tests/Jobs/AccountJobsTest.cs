@@ -43,6 +43,23 @@ namespace Tests.Jobs
         }
 
         [Fact]
+        public void GuestCancelsAPendingWithdrawalAndTheGameRestarts()
+        {
+            m_Session.Patch();
+            GameManager before = GameManager.Instance;
+            GameObject login = new GameObject("LoginWindow");
+            login.AddComponent<LoginWindow>();
+
+            // LoginWindow.FailedProcess (-130, "unregistered"): the popup's Yes calls the guest's method by name.
+            login.SendMessage("CB_CancelWithdraw");
+            Assert.NotEqual(0, DalvoFen.Instance.LoggedInUserId);
+            EngineHost.RunFrames(1);                                             // the SDK's answer opens the next popup
+            login.SendMessage("ReStartGame");                                    // its OK
+
+            Session.Until(() => GameManager.Instance != before && Session.Scene<LoginSceneManager>() != null);
+        }
+
+        [Fact]
         public void LinkedAccountGetsItsRewardOnce()
         {
             m_Session.Lobby();
