@@ -56,6 +56,7 @@ public class NoticeManager : MonoSingleton<NoticeManager>
     public void MakeNoticeList()
     {
         // KOR : 리스트에 맵의 데이터를 넣어준다.
+        m_lisNotice.Clear();
         m_lisNotice.AddRange(m_mapNotice.Values);
     }
 

@@ -12,7 +12,7 @@ namespace Tests.Jobs
     public class LobbyJobsTest : LobbyTest
     {
         [Fact]
-        public void NoticesFillTheNoticeManager()
+        public void NoticesFillTheNoticeManagerAndAreShownOnce()
         {
             Seed("NoticeList", (AC.P_SERVER_NOTICE_LIST_ACK.Types.S_NOTICE)Messages.Build(
                 AC.P_SERVER_NOTICE_LIST_ACK.Types.S_NOTICE.CreateBuilder().SetId(3).SetTitle("maintenance")));
@@ -20,6 +20,10 @@ namespace Tests.Jobs
 
             Session.Until(() => NoticeManager.Instance.SortedNoticeList.Count == 1);
             Assert.Equal("maintenance", NoticeManager.Instance.SortedNoticeList[0].Title);
+
+            NoticeManager.Instance.MakeNoticeList();                             // OptionWindow.OnClickNotice, then the notice window
+            NoticeManager.Instance.OpenNotice();
+            Assert.Single(NoticeManager.Instance.SortedNoticeList);
         }
 
         [Fact]
