@@ -87,6 +87,7 @@ public partial class GamePeerListener : UnityPeerListener
             accountManager.DelegateChampID = leader.Id;
 
         MonoSingleton<SettingManager>.Instance.AttendanceCount = ack.LoginRewardDay;
+        MonoSingleton<PostManager>.Instance.MailCount = (int)ack.MailNum;
 
         GuildManager guildManager = MonoSingleton<GuildManager>.Instance;
         guildManager.SetGuildGuid(ack.GuildGuid);
