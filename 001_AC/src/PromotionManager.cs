@@ -239,13 +239,10 @@ public class PromotionManager : MonoSingleton<PromotionManager>
 	}
 
 	/// <summary>
-	/// 패키지 이미지의 주소. 버전 정보의 데이터 주소(BundleList.json) 옆 Package 폴더에 있다.
+	/// 패키지 이미지의 주소. 데이터 폴더(AssetBundleManager.VersionURL, BundleList.json 이 있는 곳)의 Package 폴더에 있다.
 	/// </summary>
 	public string GetPackageUrlPath(string key)
 	{
-		string dataUrl = MonoSingleton<SeltariaManager>.Instance.SeltariaDataVersion;
-		if (string.IsNullOrEmpty(dataUrl))
-			return string.Empty;
-		return string.Format("{0}/Package/{1}.png", dataUrl.Substring(0, dataUrl.LastIndexOf('/')), key);
+		return string.Format("{0}/Package/{1}.png", MonoSingleton<AssetBundleManager>.Instance.VersionURL, key);
 	}
 }
