@@ -50,9 +50,12 @@ public class PromotionManager : MonoSingleton<PromotionManager>
 	public List<BannerInfo> SortedEventBannerList { get { return m_listBanner; } }
 
 	/// <summary>
-	/// 가입한 매일 보상 프로모션("bonus": 하루 지급량). 가입하지 않았으면 null.
+	/// 가입한 매일 보상 프로모션("bonus": 하루 지급량). daily_ 상품을 결제하면 정해지고(SeltariaManager), 가입하지 않았으면 null.
 	/// </summary>
 	public Dictionary<string, object> DailyPromotion { get; set; }
+	/// <summary>
+	/// 오늘의 매일 보상을 받았는지. 일일 컨텐츠 초기화 때 다시 false.
+	/// </summary>
 	public bool IsTodayReceived { get; set; }
 	public bool IsReinforceOpen { get; set; }
 
@@ -66,6 +69,24 @@ public class PromotionManager : MonoSingleton<PromotionManager>
 	/// 로그인 공지의 이름 앞부분 (NoticeManager.OpenSeltariaNotice 가 번호와 언어를 붙인다).
 	/// </summary>
 	public string Login_Notice { get { return "login_notice"; } }
+
+	public override void Init()
+	{
+		base.Init();
+		// OnDestroy 에서 뺀다.
+		MonoSingleton<TimeManager>.Instance.OnDailyContentsReset += OnDailyContentsReset;
+	}
+
+	void OnDestroy()
+	{
+		if (MonoSingleton<TimeManager>.Instance != null)
+			MonoSingleton<TimeManager>.Instance.OnDailyContentsReset -= OnDailyContentsReset;
+	}
+
+	void OnDailyContentsReset()
+	{
+		IsTodayReceived = false;
+	}
 
 	public void GetPromotionInfo()
 	{

@@ -297,6 +297,7 @@ public class SeltariaManager : MonoSingleton<SeltariaManager>
 				//daily 패키지 구매후 보상 받으라고 메시지 출력
 				if (MonoSingleton<PromotionManager>.Instance.GetHaveConnectedDailiyPromotion(productName.ToString()) != null)
 				{
+					MonoSingleton<PromotionManager>.Instance.DailyPromotion = MonoSingleton<PromotionManager>.Instance.GetHaveConnectedDailiyPromotion(productName.ToString());
 					MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format("{0}\n{1}",
 						(string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_SHOP_RECEIVE_MONTHLY_ITEM), getGem)), (string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Remind_DailyReward), 29))), 
 					                                                                   PopupWindow.PopupType.OK, null, null, null, null, "symbol_system", String.Empty);
