@@ -176,7 +176,7 @@ public class InGameSceneManager : BaseSceneManager
 		}
 
 		champ.SetCamera();
-		champ.SetAuto(MonoSingleton<BattleManager>.Instance.Auto);
+		MonoSingleton<BattleManager>.Instance.SetAuto(MonoSingleton<BattleManager>.Instance.Auto);
 		champ.StartGame(startPosition != null ? startPosition.transform : null);
 	}
 
