@@ -5,8 +5,9 @@ using AC;
 
 /// <summary>
 /// Stage entry screen of the stage window: the chosen stage and its cost, the team, a friend to
-/// bring along as helper and the buffs to buy. Start asks StageManager to begin the stage; when the
-/// server agrees, StageManager plays the holy water animation here before the scene changes.
+/// bring along as helper, the buffs to buy and the auto-repeat switch. Start asks StageManager to
+/// begin the stage; when the server agrees, StageManager plays the holy water animation here before
+/// the scene changes.
 /// </summary>
 public class StageInfoWindow : BaseWindow
 {
@@ -19,6 +20,7 @@ public class StageInfoWindow : BaseWindow
 	CustomScrollView m_scvShop = null;
 	TeamSelectWindow m_TeamSelectWindow = null;
 	Animation m_AniHolyWater = null;
+	UISprite m_sprRepeat = null;
 
 	StageInfo m_StageInfo = null;
 	List<S_FRIEND> m_listHelper = new List<S_FRIEND>();
@@ -37,11 +39,13 @@ public class StageInfoWindow : BaseWindow
 		m_scvShop = tr.Find("Root/ShopList/ScrollView").GetComponent<CustomScrollView>();
 		m_TeamSelectWindow = tr.Find("Root/TeamSelectWindow").GetComponent<TeamSelectWindow>();
 		m_AniHolyWater = tr.Find("AniHolyWater").GetComponent<Animation>();
+		m_sprRepeat = tr.Find("Root/ButtonRepeat/SpriteON").GetComponent<UISprite>();
 	}
 
 	/// <summary>
 	/// The stage also becomes StageManager's current stage, which StageDetailWindow describes.
 	/// A story stage asks the server for its entry count, which ResponseStoryModeInfo shows.
+	/// Auto-repeat is switched off each time a stage is shown.
 	/// </summary>
 	public void SetInfo(StageInfo stageInfo)
 	{
@@ -68,6 +72,7 @@ public class StageInfoWindow : BaseWindow
 
 		SetFriendInfo();
 		RefreshEntryCount();
+		SetRepeat(false);
 
 		if (MonoSingleton<StageManager>.Instance.IsStoryStage(stageInfo))
 		{
@@ -206,6 +211,29 @@ public class StageInfoWindow : BaseWindow
 		}
 
 		MonoSingleton<GameManager>.Instance.ChangeInGameScene(sceneID);
+	}
+
+	/// <summary>
+	/// While repeat is on, the stage's result (StageResultWindow, SingleRewardWindow) starts it
+	/// again. Repeat stays locked until the account reward unlocks it, and the popup shows the level
+	/// needed.
+	/// </summary>
+	public void OnClickRepeat()
+	{
+		if (!MonoSingleton<UIManager>.Instance.AccountRewardManager.IsPossible(Constants.AccountReward.Repeat))
+		{
+			MonoSingleton<UIManager>.Instance.PopupWindow.Open(
+				string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_AccountReward_OpenRepeat), MonoSingleton<UIManager>.Instance.AccountRewardManager.GetUnlockLevel(Constants.AccountReward.Repeat)),
+				PopupWindow.PopupType.OK);
+			return;
+		}
+		SetRepeat(!MonoSingleton<BattleManager>.Instance.Repeat);
+	}
+
+	void SetRepeat(bool repeat)
+	{
+		m_sprRepeat.gameObject.SetActive(repeat);
+		MonoSingleton<BattleManager>.Instance.SetRepeat(repeat);
 	}
 
 	public void OnClickClose()
