@@ -244,6 +244,7 @@ public partial class GamePeerListener : UnityPeerListener
         if (ack == null)
             return;
 
+        MonoSingleton<NetworkManager>.Instance.SetPacketCool(EPacketID.PID_SERVER_EVENT_LIST_REQ, float.MaxValue);
         ServerEventManager serverEventManager = MonoSingleton<EventManager>.Instance.ServerEventManager;
         serverEventManager.ClearEvent();
         for (int i = 0; i < ack.EventListCount; ++i)
@@ -273,6 +274,7 @@ public partial class GamePeerListener : UnityPeerListener
         if (ack == null)
             return;
 
+        MonoSingleton<NetworkManager>.Instance.SetPacketCool(EPacketID.PID_SERVER_ACHIEVEMENT_EVENT_LIST_REQ, float.MaxValue);
         for (int i = 0; i < ack.AchievemenEventListCount; ++i)
             MonoSingleton<AchievementManager>.Instance.AddEventAchievement(ack.AchievemenEventListList[i]);
         for (int i = 0; i < ack.AchievemenEventRewardListCount; ++i)

@@ -17,6 +17,7 @@ public partial class GamePeerListener : UnityPeerListener
         if (ack == null)
             return;
 
+        MonoSingleton<NetworkManager>.Instance.SetPacketCool(EPacketID.PID_FRIEND_LIST_REQ, float.MaxValue);
         MonoSingleton<FriendManager>.Instance.ResponseFriendList(ack.FriendListList);
     }
 

@@ -667,11 +667,13 @@ public partial class GamePeerListener : UnityPeerListener
         switch (ack.Result)
         {
             case P_GUILD_INFO_ACK.Types.EResultCode.RC_SUCCESS:
+                MonoSingleton<NetworkManager>.Instance.SetPacketCool(EPacketID.PID_GUILD_INFO_REQ, float.MaxValue);
                 MonoSingleton<GuildManager>.Instance.OnMyGuildInfo(ack.GuildInfo, ack.MemberListList);
                 MonoSingleton<NetworkManager>.Instance.RequestGuildChatJoin(MonoSingleton<GuildManager>.Instance.GuildGuid);
                 break;
             case P_GUILD_INFO_ACK.Types.EResultCode.RC_NOT_EXIST_GUILD:
             case P_GUILD_INFO_ACK.Types.EResultCode.RC_NOT_GUILD_USER:
+                MonoSingleton<NetworkManager>.Instance.SetPacketCool(EPacketID.PID_GUILD_INFO_REQ, float.MaxValue);
                 MonoSingleton<GuildManager>.Instance.OnMyGuildInfo(null, null);
                 break;
             default:
@@ -703,6 +705,7 @@ public partial class GamePeerListener : UnityPeerListener
         if (ack == null)
             return;
 
+        MonoSingleton<NetworkManager>.Instance.SetPacketCool(EPacketID.PID_GUILD_TOP_RANK_REQ, float.MaxValue);
         MonoSingleton<GuildManager>.Instance.OnRankerGuild(ack.RankListList, ack.RaidRankListList);
     }
 
@@ -717,6 +720,7 @@ public partial class GamePeerListener : UnityPeerListener
         if (ack == null)
             return;
 
+        MonoSingleton<NetworkManager>.Instance.SetPacketCool(EPacketID.PID_GUILD_RECOMMEND_LIST_REQ, float.MaxValue);
         MonoSingleton<GuildManager>.Instance.OnRecommendGuildList(ack.GuildListList);
     }
 

@@ -187,6 +187,7 @@ public partial class GamePeerListener : UnityPeerListener
         if (ack == null)
             return;
 
+        MonoSingleton<NetworkManager>.Instance.SetPacketCool(EPacketID.PID_MAIL_LIST_REQ, float.MaxValue);
         MonoSingleton<PostManager>.Instance.ResponseMailList(ack.MailListList);
     }
 

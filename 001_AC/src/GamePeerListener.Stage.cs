@@ -242,6 +242,7 @@ public partial class GamePeerListener : UnityPeerListener
         if (ack == null)
             return;
 
+        MonoSingleton<NetworkManager>.Instance.SetPacketCool(EPacketID.PID_TOWER_INFO_REQ, float.MaxValue);
         StageManager.Instance.ResponseTowerInfo(ack);
     }
 
@@ -313,6 +314,7 @@ public partial class GamePeerListener : UnityPeerListener
         if (ack == null)
             return;
 
+        MonoSingleton<NetworkManager>.Instance.SetPacketCool(EPacketID.PID_WBOSS_INFO_REQ, float.MaxValue);
         StageManager.Instance.SetWorldBossInfo(ack);
     }
 
@@ -327,6 +329,7 @@ public partial class GamePeerListener : UnityPeerListener
         if (ack == null)
             return;
 
+        MonoSingleton<NetworkManager>.Instance.SetPacketCool(EPacketID.PID_WBOSS_TOP_RANK_REQ, float.MaxValue);
         StageManager stageManager = StageManager.Instance;
         stageManager.WorldBossTopRank = ack;
         stageManager.WorldBossLastWinnerNick = ack.LastWinnerNick;
@@ -416,6 +419,7 @@ public partial class GamePeerListener : UnityPeerListener
         if (ack == null)
             return;
 
+        MonoSingleton<NetworkManager>.Instance.SetPacketCool(EPacketID.PID_ARENA_INFO_REQ, float.MaxValue);
         MonoSingleton<AccountManager>.Instance.SetArenaCash(ack.ArenaCash);
         StageManager.Instance.SetArenaInfo(ack);
     }
@@ -431,6 +435,7 @@ public partial class GamePeerListener : UnityPeerListener
         if (ack == null)
             return;
 
+        MonoSingleton<NetworkManager>.Instance.SetPacketCool(EPacketID.PID_ARENA_TOP_RANK_REQ, float.MaxValue);
         StageManager stageManager = StageManager.Instance;
         stageManager.ArenaTopRank = ack;
         stageManager.ArenaLastWinnerNick = ack.LastWinnerNick;
@@ -534,6 +539,7 @@ public partial class GamePeerListener : UnityPeerListener
         if (ack == null)
             return;
 
+        MonoSingleton<NetworkManager>.Instance.SetPacketCool(EPacketID.PID_EVOLUTIONSTONE_STAGE_INFO_REQ, float.MaxValue);
         StageManager.Instance.SetWeekStageInfo(ack);
     }
 
@@ -606,6 +612,7 @@ public partial class GamePeerListener : UnityPeerListener
         if (ack == null)
             return;
 
+        MonoSingleton<NetworkManager>.Instance.SetPacketCool(EPacketID.PID_GUILD_RAID_INFO_REQ, float.MaxValue);
         StageManager.Instance.SetGuildRaidInfo(ack);
     }
 
@@ -620,6 +627,7 @@ public partial class GamePeerListener : UnityPeerListener
         if (ack == null)
             return;
 
+        MonoSingleton<NetworkManager>.Instance.SetPacketCool(EPacketID.PID_GUILD_TODAY_TOP_RANK_REQ, float.MaxValue);
         StageManager.Instance.GuildRaidTopRank = ack;
         StageManager.Instance.SetGuildRaidRankList(ack.TodayRankListList, ack.YesterdayRankListList);
     }
@@ -734,8 +742,11 @@ public partial class GamePeerListener : UnityPeerListener
     public void ResponseAbyssMissionList(Packet packet)
     {
         P_ABYSS_MISSION_LIST_ACK ack = ReceivePacket(P_ABYSS_MISSION_LIST_ACK.CreateBuilder(), packet);
-        if (ack != null)
-            StageManager.Instance.AbyssManager.ResponseAbyssMissionList(ack);
+        if (ack == null)
+            return;
+
+        MonoSingleton<NetworkManager>.Instance.SetPacketCool(EPacketID.PID_ABYSS_MISSION_LIST_REQ, float.MaxValue);
+        StageManager.Instance.AbyssManager.ResponseAbyssMissionList(ack);
     }
 
     public void RequestAbyssMissionStart(uint entryNo, uint missionID, ulong champSerial_1, ulong champSerial_2, ulong champSerial_3, ulong champSerial_4,
