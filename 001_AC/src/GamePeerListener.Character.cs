@@ -232,7 +232,7 @@ public partial class GamePeerListener : UnityPeerListener
 
     public void ResponseCharacterCollectionRewardList(Packet packet)
     {
-        P_CHARACTER_COLLECTION_REWARD_LIST_ACK ack = ReceivePacket(P_CHARACTER_COLLECTION_REWARD_LIST_ACK.CreateBuilder(), packet);
+        P_CHARACTER_COLLECTION_REWARD_LIST_ACK ack = ReceiveSuccess(P_CHARACTER_COLLECTION_REWARD_LIST_ACK.CreateBuilder(), packet, a => a.Result);
         if (ack == null)
             return;
 

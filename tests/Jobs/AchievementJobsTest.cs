@@ -42,5 +42,21 @@ namespace Tests.Jobs
             Session.Until(() => CollectionManager.Instance.MyCollectRewardList.Contains(4));
             Assert.Equal(gold + 30, (uint)AccountManager.Instance.Gold);
         }
+
+        [Fact]
+        public void RefusedCollectionRewardListLeavesTheRewards()
+        {
+            NetworkManager.Instance.RequestCharacterCollectionRewardReceive(4);        // CollectionWindow.OnClickReward, page 4
+            Session.Until(() => CollectionManager.Instance.MyCollectRewardList.Contains(4));
+
+            Seed("RewardList", 3u);
+            m_Session.Game.SetNextResult(EPacketID.PID_CHARACTER_COLLECTION_REWARD_LIST_ACK,
+                (int)P_CHARACTER_COLLECTION_REWARD_LIST_ACK.Types.EResultCode.RC_DB_ERROR_RETAY_AGAIN);
+            NetworkManager.Instance.RequestCharacterCollectionRewardList();            // CollectionWindow.Open
+            NetworkManager.Instance.RequestCharacterCollectionRewardReceive(5);        // sent once the refusal is answered
+
+            Session.Until(() => CollectionManager.Instance.MyCollectRewardList.Contains(5));
+            Assert.Equal(new uint[] { 4, 5 }, CollectionManager.Instance.MyCollectRewardList);
+        }
     }
 }
