@@ -296,6 +296,14 @@ public partial class GamePeerListener : UnityPeerListener
 
         MonoSingleton<AchievementManager>.Instance.TakeReward(ack.AchievementId, (ERewardType)ack.RewardId1, ack.RewardCount1, (ERewardType)ack.RewardId2, ack.RewardCount2);
     }
+
+    // The server's push, no reply: the counts that changed ("i101c3i205c10").
+    public void ResponseAchievementChangeList(Packet packet)
+    {
+        P_ACHIEVEMENT_CHANGE_LIST push = ReceivePacket(P_ACHIEVEMENT_CHANGE_LIST.CreateBuilder(), packet);
+        if (push != null)
+            MonoSingleton<AchievementManager>.Instance.ChangeAchievementCount(push.Data);
+    }
     #endregion
 
     #region 선물함, 일일 보석, 쿠폰

@@ -57,6 +57,7 @@ public partial class GamePeerListener : UnityPeerListener
             case EPacketID.PID_ACCOUNT_TUTORIAL_1_SET_ACK:              ResponseAccountSelectChamp(packet); break;
             case EPacketID.PID_ACCOUNT_GUEST_CHANGE_ACK:                ResponseJoinSeltariaAccountReward(packet); break;
             case EPacketID.PID_ACHIEVEMENT_REWARD_ACK:                  ResponseAchievementReward(packet); break;
+            case EPacketID.PID_ACHIEVEMENT_CHANGE_LIST:                 ResponseAchievementChangeList(packet); break;
             case EPacketID.PID_ACHIEVEMENT_IS_DAILY_INIT_ACK:           ResponseDailyContentsIsReseted(packet); break;
             case EPacketID.PID_GXS_ACK:                                 ResponseXigncodeSeed(packet); break;
             case EPacketID.PID_CXC_ACK:                                 ResponseXigncodeCookie(packet); break;

@@ -1,6 +1,7 @@
 // Stand-in for the game server (not rebuilt: a plain stand-in, no game rules). On the game port (14530) it reads the
 // client's frames (4-byte header, UInt16 sequence, body) and answers each request with its ACK built from the request
-// (FrameServer, Messages). The login ACK reports the account record kept per Guid.
+// (FrameServer, Messages). The login ACK reports the account record kept per Guid. A test's own call pushes the
+// achievement progress (PID_ACHIEVEMENT_CHANGE_LIST) to the connected clients.
 using System;
 using System.Collections.Generic;
 
@@ -29,6 +30,13 @@ namespace Servers
 				}
 				return account;
 			}
+		}
+
+		/// <summary>The achievement progress push to every connected client: data as ChangeAchievementCount reads it ("i101c3").</summary>
+		public void PushAchievementChange(string data)
+		{
+			int clients = Broadcast((short)AC.EPacketID.PID_ACHIEVEMENT_CHANGE_LIST, AC.P_ACHIEVEMENT_CHANGE_LIST.CreateBuilder().SetData(data).Build().ToByteArray());
+			Log(string.Format("-> {0} PID_ACHIEVEMENT_CHANGE_LIST pushed to {1} clients", (int)AC.EPacketID.PID_ACHIEVEMENT_CHANGE_LIST, clients));
 		}
 
 		protected override object CreateAck(Connection connection, System.Type ackType, object request)

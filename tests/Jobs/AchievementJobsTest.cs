@@ -28,6 +28,15 @@ namespace Tests.Jobs
         }
 
         [Fact]
+        public void PushedProgressReachesTheAchievements()
+        {
+            // The server's push as stages are cleared; the completion popup it then opens is an absent prefab.
+            m_Session.Game.PushAchievementChange("i101c3");
+
+            Session.Until(() => AchievementManager.Instance.GetAchievement(101, Constants.AchievementType.StageClear, Constants.AchievementCategory.Normal).Count == 3);
+        }
+
+        [Fact]
         public void CollectionRewardsAreListedThenReceived()
         {
             Seed("RewardList", 3u);
