@@ -245,6 +245,7 @@ public partial class GamePeerListener : UnityPeerListener
         if (ack == null)
             return;
 
+        MonoSingleton<NetworkManager>.Instance.SetPacketCool(EPacketID.PID_SERVER_EVENT_LIST_REQ, float.MaxValue);
         ServerEventManager serverEventManager = MonoSingleton<EventManager>.Instance.ServerEventManager;
         serverEventManager.ClearEvent();
         for (int i = 0; i < ack.EventListCount; ++i)
@@ -274,6 +275,7 @@ public partial class GamePeerListener : UnityPeerListener
         if (ack == null)
             return;
 
+        MonoSingleton<NetworkManager>.Instance.SetPacketCool(EPacketID.PID_SERVER_ACHIEVEMENT_EVENT_LIST_REQ, float.MaxValue);
         for (int i = 0; i < ack.AchievemenEventListCount; ++i)
             MonoSingleton<AchievementManager>.Instance.AddEventAchievement(ack.AchievemenEventListList[i]);
         for (int i = 0; i < ack.AchievemenEventRewardListCount; ++i)
@@ -294,6 +296,14 @@ public partial class GamePeerListener : UnityPeerListener
             return;
 
         MonoSingleton<AchievementManager>.Instance.TakeReward(ack.AchievementId, (ERewardType)ack.RewardId1, ack.RewardCount1, (ERewardType)ack.RewardId2, ack.RewardCount2);
+    }
+
+    // The server's push, no reply: the counts that changed ("i101c3i205c10").
+    public void ResponseAchievementChangeList(Packet packet)
+    {
+        P_ACHIEVEMENT_CHANGE_LIST push = ReceivePacket(P_ACHIEVEMENT_CHANGE_LIST.CreateBuilder(), packet);
+        if (push != null)
+            MonoSingleton<AchievementManager>.Instance.ChangeAchievementCount(push.Data);
     }
     #endregion
 

@@ -28,6 +28,15 @@ namespace Tests.Jobs
         }
 
         [Fact]
+        public void PushedProgressReachesTheAchievements()
+        {
+            // The server's push as stages are cleared; the completion popup it then opens is an absent prefab.
+            m_Session.Game.PushAchievementChange("i101c3");
+
+            Session.Until(() => AchievementManager.Instance.GetAchievement(101, Constants.AchievementType.StageClear, Constants.AchievementCategory.Normal).Count == 3);
+        }
+
+        [Fact]
         public void CollectionRewardsAreListedThenReceived()
         {
             Seed("RewardList", 3u);
@@ -41,6 +50,22 @@ namespace Tests.Jobs
 
             Session.Until(() => CollectionManager.Instance.MyCollectRewardList.Contains(4));
             Assert.Equal(gold + 30, (uint)AccountManager.Instance.Gold);
+        }
+
+        [Fact]
+        public void RefusedCollectionRewardListLeavesTheRewards()
+        {
+            NetworkManager.Instance.RequestCharacterCollectionRewardReceive(4);        // CollectionWindow.OnClickReward, page 4
+            Session.Until(() => CollectionManager.Instance.MyCollectRewardList.Contains(4));
+
+            Seed("RewardList", 3u);
+            m_Session.Game.SetNextResult(EPacketID.PID_CHARACTER_COLLECTION_REWARD_LIST_ACK,
+                (int)P_CHARACTER_COLLECTION_REWARD_LIST_ACK.Types.EResultCode.RC_DB_ERROR_RETAY_AGAIN);
+            NetworkManager.Instance.RequestCharacterCollectionRewardList();            // CollectionWindow.Open
+            NetworkManager.Instance.RequestCharacterCollectionRewardReceive(5);        // sent once the refusal is answered
+
+            Session.Until(() => CollectionManager.Instance.MyCollectRewardList.Contains(5));
+            Assert.Equal(new uint[] { 4, 5 }, CollectionManager.Instance.MyCollectRewardList);
         }
     }
 }
