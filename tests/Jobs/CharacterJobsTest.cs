@@ -6,16 +6,19 @@ namespace Tests.Jobs
 {
     /// <summary>
     /// Characters and teams (StatusWindow, opened by UIManager.StatusWindowOpen): each request as the window's
-    /// handler makes it, from the lobby, with a second champion (Material, leading team 2) to use up.
+    /// handler makes it, after the checks it makes (InventoryManager.IsPossible, the gold a step costs), from the lobby,
+    /// with a second champion (Material, enchanted to its limit, leading team 2) to use up and a six-star one (Spare).
     /// </summary>
     [Collection("Engine")]
     public class CharacterJobsTest : LobbyTest
     {
         const ulong Material = 3;
+        const ulong Spare = 5;
 
         protected override void SeedLogin(AC.P_ACCOUNT_LOGIN_ACK.Builder login)
         {
-            login.SetGold(1000).AddCharacterList(AC.P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER.CreateBuilder().SetSerial(Material).SetId(10001).SetLv(1))
+            login.SetGold(1000).AddCharacterList(AC.P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER.CreateBuilder().SetSerial(Material).SetId(10001).SetLv(1).SetELv(1))
+                .AddCharacterList(AC.P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER.CreateBuilder().SetSerial(Spare).SetId(10002).SetLv(1).SetELv(1))
                 .AddDeckList(AC.S_DECK.CreateBuilder().SetDeckNo(2).SetChampSerial(Material).SetMiniMon1Serial(0).SetMiniMon2Serial(0).SetMiniMon3Serial(0));
         }
 
@@ -27,6 +30,12 @@ namespace Tests.Jobs
         static ActorManager Actors
         {
             get { return ActorManager.Instance; }
+        }
+
+        /// <summary>StatusWindow's check of a character for an operation (its InventoryManager, no popup).</summary>
+        static bool IsPossible(InventoryManager.Operation operation, ulong serial)
+        {
+            return new InventoryManager().IsPossible(operation, Actors.GetCharacterInfo(serial), false);
         }
 
         void Fields(params object[] namesAndValues)
@@ -100,6 +109,9 @@ namespace Tests.Jobs
         public void EnchantRaisesTheLevelAndUsesTheMaterial()
         {
             Fields("ELv", 2u);
+            // StatusWindow.OnClickReinforce, then ReinforcementWindow.OnClickReinforce: below the limit, gold for the step.
+            Assert.True(IsPossible(InventoryManager.Operation.Reinforce, Session.CharacterSerial));
+            Assert.True(Account.Gold >= (ulong)UIManager.Instance.GetReinforcementCost(Actors.GetActorInfo(10001), 0));
             NetworkManager.Instance.RequestReinforce(Session.CharacterSerial, Material);   // ReinforcementWindow
 
             Session.Until(() => Actors.GetCharacterInfo(Material) == null);
@@ -111,7 +123,9 @@ namespace Tests.Jobs
         public void CompoundReplacesBothWithTheNewCharacter()
         {
             Fields("NewCharSerial", 9UL, "NewCharId", 10001u);
-            NetworkManager.Instance.RequestCompoundCharacter(Session.CharacterSerial, Material);   // CompoundWindow.OnClickCompound
+            // CompoundWindow.OnClickCompound: gold for the main's enchant step.
+            Assert.True(Account.Gold >= (ulong)UIManager.Instance.GetReinforcementCost(Actors.GetActorInfo(10001), 0));
+            NetworkManager.Instance.RequestCompoundCharacter(Session.CharacterSerial, Material);
 
             Session.Until(() => Actors.GetCharacterInfo(9) != null);
             Assert.Null(Actors.GetCharacterInfo(Material));
@@ -122,7 +136,8 @@ namespace Tests.Jobs
         {
             OpenStatusWindow();
             Fields("NewCharSerial", 9UL, "NewCharId", 10001u);
-            // EvolutionWindow.RequestEvolveMinimon, with evolution stone 1 put in.
+            // EvolutionWindow.OnClickEvolution: gold for the evolution; then RequestEvolveMinimon, with evolution stone 1 put in.
+            Assert.True(Account.Gold >= (ulong)UIManager.Instance.GetEvolutionCost(Actors.GetActorInfo(10001)));
             NetworkManager.Instance.RequestEvolveCharacter(Session.CharacterSerial, Material, 1);
 
             Session.Until(() => Actors.GetCharacterInfo(9) != null);
@@ -134,20 +149,23 @@ namespace Tests.Jobs
         public void DisassembleGivesTwoCharacters()
         {
             Fields("NewChar1Serial", 8UL, "NewChar1Id", 10001u, "NewChar2Serial", 9UL, "NewChar2Id", 10001u);
-            NetworkManager.Instance.RequestDisassembleCharacter(Material);       // DisassembleWindow.Update
+            Account.IncreaseCurrency(WelviVik.EPriceType.EPT_GOLD, (uint)TMConstants.DisassembleCost);
+            Assert.True(IsPossible(InventoryManager.Operation.Disassemble, Spare));   // StatusWindow.OnClickDisassemble
+            NetworkManager.Instance.RequestDisassembleCharacter(Spare);          // DisassembleWindow.Update
 
             Session.Until(() => Actors.GetCharacterInfo(9) != null);
             Assert.NotNull(Actors.GetCharacterInfo(8));
-            Assert.Null(Actors.GetCharacterInfo(Material));
+            Assert.Null(Actors.GetCharacterInfo(Spare));
         }
 
         [Fact]
         public void SellRemovesTheCharacterAndPaysGold()
         {
             Fields("GainGold", 50u);
-            NetworkManager.Instance.RequestSellCharacter(Material);              // StatusWindow.RequestCharacterSell
+            Assert.True(IsPossible(InventoryManager.Operation.Sell, Spare));     // StatusWindow.OnClickSell
+            NetworkManager.Instance.RequestSellCharacter(Spare);                 // StatusWindow.RequestCharacterSell
 
-            Session.Until(() => Actors.GetCharacterInfo(Material) == null);
+            Session.Until(() => Actors.GetCharacterInfo(Spare) == null);
             Assert.Equal(1050u, (uint)Account.Gold);
         }
 

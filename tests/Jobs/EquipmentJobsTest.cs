@@ -40,7 +40,9 @@ namespace Tests.Jobs
         {
             SeedField("ELv", 1u);
             SeedField("EBonus", 5u);
-            // ItemReinforceWindow.RequestItemReinforce, the main item and the material.
+            // ItemReinforceWindow.OnClickRequestItemReinforce: gold for the sword's step; then RequestItemReinforce,
+            // the main item and the material.
+            Assert.True(AccountManager.Instance.Gold >= (uint)UIManager.Instance.GetReinforcementCost(ItemManager.Instance.GetItemInfo(2001), 0));
             NetworkManager.Instance.RequestItemReinforce(Session.ItemSerial, Material);
 
             Session.Until(() => ItemManager.Instance.GetItem(Material) == null);
@@ -55,7 +57,8 @@ namespace Tests.Jobs
             SeedField("NewItemId", 2001u);
             SeedField("UsedCubeCount", 2u);
             SeedField("Price", 100u);
-            // ItemCubeWindow.RequestPlayCube, the two items put in the cube.
+            // ItemCubeWindow.OnPlayAnimation: the cubes and gold the grade costs; then RequestPlayCube, the two items.
+            Assert.True(CubeManager.Instance.IsPossible(2001));
             NetworkManager.Instance.RequestItemCompose(Session.ItemSerial, Material);
 
             Session.Until(() => ItemManager.Instance.GetItem(9) != null);

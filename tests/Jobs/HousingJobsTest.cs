@@ -39,7 +39,8 @@ namespace Tests.Jobs
         [Fact]
         public void SellRemovesTheFurniture()
         {
-            // HousingWindow.RequestSellHousingItem, the selected item, after the popup's "Yes".
+            // HousingWindow.OnClickHousingSell: a saleable piece, not placed; then RequestSellHousingItem after the popup's "Yes".
+            Assert.True(HousingManager.Instance.IsPossible(HousingManager.Operation.Sell, Spare, false));
             NetworkManager.Instance.RequestSellHousingItem(Spare);
 
             Session.Until(() => HousingManager.Instance.GetItem(Spare) == null);

@@ -7,14 +7,23 @@ using Xunit;
 namespace Tests.Jobs
 {
     /// <summary>
-    /// Shop, gacha and payments (ShopWindow's tabs), from the lobby: the request a shop tile's confirmation makes
-    /// (ShopItemUI: PopupWindow's "Yes" calls the named method by SendMessage) goes to the stand-in server, whose
-    /// ACK reaches its managers. The summon window that shows a draw (GachaWindow) is an absent prefab: the
-    /// draw is checked where it lands before the window opens.
+    /// Shop, gacha and payments (ShopWindow's tabs), from the lobby: after the tile's checks (Confirm), the request the
+    /// tile's confirmation makes (ShopItemUI: PopupWindow's "Yes" calls the named method by SendMessage) goes to the
+    /// stand-in server, whose ACK reaches its managers. The summon window that shows a draw (GachaWindow) is an absent
+    /// prefab: the draw is checked where it lands before the window opens.
     /// </summary>
     [Collection("Engine")]
     public class ShopJobsTest : LobbyTest
     {
+        /// <summary>ShopItemUI.ProcessBuyShopInfo's checks before its confirmation: the product's item is known, its price held.</summary>
+        static void Confirm(int shop)
+        {
+            ShopInfo info = ShopManager.Instance.GetShopItemInfo(shop);
+            Assert.NotNull(ItemManager.Instance.GetItemInfo(info.ItemID));
+            uint held = info.PurchaseType == ShopManager.PurchaseType.TYPE_GAMEMONEY ? (uint)AccountManager.Instance.Gold : (uint)AccountManager.Instance.Crystal;
+            Assert.True(held >= info.PriceValue1);
+        }
+
         [Fact]
         public void BuyGoldPaysTheGemsAndAddsTheGold()
         {
@@ -24,6 +33,7 @@ namespace Tests.Jobs
             SeedField("GainGold", 100u);
             SeedField("GainBonusGold", 5u);
             uint gold = AccountManager.Instance.Gold;
+            Confirm(1);
             NetworkManager.Instance.RequestBuyGold(1);                              // ShopItemUI.RequestBuyGold, shop 1
 
             Session.Until(() => AccountManager.Instance.Gold == gold + 105);
@@ -35,7 +45,9 @@ namespace Tests.Jobs
         {
             uint now = TimeManager.Instance.DateTimeToUnixTimeStamp(TimeManager.Instance.GetCurrentServerTime());
             SeedField("Buff", (AC.S_BUFF)Servers.Messages.Build(AC.S_BUFF.CreateBuilder().SetType(EBuffType.EBT_GAME_SPEED).SetEndTime(now + 3600)));
-            NetworkManager.Instance.RequestBuyPeriodItem(1);                        // ShopItemUI.RequestBuyBuff
+            AccountManager.Instance.IncreaseCurrency(EPriceType.EPT_GOLD, 100);
+            Confirm(6);
+            NetworkManager.Instance.RequestBuyPeriodItem(6);                        // ShopItemUI.RequestBuyBuff, shop 6
 
             Session.Until(() => BuffManager.Instance.HasRapidPlay());
         }
@@ -45,7 +57,9 @@ namespace Tests.Jobs
         {
             SeedField("ItemSerial", 9UL);
             SeedField("ItemId", 70000u);
-            NetworkManager.Instance.RequestBuyHousingItem(1);                       // ShopItemUI.RequestBuyHousingItem
+            AccountManager.Instance.IncreaseCurrency(EPriceType.EPT_GEM, 10);
+            Confirm(7);
+            NetworkManager.Instance.RequestBuyHousingItem(7);                       // ShopItemUI.RequestBuyHousingItem, shop 7
 
             Session.Until(() => HousingManager.Instance.GetItem(9) != null);
             Assert.Equal(70000u, HousingManager.Instance.GetItem(9).Id);
@@ -58,6 +72,7 @@ namespace Tests.Jobs
             AccountManager.Instance.IncreaseCurrency(EPriceType.EPT_GEM, 10);
             SeedField("UsedGem", 10u);
             SeedField("GainWater", 3u);
+            Confirm(3);
             NetworkManager.Instance.RequestBuySpirit(3);                            // ShopItemUI.RequestBuySpirit, shop 3
 
             Session.Until(() => EvoStoneManager.Instance.NatureSpiritCount == 3);
@@ -72,6 +87,7 @@ namespace Tests.Jobs
             SeedField("CharacterId", 10001u);
             SeedField("PriceType", EPriceType.EPT_GEM);
             SeedField("Price", 100u);
+            Confirm(2);
             NetworkManager.Instance.RequestBuyGachaCharacter(2);                    // ShopItemUI.RequestBuyGacha, shop 2
 
             Session.Until(() => ActorManager.Instance.GetCharacterInfo(5) != null);
@@ -94,7 +110,9 @@ namespace Tests.Jobs
         {
             SeedField("ItemSerial", 6UL);
             SeedField("ItemId", 2001u);
-            NetworkManager.Instance.RequestBuyGachaItem(2);                         // ShopItemUI.RequestBuyGacha, equipment summon
+            AccountManager.Instance.IncreaseCurrency(EPriceType.EPT_GEM, 100);
+            Confirm(8);
+            NetworkManager.Instance.RequestBuyGachaItem(8);                         // ShopItemUI.RequestBuyGacha, shop 8's equipment summon
 
             Session.Until(() => ItemManager.Instance.GetItem(6) != null);
             Assert.Equal(2001u, ItemManager.Instance.GetItem(6).Id);

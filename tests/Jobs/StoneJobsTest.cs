@@ -8,7 +8,8 @@ namespace Tests.Jobs
 {
     /// <summary>
     /// Soul stones and evolution stones (StatusWindow's soul stone tab, EvoStoneWindow), from the lobby, with a
-    /// second champion (Material): the server's lists are asked for first, as the lobby and StatusWindow.Open do.
+    /// minimon (Material, of four stars and nature, as a grade 1 nature stone's material must be): the server's lists
+    /// are asked for first, as the lobby and StatusWindow.Open do.
     /// </summary>
     [Collection("Engine")]
     public class StoneJobsTest : LobbyTest
@@ -20,7 +21,7 @@ namespace Tests.Jobs
 
         protected override void SeedLogin(AC.P_ACCOUNT_LOGIN_ACK.Builder login)
         {
-            login.SetGold(1000).AddCharacterList(AC.P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER.CreateBuilder().SetSerial(Material).SetId(10001).SetLv(1));
+            login.SetGold(1000).AddCharacterList(AC.P_ACCOUNT_LOGIN_ACK.Types.S_CHARACTER.CreateBuilder().SetSerial(Material).SetId(20001).SetLv(1));
         }
 
         static SoulStoneManager Souls
@@ -95,9 +96,10 @@ namespace Tests.Jobs
             Assert.Equal(2, Souls.HaveSoulStoneEmpty(Constants.AttributeType.Nature, Constants.SoulStoneType.Grade2));
         }
 
-        void EvolutionStones()
+        /// <summary>Five evolution stones of an id, listed as StatusWindow.Open asks.</summary>
+        void HaveEvolutionStones(uint id)
         {
-            Seed("EvolutionStoneList", (S_EVOLUTIONSTONE)Messages.Build(S_EVOLUTIONSTONE.CreateBuilder().SetId(1).SetCount(5)));
+            Seed("EvolutionStoneList", (S_EVOLUTIONSTONE)Messages.Build(S_EVOLUTIONSTONE.CreateBuilder().SetId(id).SetCount(5)));
             NetworkManager.Instance.RequestEvolutionStoneList();                 // StatusWindow.Open
             Session.Until(() => EvoStoneManager.Instance.HaveEvolutionStoneList.Count == 1);
         }
@@ -111,9 +113,11 @@ namespace Tests.Jobs
         [Fact]
         public void EvolutionStoneUpgradeTurnsTwoIntoOneOfTheNextGrade()
         {
-            EvolutionStones();
+            HaveEvolutionStones(1);
             SeedField("Price", 100u);
-            // EvoStoneWindow.RequestReinforceEvoStone: the stone and the next grade's.
+            // EvoStoneWindow.OnClickReinforce: gold for the stone's grade; then RequestReinforceEvoStone, the stone and the
+            // next grade's.
+            Assert.True(AccountManager.Instance.Gold >= UIManager.Instance.GetReinforceEvolutionStoneCost(EvoStoneManager.Instance.GetEvoStoneInfo(1)));
             NetworkManager.Instance.RequestEvolutionStoneUpgrade(1, EvoStoneManager.Instance.GetNextGradeEvoStone(1));
 
             Session.Until(() => EvolutionStones(2) == 1);
@@ -124,7 +128,7 @@ namespace Tests.Jobs
         [Fact]
         public void EvolutionStoneRecombineMakesTheNextGrade()
         {
-            EvolutionStones();
+            HaveEvolutionStones(1);
             SeedField("Grade5Id", 1u);
             // EvoStoneWindow.RequestReCombineEvoStone, after a failed upgrade: the stone left and the next grade's.
             NetworkManager.Instance.RequestEvolutionStoneReUpgrade(1, EvoStoneManager.Instance.GetNextGradeEvoStone(1));
@@ -136,12 +140,14 @@ namespace Tests.Jobs
         [Fact]
         public void EvolutionStoneSpiritUpgradeUsesTheMaterials()
         {
-            EvolutionStones();
-            // EvoStoneWindow.RequestSpiritUpgrade: the material stone and the next grade's.
-            NetworkManager.Instance.RequestEvolutionStoneMutantUpgrade(1, EvoStoneManager.Instance.GetNextGradeEvoStone(1));
+            HaveEvolutionStones(5);
+            // EvoStoneWindow.SetMaterial and OnClickSpiritReinforce: an epic stone, and gold for its upgrade; then
+            // RequestSpiritUpgrade, the material stone and the next grade's.
+            EvoStoneInfo epic = EvoStoneManager.Instance.GetEvoStoneInfo(5);
+            Assert.True(epic.Grade == ItemManager.Grade.Epic && AccountManager.Instance.Gold >= epic.ReCombineCost);
+            NetworkManager.Instance.RequestEvolutionStoneMutantUpgrade(5, EvoStoneManager.Instance.GetNextGradeEvoStone(5));
 
-            Session.Until(() => EvolutionStones(2) == 1);
-            Assert.Equal(5u - EvoStoneWindow.NeedMaterialCount, EvolutionStones(1));
+            Session.Until(() => EvolutionStones(5) == 5u - EvoStoneWindow.NeedMaterialCount);
         }
     }
 }
