@@ -54,7 +54,9 @@ static bool termsAgreed, pushEnabled = true;
 static int channel;
 static CSCallback purchaseCallback;
 
-/* The cash products on sale; the game files a product named "shop_..." under its shop's gem tab. */
+/* The cash products on sale; the game files a product named "shop_..." under its shop's gem tab, and one named
+ * after a package kind ("special_", "starter_", ... "others4_") under that kind's promotion window; "daily_" is
+ * the daily package (its bonus_cash the gems of a day). */
 typedef struct {
     const char *id, *name, *priceText;
     int price, paidCash, bonusCash;
@@ -64,6 +66,16 @@ static const Product products[] = {
     { "gem_001", "shop_gem_001", "1,100", 1100, 10, 0 },
     { "gem_002", "shop_gem_002", "5,500", 5500, 50, 5 },
     { "gem_003", "shop_gem_003", "11,000", 11000, 100, 15 },
+    { "package_special", "special_001", "3,300", 3300, 30, 10 },
+    { "package_starter", "starter_001", "1,100", 1100, 10, 10 },
+    { "package_oneplus", "oneplus_001", "5,500", 5500, 50, 50 },
+    { "package_basic", "basic_001", "2,200", 2200, 20, 5 },
+    { "package_limited", "limited_001", "4,400", 4400, 40, 20 },
+    { "package_others1", "others1_001", "1,100", 1100, 10, 1 },
+    { "package_others2", "others2_001", "1,100", 1100, 10, 2 },
+    { "package_others3", "others3_001", "1,100", 1100, 10, 3 },
+    { "package_others4", "others4_001", "1,100", 1100, 10, 4 },
+    { "package_daily", "daily_001", "5,500", 5500, 50, 30 },
 };
 
 static void answer(CSCallback callback, const char *format, ...)
@@ -428,7 +440,7 @@ void _patiunity_getCashBalance(CSCallback success, CSCallback failure)
 
 void _patiunity_getCashProducts(CSCallback success, CSCallback failure)
 {
-    char list[1024] = "";
+    char list[4096] = "";
     for (size_t i = 0; i < sizeof products / sizeof products[0]; i++) {
         const Product *p = &products[i];
         char entry[256];
