@@ -1,8 +1,9 @@
 // Stand-in for the Unity player's part (the program that hosts the game; Unity is not rebuilt): what the player
 // does for this code and no more. It points the engine stand-in at the data folders and the settings, says what
 // each scene name holds (the scene managers and bootstrap objects the code names; windows and art live in scene
-// and prefab assets, which are not written) and one prefab, the tutorial's, that GameManager instantiates with its
-// managers; it loads the first scene and runs frames, printing what happened.
+// and prefab assets, which are not written) and two prefabs: the tutorial's, that GameManager instantiates with its
+// managers, and the lobby's UI root, only as far as the mail list reads it (the root, its panel and the closed
+// PostWindow); it loads the first scene and runs frames, printing what happened.
 //   mono Host.exe [frames [persistentDataPath]]      frames 0: until the program quits
 using System;
 using System.Collections.Generic;
@@ -38,7 +39,8 @@ namespace Host
 		/// <summary>
 		/// What the player sets before the first scene: the folders (data, whose StreamingAssets the engine finds
 		/// itself, persistentDataPath), the settings (patch server AC_CDN_URL at the data folder, the SDK's device
-		/// folder and data version), the scenes of the build and the tutorial prefab; then the first scene.
+		/// folder and data version), the scenes of the build, the tutorial prefab and the lobby's UI root; then the
+		/// first scene.
 		/// </summary>
 		public static void Start(string persistentDataPath)
 		{
@@ -62,6 +64,7 @@ namespace Host
 			Register<CharacterSelectSceneManager>("VMAP_401");
 			Register<CutSceneSceneManager>("Intro_CutScene");
 			EngineHost.RegisterResource("Prefabs/Tutorial/TutorialManager", () => new GameObject("TutorialManager").AddComponent<TutorialManager>().gameObject);
+			EngineHost.RegisterResource("UI/UI Root (2D)_Lobby", LobbyUIRoot);
 			EngineHost.LoadFirstScene(FirstScene);
 		}
 
@@ -78,6 +81,38 @@ namespace Host
 				}
 				go.AddComponent<T>();
 			});
+		}
+
+		/// <summary>
+		/// The lobby's UI root as far as the mail list reads it: the root with the Camera/Dynamic Panel path that
+		/// UIManager.FindWindows requires and under it the mailbox's PostWindow, closed, with the tree its Init reads
+		/// (scroll view, empty label, the four tabs).
+		/// </summary>
+		static GameObject LobbyUIRoot()
+		{
+			GameObject root = new GameObject("UI Root (2D)_Lobby");
+			root.AddComponent<UIRoot>();
+			GameObject post = Child(Child(Child(root, "Camera"), "Dynamic Panel"), "PostWindow");
+			post.SetActive(false);
+			post.AddComponent<PostWindow>();
+			GameObject window = Child(post, "Root");
+			Child(window, "ScrollView").AddComponent<CustomScrollView>();
+			Child(window, "LabelEmpty");
+			foreach (string name in new[] { "TabGift", "TabFriendShip", "TabStamina", "TabCurrency" })
+			{
+				GameObject tab = Child(window, name);
+				Child(tab, "Select");
+				Child(tab, "New");
+				Child(tab, "LabelCount").AddComponent<UILabel>();
+			}
+			return root;
+		}
+
+		static GameObject Child(GameObject parent, string name)
+		{
+			GameObject child = new GameObject(name);
+			child.transform.parent = parent.transform;
+			return child;
 		}
 
 		/// <summary>The scene of every stage row, read as the game reads its tables (SQLiteManager, through CypherManager).</summary>
