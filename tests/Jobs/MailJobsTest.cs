@@ -1,4 +1,6 @@
+using System.Linq;
 using AC;
+using Servers;
 using Tests.Start;
 using WelviVik;
 using Xunit;
@@ -7,8 +9,8 @@ namespace Tests.Jobs
 {
     /// <summary>
     /// Mail (the mailbox's PostWindow), from the lobby, the login reporting two waiting mails. The list's answer goes
-    /// to PostManager, which first clears the post window's grids: that window is an absent prefab, so the list runs
-    /// as far as its request. Collecting one mail pays its attachment before its popup.
+    /// to PostManager, which clears the post window's grids (the closed window of the host's lobby UI root) and sorts
+    /// the mails into its tabs by attachment. Collecting one mail pays its attachment before its popup.
     /// </summary>
     [Collection("Engine")]
     public class MailJobsTest : LobbyTest
@@ -27,9 +29,19 @@ namespace Tests.Jobs
         [Fact]
         public void MailListIsAskedOfTheServer()
         {
+            Seed("MailList", Mail(3, ERewardType.ERT_GOLD), Mail(4, ERewardType.ERT_FRIEND_POINT), Mail(5, ERewardType.ERT_ITEM));
             NetworkManager.Instance.RequestMailList();                                 // PostWindow.Open
 
-            UntilReceived(EPacketID.PID_MAIL_LIST_REQ);
+            Session.Until(() => PostManager.Instance.MailCount == 3);                   // the list's count, not the login's
+            Assert.Equal(3UL, PostManager.Instance.SortedCurrencyList.Single().Serial);
+            Assert.Equal(4UL, PostManager.Instance.SortedFriendShipList.Single().Serial);
+            Assert.Equal(5UL, PostManager.Instance.SortedGiftList.Single().Serial);
+            Assert.Empty(PostManager.Instance.SortedStaminaList);
+        }
+
+        static P_MAIL_LIST_ACK.Types.S_MAIL Mail(ulong serial, ERewardType attachment)
+        {
+            return (P_MAIL_LIST_ACK.Types.S_MAIL)Messages.Build(P_MAIL_LIST_ACK.Types.S_MAIL.CreateBuilder().SetSerial(serial).SetAttachId((uint)attachment));
         }
 
         [Fact]

@@ -110,17 +110,19 @@ namespace Tests.Start
             Until(() => NetworkManager.Instance.IsLogin());
         }
 
-        /// <summary>Login, then the start button (LoginWindow.OnClickStart): the champion is chosen, so Loading and the lobby.</summary>
+        /// <summary>
+        /// Login, then the start button (LoginWindow.OnClickStart): the champion is chosen, so Loading, which loads the
+        /// lobby's UI root (the host's), and the lobby.
+        /// </summary>
         public void Lobby()
         {
             Login();
             Assert.True(GameManager.Instance.TutorialManager.IsCompleteStep(WelviVik.ETutorialID.ETID_SELECT_CHAMP));
             GameManager.Instance.ChangeLobbyScene();
-            Loading();
             Until(() => Scene<LobbySceneManager>() != null);
         }
 
-        /// <summary>The Loading scene, whose next scene's UI root (an asset) loads here without one.</summary>
+        /// <summary>The Loading scene, whose next scene's UI root (an asset the host does not supply) loads here without one.</summary>
         public void Loading()
         {
             Until(() => Scene<LoadingSceneManager>() != null);
