@@ -67,10 +67,10 @@ tbl('CharacterTable', 70, [character(10001, 1, 1, evolution=10002), character(10
                            character(30001, 3, 1, saleable=0, price=0)])
 
 # The cost of a step from enchant 0 of a one-star character or a normal item (rank, step, minimon, champion, item
-# gold), and of evolving a one-star character or upgrading a first-grade evolution stone (rank, minimon, champion,
-# stone gold).
+# gold), and of evolving a one-star (or four-star) character or upgrading a first-grade (or unique) evolution stone
+# (rank, minimon, champion, stone gold).
 tbl('ReinforceCost', 5, [[1, 1, 100, 100, 100]])
-tbl('EvolutionCost', 4, [[1, 100, 100, 100]])
+tbl('EvolutionCost', 4, [[1, 100, 100, 100], [4, 100, 100, 100]])
 
 # The cube compose of normal items: 2 cubes, no premium cube or ori, 100 gold.
 tbl('CubeCostTable', 5, [[1, 2, 0, 0, 100]])
@@ -103,15 +103,17 @@ tbl('StageTable', 29, [stage(1, 1, 'Stage_1', '30001'), stage(2, 2, 'Stage_2')])
 tbl('BuffShopTable', 4, [[2, '', 0, 100], [3, '', 3, 100]])
 
 
-def shop(id, mode, item, price, purchase=2, grade=0):
-    return [id, '', mode, 0, grade, item, '', purchase, price, 0, '', ''] + [0] * 9 + [1, 0]
+def shop(id, mode, item, price, purchase=2, grade=0, group=0):
+    return [id, '', mode, 0, grade, item, '', purchase, price, 0, '', ''] + [0] * 9 + [1, group]
 
 
 # One product a shop tab: 100 gold (1), a character summon (2, 100 gems), nature water (3, the spirit tab), stamina
 # (4) and a ticket (5) on the keys tab, a buff (6, 100 gold), a furniture summon (7, the housing tab), an equipment
-# summon (8, 100 gems); 10 gems where no price is named.
+# summon (8, 100 gems); 10 gems where no price is named. On the summon tab also the 10+1 character summon (9, a set,
+# 1000 gems) and the free normal character summon (10).
 tbl('CashShopTable', 23, [shop(1, 3, 1001, 10), shop(2, 0, 1004, 100, grade=1), shop(3, 6, 1271, 10), shop(4, 2, 1002, 10),
-                          shop(5, 2, 1003, 10), shop(6, 1, 1007, 100, purchase=1), shop(7, 5, 1006, 10), shop(8, 0, 1005, 100)])
+                          shop(5, 2, 1003, 10), shop(6, 1, 1007, 100, purchase=1), shop(7, 5, 1006, 10), shop(8, 0, 1005, 100),
+                          shop(9, 0, 1004, 1000, grade=4), shop(10, 0, 1004, 0, purchase=6, grade=2, group=1)])
 
 # The character inventory of 10 slots extends by 4.
 tbl('InventoryExtendTable', 7, [[1, '', 1, 10, 4, 0, 0]])
@@ -121,8 +123,10 @@ tbl('SoulStoneTable', 18, [[1, '', 0, 0, '', '', 1, 0, 0, 0, 0, 0, 0, 0, 1, 0, 0
                            [6, '', 0, 0, '', '', 2, 0, 0, 0, 0, 0, 0, 0, 1, 0, 0, 0],
                            [101, '', 0, 0, '', '', 1, 1, 0, 0, 0, 0, 0, 0, 1, 0, 0, 0]])
 
-# Evolution stones of nature, grades 1 and 2, and an epic one (5) whose spirit upgrade and re-combine cost 10.
-tbl('EvoStoneTable', 8, [[1, 1, 1, '', 0, '', '', 0], [2, 2, 1, '', 0, '', '', 0], [5, 5, 1, '', 0, '', '', 10]])
+# Evolution stones of nature, grades 1 and 2, a unique one (4) that upgrades into the epic one (5) whose spirit
+# upgrade and re-combine cost 10, and a legendary one (6) that the spirit upgrade makes.
+tbl('EvoStoneTable', 8, [[1, 1, 1, '', 0, '', '', 0], [2, 2, 1, '', 0, '', '', 0], [4, 4, 1, '', 0, '', '', 0],
+                         [5, 5, 1, '', 0, '', '', 10], [6, 6, 1, '', 0, '', '', 0]])
 
 # The reward code of nature water (1271), which the spirit upgrade's ACK names.
 tbl('RewardCodeUI', 6, [[1271, 0, '', '', '', '']])

@@ -15,6 +15,12 @@ namespace Tests.Jobs
     [Collection("Engine")]
     public class ShopJobsTest : LobbyTest
     {
+        /// <summary>Room for a 10+1 summon's characters (GachaSetWindow.MaxGachaSetCount) beside the champion.</summary>
+        protected override void SeedLogin(AC.P_ACCOUNT_LOGIN_ACK.Builder login)
+        {
+            login.SetCharSlot(12);
+        }
+
         /// <summary>ShopItemUI.ProcessBuyShopInfo's checks before its confirmation: the product's item is known, its price held.</summary>
         static void Confirm(int shop)
         {
@@ -98,9 +104,14 @@ namespace Tests.Jobs
         [Fact]
         public void GachaSetAddsTheDrawnCharacters()
         {
+            AccountManager.Instance.IncreaseCurrency(EPriceType.EPT_GEM, 1000);
             Seed("CharacterSerialList", 5UL);
             Seed("CharacterIdList", 10001u);
-            NetworkManager.Instance.RequestBuyGachaSet(2);                     // ShopItemUI, the 10+1 summon
+            Confirm(9);
+            // ShopItemUI.RequestBuyGacha: a set, with room for its characters.
+            Assert.Equal(ShopManager.GachaGrade.GRADE_GACHASET, ShopManager.Instance.GetShopItemInfo(9).itemType);
+            Assert.True(AccountManager.Instance.CharacterInventoryCount - GachaSetWindow.MaxGachaSetCount >= ActorManager.Instance.GetCharacterCount());
+            NetworkManager.Instance.RequestBuyGachaSet(9);                          // ShopItemUI.RequestBuyGacha, shop 9's 10+1 summon
 
             Session.Until(() => ActorManager.Instance.GetCharacterInfo(5) != null);
         }
@@ -125,7 +136,12 @@ namespace Tests.Jobs
             SeedField("CharacterId", 10001u);
             SeedField("NormalFreeGachaCount", 2u);
             SeedField("NormalFreeGachaRepeatDate", 1000u);
-            NetworkManager.Instance.RequestShopBuyFreeGacha(2);                     // ShopItemUI.RequestBuyGacha, a free draw
+            // ShopWindow lists the free draw while it is free (SortedShopGachaList); ShopItemUI.RequestBuyGacha: a free product.
+            ShopInfo free = ShopManager.Instance.GetShopItemInfo(10);
+            Assert.Contains(free, ShopManager.Instance.SortedShopGachaList);
+            Confirm(10);
+            Assert.Equal(ShopManager.PurchaseType.TYPE_FREE, free.PurchaseType);
+            NetworkManager.Instance.RequestShopBuyFreeGacha(10);                    // ShopItemUI.RequestBuyGacha, shop 10's free draw
 
             Session.Until(() => ActorManager.Instance.GetCharacterInfo(5) != null);
             Assert.Equal(2u, (uint)AccountManager.Instance.FreeGachaCount);

@@ -128,26 +128,42 @@ namespace Tests.Jobs
         [Fact]
         public void EvolutionStoneRecombineMakesTheNextGrade()
         {
-            HaveEvolutionStones(1);
-            SeedField("Grade5Id", 1u);
-            // EvoStoneWindow.RequestReCombineEvoStone, after a failed upgrade: the stone left and the next grade's.
-            NetworkManager.Instance.RequestEvolutionStoneReUpgrade(1, EvoStoneManager.Instance.GetNextGradeEvoStone(1));
+            HaveEvolutionStones(4);
+            AccountManager.Instance.IncreaseCurrency(WelviVik.EPriceType.EPT_GEM, 10);
+            SeedField("Price", 10u);
+            SeedField("Grade5Id", 5u);
+            // EvoStoneWindow.OnClickReinforce on a unique stone: gold for its grade; its upgrade makes the epic one.
+            Assert.True(AccountManager.Instance.Gold >= UIManager.Instance.GetReinforceEvolutionStoneCost(EvoStoneManager.Instance.GetEvoStoneInfo(4)));
+            NetworkManager.Instance.RequestEvolutionStoneUpgrade(4, EvoStoneManager.Instance.GetNextGradeEvoStone(4));
+            Session.Until(() => EvolutionStones(5) == 1);
+            // OnClickReCombine: gems for the re-combine cost SetReCombine shows for an epic result; then
+            // RequestReCombineEvoStone, the stone left and the next grade's: the new epic stone takes the first's place.
+            EvoStoneInfo epic = EvoStoneManager.Instance.GetEvoStoneInfo(5);
+            Assert.True(epic.Grade == ItemManager.Grade.Epic && AccountManager.Instance.Crystal >= epic.ReCombineCost);
+            NetworkManager.Instance.RequestEvolutionStoneReUpgrade(4, EvoStoneManager.Instance.GetNextGradeEvoStone(4));
 
-            Session.Until(() => EvolutionStones(2) == 1);
-            Assert.Equal(4u, EvolutionStones(1));
+            Session.Until(() => AccountManager.Instance.Crystal == 0);
+            Assert.Equal(1u, EvolutionStones(5));
+            Assert.Equal(3u, EvolutionStones(4));
         }
 
         [Fact]
         public void EvolutionStoneSpiritUpgradeUsesTheMaterials()
         {
+            SeedField("NatureWaterCount", EvoStoneWindow.NeedSpiritCount);
             HaveEvolutionStones(5);
-            // EvoStoneWindow.SetMaterial and OnClickSpiritReinforce: an epic stone, and gold for its upgrade; then
-            // RequestSpiritUpgrade, the material stone and the next grade's.
+            SeedField("WaterId", 1271u);
+            SeedField("WaterCount", EvoStoneWindow.NeedSpiritCount);
+            // EvoStoneWindow.SetMaterial, SetSub and OnClickSpiritReinforce: an epic stone, the spirits of its attribute
+            // (no lock) and gold for its upgrade; then RequestSpiritUpgrade, the material stone and the next grade's.
             EvoStoneInfo epic = EvoStoneManager.Instance.GetEvoStoneInfo(5);
             Assert.True(epic.Grade == ItemManager.Grade.Epic && AccountManager.Instance.Gold >= epic.ReCombineCost);
+            Assert.True(EvoStoneManager.Instance.NatureSpiritCount >= EvoStoneWindow.NeedSpiritCount);
             NetworkManager.Instance.RequestEvolutionStoneMutantUpgrade(5, EvoStoneManager.Instance.GetNextGradeEvoStone(5));
 
-            Session.Until(() => EvolutionStones(5) == 5u - EvoStoneWindow.NeedMaterialCount);
+            Session.Until(() => EvolutionStones(6) == 1);
+            Assert.Equal(5u - EvoStoneWindow.NeedMaterialCount, EvolutionStones(5));
+            Assert.Equal(0u, EvoStoneManager.Instance.NatureSpiritCount);
         }
     }
 }
