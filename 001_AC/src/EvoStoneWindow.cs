@@ -696,6 +696,7 @@ public class EvoStoneWindow : BaseWindow
         m_sprResultThumb.spriteName = EvoStoneInfo.Thumbnail;
         m_sprResultGrade.spriteName = UIManager.Instance.GetItemGradeName(EvoStoneInfo.Grade);
         m_lblResultName.text = UIManager.Instance.GetUIString(EvoStoneInfo.Name);
+        SetReCombine(EvoStoneInfo);
 
         EvoStoneManager.Instance.ClearBlock();
         UIManager.Instance.StatusWindow.InventoryManager.RefreshGrids();
