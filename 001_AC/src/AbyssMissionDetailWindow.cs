@@ -209,9 +209,4 @@ public class AbyssMissionDetailWindow : BaseWindow
 			serial[0], serial[1], serial[2], serial[3],
 			id[0], lv[0], elv[0], id[1], lv[1], elv[1], id[2], lv[2], elv[2], id[3], lv[3], elv[3]);
 	}
-
-	public void OnClickClose()
-	{
-		Close();
-	}
 }

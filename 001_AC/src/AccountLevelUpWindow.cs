@@ -34,9 +34,4 @@ public class AccountLevelUpWindow : BaseWindow
 			m_lblReward.text = string.Empty;
 		}
 	}
-
-	public void OnClickClose()
-	{
-		Close();
-	}
 }

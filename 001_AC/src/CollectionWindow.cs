@@ -136,14 +136,4 @@ public class CollectionWindow : BaseWindow
 
 		MonoSingleton<NetworkManager>.Instance.RequestCharacterCollectionRewardReceive((uint)m_PageInfo.ID);
 	}
-
-	public void OnClickCloseInfoPage()
-	{
-		m_InfoPage.gameObject.SetActive(false);
-	}
-
-	public void OnClickClose()
-	{
-		Close();
-	}
 }

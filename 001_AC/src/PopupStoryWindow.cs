@@ -24,9 +24,4 @@ public class PopupStoryWindow : BaseWindow
 		m_lblName.text = MonoSingleton<UIManager>.Instance.GetUIString(actorInfo.Name);
 		m_lblStory.text = MonoSingleton<UIManager>.Instance.GetUIString(actorInfo.Description);
 	}
-
-	public void OnClickClose()
-	{
-		Close();
-	}
 }

@@ -154,15 +154,6 @@ public class PostWindow : BaseWindow
 		}
 	}
 
-	void ChangeTab(PostTab tab)
-	{
-		m_Tab = tab;
-		RefreshWindow();
-		m_ScrollView.ResetPosition();
-	}
-
-	public void OnClickGiftTab() { ChangeTab(PostTab.PostTab_Gift); }
-
 	/// <summary>
 	/// Claims every mail of the shown tab; the gift tab is ERT_NONE to PostManager, currency is gold.
 	/// </summary>
@@ -175,10 +166,5 @@ public class PostWindow : BaseWindow
 			case PostTab.PostTab_Currency: MonoSingleton<PostManager>.Instance.RequestAcceptAllMail(WelviVik.ERewardType.ERT_GOLD); break;
 			default: MonoSingleton<PostManager>.Instance.RequestAcceptAllMail(WelviVik.ERewardType.ERT_NONE); break;
 		}
-	}
-
-	public void OnClickClose()
-	{
-		Close();
 	}
 }

@@ -57,9 +57,4 @@ public class SoulStonePassiveWindow : BaseWindow
 		SoulStonePassiveGrid grid = item.Target.GetComponent<SoulStonePassiveGrid>();
 		grid.SetInfo(MonoSingleton<UIManager>.Instance.GetUIString(list[index].Name));
 	}
-
-	public void OnClickClose()
-	{
-		Close();
-	}
 }

@@ -235,9 +235,4 @@ public class StageInfoWindow : BaseWindow
 		m_sprRepeat.gameObject.SetActive(repeat);
 		MonoSingleton<BattleManager>.Instance.SetRepeat(repeat);
 	}
-
-	public void OnClickClose()
-	{
-		Close();
-	}
 }

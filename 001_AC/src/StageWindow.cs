@@ -335,9 +335,4 @@ public class StageWindow : BaseWindow
 	{
 		m_GuildRaidWindow.Open(true);
 	}
-
-	public void OnClickClose()
-	{
-		Close();
-	}
 }
