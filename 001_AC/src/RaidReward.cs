@@ -6,7 +6,6 @@ public static class RaidReward
 {
 	public enum RewardGrade
 	{
-		None = 0,
 		RewardClassD = 1,
 		RewardClassC = 2,
 		RewardClassB = 3,
