@@ -330,9 +330,4 @@ public class StageWindow : BaseWindow
 		if (IsContentOpen(Constants.AccountReward.WorldBoss))
 			m_WorldBossWindow.Open(true);
 	}
-
-	public void OnClickGuildRaid()
-	{
-		m_GuildRaidWindow.Open(true);
-	}
 }
