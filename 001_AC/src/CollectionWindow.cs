@@ -19,6 +19,7 @@ public class CollectionWindow : BaseWindow
 	UILabel m_lblInfoName = null;
 	UILabel m_lblInfoDescription = null;
 	UISprite m_sprInfoThumb = null;
+	CharVariationPopup m_CharVariationPopup = null;
 
 	CollectionManager.Category m_Category = CollectionManager.Category.champ;
 	int m_Page = 1;
@@ -49,6 +50,7 @@ public class CollectionWindow : BaseWindow
 		m_lblInfoName = m_InfoPage.Find("LabelName").GetComponent<UILabel>();
 		m_lblInfoDescription = m_InfoPage.Find("LabelDescription").GetComponent<UILabel>();
 		m_sprInfoThumb = m_InfoPage.Find("Thumb").GetComponent<UISprite>();
+		m_CharVariationPopup = transform.Find("CharVariationPopup").GetComponent<CharVariationPopup>();
 	}
 
 	public override void Open()
@@ -129,11 +131,27 @@ public class CollectionWindow : BaseWindow
 		m_InfoPage.gameObject.SetActive(true);
 	}
 
+	public void OnClickTab1() { ShowPage(CollectionManager.Category.champ, 1); }
+	public void OnClickTab2() { ShowPage(CollectionManager.Category.ermenia, 1); }
+	public void OnClickTab3() { ShowPage(CollectionManager.Category.ignistar, 1); }
+	public void OnClickTab4() { ShowPage(CollectionManager.Category.temis, 1); }
+	public void OnClickTab5() { ShowPage(CollectionManager.Category.talima, 1); }
+	public void OnClickTab6() { ShowPage(CollectionManager.Category.kalston, 1); }
+
+	public void OnClickPrevPage() { ShowPage(m_Category, m_Page - 1); }
+	public void OnClickNextPage() { ShowPage(m_Category, m_Page + 1); }
+
 	public void OnClickReward()
 	{
 		if (m_PageInfo == null)
 			return;
 
 		MonoSingleton<NetworkManager>.Instance.RequestCharacterCollectionRewardReceive((uint)m_PageInfo.ID);
+	}
+
+	public void OnClickVariation()
+	{
+		if (SelectedInfo != null)
+			m_CharVariationPopup.Open();
 	}
 }

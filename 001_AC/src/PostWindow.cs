@@ -154,6 +154,18 @@ public class PostWindow : BaseWindow
 		}
 	}
 
+	void ChangeTab(PostTab tab)
+	{
+		m_Tab = tab;
+		RefreshWindow();
+		m_ScrollView.ResetPosition();
+	}
+
+	public void OnClickGiftTab() { ChangeTab(PostTab.PostTab_Gift); }
+	public void OnClickFriendShipTab() { ChangeTab(PostTab.PostTab_friendShip); }
+	public void OnClickStaminaTab() { ChangeTab(PostTab.PostTab_Stamina); }
+	public void OnClickCurrencyTab() { ChangeTab(PostTab.PostTab_Currency); }
+
 	/// <summary>
 	/// Claims every mail of the shown tab; the gift tab is ERT_NONE to PostManager, currency is gold.
 	/// </summary>

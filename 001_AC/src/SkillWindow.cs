@@ -55,4 +55,11 @@ public class SkillWindow : BaseWindow
 		if (champ != null)
 			champ.Skill2(true);
 	}
+
+	public void OnClickUSkill()
+	{
+		Champ champ = MonoSingleton<ActorManager>.Instance.Champ;
+		if (champ != null)
+			champ.USkill(true);
+	}
 }

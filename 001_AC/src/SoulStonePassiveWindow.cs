@@ -57,4 +57,8 @@ public class SoulStonePassiveWindow : BaseWindow
 		SoulStonePassiveGrid grid = item.Target.GetComponent<SoulStonePassiveGrid>();
 		grid.SetInfo(MonoSingleton<UIManager>.Instance.GetUIString(list[index].Name));
 	}
+
+	public void OnClickGrade2() { ChangeGrade(Constants.SoulStoneType.Grade2); }
+	public void OnClickGrade3() { ChangeGrade(Constants.SoulStoneType.Grade3); }
+	public void OnClickGrade4() { ChangeGrade(Constants.SoulStoneType.Grade4); }
 }

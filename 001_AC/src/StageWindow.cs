@@ -325,9 +325,48 @@ public class StageWindow : BaseWindow
 		return false;
 	}
 
+	public void OnClickArena()
+	{
+		if (IsContentOpen(Constants.AccountReward.Arena))
+			m_ArenaWindow.Open(true);
+	}
+
 	public void OnClickWorldBoss()
 	{
 		if (IsContentOpen(Constants.AccountReward.WorldBoss))
 			m_WorldBossWindow.Open(true);
+	}
+
+	public void OnClickWeekStage()
+	{
+		if (IsContentOpen(Constants.AccountReward.Week))
+			m_WeekStageWindow.Open(true);
+	}
+
+	public void OnClickInfinityWar()
+	{
+		if (IsContentOpen(Constants.AccountReward.HeroTower))
+			m_InfinityWarWindow.Open(true);
+	}
+
+	public void OnClickAbyss()
+	{
+		if (IsContentOpen(Constants.AccountReward.AbyssCrack))
+			m_AbyssWindow.Open();
+	}
+
+	public void OnClickGuildRaid()
+	{
+		m_GuildRaidWindow.Open(true);
+	}
+
+	public void OnClickGuildRaidReady()
+	{
+		m_GuildRaidReadyWindow.Open();
+	}
+
+	public void OnClickStageList()
+	{
+		ChangeMode(Mode.STAGE_SELECT);
 	}
 }
