@@ -3,7 +3,7 @@
 // each scene name holds (the scene managers and bootstrap objects the code names; windows and art live in scene
 // and prefab assets, which are not written) and two prefabs: the tutorial's, that GameManager instantiates with its
 // managers, and the lobby's UI root, only as far as the mail list reads it (the root, its panel and the closed
-// PostWindow); it loads the first scene and runs frames, printing what happened.
+// PostWindow with its mail row); it loads the first scene and runs frames, printing what happened.
 //   mono Host.exe [frames [persistentDataPath]]      frames 0: until the program quits
 using System;
 using System.Collections.Generic;
@@ -86,7 +86,7 @@ namespace Host
 		/// <summary>
 		/// The lobby's UI root as far as the mail list reads it: the root with the Camera/Dynamic Panel path that
 		/// UIManager.FindWindows requires and under it the mailbox's PostWindow, closed, with the tree its Init reads
-		/// (scroll view, empty label, the four tabs).
+		/// (scroll view with its mail row, empty label, the four tabs).
 		/// </summary>
 		static GameObject LobbyUIRoot()
 		{
@@ -96,7 +96,7 @@ namespace Host
 			post.SetActive(false);
 			post.AddComponent<PostWindow>();
 			GameObject window = Child(post, "Root");
-			Child(window, "ScrollView").AddComponent<CustomScrollView>();
+			Child(window, "ScrollView").AddComponent<CustomScrollView>().ItemPrefab = PostGridPrefab();
 			Child(window, "LabelEmpty");
 			foreach (string name in new[] { "TabGift", "TabFriendShip", "TabStamina", "TabCurrency" })
 			{
@@ -106,6 +106,18 @@ namespace Host
 				Child(tab, "LabelCount").AddComponent<UILabel>();
 			}
 			return root;
+		}
+
+		/// <summary>The mail row the post window's scroll view copies, with the labels and sprites PostGrid.Load reads.</summary>
+		static GameObject PostGridPrefab()
+		{
+			GameObject grid = new GameObject("PostGrid");
+			grid.AddComponent<PostGrid>();
+			Child(grid, "LabelForm").AddComponent<UILabel>();
+			Child(grid, "LabelItem").AddComponent<UILabel>();
+			Child(grid, "PostKey").AddComponent<UISprite>();
+			Child(grid, "New").AddComponent<UISprite>();
+			return grid;
 		}
 
 		static GameObject Child(GameObject parent, string name)

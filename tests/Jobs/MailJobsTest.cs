@@ -10,7 +10,8 @@ namespace Tests.Jobs
     /// <summary>
     /// Mail (the mailbox's PostWindow), from the lobby, the login reporting two waiting mails. The list's answer goes
     /// to PostManager, which clears the post window's grids (the closed window of the host's lobby UI root) and sorts
-    /// the mails into its tabs by attachment. Collecting one mail pays its attachment before its popup.
+    /// the mails into its tabs by attachment. Collecting one mail pays its attachment before its popup; receive all
+    /// claims the kind of the tab shown.
     /// </summary>
     [Collection("Engine")]
     public class MailJobsTest : LobbyTest
@@ -41,7 +42,25 @@ namespace Tests.Jobs
 
         static P_MAIL_LIST_ACK.Types.S_MAIL Mail(ulong serial, ERewardType attachment)
         {
-            return (P_MAIL_LIST_ACK.Types.S_MAIL)Messages.Build(P_MAIL_LIST_ACK.Types.S_MAIL.CreateBuilder().SetSerial(serial).SetAttachId((uint)attachment));
+            return (P_MAIL_LIST_ACK.Types.S_MAIL)Messages.Build(P_MAIL_LIST_ACK.Types.S_MAIL.CreateBuilder().SetSerial(serial).SetAttachId((uint)attachment).SetBodyCode((uint)EMailCode.EMC_ATTENDANCE_PRESENT));
+        }
+
+        [Fact]
+        public void ReceiveAllClaimsTheShownTabAlone()
+        {
+            Seed("MailList", Mail(3, ERewardType.ERT_GOLD), Mail(5, ERewardType.ERT_ITEM));
+            SeedField("AttachID", (uint)ERewardType.ERT_GOLD);
+            SeedField("AttachCount", 100u);
+            NetworkManager.Instance.RequestMailList();                                 // PostWindow.Open
+            Session.Until(() => PostManager.Instance.SortedCurrencyList.Count == 1);
+            uint gold = AccountManager.Instance.Gold;
+
+            PostWindow window = UIManager.Instance.PostWindow;
+            window.OnClickCurrencyTab();
+            window.OnClickReceiveAll();
+
+            Session.Until(() => AccountManager.Instance.Gold == gold + 100 && PostManager.Instance.SortedCurrencyList.Count == 0);
+            Assert.Equal(5UL, PostManager.Instance.SortedGiftList.Single().Serial);    // the gift tab's mail stays
         }
 
         [Fact]
