@@ -24,8 +24,8 @@ namespace AC {
     private bool hasDestId;
     private uint destId_;
     /// <summary>
-    /// The value -1 means the size has not been computed yet. Once computed, it is cached for the
-    /// life of the instance.
+    /// The value -1 means the size has not been computed yet. Once computed, it is cached until a
+    /// property setter resets it.
     /// </summary>
     private int memoizedSerializedSize = -1;
     
@@ -55,7 +55,12 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException();
+        hasGuid = true;
+        guid_ = value;
+        memoizedSerializedSize = -1;
+      }
     }
     
     public bool HasSrcId {
@@ -64,7 +69,12 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint SrcId {
       get { return srcId_; }
-      set { srcId_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException();
+        hasSrcId = true;
+        srcId_ = value;
+        memoizedSerializedSize = -1;
+      }
     }
     
     public bool HasDestId {
@@ -73,7 +83,12 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint DestId {
       get { return destId_; }
-      set { destId_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException();
+        hasDestId = true;
+        destId_ = value;
+        memoizedSerializedSize = -1;
+      }
     }
     
     /// <summary>
