@@ -66,7 +66,7 @@ namespace AC {
     private P_ABYSS_MISSION_CANCEL_ACK.Types.EResultCode result_ = P_ABYSS_MISSION_CANCEL_ACK.Types.EResultCode.RC_SUCCESS;
     public P_ABYSS_MISSION_CANCEL_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set { CheckNotDefault(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
 
     public bool HasEntryNo {
@@ -77,7 +77,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint EntryNo {
       get { return entryNo_; }
-      set { entryNo_ = value; }
+      set { CheckNotDefault(); entryNo_ = value; hasEntryNo = true; memoizedSerializedSize = -1; }
     }
 
     public bool HasMissionId {
@@ -88,7 +88,13 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint MissionId {
       get { return missionId_; }
-      set { missionId_ = value; }
+      set { CheckNotDefault(); missionId_ = value; hasMissionId = true; memoizedSerializedSize = -1; }
+    }
+
+    private void CheckNotDefault() {
+      if (object.ReferenceEquals(this, defaultInstance)) {
+        throw new global::System.InvalidOperationException("The default instance is read-only.");
+      }
     }
 
     /// <summary>
