@@ -65,7 +65,12 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance cannot be modified.");
+        guid_ = value;
+        hasGuid = true;
+        memoizedSerializedSize = -1;
+      }
     }
     
     public bool HasEntryNo {
@@ -74,7 +79,12 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint EntryNo {
       get { return entryNo_; }
-      set { entryNo_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance cannot be modified.");
+        entryNo_ = value;
+        hasEntryNo = true;
+        memoizedSerializedSize = -1;
+      }
     }
     
     public bool HasMissionId {
@@ -83,7 +93,12 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint MissionId {
       get { return missionId_; }
-      set { missionId_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance cannot be modified.");
+        missionId_ = value;
+        hasMissionId = true;
+        memoizedSerializedSize = -1;
+      }
     }
     /// <summary>
     /// All three fields are required. A message missing any of them fails this check even if every
