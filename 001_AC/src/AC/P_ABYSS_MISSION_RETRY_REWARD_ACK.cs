@@ -8,8 +8,7 @@ using scg = global::System.Collections.Generic;
 namespace AC {
   #region Messages
   /// <summary>
-  /// The reply to a reward retry. It is immutable once built, and it is changed only by way of its
-  /// Builder.
+  /// The reply to a reward retry. It is built by way of its Builder.
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class P_ABYSS_MISSION_RETRY_REWARD_ACK : pb::GeneratedMessageLite<P_ABYSS_MISSION_RETRY_REWARD_ACK, P_ABYSS_MISSION_RETRY_REWARD_ACK.Builder> {
@@ -70,7 +69,7 @@ namespace AC {
     }
     public global::AC.P_ABYSS_MISSION_RETRY_REWARD_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
 
     public const int EntryNoFieldNumber = 2;
@@ -82,7 +81,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint EntryNo {
       get { return entryNo_; }
-      set { entryNo_ = value; }
+      set { entryNo_ = value; hasEntryNo = true; memoizedSerializedSize = -1; }
     }
 
     public const int MissionIdFieldNumber = 3;
@@ -94,7 +93,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint MissionId {
       get { return missionId_; }
-      set { missionId_ = value; }
+      set { missionId_ = value; hasMissionId = true; memoizedSerializedSize = -1; }
     }
 
     public const int IsSuccessFieldNumber = 4;
@@ -105,7 +104,7 @@ namespace AC {
     }
     public bool IsSuccess {
       get { return isSuccess_; }
-      set { isSuccess_ = value; }
+      set { isSuccess_ = value; hasIsSuccess = true; memoizedSerializedSize = -1; }
     }
 
     public const int GemFieldNumber = 5;
@@ -117,7 +116,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Gem {
       get { return gem_; }
-      set { gem_ = value; }
+      set { gem_ = value; hasGem = true; memoizedSerializedSize = -1; }
     }
 
     public const int AbyssRewardListFieldNumber = 6;
@@ -180,8 +179,8 @@ namespace AC {
     }
     
     /// <summary>
-    /// A value of -1 means not yet computed. After the first call the size is cached and never
-    /// recomputed, so it relies on the instance no longer changing.
+    /// A value of -1 means not yet computed. After the first call the size is cached. The property
+    /// setters reset it.
     /// </summary>
     private int CalcSerializedSize() {
       int size = memoizedSerializedSize;
@@ -285,8 +284,8 @@ namespace AC {
       return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
     }
     /// <summary>
-    /// Only the reward list needs freezing, because the scalar fields have no public setters
-    /// outside this file's builder.
+    /// Only the reward list is frozen here. The scalar property setters still work on the returned
+    /// message.
     /// </summary>
     private P_ABYSS_MISSION_RETRY_REWARD_ACK MakeReadOnly() {
       abyssRewardList_.MakeReadOnly();
