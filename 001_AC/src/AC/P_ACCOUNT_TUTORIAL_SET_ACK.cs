@@ -52,7 +52,12 @@ namespace AC {
     }
     public global::AC.P_ACCOUNT_TUTORIAL_SET_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set {
+        if (ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException();
+        hasResult = true;
+        result_ = value;
+        memoizedSerializedSize = -1;
+      }
     }
     
     public const int TutorialNoFieldNumber = 2;
@@ -64,7 +69,12 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint TutorialNo {
       get { return tutorialNo_; }
-      set { tutorialNo_ = value; }
+      set {
+        if (ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException();
+        hasTutorialNo = true;
+        tutorialNo_ = value;
+        memoizedSerializedSize = -1;
+      }
     }
     
     public override bool IsInitialized {
