@@ -45,7 +45,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; }
+      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int TargetNickFieldNumber = 2;
@@ -56,7 +56,7 @@ namespace AC {
     }
     public string TargetNick {
       get { return targetNick_; }
-      set { targetNick_ = value; }
+      set { targetNick_ = value; hasTargetNick = true; memoizedSerializedSize = -1; }
     }
     
     public override bool IsInitialized {
@@ -81,7 +81,7 @@ namespace AC {
     }
     
     /// <summary>
-    /// -1 means not yet computed. Once computed, the size is cached and never recalculated.
+    /// -1 means not yet computed. Once computed, the size is cached; the property setters reset it.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {
