@@ -61,7 +61,13 @@ namespace AC {
     }
     public global::AC.P_ARENA_INFO_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set { PrepareFieldSet(); result_ = value; hasResult = true; }
+    }
+    private void PrepareFieldSet() {
+      if (object.ReferenceEquals(this, defaultInstance)) {
+        throw new global::System.InvalidOperationException("The default instance cannot be modified.");
+      }
+      memoizedSerializedSize = -1;
     }
     
     public const int PointFieldNumber = 2;
@@ -72,7 +78,7 @@ namespace AC {
     }
     public int Point {
       get { return point_; }
-      set { point_ = value; }
+      set { PrepareFieldSet(); point_ = value; hasPoint = true; }
     }
     
     public const int TotalUserFieldNumber = 3;
@@ -84,7 +90,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint TotalUser {
       get { return totalUser_; }
-      set { totalUser_ = value; }
+      set { PrepareFieldSet(); totalUser_ = value; hasTotalUser = true; }
     }
     
     public const int MyRankFieldNumber = 4;
@@ -95,7 +101,7 @@ namespace AC {
     }
     public int MyRank {
       get { return myRank_; }
-      set { myRank_ = value; }
+      set { PrepareFieldSet(); myRank_ = value; hasMyRank = true; }
     }
     
     public const int WinFieldNumber = 5;
@@ -107,7 +113,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Win {
       get { return win_; }
-      set { win_ = value; }
+      set { PrepareFieldSet(); win_ = value; hasWin = true; }
     }
     
     public const int LoseFieldNumber = 6;
@@ -119,7 +125,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Lose {
       get { return lose_; }
-      set { lose_ = value; }
+      set { PrepareFieldSet(); lose_ = value; hasLose = true; }
     }
     
     public const int StraightWinFieldNumber = 7;
@@ -131,7 +137,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint StraightWin {
       get { return straightWin_; }
-      set { straightWin_ = value; }
+      set { PrepareFieldSet(); straightWin_ = value; hasStraightWin = true; }
     }
     
     public const int ArenaCashFieldNumber = 8;
@@ -143,7 +149,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ArenaCash {
       get { return arenaCash_; }
-      set { arenaCash_ = value; }
+      set { PrepareFieldSet(); arenaCash_ = value; hasArenaCash = true; }
     }
     
     public const int ArenaShopLogFieldNumber = 9;
@@ -155,7 +161,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ArenaShopLog {
       get { return arenaShopLog_; }
-      set { arenaShopLog_ = value; }
+      set { PrepareFieldSet(); arenaShopLog_ = value; hasArenaShopLog = true; }
     }
     
     public const int ArenaShopFieldNumber = 10;
@@ -229,7 +235,7 @@ namespace AC {
     
     /// <summary>
     /// A value of -1 means the size has not been computed yet. After the first computation the
-    /// result is cached and never recomputed for this instance.
+    /// result is cached until a property setter resets it.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {
@@ -276,8 +282,8 @@ namespace AC {
       if (hasArenaShop) {
         size += pb::CodedOutputStream.ComputeMessageSize(10, ArenaShop);
       }
-      // The cached size holds only while the fields stay unchanged, because every later
-      // SerializedSize call returns it as is.
+      // Every later SerializedSize call returns the cached size as is, until a property setter
+      // resets it.
       memoizedSerializedSize = size;
       return size;
     }
