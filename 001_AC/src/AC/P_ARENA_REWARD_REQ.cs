@@ -88,7 +88,7 @@ namespace AC
             }
             set
             {
-                this.guid_ = value;
+                throw new InvalidOperationException("P_ARENA_REWARD_REQ is read-only; set Guid through its Builder.");
             }
         }
 
