@@ -82,7 +82,7 @@ namespace AC {
     }
     public global::AC.P_ARENA_SHOP_BUY_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
 
     public const int ProductIdFieldNumber = 2;
@@ -94,7 +94,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ProductId {
       get { return productId_; }
-      set { productId_ = value; }
+      set { productId_ = value; hasProductId = true; memoizedSerializedSize = -1; }
     }
 
     public const int ProductTypeFieldNumber = 3;
@@ -106,7 +106,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ProductType {
       get { return productType_; }
-      set { productType_ = value; }
+      set { productType_ = value; hasProductType = true; memoizedSerializedSize = -1; }
     }
 
     public const int ProductValueFieldNumber = 4;
@@ -118,7 +118,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ProductValue {
       get { return productValue_; }
-      set { productValue_ = value; }
+      set { productValue_ = value; hasProductValue = true; memoizedSerializedSize = -1; }
     }
 
     public const int PriceFieldNumber = 5;
@@ -130,7 +130,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Price {
       get { return price_; }
-      set { price_ = value; }
+      set { price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
     }
 
     public const int SerialFieldNumber = 6;
@@ -142,7 +142,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong Serial {
       get { return serial_; }
-      set { serial_ = value; }
+      set { serial_ = value; hasSerial = true; memoizedSerializedSize = -1; }
     }
     #endregion
     /// <summary>
@@ -184,9 +184,7 @@ namespace AC {
     }
     
     /// <summary>
-    /// -1 means "not yet computed". The cache is never reset, so the size is only correct if the
-    /// message is not changed after it is first measured. Builders guarantee this by handing out
-    /// frozen instances.
+    /// -1 means "not yet computed". The property setters reset it.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {
