@@ -250,7 +250,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint ProductId {
           get { return productId_; }
-          set { productId_ = value; }
+          set { if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance is read-only."); hasProductId = true; productId_ = value; memoizedSerializedSize = -1; }
         }
         
         public bool HasPrice {
@@ -259,7 +259,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint Price {
           get { return price_; }
-          set { price_ = value; }
+          set { if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance is read-only."); hasPrice = true; price_ = value; memoizedSerializedSize = -1; }
         }
         
         public bool HasRewardType {
@@ -268,7 +268,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint RewardType {
           get { return rewardType_; }
-          set { rewardType_ = value; }
+          set { if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance is read-only."); hasRewardType = true; rewardType_ = value; memoizedSerializedSize = -1; }
         }
         
         public bool HasRewardValue {
@@ -277,7 +277,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint RewardValue {
           get { return rewardValue_; }
-          set { rewardValue_ = value; }
+          set { if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance is read-only."); hasRewardValue = true; rewardValue_ = value; memoizedSerializedSize = -1; }
         }
         
         /// <summary>
