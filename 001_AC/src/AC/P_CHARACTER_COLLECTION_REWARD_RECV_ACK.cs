@@ -49,7 +49,10 @@ namespace AC {
     }
     public global::AC.P_CHARACTER_COLLECTION_REWARD_RECV_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set { CheckNotDefault(); hasResult = true; result_ = value; memoizedSerializedSize = -1; }
+    }
+    private void CheckNotDefault() {
+      if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance is read-only.");
     }
     
     public const int IdFieldNumber = 2;
@@ -61,7 +64,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Id {
       get { return id_; }
-      set { id_ = value; }
+      set { CheckNotDefault(); hasId = true; id_ = value; memoizedSerializedSize = -1; }
     }
     
     public const int RewardIdFieldNumber = 3;
@@ -73,7 +76,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint RewardId {
       get { return rewardId_; }
-      set { rewardId_ = value; }
+      set { CheckNotDefault(); hasRewardId = true; rewardId_ = value; memoizedSerializedSize = -1; }
     }
     
     public const int RewardCountFieldNumber = 4;
@@ -85,7 +88,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint RewardCount {
       get { return rewardCount_; }
-      set { rewardCount_ = value; }
+      set { CheckNotDefault(); hasRewardCount = true; rewardCount_ = value; memoizedSerializedSize = -1; }
     }
     
     public static P_CHARACTER_COLLECTION_REWARD_RECV_ACK DefaultInstance {
@@ -132,8 +135,8 @@ namespace AC {
     }
     
     /// <summary>
-    /// -1 means the size has not been worked out yet. The cache is never reset, so this works only
-    /// because a message is not changed once the builder has handed it out.
+    /// -1 means the size has not been worked out yet. The message's property setters reset the
+    /// cache to -1 whenever they change a field.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {
