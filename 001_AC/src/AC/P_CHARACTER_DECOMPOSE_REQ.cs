@@ -48,7 +48,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; }
+      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     public bool HasCharSerial {
@@ -57,7 +57,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong CharSerial {
       get { return charSerial_; }
-      set { charSerial_ = value; }
+      set { charSerial_ = value; hasCharSerial = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>
@@ -88,8 +88,7 @@ namespace AC {
     }
     
     /// <summary>
-    /// A value of -1 means not yet computed. The cache is filled once and never reset, so the size
-    /// reflects the field values at the first call.
+    /// A value of -1 means not yet computed. The property setters reset the cache.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {
