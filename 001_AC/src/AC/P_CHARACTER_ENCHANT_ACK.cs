@@ -98,7 +98,7 @@ namespace AC {
     }
     public global::AC.P_CHARACTER_ENCHANT_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set { PrepareSet(); hasResult = true; result_ = value; }
     }
     
     public bool HasCharSerial {
@@ -107,7 +107,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong CharSerial {
       get { return charSerial_; }
-      set { charSerial_ = value; }
+      set { PrepareSet(); hasCharSerial = true; charSerial_ = value; }
     }
     
     public bool HasSubCharSerial {
@@ -116,7 +116,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong SubCharSerial {
       get { return subCharSerial_; }
-      set { subCharSerial_ = value; }
+      set { PrepareSet(); hasSubCharSerial = true; subCharSerial_ = value; }
     }
     
     public bool HasELv {
@@ -125,7 +125,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ELv {
       get { return eLv_; }
-      set { eLv_ = value; }
+      set { PrepareSet(); hasELv = true; eLv_ = value; }
     }
     
     public bool HasEBonus {
@@ -134,7 +134,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint EBonus {
       get { return eBonus_; }
-      set { eBonus_ = value; }
+      set { PrepareSet(); hasEBonus = true; eBonus_ = value; }
     }
     
     public bool HasPriceType {
@@ -142,7 +142,7 @@ namespace AC {
     }
     public global::WelviVik.EPriceType PriceType {
       get { return priceType_; }
-      set { priceType_ = value; }
+      set { PrepareSet(); hasPriceType = true; priceType_ = value; }
     }
     
     public bool HasPrice {
@@ -151,7 +151,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Price {
       get { return price_; }
-      set { price_ = value; }
+      set { PrepareSet(); hasPrice = true; price_ = value; }
     }
     
     /// <summary>
@@ -322,6 +322,13 @@ namespace AC {
     }
     private P_CHARACTER_ENCHANT_ACK MakeReadOnly() {
       return this;
+    }
+    
+    private void PrepareSet() {
+      if (object.ReferenceEquals(this, defaultInstance)) {
+        throw new global::System.InvalidOperationException("The default instance cannot be modified.");
+      }
+      memoizedSerializedSize = -1;
     }
     
     public static Builder CreateBuilder() { return new Builder(); }
