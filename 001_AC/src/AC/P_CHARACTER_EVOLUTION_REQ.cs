@@ -42,7 +42,7 @@ namespace AC {
 		[global::System.CLSCompliant(false)]
 		public uint Guid {
 			get { return guid_; }
-			set { guid_ = value; }
+			set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); hasGuid = true; guid_ = value; memoizedSerializedSize = -1; }
 		}
 		
 		public const int CharSerialFieldNumber = 2;
@@ -54,7 +54,7 @@ namespace AC {
 		[global::System.CLSCompliant(false)]
 		public ulong CharSerial {
 			get { return charSerial_; }
-			set { charSerial_ = value; }
+			set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); hasCharSerial = true; charSerial_ = value; memoizedSerializedSize = -1; }
 		}
 		
 		public const int SubCharSerialFieldNumber = 3;
@@ -66,7 +66,7 @@ namespace AC {
 		[global::System.CLSCompliant(false)]
 		public ulong SubCharSerial {
 			get { return subCharSerial_; }
-			set { subCharSerial_ = value; }
+			set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); hasSubCharSerial = true; subCharSerial_ = value; memoizedSerializedSize = -1; }
 		}
 		
 		public const int NickFieldNumber = 4;
@@ -77,7 +77,7 @@ namespace AC {
 		}
 		public string Nick {
 			get { return nick_; }
-			set { nick_ = value; }
+			set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); pb::ThrowHelper.ThrowIfNull(value, "value"); hasNick = true; nick_ = value; memoizedSerializedSize = -1; }
 		}
 		
 		public const int EvolutionStoneIdFieldNumber = 5;
@@ -89,7 +89,7 @@ namespace AC {
 		[global::System.CLSCompliant(false)]
 		public uint EvolutionStoneId {
 			get { return evolutionStoneId_; }
-			set { evolutionStoneId_ = value; }
+			set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); hasEvolutionStoneId = true; evolutionStoneId_ = value; memoizedSerializedSize = -1; }
 		}
 		
 		/// <summary>
@@ -132,9 +132,8 @@ namespace AC {
 		}
 		
 		/// <summary>
-		/// -1 means not yet computed. The cached value is never reset, so it is only correct
-		/// because built messages are not changed afterward. The public setters on the message
-		/// bypass this and would leave a stale size.
+		/// -1 means not yet computed. The public setters on the message reset the cached value
+		/// to -1, so it is recomputed after a change.
 		/// </summary>
 		private int memoizedSerializedSize = -1;
 		public override int SerializedSize {
