@@ -64,7 +64,7 @@ namespace AC {
     }
     public global::AC.P_CHARACTER_INVEN_EXTEND_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int IdFieldNumber = 2;
@@ -76,7 +76,12 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Id {
       get { return id_; }
-      set { id_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance is read-only.");
+        hasId = true;
+        id_ = value;
+        memoizedSerializedSize = -1;
+      }
     }
     
     public const int PriceTypeFieldNumber = 3;
@@ -87,7 +92,7 @@ namespace AC {
     }
     public global::WelviVik.EPriceType PriceType {
       get { return priceType_; }
-      set { priceType_ = value; }
+      set { priceType_ = value; hasPriceType = true; memoizedSerializedSize = -1; }
     }
     
     public const int PriceFieldNumber = 4;
@@ -99,7 +104,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Price {
       get { return price_; }
-      set { price_ = value; }
+      set { price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
     }
     
     public override bool IsInitialized {
@@ -133,9 +138,7 @@ namespace AC {
     }
     
     /// <summary>
-    /// A value of -1 means not yet computed. The cache is never reset, so it assumes fields are no
-    /// longer changed after the size is first asked for, which holds for built messages because
-    /// changes go through a builder copy.
+    /// A value of -1 means not yet computed. The property setters reset the cache.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {
