@@ -62,7 +62,7 @@ namespace AC {
     }
     public global::AC.P_CHAT_CHANNEL_CHANGE_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int OldChannelIdFieldNumber = 2;
@@ -74,7 +74,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint OldChannelId {
       get { return oldChannelId_; }
-      set { oldChannelId_ = value; }
+      set { oldChannelId_ = value; hasOldChannelId = true; memoizedSerializedSize = -1; }
     }
     
     public const int NewChannelIdFieldNumber = 3;
@@ -86,7 +86,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint NewChannelId {
       get { return newChannelId_; }
-      set { newChannelId_ = value; }
+      set { newChannelId_ = value; hasNewChannelId = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>
@@ -116,8 +116,7 @@ namespace AC {
     }
     
     /// <summary>
-    /// -1 marks the size as not yet computed. The cached value is never reset, so it is only
-    /// correct once the message has stopped changing.
+    /// -1 marks the size as not yet computed. The property setters reset the cached value.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {
