@@ -62,7 +62,12 @@ namespace AC {
     }
     public global::AC.P_EVOLUTIONSTONE_STAGE_END_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance is read-only.");
+        result_ = value;
+        hasResult = true;
+        memoizedSerializedSize = -1;
+      }
     }
     
     public const int RewardTypeFieldNumber = 2;
@@ -74,7 +79,12 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint RewardType {
       get { return rewardType_; }
-      set { rewardType_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance is read-only.");
+        rewardType_ = value;
+        hasRewardType = true;
+        memoizedSerializedSize = -1;
+      }
     }
     
     public const int RewardValueFieldNumber = 3;
@@ -86,7 +96,12 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint RewardValue {
       get { return rewardValue_; }
-      set { rewardValue_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance is read-only.");
+        rewardValue_ = value;
+        hasRewardValue = true;
+        memoizedSerializedSize = -1;
+      }
     }
     
     /// <summary>
@@ -117,8 +132,7 @@ namespace AC {
     }
     
     /// <summary>
-    /// A value of -1 means the size has not been computed yet. The cache is never reset, so it
-    /// holds only if the message no longer changes after the first size query.
+    /// A value of -1 means the size has not been computed yet. The property setters reset it.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {
