@@ -42,7 +42,12 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("DefaultInstance is read-only.");
+        hasGuid = true;
+        guid_ = value;
+        memoizedSerializedSize = -1;
+      }
     }
 
     public const int SrcIdFieldNumber = 2;
@@ -54,7 +59,12 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint SrcId {
       get { return srcId_; }
-      set { srcId_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("DefaultInstance is read-only.");
+        hasSrcId = true;
+        srcId_ = value;
+        memoizedSerializedSize = -1;
+      }
     }
 
     public const int DestIdFieldNumber = 3;
@@ -66,7 +76,12 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint DestId {
       get { return destId_; }
-      set { destId_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("DefaultInstance is read-only.");
+        hasDestId = true;
+        destId_ = value;
+        memoizedSerializedSize = -1;
+      }
     }
     
     /// <summary>
