@@ -64,7 +64,7 @@ namespace AC {
         }
         public global::AC.P_FRIEND_CANCEL_INVITE_ACK.Types.EResultCode Result {
             get { return result_; }
-            set { result_ = value; }
+            set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
         }
         
         public const int FriendGuidFieldNumber = 2;
@@ -76,7 +76,7 @@ namespace AC {
         [global::System.CLSCompliantAttribute(false)]
         public uint FriendGuid {
             get { return friendGuid_; }
-            set { friendGuid_ = value; }
+            set { friendGuid_ = value; hasFriendGuid = true; memoizedSerializedSize = -1; }
         }
         #endregion
         
@@ -106,8 +106,7 @@ namespace AC {
         }
         
         /// <summary>
-        /// -1 means "not yet computed". The size is cached once and never invalidated, but this is
-        /// only safe because the instance is never mutated after BuildPartial hands it out.
+        /// -1 means "not yet computed". The property setters reset the cached size.
         /// Builders always write into a fresh copy made by PrepareBuilder.
         /// </summary>
         private int memoizedSerializedSize = -1;
