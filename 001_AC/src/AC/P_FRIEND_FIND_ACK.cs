@@ -70,9 +70,14 @@ namespace AC {
     }
     public global::AC.P_FRIEND_FIND_ACK.Types.EResultCode Result {
       get { return result_; }
-      // This setter does not set hasResult, so the value is dropped on serialize unless presence
-      // is already set.
-      set { result_ = value; }
+      // This setter marks the value present and drops the cached size. The shared default
+      // instance cannot be changed.
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance is read-only.");
+        result_ = value;
+        hasResult = true;
+        memoizedSerializedSize = -1;
+      }
     }
     
     public bool HasFriendInfo {
