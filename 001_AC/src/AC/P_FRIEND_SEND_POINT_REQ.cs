@@ -41,6 +41,11 @@ namespace AC {
       get { return this; }
     }
     
+    private void PrepareSet() {
+      if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance is read-only.");
+      memoizedSerializedSize = -1;
+    }
+    
     public const int GuidFieldNumber = 1;
     private bool hasGuid;
     private uint guid_;
@@ -50,7 +55,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; }
+      set { PrepareSet(); hasGuid = true; guid_ = value; }
     }
     
     public const int FriendGuidFieldNumber = 2;
@@ -62,7 +67,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint FriendGuid {
       get { return friendGuid_; }
-      set { friendGuid_ = value; }
+      set { PrepareSet(); hasFriendGuid = true; friendGuid_ = value; }
     }
     
     public const int FriendNickFieldNumber = 3;
@@ -73,7 +78,7 @@ namespace AC {
     }
     public string FriendNick {
       get { return friendNick_; }
-      set { friendNick_ = value; }
+      set { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareSet(); hasFriendNick = true; friendNick_ = value; }
     }
     
     /// <summary>
