@@ -56,7 +56,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; }
+      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
 
     public const int JoinGuidFieldNumber = 2;
@@ -68,7 +68,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint JoinGuid {
       get { return joinGuid_; }
-      set { joinGuid_ = value; }
+      set { joinGuid_ = value; hasJoinGuid = true; memoizedSerializedSize = -1; }
     }
 
     public const int GuildGuidFieldNumber = 3;
@@ -80,7 +80,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint GuildGuid {
       get { return guildGuid_; }
-      set { guildGuid_ = value; }
+      set { guildGuid_ = value; hasGuildGuid = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>
@@ -96,8 +96,8 @@ namespace AC {
     }
     
     public override void WriteTo(pb::ICodedOutputStream output) {
-      // Computes and caches the size before any bytes are written. The first call fixes the
-      // memoized value for later SerializedSize reads.
+      // Computes and caches the size before any bytes are written. Later SerializedSize reads
+      // reuse it until a property setter resets it.
       CalcSerializedSize();
       string[] field_names = _pGUILDACCEPTJOINREQFieldNames;
       if (hasGuid) {
@@ -114,7 +114,7 @@ namespace AC {
     }
     
     /// <summary>
-    /// The value -1 means "not yet computed". Once set, it is never recomputed for this instance.
+    /// The value -1 means "not yet computed". Once set, it is reused until a property setter resets it.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {
