@@ -44,8 +44,17 @@ namespace AC
     public global::AC.P_GUILD_ATTENDANCE_ACK.Types.EResultCode Result {
       get { return result_; }
       set {
+        BeforeFieldWrite();
+        hasResult = true;
         result_ = value;
       }
+    }
+    
+    private void BeforeFieldWrite() {
+      if (object.ReferenceEquals(this, defaultInstance)) {
+        throw new global::System.InvalidOperationException("The default instance cannot be changed.");
+      }
+      memoizedSerializedSize = -1;
     }
     
     public const int RewardTypeFieldNumber = 2;
@@ -58,6 +67,8 @@ namespace AC
     public uint RewardType {
       get { return rewardType_; }
       set {
+        BeforeFieldWrite();
+        hasRewardType = true;
         rewardType_ = value;
       }
     }
@@ -72,6 +83,8 @@ namespace AC
     public uint RewardValue {
       get { return rewardValue_; }
       set {
+        BeforeFieldWrite();
+        hasRewardValue = true;
         rewardValue_ = value;
       }
     }
@@ -86,6 +99,8 @@ namespace AC
     public uint AttendanceTime {
       get { return attendanceTime_; }
       set {
+        BeforeFieldWrite();
+        hasAttendanceTime = true;
         attendanceTime_ = value;
       }
     }
@@ -100,6 +115,8 @@ namespace AC
     public uint GainExp {
       get { return gainExp_; }
       set {
+        BeforeFieldWrite();
+        hasGainExp = true;
         gainExp_ = value;
       }
     }
@@ -114,6 +131,8 @@ namespace AC
     public uint GuildTotalExp {
       get { return guildTotalExp_; }
       set {
+        BeforeFieldWrite();
+        hasGuildTotalExp = true;
         guildTotalExp_ = value;
       }
     }
@@ -127,6 +146,8 @@ namespace AC
     public bool IsLevelUp {
       get { return isLevelUp_; }
       set {
+        BeforeFieldWrite();
+        hasIsLevelUp = true;
         isLevelUp_ = value;
       }
     }
@@ -141,6 +162,8 @@ namespace AC
     public uint GuildLv {
       get { return guildLv_; }
       set {
+        BeforeFieldWrite();
+        hasGuildLv = true;
         guildLv_ = value;
       }
     }
@@ -155,6 +178,8 @@ namespace AC
     public uint GoldSkillLv {
       get { return goldSkillLv_; }
       set {
+        BeforeFieldWrite();
+        hasGoldSkillLv = true;
         goldSkillLv_ = value;
       }
     }
@@ -169,6 +194,8 @@ namespace AC
     public uint ExpSkillLv {
       get { return expSkillLv_; }
       set {
+        BeforeFieldWrite();
+        hasExpSkillLv = true;
         expSkillLv_ = value;
       }
     }
@@ -183,6 +210,8 @@ namespace AC
     public uint BpSkillLv {
       get { return bpSkillLv_; }
       set {
+        BeforeFieldWrite();
+        hasBpSkillLv = true;
         bpSkillLv_ = value;
       }
     }
@@ -197,6 +226,8 @@ namespace AC
     public uint AtkSkillLv {
       get { return atkSkillLv_; }
       set {
+        BeforeFieldWrite();
+        hasAtkSkillLv = true;
         atkSkillLv_ = value;
       }
     }
@@ -211,6 +242,8 @@ namespace AC
     public uint HpSkillLv {
       get { return hpSkillLv_; }
       set {
+        BeforeFieldWrite();
+        hasHpSkillLv = true;
         hpSkillLv_ = value;
       }
     }
@@ -225,6 +258,8 @@ namespace AC
     public uint DefSkillLv {
       get { return defSkillLv_; }
       set {
+        BeforeFieldWrite();
+        hasDefSkillLv = true;
         defSkillLv_ = value;
       }
     }
@@ -239,6 +274,8 @@ namespace AC
     public uint SkillPoint {
       get { return skillPoint_; }
       set {
+        BeforeFieldWrite();
+        hasSkillPoint = true;
         skillPoint_ = value;
       }
     }
@@ -253,6 +290,8 @@ namespace AC
     public uint MaxMember {
       get { return maxMember_; }
       set {
+        BeforeFieldWrite();
+        hasMaxMember = true;
         maxMember_ = value;
       }
     }
@@ -331,8 +370,8 @@ namespace AC
     }
     
     /// <summary>
-    /// A value of -1 means not yet computed. The cache is never reset, so it only holds because a
-    /// built message is not changed afterward, and the Builder copies the message before any edit.
+    /// A value of -1 means not yet computed. The property setters reset the cache to -1, and the
+    /// Builder copies the message before any edit.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {
