@@ -42,7 +42,10 @@ namespace AC
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("DefaultInstance is read-only.");
+        guid_ = value; hasGuid = true; memoizedSerializedSize = -1;
+      }
     }
     
     public const int EmblemIdFieldNumber = 2;
@@ -54,7 +57,10 @@ namespace AC
     [global::System.CLSCompliant(false)]
     public uint EmblemId {
       get { return emblemId_; }
-      set { emblemId_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("DefaultInstance is read-only.");
+        emblemId_ = value; hasEmblemId = true; memoizedSerializedSize = -1;
+      }
     }
     
     public const int GuildGuidFieldNumber = 3;
@@ -66,7 +72,10 @@ namespace AC
     [global::System.CLSCompliant(false)]
     public uint GuildGuid {
       get { return guildGuid_; }
-      set { guildGuid_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("DefaultInstance is read-only.");
+        guildGuid_ = value; hasGuildGuid = true; memoizedSerializedSize = -1;
+      }
     }
     
     /// <summary>
@@ -83,8 +92,8 @@ namespace AC
     }
     
     public override void WriteTo(pb::ICodedOutputStream output) {
-      // Fills the memoized size before any bytes go out. After the first call, later edits to the
-      // fields do not refresh this cached value.
+      // Fills the memoized size before any bytes go out. The property setters reset this cached
+      // value.
       CalcSerializedSize();
       string[] field_names = _pGUILDCHANGEEMBLEMREQFieldNames;
       if (hasGuid) {
