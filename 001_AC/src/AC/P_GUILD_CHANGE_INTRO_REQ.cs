@@ -50,7 +50,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; }
+      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int IntroFieldNumber = 2;
@@ -61,7 +61,7 @@ namespace AC {
     }
     public string Intro {
       get { return intro_; }
-      set { intro_ = value; }
+      set { intro_ = value; hasIntro = true; memoizedSerializedSize = -1; }
     }
     
     public const int GuildGuidFieldNumber = 3;
@@ -73,7 +73,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint GuildGuid {
       get { return guildGuid_; }
-      set { guildGuid_ = value; }
+      set { guildGuid_ = value; hasGuildGuid = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>
@@ -89,8 +89,8 @@ namespace AC {
     }
     
     public override void WriteTo(pb::ICodedOutputStream output) {
-      // This fills memoizedSerializedSize before any bytes are written. Once set to something
-      // other than -1, the size is never recalculated for this instance.
+      // This fills memoizedSerializedSize before any bytes are written. The property setters
+      // reset it to -1.
       CalcSerializedSize();
       string[] field_names = _pGUILDCHANGEINTROREQFieldNames;
       if (hasGuid) {
