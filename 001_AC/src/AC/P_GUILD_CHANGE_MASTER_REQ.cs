@@ -44,7 +44,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; }
+      set { PrepareDirectSet(); hasGuid = true; guid_ = value; }
     }
     
     public const int NewMasterGuidFieldNumber = 2;
@@ -56,7 +56,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint NewMasterGuid {
       get { return newMasterGuid_; }
-      set { newMasterGuid_ = value; }
+      set { PrepareDirectSet(); hasNewMasterGuid = true; newMasterGuid_ = value; }
     }
     
     public const int GuildGuidFieldNumber = 3;
@@ -68,7 +68,12 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint GuildGuid {
       get { return guildGuid_; }
-      set { guildGuid_ = value; }
+      set { PrepareDirectSet(); hasGuildGuid = true; guildGuid_ = value; }
+    }
+    
+    private void PrepareDirectSet() {
+      if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance is read-only.");
+      memoizedSerializedSize = -1;
     }
     
     /// <summary>
