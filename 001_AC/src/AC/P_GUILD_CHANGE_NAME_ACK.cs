@@ -58,7 +58,7 @@ namespace AC {
     }
     public global::AC.P_GUILD_CHANGE_NAME_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set { CheckWritable(); hasResult = true; result_ = value; }
     }
     
     public const int GuildNameFieldNumber = 2;
@@ -69,7 +69,7 @@ namespace AC {
     }
     public string GuildName {
       get { return guildName_; }
-      set { guildName_ = value; }
+      set { CheckWritable(); hasGuildName = true; guildName_ = value; }
     }
     
     public const int PriceFieldNumber = 3;
@@ -81,7 +81,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Price {
       get { return price_; }
-      set { price_ = value; }
+      set { CheckWritable(); hasPrice = true; price_ = value; }
     }
     
     public const int PriceTypeFieldNumber = 4;
@@ -92,7 +92,12 @@ namespace AC {
     }
     public global::WelviVik.EPriceType PriceType {
       get { return priceType_; }
-      set { priceType_ = value; }
+      set { CheckWritable(); hasPriceType = true; priceType_ = value; }
+    }
+    
+    private void CheckWritable() {
+      if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("DefaultInstance is read-only.");
+      memoizedSerializedSize = -1;
     }
     
     /// <summary>
