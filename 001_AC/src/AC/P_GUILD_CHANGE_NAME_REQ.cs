@@ -33,7 +33,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; }
+      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
 
     public const int GuildNameFieldNumber = 2;
@@ -44,7 +44,7 @@ namespace AC {
     }
     public string GuildName {
       get { return guildName_; }
-      set { guildName_ = value; }
+      set { pb::ThrowHelper.ThrowIfNull(value, "value"); guildName_ = value; hasGuildName = true; memoizedSerializedSize = -1; }
     }
 
     public const int GuildGuidFieldNumber = 3;
@@ -56,7 +56,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint GuildGuid {
       get { return guildGuid_; }
-      set { guildGuid_ = value; }
+      set { guildGuid_ = value; hasGuildGuid = true; memoizedSerializedSize = -1; }
     }
 
     public override bool IsInitialized {
@@ -115,7 +115,7 @@ namespace AC {
       if (hasGuildGuid) {
         size += pb::CodedOutputStream.ComputeUInt32Size(3, GuildGuid);
       }
-      // The size is cached once computed, so later changes to the fields are not reflected in it.
+      // The size is cached once computed; the property setters reset it when a field changes.
       memoizedSerializedSize = size;
       return size;
     }
