@@ -65,12 +65,12 @@ namespace AC {
       get { return hasResult; }
     }
     /// <summary>
-    /// The setter writes the value but leaves hasResult alone, so a value set here is neither
-    /// serialized nor compared unless HasResult is already true; the Builder setter sets both.
+    /// The setter writes the value and sets hasResult, so a value set here is serialized and
+    /// compared; the Builder setter sets both as well.
     /// </summary>
     public global::AC.P_GUILD_DENY_JOIN_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int JoinGuidFieldNumber = 2;
@@ -82,7 +82,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint JoinGuid {
       get { return joinGuid_; }
-      set { joinGuid_ = value; }
+      set { joinGuid_ = value; hasJoinGuid = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>
@@ -113,8 +113,7 @@ namespace AC {
     }
     
     /// <summary>
-    /// A value of -1 means not yet computed; once cached, the size is not recomputed, so later
-    /// field changes leave it stale.
+    /// A value of -1 means not yet computed. The property setters reset the cache.
     /// </summary>
     public override int SerializedSize {
       get {
