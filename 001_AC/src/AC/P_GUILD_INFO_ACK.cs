@@ -66,7 +66,7 @@ namespace AC {
     }
     public global::AC.P_GUILD_INFO_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int GuildInfoFieldNumber = 2;
@@ -128,7 +128,7 @@ namespace AC {
     }
     
     /// <summary>
-    /// -1 means not yet computed. Once stored, the size is reused and never recalculated.
+    /// -1 means not yet computed. Once stored, the size is reused until the property setter resets it.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {
