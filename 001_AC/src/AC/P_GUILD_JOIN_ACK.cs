@@ -61,6 +61,8 @@ namespace AC {
             get { return result_; }
             set {
                 result_ = value;
+                hasResult = true;
+                memoizedSerializedSize = -1;
             }
         }
         
@@ -101,6 +103,8 @@ namespace AC {
             get { return joinCooltime_; }
             set {
                 joinCooltime_ = value;
+                hasJoinCooltime = true;
+                memoizedSerializedSize = -1;
             }
         }
         
@@ -143,7 +147,7 @@ namespace AC {
         
         /// <summary>
         /// -1 means not yet computed; a real size is never negative, and an empty message has size
-        /// 0. The cache assumes the fields no longer change once a size is computed.
+        /// 0. The property setters reset the cache.
         /// </summary>
         private int memoizedSerializedSize = -1;
         public override int SerializedSize {
@@ -241,7 +245,7 @@ namespace AC {
         }
         #endregion
         /// <summary>
-        /// Freezes the member list; scalar fields are only changed through a builder.
+        /// Freezes the member list.
         /// </summary>
         private P_GUILD_JOIN_ACK MakeReadOnly() {
             memberList_.MakeReadOnly();
