@@ -48,7 +48,12 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("DefaultInstance is read-only.");
+        hasGuid = true;
+        guid_ = value;
+        memoizedSerializedSize = -1;
+      }
     }
     
     public const int GuildGuidFieldNumber = 2;
@@ -60,7 +65,12 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint GuildGuid {
       get { return guildGuid_; }
-      set { guildGuid_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("DefaultInstance is read-only.");
+        hasGuildGuid = true;
+        guildGuid_ = value;
+        memoizedSerializedSize = -1;
+      }
     }
     
     /// <summary>
@@ -90,8 +100,8 @@ namespace AC {
     }
     
     /// <summary>
-    /// Cached after the first computation using -1 as the marker; a setter called later does not
-    /// reset it.
+    /// Cached after the first computation using -1 as the marker; a setter called later resets
+    /// it.
     /// </summary>
     public override int SerializedSize {
       get {
