@@ -36,7 +36,12 @@ namespace AC {
     }
     public global::AC.P_HOUSING_ITEM_EQUIP_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException();
+        hasResult = true;
+        result_ = value;
+        memoizedSerializedSize = -1;
+      }
     }
     
     public const int OldSerialFieldNumber = 2;
@@ -51,7 +56,12 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong OldSerial {
       get { return oldSerial_; }
-      set { oldSerial_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException();
+        hasOldSerial = true;
+        oldSerial_ = value;
+        memoizedSerializedSize = -1;
+      }
     }
     
     public const int NewSerialFieldNumber = 3;
@@ -63,7 +73,12 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong NewSerial {
       get { return newSerial_; }
-      set { newSerial_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException();
+        hasNewSerial = true;
+        newSerial_ = value;
+        memoizedSerializedSize = -1;
+      }
     }
     
     /// <summary>
@@ -98,8 +113,8 @@ namespace AC {
     public override int SerializedSize {
       get {
         int size = memoizedSerializedSize;
-        // The cached size is never reset, so it stays valid only because built messages are not
-        // changed after it is first computed.
+        // The cached size is reset whenever a field is assigned directly on the message, so it
+        // stays valid after such a change.
         if (size != -1) return size;
         
         return CalcSerializedSize();
