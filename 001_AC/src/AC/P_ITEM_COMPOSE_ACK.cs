@@ -79,7 +79,7 @@ namespace AC {
     }
     public global::AC.P_ITEM_COMPOSE_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); hasResult = true; result_ = value; memoizedSerializedSize = -1; }
     }
     
     public const int Item1SerialFieldNumber = 2;
@@ -91,7 +91,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong Item1Serial {
       get { return item1Serial_; }
-      set { item1Serial_ = value; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); hasItem1Serial = true; item1Serial_ = value; memoizedSerializedSize = -1; }
     }
     
     public const int Item2SerialFieldNumber = 3;
@@ -103,7 +103,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong Item2Serial {
       get { return item2Serial_; }
-      set { item2Serial_ = value; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); hasItem2Serial = true; item2Serial_ = value; memoizedSerializedSize = -1; }
     }
     
     public const int NewItemSerialFieldNumber = 6;
@@ -115,7 +115,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong NewItemSerial {
       get { return newItemSerial_; }
-      set { newItemSerial_ = value; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); hasNewItemSerial = true; newItemSerial_ = value; memoizedSerializedSize = -1; }
     }
     
     public const int NewItemIdFieldNumber = 7;
@@ -127,7 +127,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint NewItemId {
       get { return newItemId_; }
-      set { newItemId_ = value; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); hasNewItemId = true; newItemId_ = value; memoizedSerializedSize = -1; }
     }
     
     public const int UsedCubeCountFieldNumber = 8;
@@ -139,7 +139,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint UsedCubeCount {
       get { return usedCubeCount_; }
-      set { usedCubeCount_ = value; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); hasUsedCubeCount = true; usedCubeCount_ = value; memoizedSerializedSize = -1; }
     }
     
     public const int UsedPCubeCountFieldNumber = 9;
@@ -151,7 +151,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint UsedPCubeCount {
       get { return usedPCubeCount_; }
-      set { usedPCubeCount_ = value; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); hasUsedPCubeCount = true; usedPCubeCount_ = value; memoizedSerializedSize = -1; }
     }
     
     public const int UsedUCubeCountFieldNumber = 10;
@@ -163,7 +163,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint UsedUCubeCount {
       get { return usedUCubeCount_; }
-      set { usedUCubeCount_ = value; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); hasUsedUCubeCount = true; usedUCubeCount_ = value; memoizedSerializedSize = -1; }
     }
     
     public const int PriceFieldNumber = 11;
@@ -175,7 +175,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Price {
       get { return price_; }
-      set { price_ = value; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); hasPrice = true; price_ = value; memoizedSerializedSize = -1; }
     }
     
     /// <summary>
@@ -225,7 +225,7 @@ namespace AC {
     }
     
     /// <summary>
-    /// -1 means not yet computed. The cached value is not reset by later changes to this instance.
+    /// -1 means not yet computed. The property setters reset the cached value to -1.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {
