@@ -54,6 +54,8 @@ namespace AC
             get { return guid_; }
             set {
                 guid_ = value;
+                hasGuid = true;
+                memoizedSerializedSize = -1;
             }
         }
 
@@ -65,6 +67,8 @@ namespace AC
             get { return itemSerial_; }
             set {
                 itemSerial_ = value;
+                hasItemSerial = true;
+                memoizedSerializedSize = -1;
             }
         }
 
@@ -76,6 +80,8 @@ namespace AC
             get { return subItemSerial_; }
             set {
                 subItemSerial_ = value;
+                hasSubItemSerial = true;
+                memoizedSerializedSize = -1;
             }
         }
 
