@@ -50,7 +50,7 @@ namespace AC {
     }
     public global::AC.P_ITEM_EQUIP_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set { if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance is read-only."); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int CharSerialFieldNumber = 2;
@@ -62,7 +62,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong CharSerial {
       get { return charSerial_; }
-      set { charSerial_ = value; }
+      set { if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance is read-only."); charSerial_ = value; hasCharSerial = true; memoizedSerializedSize = -1; }
     }
     
     public const int ItemSerialFieldNumber = 3;
@@ -74,7 +74,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong ItemSerial {
       get { return itemSerial_; }
-      set { itemSerial_ = value; }
+      set { if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance is read-only."); itemSerial_ = value; hasItemSerial = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>
