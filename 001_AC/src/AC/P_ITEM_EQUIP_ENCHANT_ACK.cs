@@ -64,7 +64,12 @@ namespace AC {
     private P_ITEM_EQUIP_ENCHANT_ACK.Types.EResultCode result_ = P_ITEM_EQUIP_ENCHANT_ACK.Types.EResultCode.RC_SUCCESS;
     public P_ITEM_EQUIP_ENCHANT_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance cannot be modified.");
+        result_ = value;
+        hasResult = true;
+        memoizedSerializedSize = -1;
+      }
     }
     
     public const int CharSerialFieldNumber = 2;
@@ -76,7 +81,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong CharSerial {
       get { return charSerial_; }
-      set { charSerial_ = value; }
+      set { charSerial_ = value; hasCharSerial = true; memoizedSerializedSize = -1; }
     }
     
     public const int ItemEquipPosFieldNumber = 3;
@@ -87,7 +92,7 @@ namespace AC {
     private WelviVik.EItemEquipPos itemEquipPos_ = WelviVik.EItemEquipPos.IEP_NONE;
     public WelviVik.EItemEquipPos ItemEquipPos {
       get { return itemEquipPos_; }
-      set { itemEquipPos_ = value; }
+      set { itemEquipPos_ = value; hasItemEquipPos = true; memoizedSerializedSize = -1; }
     }
     
     public const int ItemIdFieldNumber = 4;
@@ -99,7 +104,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ItemId {
       get { return itemId_; }
-      set { itemId_ = value; }
+      set { itemId_ = value; hasItemId = true; memoizedSerializedSize = -1; }
     }
     
     public const int ItemSerialFieldNumber = 5;
@@ -111,7 +116,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong ItemSerial {
       get { return itemSerial_; }
-      set { itemSerial_ = value; }
+      set { itemSerial_ = value; hasItemSerial = true; memoizedSerializedSize = -1; }
     }
     
     public const int ELvFieldNumber = 6;
@@ -123,7 +128,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ELv {
       get { return eLv_; }
-      set { eLv_ = value; }
+      set { eLv_ = value; hasELv = true; memoizedSerializedSize = -1; }
     }
     
     public const int PriceTypeFieldNumber = 7;
@@ -134,7 +139,7 @@ namespace AC {
     private WelviVik.EPriceType priceType_ = WelviVik.EPriceType.EPT_NONE;
     public WelviVik.EPriceType PriceType {
       get { return priceType_; }
-      set { priceType_ = value; }
+      set { priceType_ = value; hasPriceType = true; memoizedSerializedSize = -1; }
     }
     
     public const int PriceFieldNumber = 8;
@@ -146,7 +151,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Price {
       get { return price_; }
-      set { price_ = value; }
+      set { price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
     }
     
     public const int EBonusFieldNumber = 9;
@@ -158,7 +163,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint EBonus {
       get { return eBonus_; }
-      set { eBonus_ = value; }
+      set { eBonus_ = value; hasEBonus = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>
@@ -215,8 +220,7 @@ namespace AC {
     }
     
     /// <summary>
-    /// A value of -1 means "not yet computed". The cache is filled once and never cleared, so it
-    /// stays correct only while the fields do not change after the message is built.
+    /// A value of -1 means "not yet computed". The property setters clear the cache.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {
@@ -230,8 +234,8 @@ namespace AC {
     
     private int CalcSerializedSize() {
       int size = memoizedSerializedSize;
-      // The size is memoized on the first call. Setting a field on this instance afterwards would
-      // leave a stale size.
+      // The size is memoized on the first call. Setting a field on this instance afterwards resets
+      // it.
       if (size != -1) return size;
       
       size = 0;
