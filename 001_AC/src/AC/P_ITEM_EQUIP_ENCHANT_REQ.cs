@@ -45,7 +45,12 @@ namespace AC
         [global::System.CLSCompliant(false)]
         public uint Guid {
             get { return guid_; }
-            set { guid_ = value; }
+            set {
+                if (ReferenceEquals(this, defaultInstance)) throw new InvalidOperationException("The default instance cannot be changed.");
+                hasGuid = true;
+                guid_ = value;
+                memoizedSerializedSize = -1;
+            }
         }
 
         public const int CharSerialFieldNumber = 2;
@@ -57,7 +62,7 @@ namespace AC
         [global::System.CLSCompliant(false)]
         public ulong CharSerial {
             get { return charSerial_; }
-            set { charSerial_ = value; }
+            set { charSerial_ = value; hasCharSerial = true; memoizedSerializedSize = -1; }
         }
 
         public const int ItemEquipPosFieldNumber = 3;
@@ -68,7 +73,7 @@ namespace AC
         }
         public global::WelviVik.EItemEquipPos ItemEquipPos {
             get { return itemEquipPos_; }
-            set { itemEquipPos_ = value; }
+            set { itemEquipPos_ = value; hasItemEquipPos = true; memoizedSerializedSize = -1; }
         }
 
         public const int ItemIdFieldNumber = 4;
@@ -80,7 +85,7 @@ namespace AC
         [global::System.CLSCompliant(false)]
         public uint ItemId {
             get { return itemId_; }
-            set { itemId_ = value; }
+            set { itemId_ = value; hasItemId = true; memoizedSerializedSize = -1; }
         }
 
         public const int ItemSerialFieldNumber = 5;
@@ -92,7 +97,7 @@ namespace AC
         [global::System.CLSCompliant(false)]
         public ulong ItemSerial {
             get { return itemSerial_; }
-            set { itemSerial_ = value; }
+            set { itemSerial_ = value; hasItemSerial = true; memoizedSerializedSize = -1; }
         }
 
         /// <summary>
@@ -462,8 +467,8 @@ namespace AC
             [global::System.CLSCompliant(false)]
             public uint Guid {
                 get { return result.Guid; }
-                // The builder setter also marks the field present, unlike assigning to the
-                // message's own property.
+                // The builder setter marks the field present, as assigning to the message's own
+                // property also does.
                 set { SetGuid(value); }
             }
             [global::System.CLSCompliant(false)]
