@@ -24,7 +24,7 @@ namespace AC {
     
     /// <summary>
     /// A value of -1 means the size has not been computed yet. Any other value is returned as-is
-    /// and not recomputed.
+    /// until a property setter resets it.
     /// </summary>
     private int memoizedSerializedSize = -1;
     
@@ -67,7 +67,7 @@ namespace AC {
     }
     public global::AC.P_ITEM_SELL_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int ItemSerialFieldNumber = 2;
@@ -77,7 +77,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong ItemSerial {
       get { return itemSerial_; }
-      set { itemSerial_ = value; }
+      set { itemSerial_ = value; hasItemSerial = true; memoizedSerializedSize = -1; }
     }
     
     public const int GainGoldFieldNumber = 3;
@@ -87,7 +87,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint GainGold {
       get { return gainGold_; }
-      set { gainGold_ = value; }
+      set { gainGold_ = value; hasGainGold = true; memoizedSerializedSize = -1; }
     }
     
     public override bool IsInitialized {
