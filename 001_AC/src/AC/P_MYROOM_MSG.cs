@@ -41,7 +41,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ChatChannelId {
       get { return chatChannelId_; }
-      set { chatChannelId_ = value; }
+      set { chatChannelId_ = value; hasChatChannelId = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>
@@ -65,8 +65,8 @@ namespace AC {
     }
     public override int SerializedSize {
       get {
-        // The size is computed once and cached; -1 means not yet computed. Fields are set only
-        // through the builder before the message is shared, so the cache is not invalidated.
+        // The size is computed once and cached; -1 means not yet computed. The property setter resets
+        // it when a field changes.
         int size = memoizedSerializedSize;
         if (size != -1) return size;
         
@@ -383,7 +383,7 @@ namespace AC {
     }
     public global::AC.P_CHAT_CHANNEL_LEAVE_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int ChatChannelIdFieldNumber = 2;
@@ -395,7 +395,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ChatChannelId {
       get { return chatChannelId_; }
-      set { chatChannelId_ = value; }
+      set { chatChannelId_ = value; hasChatChannelId = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>
