@@ -51,9 +51,14 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      // The public setter writes the value without setting hasGuid, so on its own it does not make
-      // the field present for IsInitialized, WriteTo, Equals or hashing.
-      set { guid_ = value; }
+      // The public setter marks the field present and drops any cached size; the shared default
+      // instance cannot be changed through it.
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance is read-only.");
+        hasGuid = true;
+        guid_ = value;
+        memoizedSerializedSize = -1;
+      }
     }
     
     public override bool IsInitialized {
