@@ -73,7 +73,12 @@ namespace AC {
     }
     public global::AC.P_SHOP_BUY_FREE_GACHA_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance is read-only.");
+        hasResult = true;
+        result_ = value;
+        memoizedSerializedSize = -1;
+      }
     }
     
     public const int CharacterSerialFieldNumber = 2;
@@ -85,7 +90,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong CharacterSerial {
       get { return characterSerial_; }
-      set { characterSerial_ = value; }
+      set { characterSerial_ = value; hasCharacterSerial = true; memoizedSerializedSize = -1; }
     }
     
     public const int CharacterIdFieldNumber = 3;
@@ -97,7 +102,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint CharacterId {
       get { return characterId_; }
-      set { characterId_ = value; }
+      set { characterId_ = value; hasCharacterId = true; memoizedSerializedSize = -1; }
     }
     
     public const int ProductIdFieldNumber = 4;
@@ -109,7 +114,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ProductId {
       get { return productId_; }
-      set { productId_ = value; }
+      set { productId_ = value; hasProductId = true; memoizedSerializedSize = -1; }
     }
     
     public const int PreminumFreeGachaDateFieldNumber = 5;
@@ -121,7 +126,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint PreminumFreeGachaDate {
       get { return preminumFreeGachaDate_; }
-      set { preminumFreeGachaDate_ = value; }
+      set { preminumFreeGachaDate_ = value; hasPreminumFreeGachaDate = true; memoizedSerializedSize = -1; }
     }
     
     public const int NormalFreeGachaLastInitDateFieldNumber = 6;
@@ -133,7 +138,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint NormalFreeGachaLastInitDate {
       get { return normalFreeGachaLastInitDate_; }
-      set { normalFreeGachaLastInitDate_ = value; }
+      set { normalFreeGachaLastInitDate_ = value; hasNormalFreeGachaLastInitDate = true; memoizedSerializedSize = -1; }
     }
     
     public const int NormalFreeGachaRepeatDateFieldNumber = 7;
@@ -145,7 +150,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint NormalFreeGachaRepeatDate {
       get { return normalFreeGachaRepeatDate_; }
-      set { normalFreeGachaRepeatDate_ = value; }
+      set { normalFreeGachaRepeatDate_ = value; hasNormalFreeGachaRepeatDate = true; memoizedSerializedSize = -1; }
     }
     
     public const int NormalFreeGachaCountFieldNumber = 8;
@@ -157,7 +162,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint NormalFreeGachaCount {
       get { return normalFreeGachaCount_; }
-      set { normalFreeGachaCount_ = value; }
+      set { normalFreeGachaCount_ = value; hasNormalFreeGachaCount = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>
@@ -172,9 +177,8 @@ namespace AC {
     }
     
     public override void WriteTo(pb::ICodedOutputStream output) {
-      // This fills memoizedSerializedSize before any bytes are written. The cache is never reset
-      // afterwards, so setting a field directly on an instance after it has been sized leaves
-      // SerializedSize stale.
+      // This fills memoizedSerializedSize before any bytes are written. Setting a field directly
+      // on an instance afterwards resets the cache.
       CalcSerializedSize();
       string[] field_names = _pSHOPBUYFREEGACHAACKFieldNames;
       if (hasResult) {
