@@ -44,7 +44,12 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException();
+        guid_ = value;
+        hasGuid = true;
+        memoizedSerializedSize = -1;
+      }
     }
     
     public const int ProductIdFieldNumber = 2;
@@ -56,7 +61,12 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ProductId {
       get { return productId_; }
-      set { productId_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException();
+        productId_ = value;
+        hasProductId = true;
+        memoizedSerializedSize = -1;
+      }
     }
     
     /// <summary>
