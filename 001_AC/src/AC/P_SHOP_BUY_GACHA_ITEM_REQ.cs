@@ -236,7 +236,12 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance is read-only.");
+        hasGuid = true;
+        guid_ = value;
+        memoizedSerializedSize = -1;
+      }
     }
     
     public const int ProductIdFieldNumber = 2;
@@ -248,7 +253,12 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ProductId {
       get { return productId_; }
-      set { productId_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance is read-only.");
+        hasProductId = true;
+        productId_ = value;
+        memoizedSerializedSize = -1;
+      }
     }
 
     /// <summary>
@@ -283,8 +293,8 @@ namespace AC {
     
     public override int SerializedSize {
       get {
-        // The cached size is never cleared, so a change through the public Guid or ProductId
-        // setters after the size is first read leaves a stale value.
+        // The public Guid and ProductId setters clear the cached size, so a change through them
+        // after the size is first read is counted again.
         int size = memoizedSerializedSize;
         if (size != -1) return size;
         
