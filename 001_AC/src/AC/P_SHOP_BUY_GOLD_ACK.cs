@@ -100,7 +100,9 @@ namespace AC
     public global::AC.P_SHOP_BUY_GOLD_ACK.Types.EResultCode Result {
       get { return result_; }
       set { 
+        hasResult = true;
         result_ = value;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -111,7 +113,9 @@ namespace AC
     public uint ProductId {
       get { return productId_; }
       set { 
+        hasProductId = true;
         productId_ = value;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -122,7 +126,9 @@ namespace AC
     public uint GainGold {
       get { return gainGold_; }
       set { 
+        hasGainGold = true;
         gainGold_ = value;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -133,7 +139,9 @@ namespace AC
     public uint GainBonusGold {
       get { return gainBonusGold_; }
       set { 
+        hasGainBonusGold = true;
         gainBonusGold_ = value;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -143,7 +151,9 @@ namespace AC
     public global::WelviVik.EPriceType PriceType {
       get { return priceType_; }
       set { 
+        hasPriceType = true;
         priceType_ = value;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -154,7 +164,9 @@ namespace AC
     public uint Price {
       get { return price_; }
       set { 
+        hasPrice = true;
         price_ = value;
+        memoizedSerializedSize = -1;
       }
     }
     
