@@ -41,7 +41,12 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance is read-only.");
+        hasGuid = true;
+        guid_ = value;
+        memoizedSerializedSize = -1;
+      }
     }
     
     public const int SaleTypeFieldNumber = 2;
@@ -53,7 +58,12 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint SaleType {
       get { return saleType_; }
-      set { saleType_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance is read-only.");
+        hasSaleType = true;
+        saleType_ = value;
+        memoizedSerializedSize = -1;
+      }
     }
     
     /// <summary>
