@@ -62,7 +62,14 @@ namespace AC
     }
     public global::AC.P_SHOP_BUY_PERIOD_ITEM_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set { PrepareDirectSet(); hasResult = true; result_ = value; }
+    }
+    
+    private void PrepareDirectSet() {
+      if (object.ReferenceEquals(this, defaultInstance)) {
+        throw new global::System.InvalidOperationException("The default instance is read-only.");
+      }
+      memoizedSerializedSize = -1;
     }
     
     public const int PriceTypeFieldNumber = 2;
@@ -73,7 +80,7 @@ namespace AC
     }
     public global::WelviVik.EPriceType PriceType {
       get { return priceType_; }
-      set { priceType_ = value; }
+      set { PrepareDirectSet(); hasPriceType = true; priceType_ = value; }
     }
     
     public const int PriceFieldNumber = 3;
@@ -85,7 +92,7 @@ namespace AC
     [global::System.CLSCompliant(false)]
     public uint Price {
       get { return price_; }
-      set { price_ = value; }
+      set { PrepareDirectSet(); hasPrice = true; price_ = value; }
     }
     
     public const int BuffFieldNumber = 4;
@@ -109,7 +116,7 @@ namespace AC
     [global::System.CLSCompliant(false)]
     public uint ProductId {
       get { return productId_; }
-      set { productId_ = value; }
+      set { PrepareDirectSet(); hasProductId = true; productId_ = value; }
     }
     
     /// <summary>
@@ -149,8 +156,8 @@ namespace AC
     }
     
     /// <summary>
-    /// Minus one marks the size as not yet computed. The cache is never reset, which only holds
-    /// because a built message is not changed afterwards.
+    /// Minus one marks the size as not yet computed. The cache is reset whenever a field is set
+    /// directly on the message.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {
@@ -182,8 +189,7 @@ namespace AC
       if (hasProductId) {
         size += pb::CodedOutputStream.ComputeUInt32Size(5, ProductId);
       }
-      // Caching assumes the fields no longer change once a size has been asked for; setting a
-      // field on the message after this would leave a stale size.
+      // Setting a field directly on the message afterwards clears this cached size.
       memoizedSerializedSize = size;
       return size;
     }
