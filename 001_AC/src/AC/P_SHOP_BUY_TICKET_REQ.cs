@@ -48,7 +48,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; }
+      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int ProductIdFieldNumber = 2;
@@ -60,7 +60,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ProductId {
       get { return productId_; }
-      set { productId_ = value; }
+      set { productId_ = value; hasProductId = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>
@@ -96,8 +96,8 @@ namespace AC {
     }
     
     /// <summary>
-    /// The value -1 means "not computed yet". Once the size is computed it is cached for the life
-    /// of the instance.
+    /// The value -1 means "not computed yet". Once the size is computed it is cached until a
+    /// property setter resets it.
     /// </summary>
     private int memoizedSerializedSize = -1;
     private int CalcSerializedSize() {
