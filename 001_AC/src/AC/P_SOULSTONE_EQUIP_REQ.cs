@@ -39,7 +39,12 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance cannot be modified.");
+        hasGuid = true;
+        guid_ = value;
+        memoizedSerializedSize = -1;
+      }
     }
     
     public const int CharacterSerialFieldNumber = 2;
@@ -51,7 +56,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong CharacterSerial {
       get { return characterSerial_; }
-      set { characterSerial_ = value; }
+      set { characterSerial_ = value; hasCharacterSerial = true; memoizedSerializedSize = -1; }
     }
     
     public const int SoulStoneSerialFieldNumber = 3;
@@ -63,7 +68,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong SoulStoneSerial {
       get { return soulStoneSerial_; }
-      set { soulStoneSerial_ = value; }
+      set { soulStoneSerial_ = value; hasSoulStoneSerial = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>
@@ -96,8 +101,7 @@ namespace AC {
     }
     
     /// <summary>
-    /// -1 means not yet computed. Setters do not reset it, so the cached size is only valid for an
-    /// instance that is no longer changed.
+    /// -1 means not yet computed. The property setters reset it.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {
