@@ -42,7 +42,12 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance cannot be modified.");
+        guid_ = value;
+        hasGuid = true;
+        memoizedSerializedSize = -1;
+      }
     }
 
     public const int CharacterSerialFieldNumber = 2;
@@ -54,7 +59,12 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong CharacterSerial {
       get { return characterSerial_; }
-      set { characterSerial_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance cannot be modified.");
+        characterSerial_ = value;
+        hasCharacterSerial = true;
+        memoizedSerializedSize = -1;
+      }
     }
 
     public const int EmptySoulStoneSerialFieldNumber = 3;
@@ -66,7 +76,12 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong EmptySoulStoneSerial {
       get { return emptySoulStoneSerial_; }
-      set { emptySoulStoneSerial_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance cannot be modified.");
+        emptySoulStoneSerial_ = value;
+        hasEmptySoulStoneSerial = true;
+        memoizedSerializedSize = -1;
+      }
     }
 
     /// <summary>
@@ -98,8 +113,8 @@ namespace AC {
     }
     
     /// <summary>
-    /// -1 marks "not yet computed"; the size is cached after the first call because messages are
-    /// not changed after building.
+    /// -1 marks "not yet computed"; the size is cached after the first call and reset to -1 when a
+    /// field is assigned on the message.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {
