@@ -55,7 +55,12 @@ namespace AC {
     }
     public global::AC.P_USER_DETAIL_INFO_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance cannot be changed.");
+        result_ = value;
+        hasResult = true;
+        memoizedSerializedSize = -1;
+      }
     }
     
     public const int UserInfoFieldNumber = 2;
@@ -78,7 +83,12 @@ namespace AC {
     }
     public string Nick {
       get { return nick_; }
-      set { nick_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance cannot be changed.");
+        nick_ = value;
+        hasNick = true;
+        memoizedSerializedSize = -1;
+      }
     }
     
     public override bool IsInitialized {
@@ -112,8 +122,7 @@ namespace AC {
     }
     
     /// <summary>
-    /// -1 means not yet computed. The cache is never cleared, so it only holds because built
-    /// messages are not changed through the builder after being handed out.
+    /// -1 means not yet computed. The property setters clear the cache.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {
