@@ -35,7 +35,7 @@ namespace AC {
     }
     public AC.P_USER_DETAIL_INVEN_INFO_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set { PrepareFieldWrite(); hasResult = true; result_ = value; }
     }
 
     private bool hasWeaponId;
@@ -47,7 +47,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint WeaponId {
       get { return weaponId_; }
-      set { weaponId_ = value; }
+      set { PrepareFieldWrite(); hasWeaponId = true; weaponId_ = value; }
     }
 
     private bool hasWeaponELv;
@@ -59,7 +59,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint WeaponELv {
       get { return weaponELv_; }
-      set { weaponELv_ = value; }
+      set { PrepareFieldWrite(); hasWeaponELv = true; weaponELv_ = value; }
     }
 
     private bool hasArmorId;
@@ -71,7 +71,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ArmorId {
       get { return armorId_; }
-      set { armorId_ = value; }
+      set { PrepareFieldWrite(); hasArmorId = true; armorId_ = value; }
     }
 
     private bool hasArmorELv;
@@ -83,7 +83,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ArmorELv {
       get { return armorELv_; }
-      set { armorELv_ = value; }
+      set { PrepareFieldWrite(); hasArmorELv = true; armorELv_ = value; }
     }
 
     private bool hasAccessoryId;
@@ -95,7 +95,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint AccessoryId {
       get { return accessoryId_; }
-      set { accessoryId_ = value; }
+      set { PrepareFieldWrite(); hasAccessoryId = true; accessoryId_ = value; }
     }
 
     private bool hasAccessoryELv;
@@ -107,7 +107,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint AccessoryELv {
       get { return accessoryELv_; }
-      set { accessoryELv_ = value; }
+      set { PrepareFieldWrite(); hasAccessoryELv = true; accessoryELv_ = value; }
     }
 
     private bool hasSoulStoneId;
@@ -119,7 +119,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint SoulStoneId {
       get { return soulStoneId_; }
-      set { soulStoneId_ = value; }
+      set { PrepareFieldWrite(); hasSoulStoneId = true; soulStoneId_ = value; }
     }
 
     public static P_USER_DETAIL_INVEN_INFO_ACK DefaultInstance {
@@ -179,11 +179,17 @@ namespace AC {
     }
     
     /// <summary>
-    /// -1 marks the size as not yet computed. The memo is never reset, so it is only correct if
-    /// fields do not change after the first size call; the public setters on the message write
-    /// fields without clearing it.
+    /// -1 marks the size as not yet computed. The public setters on the message reset the memo
+    /// before writing a field.
     /// </summary>
     private int memoizedSerializedSize = -1;
+
+    private void PrepareFieldWrite() {
+      if (object.ReferenceEquals(this, defaultInstance)) {
+        throw new global::System.InvalidOperationException("The default instance cannot be modified.");
+      }
+      memoizedSerializedSize = -1;
+    }
     public override int SerializedSize {
       get {
         int size = memoizedSerializedSize;
