@@ -145,7 +145,7 @@ namespace AC {
     
     /// <summary>
     /// The value -1 means the size has not been computed yet. A real size is never negative, so it
-    /// cannot be mistaken for a cached result. The cache is never reset once filled.
+    /// cannot be mistaken for a cached result. The cache is reset when a field is set on the message.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {
@@ -361,6 +361,11 @@ namespace AC {
       return this;
     }
     
+    private void BeforeFieldSet() {
+      if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance cannot be changed.");
+      memoizedSerializedSize = -1;
+    }
+    
     /// <summary>
     /// A new builder starts from DefaultInstance and copies nothing until it is first changed.
     /// </summary>
@@ -384,7 +389,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value;}
+      set { BeforeFieldSet(); guid_ = value; hasGuid = true; }
     }
     
     public const int DamageFieldNumber = 2;
@@ -396,7 +401,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Damage {
       get { return damage_; }
-      set { damage_ = value;}
+      set { BeforeFieldSet(); damage_ = value; hasDamage = true; }
     }
     
     public const int ClearTimeFieldNumber = 3;
@@ -408,7 +413,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ClearTime {
       get { return clearTime_; }
-      set { clearTime_ = value;}
+      set { BeforeFieldSet(); clearTime_ = value; hasClearTime = true; }
     }
     
     public const int LeaderIdFieldNumber = 4;
@@ -420,7 +425,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderId {
       get { return leaderId_; }
-      set { leaderId_ = value;}
+      set { BeforeFieldSet(); leaderId_ = value; hasLeaderId = true; }
     }
     
     public const int LeaderLvFieldNumber = 5;
@@ -432,7 +437,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderLv {
       get { return leaderLv_; }
-      set { leaderLv_ = value;}
+      set { BeforeFieldSet(); leaderLv_ = value; hasLeaderLv = true; }
     }
     
     public const int LeaderELvFieldNumber = 6;
@@ -444,7 +449,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderELv {
       get { return leaderELv_; }
-      set { leaderELv_ = value;}
+      set { BeforeFieldSet(); leaderELv_ = value; hasLeaderELv = true; }
     }
     
     public const int ChampIdFieldNumber = 7;
@@ -456,7 +461,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ChampId {
       get { return champId_; }
-      set { champId_ = value;}
+      set { BeforeFieldSet(); champId_ = value; hasChampId = true; }
     }
     
     public const int ChampLvFieldNumber = 8;
@@ -468,7 +473,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ChampLv {
       get { return champLv_; }
-      set { champLv_ = value;}
+      set { BeforeFieldSet(); champLv_ = value; hasChampLv = true; }
     }
     
     public const int ChampELvFieldNumber = 9;
@@ -480,7 +485,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ChampELv {
       get { return champELv_; }
-      set { champELv_ = value;}
+      set { BeforeFieldSet(); champELv_ = value; hasChampELv = true; }
     }
     
     public const int Minimon1IdFieldNumber = 10;
@@ -492,7 +497,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon1Id {
       get { return minimon1Id_; }
-      set { minimon1Id_ = value;}
+      set { BeforeFieldSet(); minimon1Id_ = value; hasMinimon1Id = true; }
     }
     
     public const int Minimon1LvFieldNumber = 11;
@@ -504,7 +509,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon1Lv {
       get { return minimon1Lv_; }
-      set { minimon1Lv_ = value;}
+      set { BeforeFieldSet(); minimon1Lv_ = value; hasMinimon1Lv = true; }
     }
     
     public const int Minimon1ELvFieldNumber = 12;
@@ -516,7 +521,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon1ELv {
       get { return minimon1ELv_; }
-      set { minimon1ELv_ = value;}
+      set { BeforeFieldSet(); minimon1ELv_ = value; hasMinimon1ELv = true; }
     }
     
     public const int Minimon2IdFieldNumber = 13;
@@ -528,7 +533,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon2Id {
       get { return minimon2Id_; }
-      set { minimon2Id_ = value;}
+      set { BeforeFieldSet(); minimon2Id_ = value; hasMinimon2Id = true; }
     }
     
     public const int Minimon2LvFieldNumber = 14;
@@ -540,7 +545,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon2Lv {
       get { return minimon2Lv_; }
-      set { minimon2Lv_ = value;}
+      set { BeforeFieldSet(); minimon2Lv_ = value; hasMinimon2Lv = true; }
     }
     
     public const int Minimon2ELvFieldNumber = 15;
@@ -552,7 +557,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon2ELv {
       get { return minimon2ELv_; }
-      set { minimon2ELv_ = value;}
+      set { BeforeFieldSet(); minimon2ELv_ = value; hasMinimon2ELv = true; }
     }
     
     public const int Minimon3IdFieldNumber = 16;
@@ -564,7 +569,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon3Id {
       get { return minimon3Id_; }
-      set { minimon3Id_ = value;}
+      set { BeforeFieldSet(); minimon3Id_ = value; hasMinimon3Id = true; }
     }
     
     public const int Minimon3LvFieldNumber = 17;
@@ -576,7 +581,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon3Lv {
       get { return minimon3Lv_; }
-      set { minimon3Lv_ = value;}
+      set { BeforeFieldSet(); minimon3Lv_ = value; hasMinimon3Lv = true; }
     }
     
     public const int Minimon3ELvFieldNumber = 18;
@@ -588,7 +593,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon3ELv {
       get { return minimon3ELv_; }
-      set { minimon3ELv_ = value;}
+      set { BeforeFieldSet(); minimon3ELv_ = value; hasMinimon3ELv = true; }
     }
     
     public const int TeamNoFieldNumber = 20;
@@ -600,7 +605,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint TeamNo {
       get { return teamNo_; }
-      set { teamNo_ = value;}
+      set { BeforeFieldSet(); teamNo_ = value; hasTeamNo = true; }
     }
     
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
