@@ -39,7 +39,7 @@ namespace AC {
     }
     public global::AC.P_WBOSS_START_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set { PrepareSet(); result_ = value; hasResult = true; }
     }
     
     /// <summary>
@@ -55,7 +55,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Ticket {
       get { return ticket_; }
-      set { ticket_ = value; }
+      set { PrepareSet(); ticket_ = value; hasTicket = true; }
     }
     
     /// <summary>
@@ -71,7 +71,14 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint TicketLastGenTime {
       get { return ticketLastGenTime_; }
-      set { ticketLastGenTime_ = value; }
+      set { PrepareSet(); ticketLastGenTime_ = value; hasTicketLastGenTime = true; }
+    }
+    
+    private void PrepareSet() {
+      if (object.ReferenceEquals(this, defaultInstance)) {
+        throw new InvalidOperationException("The default instance cannot be changed.");
+      }
+      memoizedSerializedSize = -1;
     }
     
     /// <summary>
@@ -101,8 +108,8 @@ namespace AC {
     }
     
     /// <summary>
-    /// -1 marks the size as not yet computed. The cache is never reset, which holds only while a
-    /// built message is not changed through the public setters.
+    /// -1 marks the size as not yet computed. The public setters reset the cache to -1 so the
+    /// size is computed again after a change.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {
