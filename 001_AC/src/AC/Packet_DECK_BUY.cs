@@ -51,7 +51,12 @@ namespace AC
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new InvalidOperationException("The shared default instance is read-only.");
+        hasGuid = true;
+        guid_ = value;
+        memoizedSerializedSize = -1;
+      }
     }
     #endregion
     
@@ -401,7 +406,7 @@ namespace AC
     }
     public global::AC.P_DECK_BUY_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set { hasResult = true; result_ = value; memoizedSerializedSize = -1; }
     }
     #endregion
     
@@ -428,7 +433,7 @@ namespace AC
     [global::System.CLSCompliant(false)]
     public uint Price {
       get { return price_; }
-      set { price_ = value; }
+      set { hasPrice = true; price_ = value; memoizedSerializedSize = -1; }
     }
     #endregion
     
