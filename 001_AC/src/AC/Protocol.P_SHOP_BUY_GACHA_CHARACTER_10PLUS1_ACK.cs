@@ -66,7 +66,7 @@ namespace AC {
     }
     public global::AC.P_SHOP_BUY_GACHA_CHARACTER_10PLUS1_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set { hasResult = true; result_ = value; memoizedSerializedSize = -1; }
     }
     
     public const int CharacterSerialListFieldNumber = 2;
@@ -109,7 +109,7 @@ namespace AC {
     }
     public global::WelviVik.EPriceType PriceType {
       get { return priceType_; }
-      set { priceType_ = value; }
+      set { priceType_ = value; hasPriceType = true; memoizedSerializedSize = -1; }
     }
     
     public const int PriceFieldNumber = 5;
@@ -121,7 +121,10 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Price {
       get { return price_; }
-      set { price_ = value; }
+      set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance is read-only.");
+        hasPrice = true; price_ = value; memoizedSerializedSize = -1;
+      }
     }
     
     /// <summary>
@@ -159,8 +162,7 @@ namespace AC {
     }
     
     /// <summary>
-    /// -1 means not yet computed. The cache is never reset, which holds only because a message is
-    /// read-only once built.
+    /// -1 means not yet computed. The Result and Price setters reset the cache.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {
