@@ -31,6 +31,11 @@ namespace AC {
       get { return this; }
     }
     
+    private void PrepareSet() {
+      if (ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance cannot be changed.");
+      memoizedSerializedSize = -1;
+    }
+    
     public const int GuidFieldNumber = 1;
     private bool hasGuid;
     private uint guid_;
@@ -40,7 +45,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; }
+      set { PrepareSet(); guid_ = value; hasGuid = true; }
     }
     
     public const int NickFieldNumber = 2;
@@ -51,7 +56,7 @@ namespace AC {
     }
     public string Nick {
       get { return nick_; }
-      set { nick_ = value; }
+      set { PrepareSet(); nick_ = value; hasNick = true; }
     }
     
     public const int LastLoginTimeFieldNumber = 3;
@@ -63,7 +68,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LastLoginTime {
       get { return lastLoginTime_; }
-      set { lastLoginTime_ = value; }
+      set { PrepareSet(); lastLoginTime_ = value; hasLastLoginTime = true; }
     }
     
     public const int LeaderIDFieldNumber = 4;
@@ -75,7 +80,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderID {
       get { return leaderID_; }
-      set { leaderID_ = value; }
+      set { PrepareSet(); leaderID_ = value; hasLeaderID = true; }
     }
     
     public const int CountryCodeFieldNumber = 5;
@@ -86,7 +91,7 @@ namespace AC {
     }
     public WelviVik.ECountryCode CountryCode {
       get { return countryCode_; }
-      set { countryCode_ = value; }
+      set { PrepareSet(); countryCode_ = value; hasCountryCode = true; }
     }
     
     /// <summary>
@@ -161,8 +166,7 @@ namespace AC {
       if (hasCountryCode) {
         size += pb::CodedOutputStream.ComputeEnumSize(5, (int) CountryCode);
       }
-      // The size is cached once and never reset, so it stays right only while the message is not
-      // changed after the first size request.
+      // The size is cached; the message's own property setters reset it when a field changes.
       memoizedSerializedSize = size;
       return size;
     }
