@@ -91,9 +91,9 @@ public class AbyssMissionSelectWindow : BaseWindow
 		m_scvAbyssMission.gameObject.SetActive(true);
 		m_goVIPComment.SetActive(m_IsNeedGem);
 
-		int missionGridCount = m_listMissionGrid.Count;
-		// Indexes infoList by grid position, so this assumes the list holds at least as many
-		// entries as there are grids.
+		int missionGridCount = UnityEngine.Mathf.Min(m_listMissionGrid.Count, infoList.Count);
+		// Indexes infoList by grid position, filling only as many grids as the list has
+		// entries.
 		for (int i = 0; i < missionGridCount; i++)
 		{
 			// Passes the running mission with the same id, or null when none is in progress.
