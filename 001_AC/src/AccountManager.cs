@@ -328,7 +328,7 @@ public class AccountManager : MonoSingleton<AccountManager>
 		}
 
 		// account level up 관련.
-		if (MonoSingleton<StatManager>.Instance.IsLevelUp((uint)AccountExp, value, Constants.ExpType.Account))
+		if (increase && MonoSingleton<StatManager>.Instance.IsLevelUp((uint)AccountExp, value, Constants.ExpType.Account))
 		{
 			SetMaxStaminaTicket();
 			AccountLevel = (AvoEx.EncryptType.EncUInt)((uint)AccountLevel + 1);
