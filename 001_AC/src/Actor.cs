@@ -887,10 +887,9 @@ public class Actor : MonoBehaviour
 			UpdateBattleInfoPassive();
 			
 			m_fAIUpdateCooltime -= MonoSingleton<TimeManager>.Instance.GetGameDeltaTime();
-			// The cooldown is reset every frame this branch runs, so UpdateAI is called every
-			// frame while the agent is enabled and the actor alive; the countdown on the previous
-			// line has no effect on that.
-			if (m_NavMeshAgent.enabled && !m_bDead)
+			// Once the cooldown has counted down, it is reset and UpdateAI runs while the agent
+			// is enabled and the actor alive.
+			if (m_fAIUpdateCooltime <= 0.0f && m_NavMeshAgent.enabled && !m_bDead)
 			{
 				m_fAIUpdateCooltime = m_fAIUpdateCycle;
 				UpdateAI();
