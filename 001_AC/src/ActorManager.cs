@@ -1254,7 +1254,7 @@ public class ActorManager : MonoSingleton<ActorManager>
 
 		for (int i = 0; i < m_listEnemyChamp.Count; i++)
 		{
-			UnityEngine.Object.Destroy(m_listEnemyChamp[i]);
+			UnityEngine.Object.Destroy(m_listEnemyChamp[i].gameObject);
 		}
 		m_listEnemyChamp.Clear();
 
@@ -2197,8 +2197,12 @@ public class ActorManager : MonoSingleton<ActorManager>
 	public Actor Summon(ActorInfo actorInfo, Vector3 pos, Quaternion rot, int duration, Vector3 destination, MonsterGroup monsterGroup, bool delayShow = true, string summonEffectPath = "Effect/Common/Fx_Mon_Recall_2")
 	{
 		// The effect call reads target.BattleInfo, so a null target returned by
-		// CreateSummonedActor reaches this line without a check.
+		// CreateSummonedActor ends the summon here.
 		Actor target = CreateSummonedActor(pos, rot, duration, actorInfo, destination, monsterGroup);
+		if (target == null)
+		{
+			return null;
+		}
 
 		// 소환 이펙트
 		MonoSingleton<EffectManager>.Instance.ShowEffect(summonEffectPath, pos, target.BattleInfo.Scale);
