@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 /// <summary>
 /// Arena stage row: scene, stamina cost and the timing of the damage increase.
@@ -32,10 +33,10 @@ public class ArenaStageInfo : BaseStageInfo
         ID = Convert.ToInt32(arrInfo[(int)Column.ID]);
         SceneName = arrInfo[(int)Column.SceneName];
         Stamina = Convert.ToInt32(arrInfo[(int)Column.Stamina]);
-        DamageIncreaseStartTime = Convert.ToSingle(arrInfo[(int)Column.DamageIncreaseStartTime]);
-        DamageIncreaseInterval = Convert.ToSingle(arrInfo[(int)Column.DamageIncreaseInterval]);
-        DamageIncreaseValue = Convert.ToSingle(arrInfo[(int)Column.DamageIncreaseValue]);
-        DamageIncreaseMax = Convert.ToSingle(arrInfo[(int)Column.DamageIncreaseMax]);
+        DamageIncreaseStartTime = Convert.ToSingle(arrInfo[(int)Column.DamageIncreaseStartTime], CultureInfo.InvariantCulture);
+        DamageIncreaseInterval = Convert.ToSingle(arrInfo[(int)Column.DamageIncreaseInterval], CultureInfo.InvariantCulture);
+        DamageIncreaseValue = Convert.ToSingle(arrInfo[(int)Column.DamageIncreaseValue], CultureInfo.InvariantCulture);
+        DamageIncreaseMax = Convert.ToSingle(arrInfo[(int)Column.DamageIncreaseMax], CultureInfo.InvariantCulture);
 
         StageType = Constants.StageType.Arena;
     }
