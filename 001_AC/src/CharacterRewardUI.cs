@@ -55,7 +55,7 @@ public class CharacterRewardUI : BaseWindow
 		
 		m_sprAddedExp.fillAmount = (float)currentExp / (float)maxExp;
 		
-		m_lblExpRatio.text = addedExp.ToString();
+		m_lblAddedExp.text = addedExp.ToString();
 		
 		m_CharacterUI.SetCharacterInfo(characterObject, 0);
 	}
