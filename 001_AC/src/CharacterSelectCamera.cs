@@ -33,8 +33,8 @@ public class CharacterSelectCamera : MonoBehaviour
     public AudioListener Listener;
     public AudioPlayer AudioPlayer;
 
-    private bool m_bTweenMoveFinish = true;
-    private bool m_bTweenRotateFinish = true;
+    private bool m_bTweenMoveFinish = false;
+    private bool m_bTweenRotateFinish = false;
 
     public static CharacterSelectCamera instance = null;
 
@@ -102,6 +102,15 @@ public class CharacterSelectCamera : MonoBehaviour
         m_OnTweenFinish = onTweenFinish;
         
         Transform target = GetTargetNode(targetChampID);
+
+        if (target == null)
+        {
+            if (m_OnTweenFinish != null)
+            {
+                m_OnTweenFinish();
+            }
+            return;
+        }
 
         if (TweenMove != null)
         {
