@@ -344,14 +344,13 @@ public class CollectionManager : MonoSingleton<CollectionManager>
 
         CollectionInfo ci = GetCollectionInfo(category, nPage);
 
-        // A missing page is never all-mastered. Unlike GetMasterCount, a zero slot on the page
-        // makes this false, because IsMaster(0) is false.
+        // A missing page is never all-mastered. Zero slots are empty and are skipped.
         if (ci == null || ci.SortedIdList == null)
             return false;
 
         for (int i = 0; i < ci.SortedIdList.Count; ++i )
         {
-            if (!IsMaster((uint)ci.SortedIdList[i]))
+            if (ci.SortedIdList[i] != 0 && !IsMaster((uint)ci.SortedIdList[i]))
                 return isAllMaster = false;
         }
 
@@ -412,10 +411,9 @@ public class CollectionManager : MonoSingleton<CollectionManager>
             {
                 if (lstContinetCollect[i].Id == CGO.Id)
                 {
-                    // The incoming book entry takes on the stored MaxLv before the old one is
-                    // dropped. Note that this overwrites CGO.MaxLv even when the stored value is
-                    // false, so a true on the incoming entry is lost here.
-                    CGO.MaxLv = ((lstContinetCollect[i].MaxLv) ? true : false);
+                    // The incoming book entry keeps mastery if either it or the stored entry
+                    // is mastered, before the old one is dropped.
+                    CGO.MaxLv = (CGO.MaxLv || lstContinetCollect[i].MaxLv);
                     m_MyCollection[(int)Category.champ].RemoveObject(AI.RankType, lstContinetCollect[i]);
                 }
             }
@@ -444,7 +442,7 @@ public class CollectionManager : MonoSingleton<CollectionManager>
             {
                 if (lstContinetCollect[i].Id == CGO.Id)
                 {
-                    CGO.MaxLv = ((lstContinetCollect[i].MaxLv) ? true : false);
+                    CGO.MaxLv = (CGO.MaxLv || lstContinetCollect[i].MaxLv);
                     m_MyCollection[(int)Category.ermenia].RemoveObject(AI.RankType, lstContinetCollect[i]);
                 }
             }
@@ -473,7 +471,7 @@ public class CollectionManager : MonoSingleton<CollectionManager>
             {
                 if (lstContinetCollect[i].Id == CGO.Id)
                 {
-                    CGO.MaxLv = ((lstContinetCollect[i].MaxLv) ? true : false);
+                    CGO.MaxLv = (CGO.MaxLv || lstContinetCollect[i].MaxLv);
                     m_MyCollection[(int)Category.ignistar].RemoveObject(AI.RankType, lstContinetCollect[i]);
                 }
             }
@@ -501,7 +499,7 @@ public class CollectionManager : MonoSingleton<CollectionManager>
             {
                 if (lstContinetCollect[i].Id == CGO.Id)
                 {
-                    CGO.MaxLv = ((lstContinetCollect[i].MaxLv) ? true : false);
+                    CGO.MaxLv = (CGO.MaxLv || lstContinetCollect[i].MaxLv);
                     m_MyCollection[(int)Category.temis].RemoveObject(AI.RankType, lstContinetCollect[i]);
                 }
             }
@@ -529,7 +527,7 @@ public class CollectionManager : MonoSingleton<CollectionManager>
             {
                 if (lstContinetCollect[i].Id == CGO.Id)
                 {
-                    CGO.MaxLv = ((lstContinetCollect[i].MaxLv) ? true : false);
+                    CGO.MaxLv = (CGO.MaxLv || lstContinetCollect[i].MaxLv);
                     m_MyCollection[(int)Category.talima].RemoveObject(AI.RankType, lstContinetCollect[i]);
                 }
             }
@@ -557,7 +555,7 @@ public class CollectionManager : MonoSingleton<CollectionManager>
             {
                 if (lstContinetCollect[i].Id == CGO.Id)
                 {
-                    CGO.MaxLv = ((lstContinetCollect[i].MaxLv) ? true : false);
+                    CGO.MaxLv = (CGO.MaxLv || lstContinetCollect[i].MaxLv);
                     m_MyCollection[(int)Category.kalston].RemoveObject(AI.RankType, lstContinetCollect[i]);
                 }
             }
