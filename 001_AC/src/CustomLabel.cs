@@ -252,15 +252,16 @@ public class CustomLabel : UILabel
                 if (lineIndicator == 60)
                 {
                     int closeBracket = text.IndexOf("<CHID=", indexer);
+                    uint chrId;
                     // Matches only when "<CHID=" begins exactly at this '<', is followed by
                     // exactly 12 characters, and then a '>'. Otherwise the '<' falls through and
                     // prints as an ordinary symbol or glyph.
-                    if (closeBracket == indexer && closeBracket + "<CHID=".Length + 12 < max && text[closeBracket + "<CHID=".Length + 12] == '>')
+                    if (closeBracket == indexer && closeBracket + "<CHID=".Length + 12 < max && text[closeBracket + "<CHID=".Length + 12] == '>'
+                        && uint.TryParse(text.Substring(closeBracket + "<CHID=".Length, "000000000000".Length), out chrId))
                     {
-                        // The 12 characters go through Convert.ToUInt32, so non-digits throw and a
-                        // value over uint.MaxValue overflows. Example: "001000000042" gives
+                        // The 12 characters must parse as a uint; otherwise the '<' prints as
+                        // ordinary text. Example: "001000000042" gives
                         // 1000000042, a character with id 42.
-                        uint chrId = System.Convert.ToUInt32(text.Substring(closeBracket + "<CHID=".Length, "000000000000".Length));
                         AcquireInfo info = new AcquireInfo();
                         // Ids above 1000000000 are characters and carry that offset, which is
                         // stripped here. Ids at or below it, including exactly 1000000000, are
@@ -597,9 +598,9 @@ public class CustomLabel : UILabel
                             if (NGUIText.bitmapFont != null)
                             {
                                 ul.u0.x = uvRect.xMin + mU * ul.u0.x;
-                                ul.u1.x = uvRect.xMin + mU * ul.u1.x;
+                                ul.u2.x = uvRect.xMin + mU * ul.u2.x;
                                 ul.u0.y = uvRect.yMax - mV * ul.u0.y;
-                                ul.u1.y = uvRect.yMax - mV * ul.u1.y;
+                                ul.u2.y = uvRect.yMax - mV * ul.u2.y;
                             }
                             // Samples the horizontal centre of the line glyph so it stretches from
                             // prev to x without showing the glyph's ends.
