@@ -50,7 +50,7 @@ public class CutSceneActor : MonoBehaviour
 	public void AnimationPlay(string animName, bool crossFade, string defaultAnimName = null) 
 	{
 		// OnAnimationEnd()를 invoke하고 있는 상태일 경우, 함수호출을 취소
-		if(IsInvoking("OnAnimationEnd")) CancelInvoke("OnAnimationEnd");
+		if(m_CurrentAnimationName != animName && IsInvoking("OnAnimationEnd")) CancelInvoke("OnAnimationEnd");
 		
 		// 디폴트 애니메이션 이름이 notNUll인 경우, 변수를 바꿔줌
 		if(!string.IsNullOrEmpty(defaultAnimName))
