@@ -152,7 +152,8 @@ public class CutSceneManager : MonoBehaviour
 	{
 		OnCutSceneComplete = null;
 
-		instance = null;
+		if(instance == this)
+			instance = null;
 	}
 	#endregion
 
@@ -748,13 +749,14 @@ public class CutSceneManager : MonoBehaviour
 				
 				float waitTime = System.Convert.ToSingle(value[0]);
 				
-				// A wait time of zero or less leaves isComplete false with nothing scheduled, so
-				// the cutscene stalls on that step.
+				// A wait time of zero or less completes the step at once.
 				if(waitTime > 0)
 				{
 					Invoke("OnWaitTimeEnd", waitTime);
 					isComplete = false;
 				}
+				else
+					isComplete = true;
 			}
 				break;
 
@@ -945,12 +947,12 @@ public class CutSceneManager : MonoBehaviour
 			return;
 		}
 		
-		// Clears the animator after advancing, so that a camera path started by the next steps may
-		// be the one cleared.
+		// Clears the animator before advancing, so that a camera path started by the next steps is
+		// kept.
+		ClearCameraPathAnimator();
+		
 		if(Actions[m_CurrentIndex].CompleteCondition == CutSceneAction_CompleteCondition.Condition_CameraPathFinish)
 			NextExecution();
-		
-		ClearCameraPathAnimator();
 	}
 	//------------------------------------
 	private void ClearCameraPathAnimator()
