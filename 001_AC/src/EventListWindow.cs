@@ -144,7 +144,7 @@ public class EventListWindow : BaseWindow
 		{
 			MonoSingleton<UIManager>.Instance.GameEventPopupWindow.Close();
 		}
-		else
+		else if (MonoSingleton<UIManager>.Instance.GameEventPopupWindow != null)
 		{
 			MonoSingleton<UIManager>.Instance.GameEventPopupWindow.Open();
 			SetNewEvent(active: false);
