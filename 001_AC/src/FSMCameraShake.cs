@@ -25,9 +25,9 @@ public class FSMCameraShake
 	{
 		m_bShaked = false;
 		
-		// Only the first CameraShake component is used; an empty array would throw here rather
-		// than leave the field null.
-		m_CameraShake = Thinksquirrel.Utilities.CameraShake.GetComponents()[0];
+		// Only the first CameraShake component is used; an empty array leaves the field null.
+		var cameraShakes = Thinksquirrel.Utilities.CameraShake.GetComponents();
+		m_CameraShake = cameraShakes.Length > 0 ? cameraShakes[0] : null;
         if(m_CameraShake != null)
         {
             m_CameraAnim = m_CameraShake.camera.animation;
