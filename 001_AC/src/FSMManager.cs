@@ -173,6 +173,7 @@ public class FSMManager : MonoBehaviour
 		}
 		m_CurrentState = null;
 		m_ReservedState = null;
+		m_AttackStateCount = 0;
 		
 		int count = m_FSMStateLoadingInfos.GetLength(0);
 		for(int i = 0 ; i < count ; i++)
@@ -242,7 +243,7 @@ public class FSMManager : MonoBehaviour
             state.Init(m_Owner);
            	AddState(state);
 			
-			// m_AttackStateCount is never reset here, so each reload adds to the previous count.
+			// m_AttackStateCount is reset above, so each reload counts only the states it loads.
 			if(state.StateID == FSMStateID.STATE_ATTACK1 || state.StateID == FSMStateID.STATE_ATTACK2 ||
 				state.StateID == FSMStateID.STATE_ATTACK3 || state.StateID == FSMStateID.STATE_ATTACK4)
 			    m_AttackStateCount ++;
