@@ -53,6 +53,8 @@ public class FocusCamera : MonoBehaviour {
 	/// </summary>
 	private int					m_TargetOriLayer= int.MaxValue;
 	private Actor				m_Target = null;
+	private	float				m_CameraMoveSpeedBeforeReturn = 0.0f;
+	private	bool				m_IsCameraMoveSpeedBoosted = false;
 	private	bool				m_IsCanNotCancel = false;
 	private	bool				m_IsFlash = false;
 
@@ -97,6 +99,9 @@ public class FocusCamera : MonoBehaviour {
 	public void StopAllProcess(bool restoration = true)
 	{
 		StopAllCoroutines();
+		if(m_IsCameraMoveSpeedBoosted && m_scInGameCamera != null)
+			m_scInGameCamera.CameraMoveSpeed = m_CameraMoveSpeedBeforeReturn;
+		m_IsCameraMoveSpeedBoosted = false;
 		if(m_Kind != FocusKind.None)
 		{
 			m_Kind = FocusKind.None;
@@ -353,7 +358,9 @@ public class FocusCamera : MonoBehaviour {
 		m_bTweenFinish = false;
 		m_scInGameCamera.ReturnToOriPos(RealTime, length, OnTweenFinish);
 
-		float CameraParentMoveSpeed = m_scInGameCamera.CameraMoveSpeed;
+		float CameraParentMoveSpeed = m_IsCameraMoveSpeedBoosted ? m_CameraMoveSpeedBeforeReturn : m_scInGameCamera.CameraMoveSpeed;
+		m_CameraMoveSpeedBeforeReturn = CameraParentMoveSpeed;
+		m_IsCameraMoveSpeedBoosted = true;
 		// Doubles the follow speed during the return and restores it once the tween reports
 		// finished.
 		m_scInGameCamera.CameraMoveSpeed = CameraParentMoveSpeed * 2.0f;
@@ -368,6 +375,7 @@ public class FocusCamera : MonoBehaviour {
 		
 		m_scInGameCamera.FadeInOutObject.SetActive(false);
 		m_scInGameCamera.CameraMoveSpeed = CameraParentMoveSpeed;
+		m_IsCameraMoveSpeedBoosted = false;
 	}
 
 	IEnumerator CameraApproachProcess(Vector3 from, Transform targetTransform, Vector3 toOffset, float length)
