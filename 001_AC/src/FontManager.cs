@@ -92,7 +92,7 @@ public class FontManager : MonoSingleton<FontManager>
 
 		for( int i = 0; i < ulabels.Length; ++i )
 		{
-			if( ulabels[i].bitmapFont.dynamicFont != null )
+			if( ulabels[i].bitmapFont != null && ulabels[i].bitmapFont.dynamicFont != null )
 			{
 				m_UIFont = ulabels[i].bitmapFont;
 				break;
