@@ -92,11 +92,11 @@ public class FriendsWindow : BaseWindow
     public override void Open()
     {
         // GetComponent returns null when the current scene has no LobbySceneManager. In that case
-        // the IsVisit check below is reached before the null test.
+        // the IsVisit check below is skipped.
         LobbySceneManager lobbyScene = MonoSingleton<GameManager>.Instance.CurrentScene.GetComponent<LobbySceneManager>();
         // While visiting another player's lobby, the window does not open at all, and the lobby is
         // left as it is.
-        if (lobbyScene.IsVisit)
+        if (lobbyScene && lobbyScene.IsVisit)
         {
             return;
         }
@@ -528,9 +528,9 @@ public class FriendsWindow : BaseWindow
             return;
 
         // GetRecommendAchievement can return null in RefreshRecommendValue. Here its Id is read
-        // without a check.
+        // only when it is not null.
         P_ACCOUNT_LOGIN_ACK.Types.S_ACHIEVEMENT recommendAchievement = MonoSingleton<AchievementManager>.Instance.GetRecommendAchievement();
-        AchievementInfo recommendAchievementInfo = MonoSingleton<AchievementManager>.Instance.GetAchievementInfo(recommendAchievement.Id);
+        AchievementInfo recommendAchievementInfo = recommendAchievement != null ? MonoSingleton<AchievementManager>.Instance.GetAchievementInfo(recommendAchievement.Id) : null;
         AchievementInfo infoShow = MonoSingleton<FriendManager>.Instance.RecommendReward[index];
 
         // Skips the row only when both lookups are null.
@@ -542,7 +542,7 @@ public class FriendsWindow : BaseWindow
         // Only the tier matching the player's current recommend achievement can be InProgress or
         // CanComplete. Earlier tiers, which have a lower SequenceIndex, show Completed, and later
         // tiers stay OutProgress.
-        if( recommendAchievement.Id == infoShow.ID)
+        if( recommendAchievement != null && recommendAchievement.Id == infoShow.ID)
         {
             if (recommendAchievement.Count >= infoShow.CompleteValue)
             {
@@ -563,7 +563,7 @@ public class FriendsWindow : BaseWindow
                 status = RecommendRewardUI.Status.Status_InProgress;
             }
         }
-        else if(recommendAchievementInfo.SequenceIndex > infoShow.SequenceIndex)
+        else if(recommendAchievementInfo != null && recommendAchievementInfo.SequenceIndex > infoShow.SequenceIndex)
         {
             status = RecommendRewardUI.Status.Status_Completed;
         }
