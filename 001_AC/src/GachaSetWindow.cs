@@ -125,8 +125,8 @@ public class GachaSetWindow : BaseWindow {
 		{
 			goEggs = GachaPoint[i].GetComponentInChildren<GachaEggs>();
 
-			// Assumes every slot holds an egg; an empty slot gives a null here.
-			if( goEggs.IsOpen == true )
+			// An empty slot holds no egg and counts as opened.
+			if( null == goEggs || goEggs.IsOpen == true )
 			{
 				nCount++;
 			}
@@ -145,7 +145,7 @@ public class GachaSetWindow : BaseWindow {
 		{
 			goEggs = GachaPoint[i].GetComponentInChildren<GachaEggs>();
 			
-			if( goEggs.IsOpen == true )
+			if( null != goEggs && goEggs.IsOpen == true )
 			{
 				nCount++;
 			}
