@@ -44,8 +44,11 @@ public class GoblinFeverWindow : BaseWindow
             GameManager.Instance.InGameSceneManager();
         if (inGameSceneManager != null)
         {
-            // Handlers are added on every Open and are never removed here, so opening again adds a
-            // second subscription of each.
+            // Handlers are removed before being added, so opening again keeps a single
+            // subscription of each.
+            inGameSceneManager.OnChangeFeverGold -= OnChangeFeverGold;
+			inGameSceneManager.OnChangeFeverCube -= OnChangeFeverCube;
+			inGameSceneManager.OnChangeFeverPCube -= OnChangeFeverPCube;
             inGameSceneManager.OnChangeFeverGold += OnChangeFeverGold;
 			inGameSceneManager.OnChangeFeverCube += OnChangeFeverCube;
 			inGameSceneManager.OnChangeFeverPCube += OnChangeFeverPCube;
@@ -92,6 +95,14 @@ public class GoblinFeverWindow : BaseWindow
     /////////////////////////////////////////////////////////////////////////////////////////////////
 	private void OnDestroy()
 	{
+		InGameSceneManager inGameSceneManager = 
+            GameManager.Instance.InGameSceneManager();
+        if (inGameSceneManager != null)
+        {
+            inGameSceneManager.OnChangeFeverGold -= OnChangeFeverGold;
+			inGameSceneManager.OnChangeFeverCube -= OnChangeFeverCube;
+			inGameSceneManager.OnChangeFeverPCube -= OnChangeFeverPCube;
+        }
 		this.Clear();
 	}	
 	#endregion
