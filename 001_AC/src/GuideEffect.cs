@@ -116,13 +116,14 @@ public class GuideEffect : MonoBehaviour
 
         if (m_TargetObj == null)
         {
-            StartCoroutine(RepeatTargetFind());
+            StopCoroutine("RepeatTargetFind");
+            StartCoroutine("RepeatTargetFind");
             return;
         }
 
-        // StopCoroutine with a fresh enumerator does not match the one StartCoroutine ran, so an
-        // earlier retry loop can keep going and later call SetTargetObject again.
-        StopCoroutine(RepeatTargetFind());
+        // Stopping by name ends the earlier retry loop, so it cannot later call SetTargetObject
+        // again.
+        StopCoroutine("RepeatTargetFind");
 
         // GUI-layer targets already live in UI space, so their x and y are copied and the offsets
         // are not applied.
@@ -173,7 +174,7 @@ public class GuideEffect : MonoBehaviour
         // The reveal runs once: after it, the time is set to float.MinValue so this check stays
         // false until SetInfo or Clear sets a new time, and float.MaxValue means no reveal is
         // pending.
-        if (m_EffectShowTime < MonoSingleton<TimeManager>.Instance.GetRealTime())
+        if (m_EffectShowTime != float.MinValue && m_EffectShowTime < MonoSingleton<TimeManager>.Instance.GetRealTime())
         {
             SetActiveEffect();
             m_EffectShowTime = float.MinValue;
