@@ -33,9 +33,9 @@ public class GuildEmblemWindow : BaseWindow  {
 		GuildEmblemGrid gridEmblem = item.Target.GetComponent<GuildEmblemGrid>();
 		gridEmblem.SetInfo( MonoSingleton<GuildManager>.Instance.GuildEmblems[index], this);
 
-		// The first emblem starts selected whenever its row is filled. This happens again each
-		// time the view refills row 0.
-		if( index == 0 )
+		// The first emblem starts selected when its row is filled and nothing is selected yet.
+		// Later refills of row 0 keep the current selection.
+		if( index == 0 && m_SelectedEmblemGrid == null )
 		{
 			m_SelectedEmblemGrid = gridEmblem;
 			m_SelectedEmblemGrid.SetSelect(true);
