@@ -44,7 +44,7 @@ public class GuildWindow : BaseWindow
     public override void Open()
     {
         var lobby = GameManager.Instance.CurrentScene.GetComponent<LobbySceneManager>();
-        if (lobby.IsVisit) return;
+        if (lobby && lobby.IsVisit) return;
 
         // The lobby is hidden while this window is up, and Close shows it again.
         if ( lobby ) lobby.Hide();
