@@ -194,7 +194,7 @@ public class HelperGrid : GridBase
                 StageManager.Instance.SelectedFriendID = m_FriendObject.Guid;
             }
 
-			Select( !m_bSelect );
+			Select( StageManager.Instance.SelectedFriendID == m_FriendObject.Guid );
 
             UIManager.Instance.StageWindow.StageInfoWindow.UpdateFriendInfo();
         }
