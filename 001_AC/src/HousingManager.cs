@@ -616,12 +616,16 @@ public class HousingManager : MonoSingleton< HousingManager >
 	}
 
 	/// <summary>
-	/// The cast throws if the current scene is not a LobbySceneManager. Only ChangeLobbySkin checks
-	/// the scene type.
+	/// Does nothing if the current scene is not the lobby, as in ChangeLobbySkin.
 	/// </summary>
 	private void ChangeLobbyItem( AC.P_ACCOUNT_LOGIN_ACK.Types.S_HOUSING_ITEM item )
 	{
 		if( null == item )
+		{
+			return;
+		}
+
+		if( MonoSingleton<GameManager>.Instance.CurrentScene.sceneType != BaseSceneManager.SceneType.LOBBY)
 		{
 			return;
 		}
