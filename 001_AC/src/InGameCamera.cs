@@ -745,8 +745,8 @@ public class InGameCamera : MonoBehaviour
 
                         if (materialInfo.IsEmpty() == false)
                         {
-                            gameObject2.renderer.material.color = materialInfo.m_OrgColor;
-                            gameObject2.renderer.material.shader = materialInfo.m_OrgShader;
+                            materialInfo.m_OrgMaterial.color = materialInfo.m_OrgColor;
+                            materialInfo.m_OrgMaterial.shader = materialInfo.m_OrgShader;
                         }
                     }
 
