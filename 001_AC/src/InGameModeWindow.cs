@@ -13,8 +13,10 @@ public class InGameModeWindow : BaseWindow
 	{
 		base.Init();
 
-		m_ModeInfoWindow = transform.FindChild( "ModeInfoWindow" ).GetComponent<ModeInfoWindow>();
-		m_RoundInfoWindow = transform.FindChild( "RoundInfoWindow" ).GetComponent<RoundInfoWindow>();
+		Transform modeInfo = transform.FindChild( "ModeInfoWindow" );
+		m_ModeInfoWindow = modeInfo != null ? modeInfo.GetComponent<ModeInfoWindow>() : null;
+		Transform roundInfo = transform.FindChild( "RoundInfoWindow" );
+		m_RoundInfoWindow = roundInfo != null ? roundInfo.GetComponent<RoundInfoWindow>() : null;
 	}
 
 
