@@ -84,9 +84,9 @@ public class InfinityWarRoundInfo {
         // that take it.
         this.MonsterLevels[0] = System.Convert.ToUInt32(arrInfo[(int)Column.MonsterLevel1]);
         this.MonsterCounts[0] = System.Convert.ToInt32(arrInfo[(int)Column.MonsterCount1]);
-        // ToSingle parses with the current culture, so a decimal such as "1.5" depends on the
-        // device's decimal separator.
-        this.MonsterRegenTimes[0] = System.Convert.ToSingle(arrInfo[(int)Column.MonsterRegenTime1]);
+        // ToSingle parses with the invariant culture, so a decimal such as "1.5" does not depend on
+        // the device's decimal separator.
+        this.MonsterRegenTimes[0] = System.Convert.ToSingle(arrInfo[(int)Column.MonsterRegenTime1], System.Globalization.CultureInfo.InvariantCulture);
         this.MonsterPoints[0] = System.Convert.ToInt32(arrInfo[(int)Column.MonsterPoint1]);
         this.MonsterDropItemCount[0] = System.Convert.ToUInt32(arrInfo[(int)Column.MonsterDropItemCount1]);
 		this.MonsterDropItemAmountMin[0] = System.Convert.ToInt32(arrInfo[(int)Column.MonsterDropItemCountMin1]);
@@ -96,7 +96,7 @@ public class InfinityWarRoundInfo {
 		this.MonsterIDs[1] = System.Convert.ToInt32(arrInfo[(int)Column.MonsterID2]);
 		this.MonsterLevels[1] = System.Convert.ToUInt32(arrInfo[(int)Column.MonsterLevel2]);
 		this.MonsterCounts[1] = System.Convert.ToInt32(arrInfo[(int)Column.MonsterCount2]);
-		this.MonsterRegenTimes[1] = System.Convert.ToSingle(arrInfo[(int)Column.MonsterRegenTime2]);
+		this.MonsterRegenTimes[1] = System.Convert.ToSingle(arrInfo[(int)Column.MonsterRegenTime2], System.Globalization.CultureInfo.InvariantCulture);
 		this.MonsterPoints[1] = System.Convert.ToInt32(arrInfo[(int)Column.MonsterPoint2]);
         this.MonsterDropItemCount[1] = System.Convert.ToUInt32(arrInfo[(int)Column.MonsterDropItemCount2]);
 		this.MonsterDropItemAmountMin[1] = System.Convert.ToInt32(arrInfo[(int)Column.MonsterDropItemCountMin2]);
@@ -106,7 +106,7 @@ public class InfinityWarRoundInfo {
 		this.MonsterIDs[2] = System.Convert.ToInt32(arrInfo[(int)Column.MonsterID3]);
 		this.MonsterLevels[2] = System.Convert.ToUInt32(arrInfo[(int)Column.MonsterLevel3]);
 		this.MonsterCounts[2] = System.Convert.ToInt32(arrInfo[(int)Column.MonsterCount3]);
-		this.MonsterRegenTimes[2] = System.Convert.ToSingle(arrInfo[(int)Column.MonsterRegenTime3]);
+		this.MonsterRegenTimes[2] = System.Convert.ToSingle(arrInfo[(int)Column.MonsterRegenTime3], System.Globalization.CultureInfo.InvariantCulture);
 		this.MonsterPoints[2] = System.Convert.ToInt32(arrInfo[(int)Column.MonsterPoint3]);
         this.MonsterDropItemCount[2] = System.Convert.ToUInt32(arrInfo[(int)Column.MonsterDropItemCount3]);
 		this.MonsterDropItemAmountMin[2] = System.Convert.ToInt32(arrInfo[(int)Column.MonsterDropItemCountMin3]);
