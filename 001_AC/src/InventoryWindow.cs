@@ -256,7 +256,7 @@ public class InventoryWindow : BaseWindow
 				{
 					gridParam.SetSelect();
 				}
-				if (MonoSingleton<SoulStoneManager>.Instance.IsNew(itemGrid.EvoStoneObject.Id))
+				if (MonoSingleton<EvoStoneManager>.Instance.IsNew(itemGrid.EvoStoneObject.Id))
 				{
 					gridParam.SetNew();
 				}
@@ -289,7 +289,7 @@ public class InventoryWindow : BaseWindow
 			{
 				gridParam.SetSelect();
 			}
-			if (MonoSingleton<SoulStoneManager>.Instance.IsNew(gridParam.EvoStone.Id))
+			if (MonoSingleton<EvoStoneManager>.Instance.IsNew(gridParam.EvoStone.Id))
 			{
 				gridParam.SetNew();
 			}
