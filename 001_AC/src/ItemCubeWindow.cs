@@ -226,7 +226,7 @@ public class ItemCubeWindow : BaseWindow
 		m_MainObj = null;
 
 		MonoSingleton<UIManager>.Instance.StatusWindow.InventoryManager.SelectedItemObject = null;
-		SetPlayBlock(false);
+		SetPlayBlock(true);
 
 		// A typed null local picks the S_ITEM overload of CalculateMaterial.
 		P_ACCOUNT_LOGIN_ACK.Types.S_ITEM _obj = null;
