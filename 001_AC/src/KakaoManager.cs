@@ -242,15 +242,15 @@ public class KakaoManager : MonoSingleton<KakaoManager> {
     }
 
     /// <summary>
-    /// True when a matching app friend's TimeLimit is more than 30 days before now. A stamp from 31
+    /// True when a matching non-playing friend's TimeLimit is more than 30 days before now. A stamp from 31
     /// days ago passes; one from exactly 30 days ago does not. Unknown ids return false.
     /// </summary>
     public bool IsAvailableInviteGame(string id) {
-        for (int i = 0; i < lstAppFriends.Count; i++) {
-            if (lstAppFriends[i].id.Equals(id)) {
+        for (int i = 0; i < lstNorFriends.Count; i++) {
+            if (lstNorFriends[i].id.Equals(id)) {
                 DateTime now = DateTime.UtcNow;
 
-                long diff = now.Ticks - lstAppFriends[i].TimeLimit.Ticks;
+                long diff = now.Ticks - lstNorFriends[i].TimeLimit.Ticks;
                 TimeSpan sp = new TimeSpan(diff);
 
                 if (sp.TotalDays > 30)
