@@ -195,9 +195,12 @@ public class LobbyCamera : MonoBehaviour {
         Vector3 position = m_Transform.position;
         position.x -= velocity * MonoSingleton<TimeManager>.Instance.GetDeltaTime() * DragSpeed;
 
-        // A step that would leave MinX..MaxX is dropped whole, not clamped. So a fast drag can
-        // stop short of the limit.
-        if (position.x <= MaxX && position.x >= MinX)
+        // A step that would leave MinX..MaxX is dropped whole, not clamped, unless it moves back
+        // toward that range from outside it. So a fast drag can stop short of the limit.
+        float currentX = m_Transform.position.x;
+        if ((position.x <= MaxX && position.x >= MinX) ||
+            (currentX > MaxX && position.x < currentX) ||
+            (currentX < MinX && position.x > currentX))
         {
             m_Transform.position = position;
         }
@@ -279,7 +282,10 @@ public class LobbyCamera : MonoBehaviour {
 
     void OnMovoToCenterFinished()
     {
-        OnMovoToCenterFinish.Invoke();
+        if (OnMovoToCenterFinish != null)
+        {
+            OnMovoToCenterFinish.Invoke();
+        }
 
         if (MonoSingleton<GameManager>.Instance.TutorialManager == null)
         {
