@@ -429,7 +429,7 @@ public class LobbySceneManager : BaseSceneManager
 			m_Champ.FSMManager.SetLobbyIdleState();
 
 			if(MonoSingleton<UIManager>.Instance.NameTagWindow != null){
-				MonoSingleton<UIManager>.Instance.NameTagWindow.SetNameTag(Constants.CharacterSlotType.Champ, m_Champ.ActorInfo.Shortname, m_Champ.CharacterInfo != null ? (uint)m_Champ.CharacterInfo.Lv : 0, m_Champ.ActorInfo.RankType, m_Champ.ActorInfo.MutationType, (uint)m_Champ.CharacterInfo.ELv, (uint)m_Champ.CharacterInfo.Id);
+				MonoSingleton<UIManager>.Instance.NameTagWindow.SetNameTag(Constants.CharacterSlotType.Champ, m_Champ.ActorInfo.Shortname, m_Champ.CharacterInfo != null ? (uint)m_Champ.CharacterInfo.Lv : 0, m_Champ.ActorInfo.RankType, m_Champ.ActorInfo.MutationType, m_Champ.CharacterInfo != null ? (uint)m_Champ.CharacterInfo.ELv : 0, m_Champ.CharacterInfo != null ? (uint)m_Champ.CharacterInfo.Id : 0);
 			}
 		} else {
 			if(MonoSingleton<UIManager>.Instance.NameTagWindow != null)
@@ -448,7 +448,7 @@ public class LobbySceneManager : BaseSceneManager
 			m_arrMinimon[iSlotIndex].FSMManager.SetLobbyIdleState();
 
 			if(MonoSingleton<UIManager>.Instance.NameTagWindow != null)
-				MonoSingleton<UIManager>.Instance.NameTagWindow.SetNameTag((Constants.CharacterSlotType)(iSlotIndex+1),m_arrMinimon[iSlotIndex].ActorInfo.Shortname, m_arrMinimon[iSlotIndex].CharacterInfo != null ? (uint)m_arrMinimon[iSlotIndex].CharacterInfo.Lv : 0, m_arrMinimon[iSlotIndex].ActorInfo.RankType, m_arrMinimon[iSlotIndex].ActorInfo.MutationType, (uint)m_arrMinimon[iSlotIndex].CharacterInfo.ELv, (uint)m_arrMinimon[iSlotIndex].CharacterInfo.Id);
+				MonoSingleton<UIManager>.Instance.NameTagWindow.SetNameTag((Constants.CharacterSlotType)(iSlotIndex+1),m_arrMinimon[iSlotIndex].ActorInfo.Shortname, m_arrMinimon[iSlotIndex].CharacterInfo != null ? (uint)m_arrMinimon[iSlotIndex].CharacterInfo.Lv : 0, m_arrMinimon[iSlotIndex].ActorInfo.RankType, m_arrMinimon[iSlotIndex].ActorInfo.MutationType, m_arrMinimon[iSlotIndex].CharacterInfo != null ? (uint)m_arrMinimon[iSlotIndex].CharacterInfo.ELv : 0, m_arrMinimon[iSlotIndex].CharacterInfo != null ? (uint)m_arrMinimon[iSlotIndex].CharacterInfo.Id : 0);
 		} else {
 			if(MonoSingleton<UIManager>.Instance.NameTagWindow != null)
 				MonoSingleton<UIManager>.Instance.NameTagWindow.SetActiveNameTag((Constants.CharacterSlotType)(iSlotIndex+1), false);
