@@ -59,7 +59,7 @@ public class PostGrid : GridBase
 		// tag as {0} and TEST MAIL as {1}.
 		if (mailObj.AttachId == 0 || mailObj.BodyCode == 0)
 		{
-			m_lblForm.text = string.Format( KoreanFormatInfo.CurrentInfo, GetStringEachType(mailObj), "[9cdd00]GM[-]", "[e6991a]TEST MAIL[-]");
+			m_lblForm.text = string.Format( KoreanFormatInfo.CurrentInfo, GetStringEachType(mailObj) ?? String.Empty, "[9cdd00]GM[-]", "[e6991a]TEST MAIL[-]");
 		}
 		else
 		{
