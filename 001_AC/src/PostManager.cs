@@ -754,8 +754,8 @@ public class PostManager : MonoSingleton<PostManager>
 
     /// <summary>
     /// Returns 0 when the given tab has at least one mail to claim, and -1 otherwise. For ERT_NONE
-    /// it returns the index of the first gift mail whose AttachId is outside 101..414, or -1 when
-    /// every gift mail falls in that range, so those mails are never claimed in bulk.
+    /// it returns the index of the first gift mail whose AttachId is outside 101..414, 451..455 and
+    /// 491, or -1 when every gift mail falls in those ranges, so those mails are never claimed in bulk.
     /// </summary>
     public int IsPossibleAcceptAllMail(WelviVik.ERewardType receiveType)
     {
@@ -782,7 +782,9 @@ public class PostManager : MonoSingleton<PostManager>
 
                 for( int i = 0 ; i < m_listUserGift.Count ; ++i )
                 {
-                    if ( m_listUserGift[i].AttachId >= 101 && m_listUserGift[i].AttachId <= 414 )
+                    if ( ( m_listUserGift[i].AttachId >= 101 && m_listUserGift[i].AttachId <= 414 ) ||
+                         ( m_listUserGift[i].AttachId >= 451 && m_listUserGift[i].AttachId <= 455 ) ||
+                         m_listUserGift[i].AttachId == 491 )
                         continue;
 
                     giftMailIndex = i;

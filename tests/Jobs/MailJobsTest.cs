@@ -64,6 +64,23 @@ namespace Tests.Jobs
         }
 
         [Fact]
+        public void ReceiveAllOnTheGiftTabLeavesTheSelectionBox()
+        {
+            Seed("MailList", Mail(5, (ERewardType)451), Mail(6, ERewardType.ERT_ITEM));   // 451..455, 491 (a box), like 101..414, is not claimed in bulk
+            SeedField("AttachID", (uint)ERewardType.ERT_GOLD);
+            SeedField("AttachCount", 100u);
+            NetworkManager.Instance.RequestMailList();                                 // PostWindow.Open
+            Session.Until(() => PostManager.Instance.SortedGiftList.Count == 2);
+
+            PostWindow window = UIManager.Instance.PostWindow;
+            window.OnClickGiftTab();
+            window.OnClickReceiveAll();
+
+            Session.Until(() => PostManager.Instance.SortedGiftList.Count == 1);
+            Assert.Equal(5UL, PostManager.Instance.SortedGiftList.Single().Serial);
+        }
+
+        [Fact]
         public void CollectingAMailPaysItsAttachment()
         {
             SeedField("AttachID", (uint)ERewardType.ERT_GOLD);
