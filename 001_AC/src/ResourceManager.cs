@@ -296,9 +296,9 @@ public class ResourceManager : MonoSingleton<ResourceManager>
     {
         if (saveResource == true)
         {
-            // Dictionary.Add throws on a duplicate key. Two async loads of the same path that are
-            // both in flight before either completes would both try to add.
-            m_mapResource.Add(path, obj);
+            // Assigning by key replaces an existing entry. Two async loads of the same path that are
+            // both in flight before either completes both store, and the later one is kept.
+            m_mapResource[path] = obj;
         }
 
         if (onLoadComplete != null)
