@@ -147,7 +147,7 @@ public class SellItemWindow : BaseWindow
         if (m_param.Count == m_nCount)
             m_sldCount.value = 1f;
          else
-            m_sldCount.value = m_sldCount.value + (1.0f / m_param.Count);
+            m_sldCount.value = (m_nCount - 0.5f) / m_param.Count;
 
         RefreshWindow();
     }
