@@ -281,7 +281,7 @@ public class SeltariaManager : MonoSingleton<SeltariaManager>
 				return;
 			}
 
-			MonoSingleton<NetworkManager>.Instance.RequestBuyGem(MonoSingleton<SeltariaManager>.Instance.ProductInfo.PriceInt, totalPayments.ToString());
+			MonoSingleton<NetworkManager>.Instance.RequestBuyGem(MonoSingleton<SeltariaManager>.Instance.ProductInfo.PriceInt, System.Convert.ToString(totalPayments));
 
         	string productKey = productName.ToString();
 
