@@ -82,7 +82,7 @@ public class ShopWindow : BaseWindow
     {
         LobbySceneManager lobby = MonoSingleton<GameManager>.Instance.CurrentScene.GetComponent<LobbySceneManager>();
         // 방문중이라면 Return
-        if (lobby.IsVisit)
+        if (lobby && lobby.IsVisit)
             return;
 
         if (lobby)
