@@ -178,13 +178,14 @@ public class SkillFactorSet {
     }
 
     /// <summary>
-    /// Undo always runs, even on a forced removal. The buff icon is removed before the factors are
-    /// reverted.
+    /// Undo runs for a started set, even on a forced removal. The buff icon is removed before the
+    /// factors are reverted.
     /// </summary>
     public void Finish(bool forceRemove = false) {
         RemoveBuffIcon();
         RemoveEffect();
-        RemoveSkillFactors();
+        if (m_Started)
+            RemoveSkillFactors();
 
         // Linked sets are only rolled when the set ends naturally on a living target. A forced
         // removal or a dead target chains nothing.
