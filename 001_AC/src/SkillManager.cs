@@ -739,7 +739,7 @@ public class SkillManager : MonoSingleton<SkillManager>
 		for (int index = m_listActivatedBuffSkillFactorSet.Count - 1; index >= 0; --index) {
 			SkillFactorSet skillFactorSet = m_listActivatedBuffSkillFactorSet[index];
 			
-			if (skillFactorSet.IsCopyable()) {
+			if (skillFactorSet.IsCopyable() && skillFactorSet.IsOwner(from)) {
 				// The copy uses from as caster and to as target.
 				StartSkillFactorSet(from, to, skillFactorSet);
 			}
