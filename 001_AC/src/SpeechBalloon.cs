@@ -108,8 +108,8 @@ public class SpeechBalloon : MonoBehaviour
 			this.m_spBalloon.flip = UIBasicSprite.Flip.Nothing;
 			break;
 		}
-		// Earlier CoHide coroutines are not stopped, so an earlier timer can hide this message
-		// before its own duration ends.
+		// Earlier CoHide coroutines are stopped, so only this message's own timer hides it.
+		base.StopAllCoroutines();
 		base.StartCoroutine(this.CoHide(duration));
 	}
 
