@@ -933,12 +933,12 @@ public class StageManager : MonoSingleton<StageManager>
             {
                 if (currentStageInfo.StageDifficulty != Constants.StageDifficulty.Normal)
                 {
-                    prevStageInfo = GetStageInfo(currentStageInfo.StageDifficulty - 1, m_LastContinentIndex - 1, m_arrLastStageIndex[(int)currentStageInfo.StageDifficulty - 1, m_LastContinentIndex - 1]);
+                    prevStageInfo = GetStageInfo(currentStageInfo.StageDifficulty - 1, m_LastContinentIndex, m_arrLastStageIndex[(int)currentStageInfo.StageDifficulty - 2, m_LastContinentIndex - 1]);
                 }
             }
             else
             {
-                prevStageInfo = GetStageInfo(currentStageInfo.StageDifficulty, currentStageInfo.ContinentIndex - 1, m_arrLastStageIndex[(int)currentStageInfo.StageDifficulty - 1, m_LastContinentIndex - 1]);
+                prevStageInfo = GetStageInfo(currentStageInfo.StageDifficulty, currentStageInfo.ContinentIndex - 1, m_arrLastStageIndex[(int)currentStageInfo.StageDifficulty - 1, currentStageInfo.ContinentIndex - 2]);
             }
         }
         else
