@@ -44,12 +44,15 @@ public class StatInfo
         // Each group's start column is its first enum member. For example, AttackTypeChampHP is 3,
         // so the Attack value sits at 3 + 2 = 5.
         AttackTypeChampStat[0] = System.Convert.ToInt32(arrInfo[3]);
+        AttackTypeChampStat[1] = System.Convert.ToInt32(arrInfo[4]);
         AttackTypeChampStat[2] = System.Convert.ToInt32(arrInfo[5]);
         AttackTypeChampStat[3] = System.Convert.ToInt32(arrInfo[6]);
         HybridTypeChampStat[0] = System.Convert.ToInt32(arrInfo[7]);
+        HybridTypeChampStat[1] = System.Convert.ToInt32(arrInfo[8]);
         HybridTypeChampStat[2] = System.Convert.ToInt32(arrInfo[9]);
         HybridTypeChampStat[3] = System.Convert.ToInt32(arrInfo[10]);
         DefenseTypeChampStat[0] = System.Convert.ToInt32(arrInfo[11]);
+        DefenseTypeChampStat[1] = System.Convert.ToInt32(arrInfo[12]);
         DefenseTypeChampStat[2] = System.Convert.ToInt32(arrInfo[13]);
         DefenseTypeChampStat[3] = System.Convert.ToInt32(arrInfo[14]);
         ChampAttribute[0] = System.Convert.ToInt32(arrInfo[15]);
@@ -58,12 +61,15 @@ public class StatInfo
         ChampAttribute[3] = System.Convert.ToInt32(arrInfo[18]);
         ChampAttribute[4] = System.Convert.ToInt32(arrInfo[19]);
         AttackTypeMinimonStat[0] = System.Convert.ToInt32(arrInfo[20]);
+        AttackTypeMinimonStat[1] = System.Convert.ToInt32(arrInfo[21]);
         AttackTypeMinimonStat[2] = System.Convert.ToInt32(arrInfo[22]);
         AttackTypeMinimonStat[3] = System.Convert.ToInt32(arrInfo[23]);
         HybridTypeMinimonStat[0] = System.Convert.ToInt32(arrInfo[24]);
+        HybridTypeMinimonStat[1] = System.Convert.ToInt32(arrInfo[25]);
         HybridTypeMinimonStat[2] = System.Convert.ToInt32(arrInfo[26]);
         HybridTypeMinimonStat[3] = System.Convert.ToInt32(arrInfo[27]);
         DefenseTypeMinimonStat[0] = System.Convert.ToInt32(arrInfo[28]);
+        DefenseTypeMinimonStat[1] = System.Convert.ToInt32(arrInfo[29]);
         DefenseTypeMinimonStat[2] = System.Convert.ToInt32(arrInfo[30]);
         DefenseTypeMinimonStat[3] = System.Convert.ToInt32(arrInfo[31]);
         MinimonAttribute[0] = System.Convert.ToInt32(arrInfo[32]);
@@ -74,6 +80,7 @@ public class StatInfo
         // Monster, mid-boss and boss blocks each take nine columns, four stats then five
         // attributes. That puts Monster at 37, MidBoss at 46 and Boss at 55.
         MonsterStat[0] = System.Convert.ToInt32(arrInfo[37]);
+        MonsterStat[1] = System.Convert.ToInt32(arrInfo[38]);
         MonsterStat[2] = System.Convert.ToInt32(arrInfo[39]);
         MonsterStat[3] = System.Convert.ToInt32(arrInfo[40]);
         MonsterAttribute[0] = System.Convert.ToInt32(arrInfo[41]);
@@ -82,6 +89,7 @@ public class StatInfo
         MonsterAttribute[3] = System.Convert.ToInt32(arrInfo[44]);
         MonsterAttribute[4] = System.Convert.ToInt32(arrInfo[45]);
         MidBossStat[0] = System.Convert.ToInt32(arrInfo[46]);
+        MidBossStat[1] = System.Convert.ToInt32(arrInfo[47]);
         MidBossStat[2] = System.Convert.ToInt32(arrInfo[48]);
         MidBossStat[3] = System.Convert.ToInt32(arrInfo[49]);
         MidBossAttribute[0] = System.Convert.ToInt32(arrInfo[50]);
@@ -90,6 +98,7 @@ public class StatInfo
         MidBossAttribute[3] = System.Convert.ToInt32(arrInfo[53]);
         MidBossAttribute[4] = System.Convert.ToInt32(arrInfo[54]);
         BossStat[0] = System.Convert.ToInt32(arrInfo[55]);
+        BossStat[1] = System.Convert.ToInt32(arrInfo[56]);
         BossStat[2] = System.Convert.ToInt32(arrInfo[57]);
         BossStat[3] = System.Convert.ToInt32(arrInfo[58]);
         BossAttribute[0] = System.Convert.ToInt32(arrInfo[59]);
