@@ -45,7 +45,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; }
+      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     private bool hasGuildGuid;
@@ -57,7 +57,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint GuildGuid {
       get { return guildGuid_; }
-      set { guildGuid_ = value; }
+      set { guildGuid_ = value; hasGuildGuid = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>
@@ -88,8 +88,7 @@ namespace AC {
     }
     
     /// <summary>
-    /// -1 marks "not yet computed". The cached value is never cleared, so it reflects the fields as
-    /// they were when it was first computed.
+    /// -1 marks "not yet computed". The property setters clear the cached value.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {
