@@ -45,7 +45,10 @@ namespace AC {
         return guid_;
       }
       set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException();
+        hasGuid = true;
         guid_ = value;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -61,7 +64,10 @@ namespace AC {
         return guildGuid_;
       }
       set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException();
+        hasGuildGuid = true;
         guildGuid_ = value;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -77,7 +83,10 @@ namespace AC {
         return goldSkillLv_;
       }
       set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException();
+        hasGoldSkillLv = true;
         goldSkillLv_ = value;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -93,7 +102,10 @@ namespace AC {
         return expSkillLv_;
       }
       set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException();
+        hasExpSkillLv = true;
         expSkillLv_ = value;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -109,7 +121,10 @@ namespace AC {
         return bpSkillLv_;
       }
       set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException();
+        hasBpSkillLv = true;
         bpSkillLv_ = value;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -125,7 +140,10 @@ namespace AC {
         return atkSkillLv_;
       }
       set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException();
+        hasAtkSkillLv = true;
         atkSkillLv_ = value;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -141,7 +159,10 @@ namespace AC {
         return hpSkillLv_;
       }
       set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException();
+        hasHpSkillLv = true;
         hpSkillLv_ = value;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -157,7 +178,10 @@ namespace AC {
         return defSkillLv_;
       }
       set {
+        if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException();
+        hasDefSkillLv = true;
         defSkillLv_ = value;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -227,8 +251,8 @@ namespace AC {
     }
     
     /// <summary>
-    /// The cache is never reset. This only holds because a message is not changed after it is
-    /// built: builders copy the message before writing to it.
+    /// The cache is reset whenever a field is assigned through a message setter. Builders copy
+    /// the message before writing to it.
     /// </summary>
     private int memoizedSerializedSize = -1;
     private int CalcSerializedSize() {
