@@ -32,7 +32,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; }
+      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int CharSerialFieldNumber = 2;
@@ -44,7 +44,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong CharSerial {
       get { return charSerial_; }
-      set { charSerial_ = value; }
+      set { charSerial_ = value; hasCharSerial = true; memoizedSerializedSize = -1; }
     }
     
     public const int ItemSerialFieldNumber = 3;
@@ -56,12 +56,12 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong ItemSerial {
       get { return itemSerial_; }
-      set { itemSerial_ = value; }
+      set { itemSerial_ = value; hasItemSerial = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>
-    /// A value of -1 means the size has not been computed yet. Once it is set, it is reused and
-    /// never recomputed.
+    /// A value of -1 means the size has not been computed yet. Once it is set, it is reused until a
+    /// property setter resets it.
     /// </summary>
     private int memoizedSerializedSize = -1;
     
