@@ -42,6 +42,9 @@ namespace AC {
     public uint Guid {
       get { return guid_; }
       set {
+        if (ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance cannot be modified.");
+        hasGuid = true;
+        memoizedSerializedSize = -1;
         guid_ = value;
       }
     }
@@ -56,6 +59,9 @@ namespace AC {
     public uint PromotionSN {
       get { return promotionSN_; }
       set {
+        if (ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance cannot be modified.");
+        hasPromotionSN = true;
+        memoizedSerializedSize = -1;
         promotionSN_ = value;
       }
     }
@@ -70,6 +76,9 @@ namespace AC {
     public uint GainGem {
       get { return gainGem_; }
       set {
+        if (ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance cannot be modified.");
+        hasGainGem = true;
+        memoizedSerializedSize = -1;
         gainGem_ = value;
       }
     }
@@ -104,8 +113,8 @@ namespace AC {
     }
     
     /// <summary>
-    /// -1 means the size has not been computed yet. The cached value is never reset, so it stays
-    /// correct only while the fields don't change after the first size query.
+    /// -1 means the size has not been computed yet. The value setters reset the cached value, so it
+    /// stays correct when a field changes after the first size query.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {
