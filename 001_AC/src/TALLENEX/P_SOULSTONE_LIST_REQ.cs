@@ -39,6 +39,8 @@ namespace AC {
       get { return guid_; }
       set {
         guid_ = value;
+        hasGuid = true;
+        memoizedSerializedSize = -1;
       }
     }
     
