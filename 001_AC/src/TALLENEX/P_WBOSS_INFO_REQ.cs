@@ -41,10 +41,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      // This setter writes the field without setting hasGuid, so an assigned value is not
-      // serialized, hashed or compared unless HasGuid is already true. Use the builder's SetGuid
-      // to mark the field present.
-      set { guid_ = value; }
+      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>
@@ -68,8 +65,8 @@ namespace AC {
     }
     
     /// <summary>
-    /// The size is computed once and cached; -1 means not yet computed. The cache is never cleared,
-    /// which is sound only because built messages are not mutated through the builder.
+    /// The size is computed once and cached; -1 means not yet computed. The property setter clears
+    /// the cache.
     /// </summary>
     public override int SerializedSize {
       get {
