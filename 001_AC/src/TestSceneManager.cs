@@ -22,6 +22,7 @@ public class TestSceneManager : BaseSceneManager
         // Every Actor in the scene is collected once at Start; actors spawned later are not
         // reached by the debug keys.
         m_Actors = GameObject.FindObjectsOfType<Actor>();
+        bool bChampFound = false;
         for (int i = 0; i < m_Actors.GetLength(0); i++)
         {
             Actor actor = m_Actors[i];
@@ -29,13 +30,13 @@ public class TestSceneManager : BaseSceneManager
             // cast to ulong, so each scene object gets its own key.
             actor.CharacterInfo = MonoSingleton<ActorManager>.Instance.GetDefaultCharacterInfo((ulong)-actor.gameObject.GetInstanceID(), 10001);
 
-            // Only the first Champ found becomes ActorManager.Champ; the loop stops there, so
-            // actors after it keep their default info but are not checked.
-            if (actor.ActorInfo.ActorMainType == Constants.ActorMainType.Champ)
+            // Only the first Champ found becomes ActorManager.Champ; actors after it still get
+            // their default info.
+            if (!bChampFound && actor.ActorInfo.ActorMainType == Constants.ActorMainType.Champ)
             {
                 MonoSingleton<ActorManager>.Instance.Champ = (Champ)actor;
                 MonoSingleton<ActorManager>.Instance.Champ.SetCamera();
-                break;
+                bChampFound = true;
             }
         }
 
