@@ -59,6 +59,12 @@ public class ToolTipManager
 						return;
 				}
 
+				if (factor_info == null || add_factor_info == null)
+				{
+					Load(param);
+					return;
+				}
+
 				// For ImmuneCC_Passive factors the displayed number comes from Value2; every other
 				// factor type uses Value1.
 				float cond = factor_info.SkillFactorInfos[0].Type == Constants.SkillFactorType.ImmuneCC_Passive ? factor_info.SkillFactorInfos[0].Value2 : factor_info.SkillFactorInfos[0].Value1;
