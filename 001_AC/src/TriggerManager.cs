@@ -140,7 +140,10 @@ public class TriggerManager : MonoSingleton<TriggerManager>
 		
 		for (int i = 0; i < m_listTriggerObject.Count; ++i)
 		{
-			m_listTriggerObject[i].DieActor(actor);
+			TriggerObject triggerObject = m_listTriggerObject[i];
+			triggerObject.DieActor(actor);
+			if (i < m_listTriggerObject.Count && m_listTriggerObject[i] != triggerObject)
+				--i;
 		}
 	}
 	
@@ -151,7 +154,10 @@ public class TriggerManager : MonoSingleton<TriggerManager>
 		
 		for (int i = 0; i < m_listTriggerObject.Count; ++i)
 		{
-			m_listTriggerObject[i].RemoveMonsterGroup(monsterGroup);
+			TriggerObject triggerObject = m_listTriggerObject[i];
+			triggerObject.RemoveMonsterGroup(monsterGroup);
+			if (i < m_listTriggerObject.Count && m_listTriggerObject[i] != triggerObject)
+				--i;
 		}
 	}
 	
@@ -172,10 +178,13 @@ public class TriggerManager : MonoSingleton<TriggerManager>
 		bool ret = false;
 		for (int i = 0; i < m_listTriggerObject.Count; ++i)
 		{
-			if (m_listTriggerObject[i].StageFinish(true) == true)
+			TriggerObject triggerObject = m_listTriggerObject[i];
+			if (triggerObject.StageFinish(true) == true)
 			{
 				ret = true;
 			}
+			if (i < m_listTriggerObject.Count && m_listTriggerObject[i] != triggerObject)
+				--i;
 		}
 		return ret;
 	}
@@ -185,10 +194,13 @@ public class TriggerManager : MonoSingleton<TriggerManager>
 		bool ret = false;
 		for (int i = 0; i < m_listTriggerObject.Count; ++i)
 		{
-			if (m_listTriggerObject[i].StageFinish(false) == true)
+			TriggerObject triggerObject = m_listTriggerObject[i];
+			if (triggerObject.StageFinish(false) == true)
 			{
 				ret = true;
 			}
+			if (i < m_listTriggerObject.Count && m_listTriggerObject[i] != triggerObject)
+				--i;
 		}
 		return ret;
 	}
