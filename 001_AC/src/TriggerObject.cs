@@ -542,10 +542,13 @@ public class TriggerObject : MonoBehaviour {
 	
 	private IEnumerator WaitTime(float time, bool pauseChamp)
 	{
-        // A zero or negative time returns without resuming the sequence, so any remaining actions
-        // do not run.
+        // A zero or negative time skips the wait and resumes the sequence on the next frame.
         if (time <= 0)
+        {
+            yield return null;
+            ExecuteActions();
             yield break;
+        }
 
 		InGameSceneManager inGameSceneManager = MonoSingleton<GameManager>.Instance.InGameSceneManager();
 		if (inGameSceneManager != null)
