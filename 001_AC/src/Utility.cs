@@ -41,6 +41,7 @@ public class AssetBundleManager : MonoSingleton<AssetBundleManager>
 
 	private string			m_CurBundleName;
 	private WWW				m_CurWWW;
+	private uint			m_CurCRC;
 	private List<string>	m_listTablePath = new List<string>();
 
 	public string			BundleKey { get; set; }
@@ -446,7 +447,7 @@ public class AssetBundleManager : MonoSingleton<AssetBundleManager>
 		while (!Caching.ready)
 			yield return null;
 
-		using (m_CurWWW = WWW.LoadFromCacheOrDownload(url, version))
+		using (m_CurWWW = WWW.LoadFromCacheOrDownload(url, version, m_CurCRC))
 		{
 			/// Check WWW.
 			while (!m_CurWWW.isDone)
@@ -641,6 +642,7 @@ public class AssetBundleManager : MonoSingleton<AssetBundleManager>
 		{
 			AssetBundleInfo assetBundleInfo = listAssetBundleInfo[i];
 
+			m_CurCRC = assetBundleInfo.CRC;
             yield return StartCoroutine(downloadAssetBundle(GetBundlePath(assetBundleInfo), assetBundleInfo.Ver, assetBundleInfo.Path));
 
             if (!m_DownloadAssetBundle)

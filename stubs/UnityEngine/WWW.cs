@@ -34,7 +34,7 @@ namespace UnityEngine
 				Complete(null, "Cannot connect to destination host");
 		}
 
-		public static WWW LoadFromCacheOrDownload(string url, int version)
+		public static WWW LoadFromCacheOrDownload(string url, int version, uint crc)
 		{
 			return new WWW(url);
 		}
