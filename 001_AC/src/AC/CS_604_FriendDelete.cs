@@ -72,7 +72,7 @@ namespace AC
         {
             // Guid idx (1)
             get { return guid_; }
-            set { guid_ = value; }
+            set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
         }
 
         public const int FriendGuidFieldNumber = 2;
@@ -90,7 +90,7 @@ namespace AC
         {
             // FriendGuid idx (2)
             get { return friendGuid_; }
-            set { friendGuid_ = value; }
+            set { friendGuid_ = value; hasFriendGuid = true; memoizedSerializedSize = -1; }
         }
 
         public const int FriendNickFieldNumber = 3;
@@ -107,7 +107,7 @@ namespace AC
         {
             // FriendNick idx (3)
             get { return friendNick_; }
-            set { friendNick_ = value; }
+            set { friendNick_ = value; hasFriendNick = true; memoizedSerializedSize = -1; }
         }
 
         public override bool IsInitialized
@@ -135,7 +135,7 @@ namespace AC
         public override void WriteTo(ICodedOutputStream output)
         {
             // Computing the size first fills memoizedSerializedSize before any bytes are written.
-            // Once that value is cached it is never recomputed.
+            // The property setters reset it, so it is recomputed after a change.
             CalcSerializedSize();
             string[] field_names = _pFRIENDDELETEREQFieldNames;
             if (hasGuid)
@@ -720,7 +720,7 @@ namespace AC
         public Types.EResultCode Result
         {
             get { return result_; }
-            set { result_ = value; }
+            set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
         }
 
         public const int FriendGuidFieldNumber = 2;
@@ -738,7 +738,7 @@ namespace AC
         {
             // FriendGuid idx (2)
             get { return friendGuid_; }
-            set { friendGuid_ = value; }
+            set { friendGuid_ = value; hasFriendGuid = true; memoizedSerializedSize = -1; }
         }
 
         public override bool IsInitialized

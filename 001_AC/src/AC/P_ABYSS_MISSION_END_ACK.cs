@@ -68,6 +68,8 @@ namespace AC {
       get { return result_; }
       set {
         result_ = value;
+        hasResult = true;
+        memoizedSerializedSize = -1;
       }
     }
 
@@ -82,6 +84,8 @@ namespace AC {
       get { return entryNo_; }
       set {
         entryNo_ = value;
+        hasEntryNo = true;
+        memoizedSerializedSize = -1;
       }
     }
 
@@ -96,6 +100,8 @@ namespace AC {
       get { return missionId_; }
       set {
         missionId_ = value;
+        hasMissionId = true;
+        memoizedSerializedSize = -1;
       }
     }
 

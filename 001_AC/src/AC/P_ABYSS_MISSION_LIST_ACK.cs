@@ -62,7 +62,7 @@ namespace AC {
 				[global::System.CLSCompliant(false)]
 				public uint EntryNo {
 					get { return entryNo_; }
-					set { entryNo_ = value; }
+					set { entryNo_ = value; hasEntryNo = true; memoizedSerializedSize = -1; }
 				}
 				
 				private bool hasMissionId;
@@ -73,7 +73,7 @@ namespace AC {
 				[global::System.CLSCompliant(false)]
 				public uint MissionId {
 					get { return missionId_; }
-					set { missionId_ = value; }
+					set { missionId_ = value; hasMissionId = true; memoizedSerializedSize = -1; }
 				}
 				
 				private bool hasEndTime;
@@ -84,7 +84,7 @@ namespace AC {
 				[global::System.CLSCompliant(false)]
 				public uint EndTime {
 					get { return endTime_; }
-					set { endTime_ = value; }
+					set { endTime_ = value; hasEndTime = true; memoizedSerializedSize = -1; }
 				}
 				
 				private pbc::PopsicleList<ulong> charSerialList_ = new pbc::PopsicleList<ulong>();
@@ -705,6 +705,8 @@ namespace AC {
 			get { return diff1Gem_; }
 			set {
 				diff1Gem_ = value;
+				hasDiff1Gem = true;
+				memoizedSerializedSize = -1;
 			}
 		}
 		public const int Diff2GemFieldNumber = 3;
@@ -718,6 +720,8 @@ namespace AC {
 			get { return diff2Gem_; }
 			set {
 				diff2Gem_ = value;
+				hasDiff2Gem = true;
+				memoizedSerializedSize = -1;
 			}
 		}
 		public const int Diff3GemFieldNumber = 4;
@@ -731,6 +735,8 @@ namespace AC {
 			get { return diff3Gem_; }
 			set {
 				diff3Gem_ = value;
+				hasDiff3Gem = true;
+				memoizedSerializedSize = -1;
 			}
 		}
 		#endregion

@@ -67,9 +67,7 @@ namespace AC
         public P_ABYSS_MISSION_SKIP_ACK.Types.EResultCode Result
         {
             get { return result_; }
-            // Writes the field directly without setting hasResult, so the change is not serialized
-            // unless the flag is already set.
-            set { result_ = value; }
+            set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
         }
 
         public const int EntryNoFieldNumber = 2;
@@ -84,7 +82,7 @@ namespace AC
         [global::System.CLSCompliant(false)]
         public uint EntryNo {
             get { return entryNo_; }
-            set { entryNo_ = value; }
+            set { entryNo_ = value; hasEntryNo = true; memoizedSerializedSize = -1; }
         }
 
         public const int MissionIdFieldNumber = 3;
@@ -96,7 +94,7 @@ namespace AC
         [global::System.CLSCompliant(false)]
         public uint MissionId {
             get { return missionId_; }
-            set { missionId_ = value; }
+            set { missionId_ = value; hasMissionId = true; memoizedSerializedSize = -1; }
         }
 
         public const int AbyssRewardListFieldNumber = 4;
@@ -122,7 +120,7 @@ namespace AC
         [global::System.CLSCompliant(false)]
         public uint Gem {
             get { return gem_; }
-            set { gem_ = value; }
+            set { gem_ = value; hasGem = true; memoizedSerializedSize = -1; }
         }
 
         public override bool IsInitialized {
@@ -169,8 +167,8 @@ namespace AC
         }
 
         /// <summary>
-        /// A value of -1 means the size is not computed yet. Once set, it is reused and never
-        /// recalculated.
+        /// A value of -1 means the size is not computed yet. Once set, it is reused until a property
+        /// setter resets it.
         /// </summary>
         private int memoizedSerializedSize = -1;
         private int CalcSerializedSize() {

@@ -46,11 +46,10 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint Guid {
       get { return guid_; }
-      // Assigning here leaves HasGuid unchanged, so WriteTo, Equals and GetHashCode still skip the
-      // value unless the flag is already set; the builder's SetGuid sets both. The same holds for
-      // every field setter on this class.
       set {
       guid_ =  value;
+      hasGuid = true;
+      memoizedSerializedSize = -1;
       }
     }
     
@@ -65,6 +64,8 @@ namespace AC {
       get { return entryNo_; }
       set {
       entryNo_ =  value;
+      hasEntryNo = true;
+      memoizedSerializedSize = -1;
       }
     }
     
@@ -79,6 +80,8 @@ namespace AC {
       get { return missionId_; }
       set {
       missionId_ =  value;
+      hasMissionId = true;
+      memoizedSerializedSize = -1;
       }
     }
     
@@ -93,6 +96,8 @@ namespace AC {
       get { return charId1_; }
       set {
       charId1_ =  value;
+      hasCharId1 = true;
+      memoizedSerializedSize = -1;
       }
     }
     
@@ -107,6 +112,8 @@ namespace AC {
       get { return charLv1_; }
       set {
       charLv1_ =  value;
+      hasCharLv1 = true;
+      memoizedSerializedSize = -1;
       }
     }
     
@@ -121,6 +128,8 @@ namespace AC {
       get { return charELv1_; }
       set {
       charELv1_ =  value;
+      hasCharELv1 = true;
+      memoizedSerializedSize = -1;
       }
     }
     
@@ -135,6 +144,8 @@ namespace AC {
       get { return charId2_; }
       set {
       charId2_ =  value;
+      hasCharId2 = true;
+      memoizedSerializedSize = -1;
       }
     }
     
@@ -149,6 +160,8 @@ namespace AC {
       get { return charLv2_; }
       set {
       charLv2_ =  value;
+      hasCharLv2 = true;
+      memoizedSerializedSize = -1;
       }
     }
     
@@ -163,6 +176,8 @@ namespace AC {
       get { return charELv2_; }
       set {
       charELv2_ =  value;
+      hasCharELv2 = true;
+      memoizedSerializedSize = -1;
       }
     }
     
@@ -177,6 +192,8 @@ namespace AC {
       get { return charId3_; }
       set {
       charId3_ =  value;
+      hasCharId3 = true;
+      memoizedSerializedSize = -1;
       }
     }
     
@@ -191,6 +208,8 @@ namespace AC {
       get { return charLv3_; }
       set {
       charLv3_ =  value;
+      hasCharLv3 = true;
+      memoizedSerializedSize = -1;
       }
     }
     
@@ -205,6 +224,8 @@ namespace AC {
       get { return charELv3_; }
       set {
       charELv3_ =  value;
+      hasCharELv3 = true;
+      memoizedSerializedSize = -1;
       }
     }
     
@@ -219,6 +240,8 @@ namespace AC {
       get { return charId4_; }
       set {
       charId4_ =  value;
+      hasCharId4 = true;
+      memoizedSerializedSize = -1;
       }
     }
     
@@ -233,6 +256,8 @@ namespace AC {
       get { return charLv4_; }
       set {
       charLv4_ =  value;
+      hasCharLv4 = true;
+      memoizedSerializedSize = -1;
       }
     }
     
@@ -247,6 +272,8 @@ namespace AC {
       get { return charELv4_; }
       set {
       charELv4_ =  value;
+      hasCharELv4 = true;
+      memoizedSerializedSize = -1;
       }
     }
     

@@ -402,7 +402,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; }
+      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     public bool HasTitleId {
@@ -411,7 +411,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint TitleId {
       get { return titleId_; }
-      set { titleId_ = value; }
+      set { titleId_ = value; hasTitleId = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>
@@ -518,8 +518,7 @@ namespace AC {
       return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
     }
     /// <summary>
-    /// This message has no lists to freeze. Its scalars are changed only through a builder's
-    /// private copy.
+    /// This message has no lists to freeze.
     /// </summary>
     private P_ACCOUNT_TITLE_SET_REQ MakeReadOnly() {
       return this;

@@ -18,8 +18,7 @@ namespace AC {
     private static readonly P_ACCOUNT_LOGIN_ACK defaultInstance;
     /// <summary>
     /// -1 means "not computed yet". Any other value is a cached byte count returned as-is by
-    /// SerializedSize. The cache never resets, so the message must not change after the first size
-    /// query.
+    /// SerializedSize. The property setters reset it.
     /// </summary>
     private int memoizedSerializedSize = -1;
 
@@ -36,9 +35,7 @@ namespace AC {
     }
     public global::AC.P_ACCOUNT_LOGIN_ACK.Types.EResultCode Result {
       get { return result_; }
-      // This setter changes only the value. hasResult stays as it was, and SerializedSize and
-      // IsInitialized read the flag, not this value.
-      set { result_ = value; }
+      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
 
     public const int LoginRewardDayFieldNumber = 2;
@@ -50,7 +47,7 @@ namespace AC {
     }
     public int LoginRewardDay {
       get { return loginRewardDay_; }
-      set { loginRewardDay_ = value; }
+      set { loginRewardDay_ = value; hasLoginRewardDay = true; memoizedSerializedSize = -1; }
     }
 
     public const int LoginRewardFieldNumber = 3;
@@ -62,7 +59,7 @@ namespace AC {
     }
     public bool LoginReward {
       get { return loginReward_; }
-      set { loginReward_ = value; }
+      set { loginReward_ = value; hasLoginReward = true; memoizedSerializedSize = -1; }
     }
 
     /// <summary>
@@ -78,7 +75,7 @@ namespace AC {
     }
     public string Nick {
       get { return nick_; }
-      set { nick_ = value; }
+      set { nick_ = value; hasNick = true; memoizedSerializedSize = -1; }
     }
 
     public const int CharSlotFieldNumber = 5;
@@ -90,7 +87,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint CharSlot {
       get { return charSlot_; }
-      set { charSlot_ = value; }
+      set { charSlot_ = value; hasCharSlot = true; memoizedSerializedSize = -1; }
     }
 
     public const int ItemSlotFieldNumber = 6;
@@ -102,7 +99,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ItemSlot {
       get { return itemSlot_; }
-      set { itemSlot_ = value; }
+      set { itemSlot_ = value; hasItemSlot = true; memoizedSerializedSize = -1; }
     }
 
     /// <summary>
@@ -118,7 +115,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Gold {
       get { return gold_; }
-      set { gold_ = value; }
+      set { gold_ = value; hasGold = true; memoizedSerializedSize = -1; }
     }
 
     public const int FriendPointFieldNumber = 8;
@@ -130,7 +127,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint FriendPoint {
       get { return friendPoint_; }
-      set { friendPoint_ = value; }
+      set { friendPoint_ = value; hasFriendPoint = true; memoizedSerializedSize = -1; }
     }
 
     public const int StaminaFieldNumber = 9;
@@ -142,7 +139,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Stamina {
       get { return stamina_; }
-      set { stamina_ = value; }
+      set { stamina_ = value; hasStamina = true; memoizedSerializedSize = -1; }
     }
 
     public const int TicketFieldNumber = 10;
@@ -154,7 +151,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Ticket {
       get { return ticket_; }
-      set { ticket_ = value; }
+      set { ticket_ = value; hasTicket = true; memoizedSerializedSize = -1; }
     }
 
     /// <summary>
@@ -169,7 +166,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong LeaderSerial {
       get { return leaderSerial_; }
-      set { leaderSerial_ = value; }
+      set { leaderSerial_ = value; hasLeaderSerial = true; memoizedSerializedSize = -1; }
     }
 
     public const int CurrentDeckIdFieldNumber = 12;
@@ -181,7 +178,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint CurrentDeckId {
       get { return currentDeckId_; }
-      set { currentDeckId_ = value; }
+      set { currentDeckId_ = value; hasCurrentDeckId = true; memoizedSerializedSize = -1; }
     }
 
     public const int DeckNumFieldNumber = 13;
@@ -193,7 +190,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint DeckNum {
       get { return deckNum_; }
-      set { deckNum_ = value; }
+      set { deckNum_ = value; hasDeckNum = true; memoizedSerializedSize = -1; }
     }
 
     public const int StaminaLastGenTimeFieldNumber = 14;
@@ -205,7 +202,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint StaminaLastGenTime {
       get { return staminaLastGenTime_; }
-      set { staminaLastGenTime_ = value; }
+      set { staminaLastGenTime_ = value; hasStaminaLastGenTime = true; memoizedSerializedSize = -1; }
     }
 
     public const int TicketLastGenTimeFieldNumber = 15;
@@ -217,7 +214,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint TicketLastGenTime {
       get { return ticketLastGenTime_; }
-      set { ticketLastGenTime_ = value; }
+      set { ticketLastGenTime_ = value; hasTicketLastGenTime = true; memoizedSerializedSize = -1; }
     }
 
     public const int MailNumFieldNumber = 16;
@@ -229,7 +226,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint MailNum {
       get { return mailNum_; }
-      set { mailNum_ = value; }
+      set { mailNum_ = value; hasMailNum = true; memoizedSerializedSize = -1; }
     }
 
     public const int ServerTimeFieldNumber = 17;
@@ -241,7 +238,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ServerTime {
       get { return serverTime_; }
-      set { serverTime_ = value; }
+      set { serverTime_ = value; hasServerTime = true; memoizedSerializedSize = -1; }
     }
 
     public const int GainFriendPointFieldNumber = 18;
@@ -253,7 +250,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint GainFriendPoint {
       get { return gainFriendPoint_; }
-      set { gainFriendPoint_ = value; }
+      set { gainFriendPoint_ = value; hasGainFriendPoint = true; memoizedSerializedSize = -1; }
     }
 
     public const int AccountLvFieldNumber = 19;
@@ -265,7 +262,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint AccountLv {
       get { return accountLv_; }
-      set { accountLv_ = value; }
+      set { accountLv_ = value; hasAccountLv = true; memoizedSerializedSize = -1; }
     }
 
     public const int AccountExpFieldNumber = 20;
@@ -277,7 +274,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint AccountExp {
       get { return accountExp_; }
-      set { accountExp_ = value; }
+      set { accountExp_ = value; hasAccountExp = true; memoizedSerializedSize = -1; }
     }
 
     public const int TitleIdFieldNumber = 21;
@@ -289,7 +286,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint TitleId {
       get { return titleId_; }
-      set { titleId_ = value; }
+      set { titleId_ = value; hasTitleId = true; memoizedSerializedSize = -1; }
     }
 
     public const int GuildGuidFieldNumber = 22;
@@ -301,7 +298,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint GuildGuid {
       get { return guildGuid_; }
-      set { guildGuid_ = value; }
+      set { guildGuid_ = value; hasGuildGuid = true; memoizedSerializedSize = -1; }
     }
 
     public const int PremiumFreeGachaDateFieldNumber = 23;
@@ -313,7 +310,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint PremiumFreeGachaDate {
       get { return premiumFreeGachaDate_; }
-      set { premiumFreeGachaDate_ = value; }
+      set { premiumFreeGachaDate_ = value; hasPremiumFreeGachaDate = true; memoizedSerializedSize = -1; }
     }
 
     public const int NormalFreeGachaDateFieldNumber = 24;
@@ -325,7 +322,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint NormalFreeGachaDate {
       get { return normalFreeGachaDate_; }
-      set { normalFreeGachaDate_ = value; }
+      set { normalFreeGachaDate_ = value; hasNormalFreeGachaDate = true; memoizedSerializedSize = -1; }
     }
 
     public const int NormalFreeGachaLastDateFieldNumber = 25;
@@ -337,7 +334,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint NormalFreeGachaLastDate {
       get { return normalFreeGachaLastDate_; }
-      set { normalFreeGachaLastDate_ = value; }
+      set { normalFreeGachaLastDate_ = value; hasNormalFreeGachaLastDate = true; memoizedSerializedSize = -1; }
     }
 
     public const int NormalFreeGachaCountFieldNumber = 26;
@@ -349,7 +346,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint NormalFreeGachaCount {
       get { return normalFreeGachaCount_; }
-      set { normalFreeGachaCount_ = value; }
+      set { normalFreeGachaCount_ = value; hasNormalFreeGachaCount = true; memoizedSerializedSize = -1; }
     }
 
     public const int MaxStaminaFieldNumber = 27;
@@ -361,7 +358,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint MaxStamina {
       get { return maxStamina_; }
-      set { maxStamina_ = value; }
+      set { maxStamina_ = value; hasMaxStamina = true; memoizedSerializedSize = -1; }
     }
 
     public const int MaxTicketFieldNumber = 28;
@@ -373,7 +370,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint MaxTicket {
       get { return maxTicket_; }
-      set { maxTicket_ = value; }
+      set { maxTicket_ = value; hasMaxTicket = true; memoizedSerializedSize = -1; }
     }
 
     public const int VipGemFieldNumber = 29;
@@ -385,7 +382,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint VipGem {
       get { return vipGem_; }
-      set { vipGem_ = value; }
+      set { vipGem_ = value; hasVipGem = true; memoizedSerializedSize = -1; }
     }
 
     public const int GoldGuildSkLvFieldNumber = 30;
@@ -397,7 +394,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint GoldGuildSkLv {
       get { return goldGuildSkLv_; }
-      set { goldGuildSkLv_ = value; }
+      set { goldGuildSkLv_ = value; hasGoldGuildSkLv = true; memoizedSerializedSize = -1; }
     }
 
     public const int ExpGuildSkLvFieldNumber = 31;
@@ -409,7 +406,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ExpGuildSkLv {
       get { return expGuildSkLv_; }
-      set { expGuildSkLv_ = value; }
+      set { expGuildSkLv_ = value; hasExpGuildSkLv = true; memoizedSerializedSize = -1; }
     }
 
     public const int BpGuildSkLvFieldNumber = 32;
@@ -421,7 +418,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint BpGuildSkLv {
       get { return bpGuildSkLv_; }
-      set { bpGuildSkLv_ = value; }
+      set { bpGuildSkLv_ = value; hasBpGuildSkLv = true; memoizedSerializedSize = -1; }
     }
 
     public const int AtkGuildSkLvFieldNumber = 33;
@@ -433,7 +430,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint AtkGuildSkLv {
       get { return atkGuildSkLv_; }
-      set { atkGuildSkLv_ = value; }
+      set { atkGuildSkLv_ = value; hasAtkGuildSkLv = true; memoizedSerializedSize = -1; }
     }
 
     public const int HpGuildSkLvFieldNumber = 34;
@@ -445,7 +442,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint HpGuildSkLv {
       get { return hpGuildSkLv_; }
-      set { hpGuildSkLv_ = value; }
+      set { hpGuildSkLv_ = value; hasHpGuildSkLv = true; memoizedSerializedSize = -1; }
     }
 
     public const int DefGuildSkLvFieldNumber = 35;
@@ -457,7 +454,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint DefGuildSkLv {
       get { return defGuildSkLv_; }
-      set { defGuildSkLv_ = value; }
+      set { defGuildSkLv_ = value; hasDefGuildSkLv = true; memoizedSerializedSize = -1; }
     }
 
     /// <summary>
@@ -473,7 +470,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong Tutorial {
       get { return tutorial_; }
-      set { tutorial_ = value; }
+      set { tutorial_ = value; hasTutorial = true; memoizedSerializedSize = -1; }
     }
 
     /// <summary>
@@ -589,7 +586,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Cube {
       get { return cube_; }
-      set { cube_ = value; }
+      set { cube_ = value; hasCube = true; memoizedSerializedSize = -1; }
     }
 
     public const int PCubeFieldNumber = 50;
@@ -601,7 +598,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint PCube {
       get { return pCube_; }
-      set { pCube_ = value; }
+      set { pCube_ = value; hasPCube = true; memoizedSerializedSize = -1; }
     }
 
     public const int UCubeFieldNumber = 51;
@@ -613,7 +610,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint UCube {
       get { return uCube_; }
-      set { uCube_ = value; }
+      set { uCube_ = value; hasUCube = true; memoizedSerializedSize = -1; }
     }
 
     public const int DailyInitTimeFieldNumber = 52;
@@ -625,7 +622,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint DailyInitTime {
       get { return dailyInitTime_; }
-      set { dailyInitTime_ = value; }
+      set { dailyInitTime_ = value; hasDailyInitTime = true; memoizedSerializedSize = -1; }
     }
 
     public const int WBossNextPlayTimeFieldNumber = 53;
@@ -637,7 +634,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint WBossNextPlayTime {
       get { return wBossNextPlayTime_; }
-      set { wBossNextPlayTime_ = value; }
+      set { wBossNextPlayTime_ = value; hasWBossNextPlayTime = true; memoizedSerializedSize = -1; }
     }
 
     /// <summary>
@@ -680,7 +677,7 @@ namespace AC {
     public override int SerializedSize {
       get {
         int size = memoizedSerializedSize;
-        // Fast path. Once a size has been computed, changes made through the setters are not
+        // Fast path. The property setters reset the cached size, so changes made through them are
         // reflected here.
         if (size != -1) return size;
 

@@ -77,7 +77,7 @@ private static readonly uint[] _pARENASTARTACKFieldTags = new uint[] { 58, 40, 3
     }
     public global::AC.P_ARENA_START_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int TicketFieldNumber = 2;
@@ -89,7 +89,7 @@ private static readonly uint[] _pARENASTARTACKFieldTags = new uint[] { 58, 40, 3
     [global::System.CLSCompliant(false)]
     public uint Ticket {
       get { return ticket_; }
-      set { ticket_ = value; }
+      set { ticket_ = value; hasTicket = true; memoizedSerializedSize = -1; }
     }
     
     public const int TicketLastGenTimeFieldNumber = 3;
@@ -101,7 +101,7 @@ private static readonly uint[] _pARENASTARTACKFieldTags = new uint[] { 58, 40, 3
     [global::System.CLSCompliant(false)]
     public uint TicketLastGenTime {
       get { return ticketLastGenTime_; }
-      set { ticketLastGenTime_ = value; }
+      set { ticketLastGenTime_ = value; hasTicketLastGenTime = true; memoizedSerializedSize = -1; }
     }
     
     public const int EnemyGuidFieldNumber = 4;
@@ -113,7 +113,7 @@ private static readonly uint[] _pARENASTARTACKFieldTags = new uint[] { 58, 40, 3
     [global::System.CLSCompliant(false)]
     public uint EnemyGuid {
       get { return enemyGuid_; }
-      set { enemyGuid_ = value; }
+      set { enemyGuid_ = value; hasEnemyGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int EnemyArenaPointFieldNumber = 5;
@@ -124,7 +124,7 @@ private static readonly uint[] _pARENASTARTACKFieldTags = new uint[] { 58, 40, 3
     }
     public int EnemyArenaPoint {
       get { return enemyArenaPoint_; }
-      set { enemyArenaPoint_ = value; }
+      set { enemyArenaPoint_ = value; hasEnemyArenaPoint = true; memoizedSerializedSize = -1; }
     }
     
     public const int EnemyNickFieldNumber = 6;
@@ -138,7 +138,7 @@ private static readonly uint[] _pARENASTARTACKFieldTags = new uint[] { 58, 40, 3
     }
     public string EnemyNick {
       get { return enemyNick_; }
-      set { enemyNick_ = value; }
+      set { enemyNick_ = value; hasEnemyNick = true; memoizedSerializedSize = -1; }
     }
     
     public const int EnemyFieldNumber = 7;
@@ -198,7 +198,7 @@ private static readonly uint[] _pARENASTARTACKFieldTags = new uint[] { 58, 40, 3
     
     /// <summary>
     /// -1 means "not computed yet". A real size is never negative, so the sentinel cannot be
-    /// confused with a valid result. The cache is kept for the life of the instance.
+    /// confused with a valid result. The property setters reset the cache.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {

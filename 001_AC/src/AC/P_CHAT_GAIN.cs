@@ -51,9 +51,7 @@ namespace AC {
     }
     public string Nick {
       get { return nick_; }
-      // This setter bypasses hasNick, so a value set here is not serialized unless the flag was
-      // already set; builders set fields through Builder.SetNick instead.
-      set { nick_ = value; }
+      set { nick_ = value; hasNick = true; memoizedSerializedSize = -1; }
     }
 
     public const int IsCharacterFieldNumber = 2;
@@ -64,7 +62,7 @@ namespace AC {
     }
     public bool IsCharacter {
       get { return isCharacter_; }
-      set { isCharacter_ = value; }
+      set { isCharacter_ = value; hasIsCharacter = true; memoizedSerializedSize = -1; }
     }
 
     public const int IdFieldNumber = 3;
@@ -76,7 +74,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Id {
       get { return id_; }
-      set { id_ = value; }
+      set { id_ = value; hasId = true; memoizedSerializedSize = -1; }
     }
 
     public const int WhereFieldNumber = 4;
@@ -91,7 +89,7 @@ namespace AC {
     }
     public global::WelviVik.EGainPlace Where {
       get { return where_; }
-      set { where_ = value; }
+      set { where_ = value; hasWhere = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>
@@ -132,8 +130,8 @@ namespace AC {
     }
     
     /// <summary>
-    /// A value of -1 means not yet computed. The size is cached on first use and is never reset, so
-    /// it must only be read after the message stops changing.
+    /// A value of -1 means not yet computed. The size is cached on first use; the property setters
+    /// reset it.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {

@@ -46,9 +46,7 @@ namespace AC {
     }
     public string ChatNotice {
       get { return chatNotice_; }
-      // This setter leaves hasChatNotice unchanged, so the value is serialized only when the flag
-      // was already set. Builders use SetChatNotice.
-      set { chatNotice_ = value; }
+      set { chatNotice_ = value; hasChatNotice = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

@@ -82,13 +82,9 @@ namespace AC {
     public bool HasResult {
       get { return hasResult; }
     }
-    /// <summary>
-    /// The message-level setter stores the value but leaves HasResult unchanged. Use the Builder so
-    /// that presence is recorded.
-    /// </summary>
     public global::AC.P_COUPON_USE_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int Reward1TypeFieldNumber = 2;
@@ -100,7 +96,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Reward1Type {
       get { return reward1Type_; }
-      set { reward1Type_ = value; }
+      set { reward1Type_ = value; hasReward1Type = true; memoizedSerializedSize = -1; }
     }
     
     public const int Reward1CountFieldNumber = 3;
@@ -112,7 +108,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Reward1Count {
       get { return reward1Count_; }
-      set { reward1Count_ = value; }
+      set { reward1Count_ = value; hasReward1Count = true; memoizedSerializedSize = -1; }
     }
     
     public const int Reward2TypeFieldNumber = 4;
@@ -124,7 +120,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Reward2Type {
       get { return reward2Type_; }
-      set { reward2Type_ = value; }
+      set { reward2Type_ = value; hasReward2Type = true; memoizedSerializedSize = -1; }
     }
     
     public const int Reward2CountFieldNumber = 5;
@@ -136,7 +132,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Reward2Count {
       get { return reward2Count_; }
-      set { reward2Count_ = value; }
+      set { reward2Count_ = value; hasReward2Count = true; memoizedSerializedSize = -1; }
     }
     
     public const int Reward3TypeFieldNumber = 6;
@@ -148,7 +144,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Reward3Type {
       get { return reward3Type_; }
-      set { reward3Type_ = value; }
+      set { reward3Type_ = value; hasReward3Type = true; memoizedSerializedSize = -1; }
     }
     
     public const int Reward3CountFieldNumber = 7;
@@ -160,7 +156,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Reward3Count {
       get { return reward3Count_; }
-      set { reward3Count_ = value; }
+      set { reward3Count_ = value; hasReward3Count = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

@@ -64,7 +64,7 @@ namespace AC {
     }
     public global::AC.P_EVOLUTIONSTONE_UPGRADE_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int SrcIdFieldNumber = 2;
@@ -76,7 +76,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint SrcId {
       get { return srcId_; }
-      set { srcId_ = value; }
+      set { srcId_ = value; hasSrcId = true; memoizedSerializedSize = -1; }
     }
     
     public const int DestIdFieldNumber = 3;
@@ -88,7 +88,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint DestId {
       get { return destId_; }
-      set { destId_ = value; }
+      set { destId_ = value; hasDestId = true; memoizedSerializedSize = -1; }
     }
     
     public const int PriceFieldNumber = 4;
@@ -100,7 +100,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Price {
       get { return price_; }
-      set { price_ = value; }
+      set { price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
     }
     
     public const int MutantBonusRateFieldNumber = 5;
@@ -112,7 +112,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint MutantBonusRate {
       get { return mutantBonusRate_; }
-      set { mutantBonusRate_ = value; }
+      set { mutantBonusRate_ = value; hasMutantBonusRate = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>
@@ -152,8 +152,8 @@ namespace AC {
     }
     
     /// <summary>
-    /// -1 means the size has not been computed yet. Once stored, it is returned as is and never
-    /// recomputed.
+    /// -1 means the size has not been computed yet. Once stored, it is returned as is until a
+    /// property setter resets it.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {

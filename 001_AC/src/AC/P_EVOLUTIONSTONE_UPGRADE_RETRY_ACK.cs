@@ -63,7 +63,7 @@ namespace AC {
     }
     public global::AC.P_EVOLUTIONSTONE_UPGRADE_RETRY_ACK.Types.EResultCode Result {
       get { return result_; }
-      set {result_ = value;}
+      set {result_ = value; hasResult = true; memoizedSerializedSize = -1;}
     }
     
     public const int SrcIdFieldNumber = 2;
@@ -75,7 +75,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint SrcId {
       get { return srcId_; }
-      set {srcId_ = value;}
+      set {srcId_ = value; hasSrcId = true; memoizedSerializedSize = -1;}
     }
     
     public const int DestIdFieldNumber = 3;
@@ -87,7 +87,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint DestId {
       get { return destId_; }
-      set {destId_ = value;}
+      set {destId_ = value; hasDestId = true; memoizedSerializedSize = -1;}
     }
     
     public const int PriceFieldNumber = 4;
@@ -99,7 +99,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Price {
       get { return price_; }
-      set {price_ = value;}
+      set {price_ = value; hasPrice = true; memoizedSerializedSize = -1;}
     }
     
     public const int Grade5IdFieldNumber = 5;
@@ -111,7 +111,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Grade5Id {
       get { return grade5Id_; }
-      set {grade5Id_ = value;}
+      set {grade5Id_ = value; hasGrade5Id = true; memoizedSerializedSize = -1;}
     }
     
     /// <summary>
@@ -149,8 +149,8 @@ namespace AC {
     }
     
     /// <summary>
-    /// -1 means the size has not been computed yet. Once computed, the size is cached for the life
-    /// of the instance.
+    /// -1 means the size has not been computed yet. Once computed, the size is cached until a
+    /// property setter resets it.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {

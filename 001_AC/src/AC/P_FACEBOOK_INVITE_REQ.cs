@@ -27,8 +27,7 @@ namespace AC {
     public const int FacebookNickFieldNumber = 2;
 
     /// <summary>
-    /// -1 means not yet computed; the cached size is never reset, so it assumes no field changes
-    /// after the first size call.
+    /// -1 means not yet computed. The property setters reset it.
     /// </summary>
     private int memoizedSerializedSize = -1;
 
@@ -57,9 +56,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      // Does not set hasGuid, so a value assigned here is not written out or compared unless the
-      // Builder also marked the field present.
-      set { guid_ = value; }
+      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
 
     public bool HasFacebookNick {
@@ -67,7 +64,7 @@ namespace AC {
     }
     public string FacebookNick {
       get { return facebookNick_; }
-      set { facebookNick_ = value; }
+      set { facebookNick_ = value; hasFacebookNick = true; memoizedSerializedSize = -1; }
     }
 
     public override bool IsInitialized {

@@ -58,9 +58,7 @@ namespace AC {
     }
     public string Nick {
       get { return nick_; }
-      // This setter writes the field without setting hasNick, so a value set here is not
-      // serialized, compared or hashed unless hasNick is already true.
-      set { nick_ = value; }
+      set { nick_ = value; hasNick = true; memoizedSerializedSize = -1; }
     }
     
     public override bool IsInitialized {
@@ -83,8 +81,7 @@ namespace AC {
     }
     
     /// <summary>
-    /// -1 means the size has not been computed yet. The cached value is never reset, so it only
-    /// holds while the message is not changed after its first size query.
+    /// -1 means the size has not been computed yet. The property setter resets the cached value.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {

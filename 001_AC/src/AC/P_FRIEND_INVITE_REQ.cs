@@ -54,7 +54,7 @@ namespace AC {
 		[global::System.CLSCompliant(false)]
 		public uint Guid {
 			get { return guid_; }
-			set { guid_ = value; }
+			set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
 		}
 
 		public bool HasFriendGuid {
@@ -63,7 +63,7 @@ namespace AC {
 		[global::System.CLSCompliant(false)]
 		public uint FriendGuid {
 			get { return friendGuid_; }
-			set { friendGuid_ = value; }
+			set { friendGuid_ = value; hasFriendGuid = true; memoizedSerializedSize = -1; }
 		}
 
 		public bool HasFriendNick {
@@ -71,7 +71,7 @@ namespace AC {
 		}
 		public string FriendNick {
 			get { return friendNick_; }
-			set { friendNick_ = value; }
+			set { friendNick_ = value; hasFriendNick = true; memoizedSerializedSize = -1; }
 		}
 
 		/// <summary>

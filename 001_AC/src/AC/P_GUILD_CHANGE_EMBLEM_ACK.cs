@@ -64,6 +64,8 @@ namespace AC {
       get { return result_; }
       set {
         result_ = value;
+        hasResult = true;
+        memoizedSerializedSize = -1;
       }
     }
 
@@ -78,6 +80,8 @@ namespace AC {
       get { return emblemId_; }
       set {
         emblemId_ = value;
+        hasEmblemId = true;
+        memoizedSerializedSize = -1;
       }
     }
 
@@ -92,6 +96,8 @@ namespace AC {
       get { return price_; }
       set {
         price_ = value;
+        hasPrice = true;
+        memoizedSerializedSize = -1;
       }
     }
 
@@ -105,6 +111,8 @@ namespace AC {
       get { return priceType_; }
       set {
         priceType_ = value;
+        hasPriceType = true;
+        memoizedSerializedSize = -1;
       }
     }
 
@@ -139,8 +147,8 @@ namespace AC {
     }
     
     /// <summary>
-    /// After the first computation the cached size is returned as is, so it reflects the field
-    /// values at that moment.
+    /// After the first computation the cached size is returned as is, until a property setter
+    /// resets it.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {

@@ -48,7 +48,7 @@ public sealed class P_GUILD_DENY_JOIN_REQ : GeneratedMessageLite<P_GUILD_DENY_JO
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; }
+      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int JoinGuidFieldNumber = 2;
@@ -60,7 +60,7 @@ public sealed class P_GUILD_DENY_JOIN_REQ : GeneratedMessageLite<P_GUILD_DENY_JO
     [global::System.CLSCompliant(false)]
     public uint JoinGuid {
       get { return joinGuid_; }
-      set { joinGuid_ = value; }
+      set { joinGuid_ = value; hasJoinGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int GuildGuidFieldNumber = 3;
@@ -72,7 +72,7 @@ public sealed class P_GUILD_DENY_JOIN_REQ : GeneratedMessageLite<P_GUILD_DENY_JO
     [global::System.CLSCompliant(false)]
     public uint GuildGuid {
       get { return guildGuid_; }
-      set { guildGuid_ = value; }
+      set { guildGuid_ = value; hasGuildGuid = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>
@@ -88,8 +88,7 @@ public sealed class P_GUILD_DENY_JOIN_REQ : GeneratedMessageLite<P_GUILD_DENY_JO
     }
     
     public override void WriteTo(pb::ICodedOutputStream output) {
-      // Fills the size cache before writing. The cache is computed at most once per instance
-      // because it is never reset.
+      // Fills the size cache before writing. The property setters reset it.
       CalcSerializedSize();
       string[] field_names = _pGUILDDENYJOINREQFieldNames;
       if (hasGuid) {

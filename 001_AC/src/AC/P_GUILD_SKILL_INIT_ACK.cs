@@ -63,7 +63,7 @@ namespace AC
     }
     public global::AC.P_GUILD_SKILL_INIT_ACK.Types.EResultCode Result {
       get { return result_; }
-      set {result_ = value; }
+      set {result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int SkillPointFieldNumber = 2;
@@ -75,7 +75,7 @@ namespace AC
     [global::System.CLSCompliant(false)]
     public uint SkillPoint {
       get { return skillPoint_; }
-      set {skillPoint_ = value; }
+      set {skillPoint_ = value; hasSkillPoint = true; memoizedSerializedSize = -1; }
     }
     
     public const int PriceFieldNumber = 3;
@@ -87,7 +87,7 @@ namespace AC
     [global::System.CLSCompliant(false)]
     public uint Price {
       get { return price_; }
-      set {price_ = value; }
+      set {price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
     }
     
     public override bool IsInitialized {

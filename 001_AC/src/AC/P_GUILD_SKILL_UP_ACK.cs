@@ -65,6 +65,8 @@ namespace AC {
       get { return result_; }
       set {
         result_ = value;
+        hasResult = true;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -79,6 +81,8 @@ namespace AC {
       get { return goldSkillLv_; }
       set {
         goldSkillLv_ = value;
+        hasGoldSkillLv = true;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -93,6 +97,8 @@ namespace AC {
       get { return expSkillLv_; }
       set {
         expSkillLv_ = value;
+        hasExpSkillLv = true;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -107,6 +113,8 @@ namespace AC {
       get { return bpSkillLv_; }
       set {
         bpSkillLv_ = value;
+        hasBpSkillLv = true;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -121,6 +129,8 @@ namespace AC {
       get { return atkSkillLv_; }
       set {
         atkSkillLv_ = value;
+        hasAtkSkillLv = true;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -135,6 +145,8 @@ namespace AC {
       get { return hpSkillLv_; }
       set {
         hpSkillLv_ = value;
+        hasHpSkillLv = true;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -149,6 +161,8 @@ namespace AC {
       get { return defSkillLv_; }
       set {
         defSkillLv_ = value;
+        hasDefSkillLv = true;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -163,6 +177,8 @@ namespace AC {
       get { return skillPoint_; }
       set {
         skillPoint_ = value;
+        hasSkillPoint = true;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -251,7 +267,7 @@ namespace AC {
       if (hasSkillPoint) {
         size += pb::CodedOutputStream.ComputeUInt32Size(8, SkillPoint);
       }
-      // The cache is filled once and never reset. A size computed while a builder can still change
+      // The property setters reset the cache. A size computed while a builder can still change
       // this instance would go stale.
       memoizedSerializedSize = size;
       return size;

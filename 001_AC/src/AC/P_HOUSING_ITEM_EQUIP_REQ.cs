@@ -27,7 +27,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; }
+      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
 
     public const int OldSerialFieldNumber = 2;
@@ -40,7 +40,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong OldSerial {
       get { return oldSerial_; }
-      set { oldSerial_ = value; }
+      set { oldSerial_ = value; hasOldSerial = true; memoizedSerializedSize = -1; }
     }
 
     public const int NewSerialFieldNumber = 3;
@@ -53,12 +53,11 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong NewSerial {
       get { return newSerial_; }
-      set { newSerial_ = value; }
+      set { newSerial_ = value; hasNewSerial = true; memoizedSerializedSize = -1; }
     }
 
     /// <summary>
-    /// -1 means not yet computed; the cached value is never reset, so it is valid only while the
-    /// message is no longer changed.
+    /// -1 means not yet computed; the property setters reset the cached value.
     /// </summary>
     private int memoizedSerializedSize = -1;
 

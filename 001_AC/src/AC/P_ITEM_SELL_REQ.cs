@@ -46,7 +46,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; }
+      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int ItemSerialFieldNumber = 2;
@@ -58,7 +58,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong ItemSerial {
       get { return itemSerial_; }
-      set { itemSerial_ = value; }
+      set { itemSerial_ = value; hasItemSerial = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>
@@ -85,7 +85,7 @@ namespace AC {
     }
     
     /// <summary>
-    /// -1 means not yet computed; the size is then cached for the life of the instance.
+    /// -1 means not yet computed; the size is then cached until a property setter resets it.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {

@@ -91,10 +91,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint Id {
           get { return id_; }
-          // This setter on the message itself does not set `hasId`. A value assigned here is not
-          // serialized and does not count toward `IsInitialized`; use the builder's `SetId`
-          // instead.
-          set { id_ = value; }
+          set { id_ = value; hasId = true; memoizedSerializedSize = -1; }
         }
         
         public const int TitleFieldNumber = 2;
@@ -105,7 +102,7 @@ namespace AC {
         }
         public string Title {
           get { return title_; }
-          set { title_ = value; }
+          set { title_ = value; hasTitle = true; memoizedSerializedSize = -1; }
         }
         
         public const int ContentFieldNumber = 3;
@@ -116,7 +113,7 @@ namespace AC {
         }
         public string Content {
           get { return content_; }
-          set { content_ = value; }
+          set { content_ = value; hasContent = true; memoizedSerializedSize = -1; }
         }
         
         public const int URLFieldNumber = 4;
@@ -127,7 +124,7 @@ namespace AC {
         }
         public string URL {
           get { return uRL_; }
-          set { uRL_ = value; }
+          set { uRL_ = value; hasURL = true; memoizedSerializedSize = -1; }
         }
         
         public const int StartTimeFieldNumber = 5;
@@ -139,7 +136,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint StartTime {
           get { return startTime_; }
-          set { startTime_ = value; }
+          set { startTime_ = value; hasStartTime = true; memoizedSerializedSize = -1; }
         }
         
         public const int EndTimeFieldNumber = 6;
@@ -151,7 +148,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint EndTime {
           get { return endTime_; }
-          set { endTime_ = value; }
+          set { endTime_ = value; hasEndTime = true; memoizedSerializedSize = -1; }
         }
         
         /// <summary>
@@ -197,8 +194,7 @@ namespace AC {
         }
         
         /// <summary>
-        /// A value of -1 means "not yet computed". The cache is never reset, which holds only as
-        /// long as a built message is not changed afterwards.
+        /// A value of -1 means "not yet computed". The property setters reset the cache.
         /// </summary>
         private int memoizedSerializedSize = -1;
         public override int SerializedSize {

@@ -61,7 +61,7 @@ namespace AC {
     }
     public global::AC.P_SHOP_BUY_GEM_ACK.Types.EResultCode Result {
       get { return result_; }
-      set {result_ = value;}
+      set {result_ = value; hasResult = true; memoizedSerializedSize = -1;}
     }
     
     public const int GainMaxStaminaFieldNumber = 2;
@@ -72,7 +72,7 @@ namespace AC {
     }
     public int GainMaxStamina {
       get { return gainMaxStamina_; }
-      set {gainMaxStamina_ = value;}
+      set {gainMaxStamina_ = value; hasGainMaxStamina = true; memoizedSerializedSize = -1;}
     }
     
     public const int GainMaxTicketFieldNumber = 3;
@@ -83,7 +83,7 @@ namespace AC {
     }
     public int GainMaxTicket {
       get { return gainMaxTicket_; }
-      set {gainMaxTicket_ = value;}
+      set {gainMaxTicket_ = value; hasGainMaxTicket = true; memoizedSerializedSize = -1;}
     }
     
     public const int GainMaxCharInvenFieldNumber = 4;
@@ -94,7 +94,7 @@ namespace AC {
     }
     public int GainMaxCharInven {
       get { return gainMaxCharInven_; }
-      set {gainMaxCharInven_ = value;}
+      set {gainMaxCharInven_ = value; hasGainMaxCharInven = true; memoizedSerializedSize = -1;}
     }
     
     public const int GainMaxItemInvenFieldNumber = 5;
@@ -105,7 +105,7 @@ namespace AC {
     }
     public int GainMaxItemInven {
       get { return gainMaxItemInven_; }
-      set {gainMaxItemInven_ = value;}
+      set {gainMaxItemInven_ = value; hasGainMaxItemInven = true; memoizedSerializedSize = -1;}
     }
     public override bool IsInitialized {
       get {

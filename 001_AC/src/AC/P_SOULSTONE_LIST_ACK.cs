@@ -441,6 +441,8 @@ namespace AC {
           get { return serial_; }
           set {
             serial_ = value;
+            hasSerial = true;
+            memoizedSerializedSize = -1;
           }
         }
         
@@ -452,6 +454,8 @@ namespace AC {
           get { return id_; }
           set {
             id_ = value;
+            hasId = true;
+            memoizedSerializedSize = -1;
           }
         }
         
@@ -463,6 +467,8 @@ namespace AC {
           get { return count_; }
           set {
             count_ = value;
+            hasCount = true;
+            memoizedSerializedSize = -1;
           }
         }
         

@@ -60,6 +60,8 @@ namespace AC {
       get { return result_; }
       set {
         result_ = value;
+        hasResult = true;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -74,6 +76,8 @@ namespace AC {
       get { return soulStoneSerial_; }
       set {
         soulStoneSerial_ = value;
+        hasSoulStoneSerial = true;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -88,6 +92,8 @@ namespace AC {
       get { return gainGold_; }
       set {
         gainGold_ = value;
+        hasGainGold = true;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -102,6 +108,8 @@ namespace AC {
       get { return sellCount_; }
       set {
         sellCount_ = value;
+        hasSellCount = true;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -138,8 +146,7 @@ namespace AC {
     }
     
     /// <summary>
-    /// A value of -1 means not yet computed. The cache is never reset, so it stays right only if
-    /// fields no longer change once the message is built.
+    /// A value of -1 means not yet computed. The property setters reset the cache.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {

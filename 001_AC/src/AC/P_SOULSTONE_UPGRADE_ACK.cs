@@ -16,14 +16,9 @@ namespace AC {
     public bool HasResult {
       get { return hasResult; }
     }
-    /// <summary>
-    /// The public setter writes only the value and leaves hasResult unchanged, so a value set here
-    /// is not serialized, hashed or compared unless the flag was already set. The same holds for
-    /// the other setters on this class; use the Builder to mark a field present.
-    /// </summary>
     public global::AC.P_SOULSTONE_UPGRADE_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
 
     public const int SrcSoulStoneSerialFieldNumber = 2;
@@ -35,7 +30,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong SrcSoulStoneSerial {
       get { return srcSoulStoneSerial_; }
-      set { srcSoulStoneSerial_ = value; }
+      set { srcSoulStoneSerial_ = value; hasSrcSoulStoneSerial = true; memoizedSerializedSize = -1; }
     }
 
     public const int DestSoulStoneSerialFieldNumber = 3;
@@ -47,7 +42,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong DestSoulStoneSerial {
       get { return destSoulStoneSerial_; }
-      set { destSoulStoneSerial_ = value; }
+      set { destSoulStoneSerial_ = value; hasDestSoulStoneSerial = true; memoizedSerializedSize = -1; }
     }
 
     public const int DelCountFieldNumber = 4;
@@ -59,7 +54,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint DelCount {
       get { return delCount_; }
-      set { delCount_ = value; }
+      set { delCount_ = value; hasDelCount = true; memoizedSerializedSize = -1; }
     }
 
     public const int AddCountFieldNumber = 5;
@@ -71,7 +66,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint AddCount {
       get { return addCount_; }
-      set { addCount_ = value; }
+      set { addCount_ = value; hasAddCount = true; memoizedSerializedSize = -1; }
     }
 
     public const int PriceFieldNumber = 6;
@@ -83,7 +78,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Price {
       get { return price_; }
-      set { price_ = value; }
+      set { price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
     }
 
     private static readonly P_SOULSTONE_UPGRADE_ACK defaultInstance;
@@ -157,8 +152,7 @@ namespace AC {
     private static readonly uint[] _pSOULSTONEUPGRADEACKFieldTags = new uint[] { 40, 32, 24, 48, 8, 16 };
     
     /// <summary>
-    /// -1 means not yet computed. The size is computed once and then cached, which relies on a
-    /// built message no longer changing.
+    /// -1 means not yet computed. The size is cached; the property setters reset it.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {

@@ -54,7 +54,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; }
+      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int SrcSoulStoneSerialFieldNumber = 2;
@@ -66,7 +66,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public ulong SrcSoulStoneSerial {
       get { return srcSoulStoneSerial_; }
-      set { srcSoulStoneSerial_ = value; }
+      set { srcSoulStoneSerial_ = value; hasSrcSoulStoneSerial = true; memoizedSerializedSize = -1; }
     }
     
     public const int DestSoulStoneSerialFieldNumber = 3;
@@ -78,7 +78,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public ulong DestSoulStoneSerial {
       get { return destSoulStoneSerial_; }
-      set { destSoulStoneSerial_ = value; }
+      set { destSoulStoneSerial_ = value; hasDestSoulStoneSerial = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>
@@ -117,8 +117,7 @@ namespace AC {
     }
     
     /// <summary>
-    /// A value of -1 means not yet computed. The cache is never reset here, so it reflects the
-    /// fields as they were when first measured.
+    /// A value of -1 means not yet computed. The property setters reset the cache.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {

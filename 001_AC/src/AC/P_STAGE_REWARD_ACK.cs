@@ -59,7 +59,7 @@ namespace AC {
     }
     public global::AC.P_STAGE_REWARD_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int PriceTypeFieldNumber = 2;
@@ -70,7 +70,7 @@ namespace AC {
     }
     public global::WelviVik.EPriceType PriceType {
       get { return priceType_; }
-      set { priceType_ = value; }
+      set { priceType_ = value; hasPriceType = true; memoizedSerializedSize = -1; }
     }
     
     public const int PriceFieldNumber = 3;
@@ -82,7 +82,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Price {
       get { return price_; }
-      set { price_ = value; }
+      set { price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
     }
     
     public const int StageRewardFieldNumber = 4;
@@ -130,8 +130,8 @@ namespace AC {
     }
     
     /// <summary>
-    /// -1 means "not yet computed". The cached size is valid because values only change through a
-    /// Builder, and a Builder works on a fresh copy whose cache is still -1.
+    /// -1 means "not yet computed". The property setters reset the cached size, and a Builder
+    /// works on a fresh copy whose cache is still -1.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {

@@ -36,9 +36,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      // Assigning here changes only the value, not hasGuid, so WriteTo, Equals and IsInitialized
-      // still treat the field as absent. The Builder's SetGuid sets both.
-      set { guid_ = value; }
+      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int StageIdFieldNumber = 2;
@@ -50,9 +48,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint StageId {
       get { return stageId_; }
-      // Like Guid, this leaves hasStageId unchanged; only the Builder's SetStageId marks the field
-      // present.
-      set { stageId_ = value; }
+      set { stageId_ = value; hasStageId = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>
@@ -80,8 +76,7 @@ namespace AC {
     }
     
     /// <summary>
-    /// -1 means not yet computed. The cache is never cleared, so it assumes the fields no longer
-    /// change once built.
+    /// -1 means not yet computed. The property setters clear the cache.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {

@@ -92,14 +92,9 @@ namespace AC {
     public bool HasResult {
       get { return hasResult; }
     }
-    /// <summary>
-    /// This setter changes the value but does not set hasResult. A value set here is therefore not
-    /// serialized, compared or hashed unless the flag is already true. Use Builder.SetResult to set
-    /// both.
-    /// </summary>
     public global::AC.P_STAGE_START_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int StaminaFieldNumber = 2;
@@ -111,7 +106,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Stamina {
       get { return stamina_; }
-      set { stamina_ = value; }
+      set { stamina_ = value; hasStamina = true; memoizedSerializedSize = -1; }
     }
     
     public const int StaminaLastGenTimeFieldNumber = 3;
@@ -123,7 +118,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint StaminaLastGenTime {
       get { return staminaLastGenTime_; }
-      set { staminaLastGenTime_ = value; }
+      set { staminaLastGenTime_ = value; hasStaminaLastGenTime = true; memoizedSerializedSize = -1; }
     }
     
     public const int BuffItemPriceFieldNumber = 4;
@@ -135,7 +130,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint BuffItemPrice {
       get { return buffItemPrice_; }
-      set { buffItemPrice_ = value; }
+      set { buffItemPrice_ = value; hasBuffItemPrice = true; memoizedSerializedSize = -1; }
     }
     
     public const int StageIdFieldNumber = 5;
@@ -147,7 +142,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint StageId {
       get { return stageId_; }
-      set { stageId_ = value; }
+      set { stageId_ = value; hasStageId = true; memoizedSerializedSize = -1; }
     }
     
     public const int FriendGuidFieldNumber = 6;
@@ -159,7 +154,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint FriendGuid {
       get { return friendGuid_; }
-      set { friendGuid_ = value; }
+      set { friendGuid_ = value; hasFriendGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int FriendPlayTimeFieldNumber = 7;
@@ -171,7 +166,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint FriendPlayTime {
       get { return friendPlayTime_; }
-      set { friendPlayTime_ = value; }
+      set { friendPlayTime_ = value; hasFriendPlayTime = true; memoizedSerializedSize = -1; }
     }
     
     public const int OrignalStageIdFieldNumber = 8;
@@ -183,7 +178,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint OrignalStageId {
       get { return orignalStageId_; }
-      set { orignalStageId_ = value; }
+      set { orignalStageId_ = value; hasOrignalStageId = true; memoizedSerializedSize = -1; }
     }
     
     public const int InstantItemId1FieldNumber = 9;
@@ -195,7 +190,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint InstantItemId1 {
       get { return instantItemId1_; }
-      set { instantItemId1_ = value; }
+      set { instantItemId1_ = value; hasInstantItemId1 = true; memoizedSerializedSize = -1; }
     }
     
     public const int InstantItemId2FieldNumber = 10;
@@ -207,7 +202,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint InstantItemId2 {
       get { return instantItemId2_; }
-      set { instantItemId2_ = value; }
+      set { instantItemId2_ = value; hasInstantItemId2 = true; memoizedSerializedSize = -1; }
     }
     
     public const int InstantItemId3FieldNumber = 11;
@@ -219,7 +214,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint InstantItemId3 {
       get { return instantItemId3_; }
-      set { instantItemId3_ = value; }
+      set { instantItemId3_ = value; hasInstantItemId3 = true; memoizedSerializedSize = -1; }
     }
     
     public const int InstantItemId4FieldNumber = 12;
@@ -231,7 +226,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint InstantItemId4 {
       get { return instantItemId4_; }
-      set { instantItemId4_ = value; }
+      set { instantItemId4_ = value; hasInstantItemId4 = true; memoizedSerializedSize = -1; }
     }
     
     public const int InstantItemId5FieldNumber = 13;
@@ -243,7 +238,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint InstantItemId5 {
       get { return instantItemId5_; }
-      set { instantItemId5_ = value; }
+      set { instantItemId5_ = value; hasInstantItemId5 = true; memoizedSerializedSize = -1; }
     }
     
     public const int InstantItemId6FieldNumber = 14;
@@ -255,7 +250,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint InstantItemId6 {
       get { return instantItemId6_; }
-      set { instantItemId6_ = value; }
+      set { instantItemId6_ = value; hasInstantItemId6 = true; memoizedSerializedSize = -1; }
     }
     
     public const int FeverMaxCubeFieldNumber = 15;
@@ -267,7 +262,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint FeverMaxCube {
       get { return feverMaxCube_; }
-      set { feverMaxCube_ = value; }
+      set { feverMaxCube_ = value; hasFeverMaxCube = true; memoizedSerializedSize = -1; }
     }
     
     public const int FeverMaxPCubeFieldNumber = 16;
@@ -279,7 +274,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint FeverMaxPCube {
       get { return feverMaxPCube_; }
-      set { feverMaxPCube_ = value; }
+      set { feverMaxPCube_ = value; hasFeverMaxPCube = true; memoizedSerializedSize = -1; }
     }
     
     public const int FeverMaxGoldFieldNumber = 17;
@@ -291,7 +286,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint FeverMaxGold {
       get { return feverMaxGold_; }
-      set { feverMaxGold_ = value; }
+      set { feverMaxGold_ = value; hasFeverMaxGold = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>
@@ -371,14 +366,13 @@ namespace AC {
     
     /// <summary>
     /// A value of -1 means the size has not been computed yet. The first computed size is kept and
-    /// returned on every later call without being recomputed.
+    /// returned until a property setter resets it.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {
       get {
         int size = memoizedSerializedSize;
-        // The cached size is returned as it is. Any change made to this instance after the first
-        // call is not reflected in it.
+        // The cached size is returned as it is. The property setters reset it when a field changes.
         if (size != -1) return size;
         
         return CalcSerializedSize();
@@ -911,7 +905,7 @@ namespace AC {
         set { SetResult(value); }
       }
       /// <summary>
-      /// Unlike the message's own setter, this sets the has flag too, so the value is serialized
+      /// Like the message's own setter, this sets the has flag too, so the value is serialized
       /// and compared.
       /// </summary>
       public Builder SetResult(global::AC.P_STAGE_START_ACK.Types.EResultCode value) {

@@ -32,7 +32,7 @@ namespace AC
         [global::System.CLSCompliant(false)]
         public uint Guid {
             get { return guid_; }
-            set { guid_ = value; }
+            set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
         }
         
         public const int StoryStageIdFieldNumber = 2;
@@ -44,7 +44,7 @@ namespace AC
         [global::System.CLSCompliant(false)]
         public uint StoryStageId {
             get { return storyStageId_; }
-            set { storyStageId_ = value; }
+            set { storyStageId_ = value; hasStoryStageId = true; memoizedSerializedSize = -1; }
         }
         
         public static P_STORY_STAGE_INFO_REQ DefaultInstance {
@@ -87,8 +87,8 @@ namespace AC
         }
         
         /// <summary>
-        /// The size is worked out on the first call and then cached. The cache is never cleared
-        /// after that point.
+        /// The size is worked out on the first call and then cached. The property setters clear
+        /// the cache.
         /// </summary>
         public override int SerializedSize {
             get { return CalcSerializedSize(); }
@@ -441,7 +441,7 @@ namespace AC
         [global::System.CLSCompliant(false)]
         public uint StoryStageId {
             get { return storyStageId_; }
-            set { storyStageId_ = value; }
+            set { storyStageId_ = value; hasStoryStageId = true; memoizedSerializedSize = -1; }
         }
         
         public const int EntryCountFieldNumber = 2;
@@ -453,7 +453,7 @@ namespace AC
         [global::System.CLSCompliant(false)]
         public uint EntryCount {
             get { return entryCount_; }
-            set { entryCount_ = value; }
+            set { entryCount_ = value; hasEntryCount = true; memoizedSerializedSize = -1; }
         }
         
         public static P_STORY_STAGE_INFO_ACK DefaultInstance {

@@ -66,13 +66,9 @@ namespace AC {
     public bool HasResult {
       get { return hasResult; }
     }
-    /// <summary>
-    /// This setter writes the value but does not set hasResult, so a value assigned here is neither
-    /// serialized nor compared unless the flag was already set; builder setters set both.
-    /// </summary>
     public global::AC.P_TOWER_END_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; }
+      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int StageIdFieldNumber = 2;
@@ -84,7 +80,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint StageId {
       get { return stageId_; }
-      set { stageId_ = value; }
+      set { stageId_ = value; hasStageId = true; memoizedSerializedSize = -1; }
     }
     
     public const int WinFieldNumber = 3;
@@ -95,7 +91,7 @@ namespace AC {
     }
     public bool Win {
       get { return win_; }
-      set { win_ = value; }
+      set { win_ = value; hasWin = true; memoizedSerializedSize = -1; }
     }
     
     public const int GainGoldFieldNumber = 4;
@@ -107,7 +103,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint GainGold {
       get { return gainGold_; }
-      set { gainGold_ = value; }
+      set { gainGold_ = value; hasGainGold = true; memoizedSerializedSize = -1; }
     }
     
     public const int ClearTimeFieldNumber = 5;
@@ -119,7 +115,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ClearTime {
       get { return clearTime_; }
-      set { clearTime_ = value; }
+      set { clearTime_ = value; hasClearTime = true; memoizedSerializedSize = -1; }
     }
     
     public const int RewardTypeFieldNumber = 6;
@@ -130,7 +126,7 @@ namespace AC {
     }
     public global::WelviVik.ERewardType RewardType {
       get { return rewardType_; }
-      set { rewardType_ = value; }
+      set { rewardType_ = value; hasRewardType = true; memoizedSerializedSize = -1; }
     }
     
     public const int RewardValueFieldNumber = 7;
@@ -142,7 +138,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint RewardValue {
       get { return rewardValue_; }
-      set { rewardValue_ = value; }
+      set { rewardValue_ = value; hasRewardValue = true; memoizedSerializedSize = -1; }
     }
     
     public const int VipBonusGoldFieldNumber = 8;
@@ -154,7 +150,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint VipBonusGold {
       get { return vipBonusGold_; }
-      set { vipBonusGold_ = value; }
+      set { vipBonusGold_ = value; hasVipBonusGold = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>
@@ -203,8 +199,8 @@ namespace AC {
     
     public override int SerializedSize {
       get {
-        // -1 marks "not yet computed"; the size is cached after the first calculation and never
-        // recomputed, which holds only because built messages are not mutated afterwards.
+        // -1 marks "not yet computed"; the size is cached after the first calculation and reset
+        // by the property setters.
         int size = memoizedSerializedSize;
         if (size != -1) return size;
         

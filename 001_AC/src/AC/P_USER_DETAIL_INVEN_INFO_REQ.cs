@@ -43,9 +43,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint TargetGuid {
       get { return targetGuid_; }
-      // This setter changes the value without setting hasTargetGuid, so the value is neither
-      // written nor counted in the size. Use the builder to mark the field present.
-      set { targetGuid_ = value; }
+      set { targetGuid_ = value; hasTargetGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int SerialFieldNumber = 2;
@@ -57,9 +55,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong Serial {
       get { return serial_; }
-      // As with TargetGuid, this does not set hasSerial, so the value is left out of WriteTo,
-      // Equals and GetHashCode.
-      set { serial_ = value; }
+      set { serial_ = value; hasSerial = true; memoizedSerializedSize = -1; }
     }
     
     public override bool IsInitialized {
@@ -86,8 +82,8 @@ namespace AC {
     }
     
     /// <summary>
-    /// -1 means the size has not been computed yet. It is stored on the first call and never reset,
-    /// which is sound only because a message is not changed once a builder has handed it out.
+    /// -1 means the size has not been computed yet. It is stored on the first call and reset by
+    /// the property setters.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {

@@ -67,6 +67,8 @@ namespace AC {
       get { return result_; }
       set {
         result_ = value;
+        hasResult = true;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -80,6 +82,8 @@ namespace AC {
       get { return rewardId_; }
       set {
         rewardId_ = value;
+        hasRewardId = true;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -94,6 +98,8 @@ namespace AC {
       get { return rewardCount_; }
       set {
         rewardCount_ = value;
+        hasRewardCount = true;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -107,6 +113,8 @@ namespace AC {
       get { return rank_; }
       set {
         rank_ = value;
+        hasRank = true;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -121,6 +129,8 @@ namespace AC {
       get { return titleId_; }
       set {
         titleId_ = value;
+        hasTitleId = true;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -139,6 +149,8 @@ namespace AC {
       get { return rewardUCube_; }
       set {
         rewardUCube_ = value;
+        hasRewardUCube = true;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -157,6 +169,8 @@ namespace AC {
       get { return percent_; }
       set {
         percent_ = value;
+        hasPercent = true;
+        memoizedSerializedSize = -1;
       }
     }
     

@@ -41,6 +41,8 @@ namespace AC {
       get { return guid_; }
       set {
         guid_ = value;
+        hasGuid = true;
+        memoizedSerializedSize = -1;
       }
     }
     public bool HasGuid {
@@ -54,6 +56,8 @@ namespace AC {
       get { return purchaseK_; }
       set {
         purchaseK_ = value;
+        hasPurchaseK = true;
+        memoizedSerializedSize = -1;
       }
     }
     public bool HasPurchaseK {
@@ -67,6 +71,8 @@ namespace AC {
       get { return totalK_; }
       set {
         totalK_ = value;
+        hasTotalK = true;
+        memoizedSerializedSize = -1;
       }
     }
     public bool HasTotalK {
@@ -102,7 +108,7 @@ namespace AC {
     
     /// <summary>
     /// -1 means not yet computed, since real sizes are never negative. Once computed, the size is
-    /// cached and never reset.
+    /// cached until a property setter resets it.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {

@@ -54,6 +54,8 @@ namespace WelviVik {
       get { return lastInitStartTime_; }
       set {
         lastInitStartTime_ = value;
+        hasLastInitStartTime = true;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -68,6 +70,8 @@ namespace WelviVik {
       get { return lastInitEndTime_; }
       set {
         lastInitEndTime_ = value;
+        hasLastInitEndTime = true;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -81,6 +85,8 @@ namespace WelviVik {
       get { return lastWinnerNick_; }
       set {
         lastWinnerNick_ = value;
+        hasLastWinnerNick = true;
+        memoizedSerializedSize = -1;
       }
     }
     
@@ -138,8 +144,8 @@ namespace WelviVik {
     }
     
     /// <summary>
-    /// -1 means the size has not been computed yet. Once it is stored it is returned as is and
-    /// never recomputed.
+    /// -1 means the size has not been computed yet. Once it is stored it is returned as is until a
+    /// property setter resets it.
     /// </summary>
     private int memoizedSerializedSize = -1;
 

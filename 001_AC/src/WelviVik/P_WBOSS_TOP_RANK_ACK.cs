@@ -41,7 +41,7 @@ namespace WelviVik {
     [global::System.CLSCompliant(false)]
     public uint LastInitStartTime {
       get { return lastInitStartTime_; }
-      set { lastInitStartTime_ = value; }
+      set { lastInitStartTime_ = value; hasLastInitStartTime = true; memoizedSerializedSize = -1; }
     }
     
     public const int LastInitEndTimeFieldNumber = 2;
@@ -53,7 +53,7 @@ namespace WelviVik {
     [global::System.CLSCompliant(false)]
     public uint LastInitEndTime {
       get { return lastInitEndTime_; }
-      set { lastInitEndTime_ = value; }
+      set { lastInitEndTime_ = value; hasLastInitEndTime = true; memoizedSerializedSize = -1; }
     }
     
     public const int LastWinnerNickFieldNumber = 3;
@@ -64,7 +64,7 @@ namespace WelviVik {
     }
     public string LastWinnerNick {
       get { return lastWinnerNick_; }
-      set { lastWinnerNick_ = value; }
+      set { lastWinnerNick_ = value; hasLastWinnerNick = true; memoizedSerializedSize = -1; }
     }
     
     public const int RankListFieldNumber = 4;
@@ -88,7 +88,7 @@ namespace WelviVik {
     [global::System.CLSCompliant(false)]
     public uint NextPlayStartTime {
       get { return nextPlayStartTime_; }
-      set { nextPlayStartTime_ = value; }
+      set { nextPlayStartTime_ = value; hasNextPlayStartTime = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>
@@ -109,7 +109,7 @@ namespace WelviVik {
     
     public override void WriteTo(pb::ICodedOutputStream output) {
       // Computes and caches the size before writing. The cache holds -1 until the first
-      // computation, and nothing here resets it.
+      // computation, and the property setters reset it.
       CalcSerializedSize();
       string[] field_names = _pWBOSSTOPRANKACKFieldNames;
       // Fields are written in ascending field-number order. Each ranker is written as its own
