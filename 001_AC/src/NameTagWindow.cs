@@ -167,9 +167,8 @@ public class NameTagWindow : BaseWindow
 	
 	public override void Close()
 	{
-		// StopCoroutine is given a new enumerator instance here, not the one StartCoroutine ran.
-		StopCoroutine(RemoveGiftMailArrive());
-		StopCoroutine(RemoveShopGachaArrive());
+		StopCoroutine("RemoveGiftMailArrive");
+		StopCoroutine("RemoveShopGachaArrive");
 		SetGiftMailArrive(false);
 		m_HaveShopObject.SetActive(false);
 		
@@ -188,7 +187,7 @@ public class NameTagWindow : BaseWindow
 		
 		// Started even when hiding; after 5 seconds the bubble is hidden regardless of newer
 		// calls.
-		StartCoroutine(RemoveShopGachaArrive());
+		StartCoroutine("RemoveShopGachaArrive");
 	}	
 	
 	IEnumerator RemoveShopGachaArrive()
@@ -223,7 +222,7 @@ public class NameTagWindow : BaseWindow
 		{
 			// Only showing starts the 5-second timer, and the timer itself calls back with false
 			// to hide.
-			StartCoroutine(RemoveGiftMailArrive());
+			StartCoroutine("RemoveGiftMailArrive");
 		}
 	}
 
