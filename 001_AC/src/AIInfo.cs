@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 /// <summary>
 /// AI 정보 쿼리 관련 클래스.
@@ -176,7 +177,7 @@ public class AIInfo
 
 		ID = Convert.ToInt32( arrInfo[(int)Column.ID] );
 		Description = arrInfo[(int)Column.Description];
-		AICheckTime = Convert.ToSingle( arrInfo[(int)Column.AICheckTime] );
+		AICheckTime = Convert.ToSingle( arrInfo[(int)Column.AICheckTime], CultureInfo.InvariantCulture );
 
 		AIActionInfos[0].Condition1 = (Constants.AIConditionType)Convert.ToInt32( arrInfo[(int)Column.Action1Condition1] );
 		AIActionInfos[0].ConditionValue1 = Convert.ToInt32( arrInfo[(int)Column.Action1ConditionValue1] );
@@ -254,9 +255,9 @@ public class AIInfo
 		BerserkIncreaseCritical = Convert.ToInt32( arrInfo[(int)Column.BerserkIncreaseCritical] );
 		BerserkIncreaseEvade = Convert.ToInt32( arrInfo[(int)Column.BerserkIncreaseEvade] );
 		BerserkImmuneCC = Convert.ToInt32( arrInfo[(int)Column.BerserkCCImmune] ) == 1 ? true : false;
-		BerserkAICheckTime = Convert.ToSingle( arrInfo[(int)Column.BerserkAICheckTime] );
+		BerserkAICheckTime = Convert.ToSingle( arrInfo[(int)Column.BerserkAICheckTime], CultureInfo.InvariantCulture );
 		// Percent to multiplier, e.g. 120 * 0.01 = 1.2.
-		BerserkScale = Convert.ToSingle( arrInfo[(int)Column.BerserkScale] ) * 0.01f;
+		BerserkScale = Convert.ToSingle( arrInfo[(int)Column.BerserkScale], CultureInfo.InvariantCulture ) * 0.01f;
 		BerserkStringID = Convert.ToInt32( arrInfo[(int)Column.BerserkStringID] );
 	}
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using UnityEngine;
 
 public class ActorInfo {
@@ -225,25 +226,25 @@ public class ActorInfo {
 		// A single table cell drives all three axes, so every scale is uniform. Scale.x therefore
 		// stands for the whole size in the range scaling below.
 		Scale = new Vector3( 
-			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.Scale ] ),
-			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.Scale ] ),
-			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.Scale ] ) );
+			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.Scale ], CultureInfo.InvariantCulture ),
+			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.Scale ], CultureInfo.InvariantCulture ),
+			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.Scale ], CultureInfo.InvariantCulture ) );
 		LobbyScale = new Vector3(
-			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.LobbyScale ] ),
-			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.LobbyScale ] ),
-			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.LobbyScale ] ) );
+			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.LobbyScale ], CultureInfo.InvariantCulture ),
+			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.LobbyScale ], CultureInfo.InvariantCulture ),
+			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.LobbyScale ], CultureInfo.InvariantCulture ) );
 		UIScale = new Vector3(
-			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.UIScale ] ),
-			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.UIScale ] ),
-			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.UIScale ] ) );
+			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.UIScale ], CultureInfo.InvariantCulture ),
+			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.UIScale ], CultureInfo.InvariantCulture ),
+			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.UIScale ], CultureInfo.InvariantCulture ) );
 		EffectScale = new Vector3(
-			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.EffectScale ] ),
-			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.EffectScale ] ),
-			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.EffectScale ] ) );
+			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.EffectScale ], CultureInfo.InvariantCulture ),
+			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.EffectScale ], CultureInfo.InvariantCulture ),
+			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.EffectScale ], CultureInfo.InvariantCulture ) );
 		CardScale = new Vector3(
-			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.CardScale ] ),
-			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.CardScale ] ),
-			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.CardScale ] ) );
+			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.CardScale ], CultureInfo.InvariantCulture ),
+			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.CardScale ], CultureInfo.InvariantCulture ),
+			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.CardScale ], CultureInfo.InvariantCulture ) );
 
 		AtlasThumbnail = (string)( arrInfo[ (int)ActorTableColumn.AtlasThumbnail ] );
 		ThumbnailIcon = (string)( arrInfo[ (int)ActorTableColumn.ThumbnailIcon ] );
@@ -252,14 +253,14 @@ public class ActorInfo {
 		AtlasPortrait = (string)( arrInfo[ (int)ActorTableColumn.AtlasPortrait ] );
 		PortraitPrefab = (string)( arrInfo[ (int)ActorTableColumn.PortraitPrefab ] );
 
-		// Convert.ToSingle parses with the current culture. A table written with "." decimals can
-		// fail or misread on a device whose culture uses ",". The same holds for the scale and BP
+		// Convert.ToSingle parses with the invariant culture, so a table written with "." decimals
+		// reads the same on a device whose culture uses ",". The same holds for the scale and BP
 		// cells.
-		Radius = Convert.ToSingle( arrInfo[ (int)ActorTableColumn.Radius ] );
-		AttackRange = Convert.ToSingle( arrInfo[ (int)ActorTableColumn.AttackRange ] );
-		AttackRangeLong = Convert.ToSingle( arrInfo[ (int)ActorTableColumn.AttackRangeLong ] );
-		SightRange = Convert.ToSingle( arrInfo[ (int)ActorTableColumn.SightRange ] );
-		TraceRange = Convert.ToSingle( arrInfo[ (int)ActorTableColumn.TraceRange ] );
+		Radius = Convert.ToSingle( arrInfo[ (int)ActorTableColumn.Radius ], CultureInfo.InvariantCulture );
+		AttackRange = Convert.ToSingle( arrInfo[ (int)ActorTableColumn.AttackRange ], CultureInfo.InvariantCulture );
+		AttackRangeLong = Convert.ToSingle( arrInfo[ (int)ActorTableColumn.AttackRangeLong ], CultureInfo.InvariantCulture );
+		SightRange = Convert.ToSingle( arrInfo[ (int)ActorTableColumn.SightRange ], CultureInfo.InvariantCulture );
+		TraceRange = Convert.ToSingle( arrInfo[ (int)ActorTableColumn.TraceRange ], CultureInfo.InvariantCulture );
 
 		// Any nonzero value counts as true, not just 1. The same rule applies to Saleable,
 		// Disassemble, Gacha and MutationGacha.
@@ -283,8 +284,8 @@ public class ActorInfo {
 		EvolutionSet = Convert.ToInt32( arrInfo[ (int)ActorTableColumn.EvolutionSet ] );
 
 		// BP corrections are read as floats, unlike the integer stats around them.
-		BPUp = Convert.ToSingle( arrInfo[ (int)ActorTableColumn.BpUp ] );
-		BPDown = Convert.ToSingle( arrInfo[ (int)ActorTableColumn.BpDown ] );
+		BPUp = Convert.ToSingle( arrInfo[ (int)ActorTableColumn.BpUp ], CultureInfo.InvariantCulture );
+		BPDown = Convert.ToSingle( arrInfo[ (int)ActorTableColumn.BpDown ], CultureInfo.InvariantCulture );
 
 		USkillAtlas = (string)( arrInfo[ (int)ActorTableColumn.USkillAtlas ] );
 		USkillPortrait = (string)( arrInfo[ (int)ActorTableColumn.USkillPortrait ] );

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 /// <summary>
 /// One row of the element attribute table, keyed by mode and attribute.
@@ -50,8 +51,8 @@ public class AttributeInfo
 		CrossAttributes[1] = (Constants.AttributeType)Convert.ToInt32(arrInfo[(int)TableColumn.CrossAttribute2]);
 		CrossAttributes[2] = (Constants.AttributeType)Convert.ToInt32(arrInfo[(int)TableColumn.CrossAttribute3]);
 
-		StrongAttributeMultiplier = Convert.ToSingle(arrInfo[(int)TableColumn.StrongAttributeMultiplier]);
-		CrossAttributeMultiplier = Convert.ToSingle(arrInfo[(int)TableColumn.CrossAttributeMultiplier]);
+		StrongAttributeMultiplier = Convert.ToSingle(arrInfo[(int)TableColumn.StrongAttributeMultiplier], CultureInfo.InvariantCulture);
+		CrossAttributeMultiplier = Convert.ToSingle(arrInfo[(int)TableColumn.CrossAttributeMultiplier], CultureInfo.InvariantCulture);
 	}
 
 	/// <summary>

@@ -586,7 +586,7 @@ public class CutSceneManager : MonoBehaviour
 				if(value.Length > 1)
 					actorID = System.Convert.ToInt32(value[1]);
 				if(value.Length > 2)
-					duration = System.Convert.ToSingle(value[2]);
+					duration = System.Convert.ToSingle(value[2], System.Globalization.CultureInfo.InvariantCulture);
 				
 				ActorMove( actorID, value[0], duration );
 			}
@@ -600,7 +600,7 @@ public class CutSceneManager : MonoBehaviour
 				if(value.Length > 1)
 					actorID = System.Convert.ToInt32(value[1]);
 				if(value.Length > 2)
-					duration = System.Convert.ToSingle(value[2]);
+					duration = System.Convert.ToSingle(value[2], System.Globalization.CultureInfo.InvariantCulture);
 				
 				ActorRotation( actorID, value[0], duration );
 			}
@@ -673,7 +673,7 @@ public class CutSceneManager : MonoBehaviour
 				float fadeTime = 1f;
 				
 				if(!string.IsNullOrEmpty(action.value))
-					fadeTime = System.Convert.ToSingle(action.value);
+					fadeTime = System.Convert.ToSingle(action.value, System.Globalization.CultureInfo.InvariantCulture);
 				
 				m_Camera.StartFadeIn(fadeTime);				
 			}
@@ -711,7 +711,7 @@ public class CutSceneManager : MonoBehaviour
 
 				float duration = 1f;
 				if(value.Length > 2)
-					duration = System.Convert.ToSingle(value[2]);
+					duration = System.Convert.ToSingle(value[2], System.Globalization.CultureInfo.InvariantCulture);
 					
 				// Seven or more fields: id,string,duration,x,y,z[,tail] use the positioned
 				// balloon. Fewer fields: id,string,duration[,tail].
@@ -721,7 +721,7 @@ public class CutSceneManager : MonoBehaviour
 					if(value.Length > 6)
 						tail = System.Convert.ToInt32(value[6]);
 					
-					SpeechBalloon( actorID, stringID, duration, System.Convert.ToSingle(value[3]), System.Convert.ToSingle(value[4]), System.Convert.ToSingle(value[5]), tail );
+					SpeechBalloon( actorID, stringID, duration, System.Convert.ToSingle(value[3], System.Globalization.CultureInfo.InvariantCulture), System.Convert.ToSingle(value[4], System.Globalization.CultureInfo.InvariantCulture), System.Convert.ToSingle(value[5], System.Globalization.CultureInfo.InvariantCulture), tail );
 				}
 				else
 				{
@@ -747,7 +747,7 @@ public class CutSceneManager : MonoBehaviour
 			{
 				string[] value= ParsingValue(action.completeValue);
 				
-				float waitTime = System.Convert.ToSingle(value[0]);
+				float waitTime = System.Convert.ToSingle(value[0], System.Globalization.CultureInfo.InvariantCulture);
 				
 				// A wait time of zero or less completes the step at once.
 				if(waitTime > 0)

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using UnityEngine;
 
 /// <summary>
@@ -99,24 +100,24 @@ public class SkillFactorSetInfo
 		// Each effect takes four consecutive cells starting at 10 + 4 * index, e.g. effect 2 reads
 		// cells 18 to 21.
 		SkillFactorInfos[0].Type = (Constants.SkillFactorType)Convert.ToInt32(arrInfo[10]);
-		SkillFactorInfos[0].Value1 = Convert.ToSingle(arrInfo[11]);
-		SkillFactorInfos[0].Value2 = Convert.ToSingle(arrInfo[12]);
+		SkillFactorInfos[0].Value1 = Convert.ToSingle(arrInfo[11], CultureInfo.InvariantCulture);
+		SkillFactorInfos[0].Value2 = Convert.ToSingle(arrInfo[12], CultureInfo.InvariantCulture);
 		SkillFactorInfos[0].RepeatType = (Constants.SkillFactorRepeatType)Convert.ToInt32(arrInfo[13]);
 		SkillFactorInfos[1].Type = (Constants.SkillFactorType)Convert.ToInt32(arrInfo[14]);
-		SkillFactorInfos[1].Value1 = Convert.ToSingle(arrInfo[15]);
-		SkillFactorInfos[1].Value2 = Convert.ToSingle(arrInfo[16]);
+		SkillFactorInfos[1].Value1 = Convert.ToSingle(arrInfo[15], CultureInfo.InvariantCulture);
+		SkillFactorInfos[1].Value2 = Convert.ToSingle(arrInfo[16], CultureInfo.InvariantCulture);
 		SkillFactorInfos[1].RepeatType = (Constants.SkillFactorRepeatType)Convert.ToInt32(arrInfo[17]);
 		SkillFactorInfos[2].Type = (Constants.SkillFactorType)Convert.ToInt32(arrInfo[18]);
-		SkillFactorInfos[2].Value1 = Convert.ToSingle(arrInfo[19]);
-		SkillFactorInfos[2].Value2 = Convert.ToSingle(arrInfo[20]);
+		SkillFactorInfos[2].Value1 = Convert.ToSingle(arrInfo[19], CultureInfo.InvariantCulture);
+		SkillFactorInfos[2].Value2 = Convert.ToSingle(arrInfo[20], CultureInfo.InvariantCulture);
 		SkillFactorInfos[2].RepeatType = (Constants.SkillFactorRepeatType)Convert.ToInt32(arrInfo[21]);
 		SkillFactorInfos[3].Type = (Constants.SkillFactorType)Convert.ToInt32(arrInfo[22]);
-		SkillFactorInfos[3].Value1 = Convert.ToSingle(arrInfo[23]);
-		SkillFactorInfos[3].Value2 = Convert.ToSingle(arrInfo[24]);
+		SkillFactorInfos[3].Value1 = Convert.ToSingle(arrInfo[23], CultureInfo.InvariantCulture);
+		SkillFactorInfos[3].Value2 = Convert.ToSingle(arrInfo[24], CultureInfo.InvariantCulture);
 		SkillFactorInfos[3].RepeatType = (Constants.SkillFactorRepeatType)Convert.ToInt32(arrInfo[25]);
 		SkillFactorInfos[4].Type = (Constants.SkillFactorType)Convert.ToInt32(arrInfo[26]);
-		SkillFactorInfos[4].Value1 = Convert.ToSingle(arrInfo[27]);
-		SkillFactorInfos[4].Value2 = Convert.ToSingle(arrInfo[28]);
+		SkillFactorInfos[4].Value1 = Convert.ToSingle(arrInfo[27], CultureInfo.InvariantCulture);
+		SkillFactorInfos[4].Value2 = Convert.ToSingle(arrInfo[28], CultureInfo.InvariantCulture);
 		SkillFactorInfos[4].RepeatType = (Constants.SkillFactorRepeatType)Convert.ToInt32(arrInfo[29]);
 	}
 }

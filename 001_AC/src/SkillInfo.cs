@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -147,9 +148,9 @@ public class SkillInfo
 		Description = Convert.ToInt32(arrInfo[3]);
 		UI_Description = Convert.ToInt32(arrInfo[4]);
 		Damage = Convert.ToInt32(arrInfo[5]);
-		DamageMultiplier = Convert.ToSingle(arrInfo[6]);
-		Cooltime = Convert.ToSingle(arrInfo[7]);
-		KnockbackDistance = Convert.ToSingle(arrInfo[8]);
+		DamageMultiplier = Convert.ToSingle(arrInfo[6], CultureInfo.InvariantCulture);
+		Cooltime = Convert.ToSingle(arrInfo[7], CultureInfo.InvariantCulture);
+		KnockbackDistance = Convert.ToSingle(arrInfo[8], CultureInfo.InvariantCulture);
 		CriticalRate = Convert.ToInt32(arrInfo[9]);
 		HitRate = Convert.ToInt32(arrInfo[10]);
 		ConditionalCriticalSkillFactorType = (Constants.SkillFactorType)Convert.ToInt32(arrInfo[11]);
@@ -157,7 +158,7 @@ public class SkillInfo
 		Icon = arrInfo[13];
 		AttributeType = (Constants.AttributeType)Convert.ToInt32(arrInfo[14]);
 		SkillType = (Constants.SkillType)Convert.ToInt32(arrInfo[15]);
-		SkillRange = Convert.ToSingle(arrInfo[16]);
+		SkillRange = Convert.ToSingle(arrInfo[16], CultureInfo.InvariantCulture);
 		Wound = Convert.ToInt32(arrInfo[17]);
 		SkillExecutionType = (Constants.SkillExecutionType)Convert.ToInt32(arrInfo[18]);
 		TargetType = (Constants.TargetType)Convert.ToInt32(arrInfo[19]);
@@ -170,44 +171,44 @@ public class SkillInfo
 			// cells 36 to 43.
 			SkillFactorExtraSets[0].ID = Convert.ToInt32(arrInfo[20]);
 			SkillFactorExtraSets[0].AddType = (Constants.SkillFactorAddType)Convert.ToInt32(arrInfo[21]);
-			SkillFactorExtraSets[0].Value1 = Convert.ToSingle(arrInfo[22]);
+			SkillFactorExtraSets[0].Value1 = Convert.ToSingle(arrInfo[22], CultureInfo.InvariantCulture);
 			SkillFactorExtraSets[0].Value2 = Convert.ToInt32(arrInfo[23]);
-			SkillFactorExtraSets[0].Duration = Convert.ToSingle(arrInfo[24]);
+			SkillFactorExtraSets[0].Duration = Convert.ToSingle(arrInfo[24], CultureInfo.InvariantCulture);
 			SkillFactorExtraSets[0].TargetType = (Constants.TargetType)Convert.ToInt32(arrInfo[25]);
 			SkillFactorExtraSets[0].SkillFactorExecutionType = (Constants.SkillFactorExecutionType)Convert.ToInt32(arrInfo[26]);
-			SkillFactorExtraSets[0].DelayTime = Convert.ToSingle(arrInfo[27]);
+			SkillFactorExtraSets[0].DelayTime = Convert.ToSingle(arrInfo[27], CultureInfo.InvariantCulture);
 			SkillFactorExtraSets[1].ID = Convert.ToInt32(arrInfo[28]);
 			SkillFactorExtraSets[1].AddType = (Constants.SkillFactorAddType)Convert.ToInt32(arrInfo[29]);
-			SkillFactorExtraSets[1].Value1 = Convert.ToSingle(arrInfo[30]);
+			SkillFactorExtraSets[1].Value1 = Convert.ToSingle(arrInfo[30], CultureInfo.InvariantCulture);
 			SkillFactorExtraSets[1].Value2 = Convert.ToInt32(arrInfo[31]);
-			SkillFactorExtraSets[1].Duration = Convert.ToSingle(arrInfo[32]);
+			SkillFactorExtraSets[1].Duration = Convert.ToSingle(arrInfo[32], CultureInfo.InvariantCulture);
 			SkillFactorExtraSets[1].TargetType = (Constants.TargetType)Convert.ToInt32(arrInfo[33]);
 			SkillFactorExtraSets[1].SkillFactorExecutionType = (Constants.SkillFactorExecutionType)Convert.ToInt32(arrInfo[34]);
-			SkillFactorExtraSets[1].DelayTime = Convert.ToSingle(arrInfo[35]);
+			SkillFactorExtraSets[1].DelayTime = Convert.ToSingle(arrInfo[35], CultureInfo.InvariantCulture);
 			SkillFactorExtraSets[2].ID = Convert.ToInt32(arrInfo[36]);
 			SkillFactorExtraSets[2].AddType = (Constants.SkillFactorAddType)Convert.ToInt32(arrInfo[37]);
-			SkillFactorExtraSets[2].Value1 = Convert.ToSingle(arrInfo[38]);
+			SkillFactorExtraSets[2].Value1 = Convert.ToSingle(arrInfo[38], CultureInfo.InvariantCulture);
 			SkillFactorExtraSets[2].Value2 = Convert.ToInt32(arrInfo[39]);
-			SkillFactorExtraSets[2].Duration = Convert.ToSingle(arrInfo[40]);
+			SkillFactorExtraSets[2].Duration = Convert.ToSingle(arrInfo[40], CultureInfo.InvariantCulture);
 			SkillFactorExtraSets[2].TargetType = (Constants.TargetType)Convert.ToInt32(arrInfo[41]);
 			SkillFactorExtraSets[2].SkillFactorExecutionType = (Constants.SkillFactorExecutionType)Convert.ToInt32(arrInfo[42]);
-			SkillFactorExtraSets[2].DelayTime = Convert.ToSingle(arrInfo[43]);
+			SkillFactorExtraSets[2].DelayTime = Convert.ToSingle(arrInfo[43], CultureInfo.InvariantCulture);
 			SkillFactorExtraSets[3].ID = Convert.ToInt32(arrInfo[44]);
 			SkillFactorExtraSets[3].AddType = (Constants.SkillFactorAddType)Convert.ToInt32(arrInfo[45]);
-			SkillFactorExtraSets[3].Value1 = Convert.ToSingle(arrInfo[46]);
+			SkillFactorExtraSets[3].Value1 = Convert.ToSingle(arrInfo[46], CultureInfo.InvariantCulture);
 			SkillFactorExtraSets[3].Value2 = Convert.ToInt32(arrInfo[47]);
-			SkillFactorExtraSets[3].Duration = Convert.ToSingle(arrInfo[48]);
+			SkillFactorExtraSets[3].Duration = Convert.ToSingle(arrInfo[48], CultureInfo.InvariantCulture);
 			SkillFactorExtraSets[3].TargetType = (Constants.TargetType)Convert.ToInt32(arrInfo[49]);
 			SkillFactorExtraSets[3].SkillFactorExecutionType = (Constants.SkillFactorExecutionType)Convert.ToInt32(arrInfo[50]);
-			SkillFactorExtraSets[3].DelayTime = Convert.ToSingle(arrInfo[51]);
+			SkillFactorExtraSets[3].DelayTime = Convert.ToSingle(arrInfo[51], CultureInfo.InvariantCulture);
 			SkillFactorExtraSets[4].ID = Convert.ToInt32(arrInfo[52]);
 			SkillFactorExtraSets[4].AddType = (Constants.SkillFactorAddType)Convert.ToInt32(arrInfo[53]);
-			SkillFactorExtraSets[4].Value1 = Convert.ToSingle(arrInfo[54]);
+			SkillFactorExtraSets[4].Value1 = Convert.ToSingle(arrInfo[54], CultureInfo.InvariantCulture);
 			SkillFactorExtraSets[4].Value2 = Convert.ToInt32(arrInfo[55]);
-			SkillFactorExtraSets[4].Duration = Convert.ToSingle(arrInfo[56]);
+			SkillFactorExtraSets[4].Duration = Convert.ToSingle(arrInfo[56], CultureInfo.InvariantCulture);
 			SkillFactorExtraSets[4].TargetType = (Constants.TargetType)Convert.ToInt32(arrInfo[57]);
 			SkillFactorExtraSets[4].SkillFactorExecutionType = (Constants.SkillFactorExecutionType)Convert.ToInt32(arrInfo[58]);
-			SkillFactorExtraSets[4].DelayTime = Convert.ToSingle(arrInfo[59]);
+			SkillFactorExtraSets[4].DelayTime = Convert.ToSingle(arrInfo[59], CultureInfo.InvariantCulture);
 		} catch (Exception) {
 			// Do nothing
 		}

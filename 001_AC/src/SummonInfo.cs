@@ -1,5 +1,6 @@
 using UnityEngine;
 using System;
+using System.Globalization;
 
 /// <summary>
 /// One parsed table row: an ID, a description and five fixed summon slots, each with its own ID,
@@ -86,34 +87,34 @@ public class SummonInfo
         // The spawn type is cast from a plain integer, so a value outside the enum is kept without
         // any error.
         SummonOptions[0].SummonSpawnType = (Constants.SummonSpawnType)Convert.ToInt32(arrInfo[(int)SummonInfo.Column.Summon1SpawnType]);
-        // Convert.ToSingle parses with the current culture, so a decimal comma or point in the
-        // table has to match the device locale.
-        SummonOptions[0].SummonSpawnPositionX = Convert.ToSingle(arrInfo[(int)SummonInfo.Column.Summon1SpawnPositionX]);
-        SummonOptions[0].SummonSpawnPositionZ = Convert.ToSingle(arrInfo[(int)SummonInfo.Column.Summon1SpawnPositionZ]);
+        // Convert.ToSingle parses with the invariant culture, so the table's "." decimals read the
+        // same whatever the device locale.
+        SummonOptions[0].SummonSpawnPositionX = Convert.ToSingle(arrInfo[(int)SummonInfo.Column.Summon1SpawnPositionX], CultureInfo.InvariantCulture);
+        SummonOptions[0].SummonSpawnPositionZ = Convert.ToSingle(arrInfo[(int)SummonInfo.Column.Summon1SpawnPositionZ], CultureInfo.InvariantCulture);
         SummonOptions[0].SummonDuration = Convert.ToInt32(arrInfo[(int)SummonInfo.Column.Summon1Duration]);
         SummonOptions[1].SummonID = Convert.ToInt32(arrInfo[(int)SummonInfo.Column.Summon2ID]);
         SummonOptions[1].SummonAmount = Convert.ToUInt32(arrInfo[(int)SummonInfo.Column.Summon2Amount]);
         SummonOptions[1].SummonSpawnType = (Constants.SummonSpawnType)Convert.ToInt32(arrInfo[(int)SummonInfo.Column.Summon2SpawnType]);
-        SummonOptions[1].SummonSpawnPositionX = Convert.ToSingle(arrInfo[(int)SummonInfo.Column.Summon2SpawnPositionX]);
-        SummonOptions[1].SummonSpawnPositionZ = Convert.ToSingle(arrInfo[(int)SummonInfo.Column.Summon2SpawnPositionZ]);
+        SummonOptions[1].SummonSpawnPositionX = Convert.ToSingle(arrInfo[(int)SummonInfo.Column.Summon2SpawnPositionX], CultureInfo.InvariantCulture);
+        SummonOptions[1].SummonSpawnPositionZ = Convert.ToSingle(arrInfo[(int)SummonInfo.Column.Summon2SpawnPositionZ], CultureInfo.InvariantCulture);
         SummonOptions[1].SummonDuration = Convert.ToInt32(arrInfo[(int)SummonInfo.Column.Summon2Duration]);
         SummonOptions[2].SummonID = Convert.ToInt32(arrInfo[(int)SummonInfo.Column.Summon3ID]);
         SummonOptions[2].SummonAmount = Convert.ToUInt32(arrInfo[(int)SummonInfo.Column.Summon3Amount]);
         SummonOptions[2].SummonSpawnType = (Constants.SummonSpawnType)Convert.ToInt32(arrInfo[(int)SummonInfo.Column.Summon3SpawnType]);
-        SummonOptions[2].SummonSpawnPositionX = Convert.ToSingle(arrInfo[(int)SummonInfo.Column.Summon3SpawnPositionX]);
-        SummonOptions[2].SummonSpawnPositionZ = Convert.ToSingle(arrInfo[(int)SummonInfo.Column.Summon3SpawnPositionZ]);
+        SummonOptions[2].SummonSpawnPositionX = Convert.ToSingle(arrInfo[(int)SummonInfo.Column.Summon3SpawnPositionX], CultureInfo.InvariantCulture);
+        SummonOptions[2].SummonSpawnPositionZ = Convert.ToSingle(arrInfo[(int)SummonInfo.Column.Summon3SpawnPositionZ], CultureInfo.InvariantCulture);
         SummonOptions[2].SummonDuration = Convert.ToInt32(arrInfo[(int)SummonInfo.Column.Summon3Duration]);
         SummonOptions[3].SummonID = Convert.ToInt32(arrInfo[(int)SummonInfo.Column.Summon4ID]);
         SummonOptions[3].SummonAmount = Convert.ToUInt32(arrInfo[(int)SummonInfo.Column.Summon4Amount]);
         SummonOptions[3].SummonSpawnType = (Constants.SummonSpawnType)Convert.ToInt32(arrInfo[(int)SummonInfo.Column.Summon4SpawnType]);
-        SummonOptions[3].SummonSpawnPositionX = Convert.ToSingle(arrInfo[(int)SummonInfo.Column.Summon4SpawnPositionX]);
-        SummonOptions[3].SummonSpawnPositionZ = Convert.ToSingle(arrInfo[(int)SummonInfo.Column.Summon4SpawnPositionZ]);
+        SummonOptions[3].SummonSpawnPositionX = Convert.ToSingle(arrInfo[(int)SummonInfo.Column.Summon4SpawnPositionX], CultureInfo.InvariantCulture);
+        SummonOptions[3].SummonSpawnPositionZ = Convert.ToSingle(arrInfo[(int)SummonInfo.Column.Summon4SpawnPositionZ], CultureInfo.InvariantCulture);
         SummonOptions[3].SummonDuration = Convert.ToInt32(arrInfo[(int)SummonInfo.Column.Summon4Duration]);
         SummonOptions[4].SummonID = Convert.ToInt32(arrInfo[(int)SummonInfo.Column.Summon5ID]);
         SummonOptions[4].SummonAmount = Convert.ToUInt32(arrInfo[(int)SummonInfo.Column.Summon5Amount]);
         SummonOptions[4].SummonSpawnType = (Constants.SummonSpawnType)Convert.ToInt32(arrInfo[(int)SummonInfo.Column.Summon5SpawnType]);
-        SummonOptions[4].SummonSpawnPositionX = Convert.ToSingle(arrInfo[(int)SummonInfo.Column.Summon5SpawnPositionX]);
-        SummonOptions[4].SummonSpawnPositionZ = Convert.ToSingle(arrInfo[(int)SummonInfo.Column.Summon5SpawnPositionZ]);
+        SummonOptions[4].SummonSpawnPositionX = Convert.ToSingle(arrInfo[(int)SummonInfo.Column.Summon5SpawnPositionX], CultureInfo.InvariantCulture);
+        SummonOptions[4].SummonSpawnPositionZ = Convert.ToSingle(arrInfo[(int)SummonInfo.Column.Summon5SpawnPositionZ], CultureInfo.InvariantCulture);
         SummonOptions[4].SummonDuration = Convert.ToInt32(arrInfo[(int)SummonInfo.Column.Summon5Duration]);
     }
 }
