@@ -1388,7 +1388,7 @@ public class StatusWindow : TeamManageWindow
             return;
         }
         this.InventoryManager.SelectedEvoStoneObject = itemObject;
-        MonoSingleton<SoulStoneManager>.Instance.RemoveNew(itemObject.Id);
+        MonoSingleton<EvoStoneManager>.Instance.RemoveNew(itemObject.Id);
         if (this.InventoryManager.Mode == StatusWindow.Mode.Evolution)
         {
             this.m_EvolutionWindow.SetSub(itemObject);
