@@ -46,9 +46,7 @@ public class GoblinFeverWindow : BaseWindow
         {
             // Handlers are removed before being added, so opening again keeps a single
             // subscription of each.
-            inGameSceneManager.OnChangeFeverGold -= OnChangeFeverGold;
-			inGameSceneManager.OnChangeFeverCube -= OnChangeFeverCube;
-			inGameSceneManager.OnChangeFeverPCube -= OnChangeFeverPCube;
+            RemoveFeverHandlers(inGameSceneManager);
             inGameSceneManager.OnChangeFeverGold += OnChangeFeverGold;
 			inGameSceneManager.OnChangeFeverCube += OnChangeFeverCube;
 			inGameSceneManager.OnChangeFeverPCube += OnChangeFeverPCube;
@@ -98,14 +96,17 @@ public class GoblinFeverWindow : BaseWindow
 		InGameSceneManager inGameSceneManager = 
             GameManager.Instance.InGameSceneManager();
         if (inGameSceneManager != null)
-        {
-            inGameSceneManager.OnChangeFeverGold -= OnChangeFeverGold;
-			inGameSceneManager.OnChangeFeverCube -= OnChangeFeverCube;
-			inGameSceneManager.OnChangeFeverPCube -= OnChangeFeverPCube;
-        }
+            RemoveFeverHandlers(inGameSceneManager);
 		this.Clear();
 	}	
 	#endregion
+
+	private void RemoveFeverHandlers(InGameSceneManager inGameSceneManager)
+	{
+		inGameSceneManager.OnChangeFeverGold -= OnChangeFeverGold;
+		inGameSceneManager.OnChangeFeverCube -= OnChangeFeverCube;
+		inGameSceneManager.OnChangeFeverPCube -= OnChangeFeverPCube;
+	}
 	
 	
 	/// <summary>
