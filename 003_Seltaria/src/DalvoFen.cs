@@ -300,7 +300,7 @@ namespace Seltaria
             }
 
             NativeCallback.Link(new NativeCallback[] { successCallback, failCallback });
-            _sdkNativeLibrary.LoginCancelUnregister(auth.toJsonString(), successCallback, failCallback);
+            _sdkNativeLibrary.SwitchingAnotherAccount(auth.toJsonString(), successCallback, failCallback);
         }
 
         public void SwitchingAnotherAccountWithCancelUnregister(AuthInfo auth, OnLoginSuccess success, OnFailure failure)
@@ -324,7 +324,7 @@ namespace Seltaria
             }
 
             NativeCallback.Link(new NativeCallback[] { successCallback, failCallback });
-            _sdkNativeLibrary.LoginCancelUnregister(auth.toJsonString(), successCallback, failCallback);
+            _sdkNativeLibrary.SwitchingAnotherAccountWithCancelUnregister(auth.toJsonString(), successCallback, failCallback);
         }
 
         /// <summary>
