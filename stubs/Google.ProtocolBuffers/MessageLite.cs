@@ -1,5 +1,5 @@
 // Stand-in for the protobuf-csharp-port "lite" runtime, written from its callers (the generated messages
-// under 001_AC/src/AC, TALLENEX and WelviVik, and UnityPeerListener.ReceivePacket): the message and builder bases.
+// under 001_AC/src/AC and WelviVik, and UnityPeerListener.ReceivePacket): the message and builder bases.
 using System;
 using System.Collections.Generic;
 using System.IO;
