@@ -125,7 +125,7 @@ namespace Tests.Jobs
 
             Session.Until(() => Session.Scene<LoadingSceneManager>() != null);
             Assert.Equal(10001u, (uint)ActorManager.Instance.GetCharacterInfo(5).Id);
-            Assert.Equal(5UL, (ulong)AccountManager.Instance.DelegateChampSerial);
+            Assert.Equal(5UL, AccountManager.Instance.DelegateChampSerial);
         }
     }
 }

@@ -69,7 +69,7 @@ namespace Tests.Jobs
             NetworkManager.Instance.RequestDelegateCharacter(Session.CharacterSerial);   // PopupLeaderChangeWindow.OnClickChange
 
             Session.Until(() => Account.DelegateChampSerial == Session.CharacterSerial);
-            Assert.Equal(10001u, (uint)Account.DelegateChampID);
+            Assert.Equal(10001u, Account.DelegateChampID);
         }
 
         [Fact]
