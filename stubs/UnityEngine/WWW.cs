@@ -63,8 +63,7 @@ namespace UnityEngine
 		{
 			get
 			{
-				byte[] data = bytes;
-				return System.Text.Encoding.UTF8.GetString(data);
+				return System.Text.Encoding.UTF8.GetString(bytes);
 			}
 		}
 
