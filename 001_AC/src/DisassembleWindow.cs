@@ -195,7 +195,7 @@ public class DisassembleWindow : BaseWindow
 
         // Assumes SelectedObject is set whenever the main slot is active; a null selection throws
         // here.
-        if(MonoSingleton<AccountManager>.Instance.DelegateChampSerial == (ulong)MonoSingleton<UIManager>.Instance.StatusWindow.InventoryManager.SelectedObject.Serial)
+        if(MonoSingleton<AccountManager>.Instance.DelegateChampSerial == MonoSingleton<UIManager>.Instance.StatusWindow.InventoryManager.SelectedObject.Serial)
         {
             MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_NotificationCharacterDisassemption), PopupWindow.PopupType.OK);
             return;
@@ -214,7 +214,7 @@ public class DisassembleWindow : BaseWindow
             if(!m_AniDisassemble.isPlaying) {
                 // The request fires once per animation because SetRewardAnimation clears bAniPlay
                 // in the same frame.
-                MonoSingleton<NetworkManager>.Instance.RequestDisassembleCharacter((ulong)MonoSingleton<UIManager>.Instance.StatusWindow.InventoryManager.SelectedObject.Serial);
+                MonoSingleton<NetworkManager>.Instance.RequestDisassembleCharacter(MonoSingleton<UIManager>.Instance.StatusWindow.InventoryManager.SelectedObject.Serial);
                 SetRewardAnimation();
             }
         }

@@ -83,7 +83,7 @@ public class Dot {
         // accumulated there are 2 ticks and 0.3s is kept. Exactly 1.0s has to wait for the next
         // frame.
         if (m_AccumDeltaTime > 1f) {
-            int tick = (int)Mathf.FloorToInt(m_AccumDeltaTime);
+            int tick = Mathf.FloorToInt(m_AccumDeltaTime);
 
             for (int i = 0; i < tick; ++i) {
                 m_Target.ExecuteDOT(m_Value, m_CasterType);

@@ -79,7 +79,7 @@ public class EffectManager : MonoSingleton<EffectManager>
     {
         CommonEffectInfo commonEffectInfo = m_listCommonEffectInfo.Find(delegate(CommonEffectInfo x)
         {
-            return x.ID == (int)id;
+            return x.ID == id;
         });
 
         if (commonEffectInfo == null) {

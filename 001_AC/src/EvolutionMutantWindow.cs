@@ -192,7 +192,7 @@ public class EvolutionMutantWindow : BaseWindow {
             return; 
         }
         
-        MonoSingleton<NetworkManager>.Instance.RequestEvolveCharacter((ulong)m_StdUI.CharacterInfo.Serial, (ulong)seccondChamp.Serial, matchingEvoStone.Id);
+        MonoSingleton<NetworkManager>.Instance.RequestEvolveCharacter(m_StdUI.CharacterInfo.Serial, seccondChamp.Serial, matchingEvoStone.Id);
     }
     #endregion
     

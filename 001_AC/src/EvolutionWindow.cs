@@ -291,7 +291,7 @@ public class EvolutionWindow : BaseWindow
         {
             for (int i = 0; i < m_EvolutionAni.GetLength(0); i++)
             {
-                if ("RootAni" == ((Animation)m_EvolutionAni[i]).name && !((Animation)m_EvolutionAni[i]).isPlaying)
+                if ("RootAni" == m_EvolutionAni[i].name && !m_EvolutionAni[i].isPlaying)
                 {
                     RequestEvolveMinimon();
                     bAniPlay = false;

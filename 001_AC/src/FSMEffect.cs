@@ -124,7 +124,7 @@ public class FSMEffect
 						collider.gameObject.tag = "EffectInfo";
 						info.ActorType = m_Owner.ActorInfo.ActorMainType;
 						if(m_Owner.CharacterInfo != null)
-							info.ActorSerial = (ulong)m_Owner.CharacterInfo.Serial;
+							info.ActorSerial = m_Owner.CharacterInfo.Serial;
 						info.SkillID = m_SkillInfo.ID;
 						info.SkillInfo = m_SkillInfo;
 						info.Time = MonoSingleton<TimeManager>.Instance.GetTime();

@@ -74,7 +74,7 @@ public class GameManager : MonoSingleton<GameManager>
         }
 
         // Seed
-        UnityEngine.Random.seed = (int)DateTime.UtcNow.Millisecond;
+        UnityEngine.Random.seed = DateTime.UtcNow.Millisecond;
 
         // Init Reason
         for (int i = 0; i < 10; i++)

@@ -14,8 +14,8 @@ public class GuildEmblemGrid : GridBase {
 
 	void Awake()
 	{
-		m_sprEmblem = (transform.Find("SpriteEmblem") as Transform).GetComponent<UISprite>();
-		m_sprSelect = (transform.Find("Select") as Transform).GetComponent<UISprite>();
+		m_sprEmblem = transform.Find("SpriteEmblem").GetComponent<UISprite>();
+		m_sprSelect = transform.Find("Select").GetComponent<UISprite>();
 
 		SetSelect( false );
 	}

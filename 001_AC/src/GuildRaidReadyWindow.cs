@@ -156,7 +156,7 @@ public class GuildRaidReadyWindow : BaseWindow
             if (m_listCharacter[i] == null)
                 continue;
 
-            if (joinedSlot.Contains((ulong)m_listCharacter[i].Serial) == true)
+            if (joinedSlot.Contains(m_listCharacter[i].Serial) == true)
             {
                 m_listCharacter.RemoveAt(i);
             }
@@ -372,7 +372,7 @@ public class GuildRaidReadyWindow : BaseWindow
 
         // The current team is advanced only after saving, so a team filled by this join passes
         // focus to the next team that still has room.
-        MonoSingleton<SettingManager>.Instance.SetGuildRaidParty(empthSlot, (ulong)CharacterObject.Serial);
+        MonoSingleton<SettingManager>.Instance.SetGuildRaidParty(empthSlot, CharacterObject.Serial);
         CaculateCurrentParty();
         UpdateList(true);
     }

@@ -326,7 +326,7 @@ public class GuildRaidWindow : BaseWindow {
 
 		S_GUILD_RANK guildRank = listGuild[ index ];
 
-		GuildRankGrid gridGuildRank = item.Target.GetComponent<GuildRankGrid>() as GuildRankGrid;
+		GuildRankGrid gridGuildRank = item.Target.GetComponent<GuildRankGrid>();
 
 		gridGuildRank.SetInfo( 
 		                      guildRank,
@@ -345,7 +345,7 @@ public class GuildRaidWindow : BaseWindow {
 
 		S_GUILD_MEMBER guildMember = MonoSingleton<StageManager>.Instance.ListGuildRaidMemberRank[ index ];
 
-		GuildRaidMemberGrid gridGuildMember = item.Target.GetComponent<GuildRaidMemberGrid>() as GuildRaidMemberGrid;
+		GuildRaidMemberGrid gridGuildMember = item.Target.GetComponent<GuildRaidMemberGrid>();
 		
 		// The player's own row is matched by nickname, not by account id.
 		gridGuildMember.SetInfo( guildMember , string.Compare( guildMember.Nick, MonoSingleton<AccountManager>.Instance.Nickname ) == 0 ? true : false );
