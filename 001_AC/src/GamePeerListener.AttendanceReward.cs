@@ -11,17 +11,17 @@ public partial class GamePeerListener : UnityPeerListener
 
 		packet.SetGuid(guid);
 
-		var acket = packet.Build();
+		var request = packet.Build();
 
-		SendPacket<P_ACCOUNT_ATTENDANCE_REWARD_REQ, P_ACCOUNT_ATTENDANCE_REWARD_REQ.Builder>(acket, EPacketID.PID_ACCOUNT_ATTENDANCE_REWARD_REQ, false);
+		SendPacket<P_ACCOUNT_ATTENDANCE_REWARD_REQ, P_ACCOUNT_ATTENDANCE_REWARD_REQ.Builder>(request, EPacketID.PID_ACCOUNT_ATTENDANCE_REWARD_REQ, false);
 	}
 
 	//---------------------------------------------------------------
 	public void ResponseAttendanceReward(Milerex.Network.Packet packet)
 	{
-		var acket = ReceivePacket<P_ACCOUNT_ATTENDANCE_REWARD_ACK, P_ACCOUNT_ATTENDANCE_REWARD_ACK.Builder>(P_ACCOUNT_ATTENDANCE_REWARD_ACK.CreateBuilder(), packet);
+		var ack = ReceivePacket<P_ACCOUNT_ATTENDANCE_REWARD_ACK, P_ACCOUNT_ATTENDANCE_REWARD_ACK.Builder>(P_ACCOUNT_ATTENDANCE_REWARD_ACK.CreateBuilder(), packet);
 
-		switch (acket.Result)
+		switch (ack.Result)
 		{
 			case AC.P_ACCOUNT_ATTENDANCE_REWARD_ACK.Types.EResultCode.RC_SUCCESS:
 				// Records locally that the login reward was received.
@@ -83,7 +83,7 @@ public partial class GamePeerListener : UnityPeerListener
 
 			// Codes not listed above are shown by packet id and numeric code.
 			default:
-				ShowResultWindow(packet.PacketID, (int)acket.Result);
+				ShowResultWindow(packet.PacketID, (int)ack.Result);
 				break;
 		}
 	}

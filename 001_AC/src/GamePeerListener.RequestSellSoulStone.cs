@@ -13,7 +13,7 @@ public partial class GamePeerListener : UnityPeerListener
 		packet.SetSoulStoneSerial(stoneSerial);
 		packet.SetSellCount(iCount);
 
-		var acket = packet.Build();
-		SendPacket<P_SOULSTONE_SELL_REQ, P_SOULSTONE_SELL_REQ.Builder>(acket, EPacketID.PID_SOULSTONE_SELL_REQ, false);
+		var request = packet.Build();
+		SendPacket<P_SOULSTONE_SELL_REQ, P_SOULSTONE_SELL_REQ.Builder>(request, EPacketID.PID_SOULSTONE_SELL_REQ, false);
 	}
 }

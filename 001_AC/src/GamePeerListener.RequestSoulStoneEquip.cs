@@ -14,8 +14,8 @@ public partial class GamePeerListener : UnityPeerListener
 		packet.SetSoulStoneSerial(stoneSerial);
 		packet.SetCharacterSerial(characterSerial);
 
-		var acket = packet.Build();
+		var request = packet.Build();
 		// The flag passed as false is the same one every request in these handlers passes.
-		SendPacket<P_SOULSTONE_EQUIP_REQ, P_SOULSTONE_EQUIP_REQ.Builder>(acket, EPacketID.PID_SOULSTONE_EQUIP_REQ, false);
+		SendPacket<P_SOULSTONE_EQUIP_REQ, P_SOULSTONE_EQUIP_REQ.Builder>(request, EPacketID.PID_SOULSTONE_EQUIP_REQ, false);
 	}
 }

@@ -13,7 +13,7 @@ public partial class GamePeerListener : UnityPeerListener
 		packet.SetEmptySoulStoneSerial(emptySoulStoneSerial);
 		packet.SetCharacterSerial(characterSerial);
 
-		var acket = packet.Build();
-		SendPacket<P_SOULSTONE_MAKE_REQ, P_SOULSTONE_MAKE_REQ.Builder>(acket, EPacketID.PID_SOULSTONE_MAKE_REQ, false);
+		var request = packet.Build();
+		SendPacket<P_SOULSTONE_MAKE_REQ, P_SOULSTONE_MAKE_REQ.Builder>(request, EPacketID.PID_SOULSTONE_MAKE_REQ, false);
 	}
 }

@@ -13,7 +13,7 @@ public partial class GamePeerListener : UnityPeerListener
 		packet.SetGuid(guid);
 		packet.SetSrcSoulStoneSerial(srcSoulSerial);
 		packet.SetDestSoulStoneSerial(destSoulSerial);
-		var acket = packet.Build();
-		SendPacket<P_SOULSTONE_UPGRADE_REQ, P_SOULSTONE_UPGRADE_REQ.Builder>(acket, EPacketID.PID_SOULSTONE_UPGRADE_REQ, false);
+		var request = packet.Build();
+		SendPacket<P_SOULSTONE_UPGRADE_REQ, P_SOULSTONE_UPGRADE_REQ.Builder>(request, EPacketID.PID_SOULSTONE_UPGRADE_REQ, false);
 	}
 }

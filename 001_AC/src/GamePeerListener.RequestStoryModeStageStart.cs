@@ -45,7 +45,7 @@ public partial class GamePeerListener : UnityPeerListener
 		// caller.
 		packet.SetTeamNo(MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);
 
-		var acket = packet.Build();
-		SendPacket<P_STORY_STAGE_START_REQ, P_STORY_STAGE_START_REQ.Builder>(acket, EPacketID.PID_STORY_STAGE_START_REQ, false);
+		var request = packet.Build();
+		SendPacket<P_STORY_STAGE_START_REQ, P_STORY_STAGE_START_REQ.Builder>(request, EPacketID.PID_STORY_STAGE_START_REQ, false);
 	}
 }

@@ -6,22 +6,22 @@ public partial class GamePeerListener : UnityPeerListener
 	//---------------------------------------------------------------
 	public void ResponseSellSoulStone(Milerex.Network.Packet packet)
 	{
-		var acket = ReceivePacket<P_SOULSTONE_SELL_ACK, P_SOULSTONE_SELL_ACK.Builder>(P_SOULSTONE_SELL_ACK.CreateBuilder(), packet);
+		var ack = ReceivePacket<P_SOULSTONE_SELL_ACK, P_SOULSTONE_SELL_ACK.Builder>(P_SOULSTONE_SELL_ACK.CreateBuilder(), packet);
 
-		switch(acket.Result)
+		switch(ack.Result)
 		{
 			case AC.P_SOULSTONE_SELL_ACK.Types.EResultCode.RC_SUCCESS:
 				// One RemoveSoulStone call is made per sold unit on the same serial; SellCount 3
 				// means three removals.
-				for(int i = 0; i < acket.SellCount; i++ )
+				for(int i = 0; i < ack.SellCount; i++ )
 				{
-					MonoSingleton<SoulStoneManager>.Instance.RemoveSoulStone(acket.SoulStoneSerial);
+					MonoSingleton<SoulStoneManager>.Instance.RemoveSoulStone(ack.SoulStoneSerial);
 				}
 				// The result window opens before gold and the status window are updated.
 				ShowResultWindow(StringTableId.UI_Team_SellComplete);
 				// Gold rises by GainGold as reported by the server, not by a locally computed
 				// price.
-				MonoSingleton<AccountManager>.Instance.IncreaseCurrency(WelviVik.EPriceType.EPT_GOLD, acket.GainGold);
+				MonoSingleton<AccountManager>.Instance.IncreaseCurrency(WelviVik.EPriceType.EPT_GOLD, ack.GainGold);
 				MonoSingleton<UIManager>.Instance.StatusWindow.ResponseSellSoulStone();
 				break;
 
@@ -50,7 +50,7 @@ public partial class GamePeerListener : UnityPeerListener
 				break;
 
 			default:
-				ShowResultWindow(packet.PacketID, (int)acket.Result);
+				ShowResultWindow(packet.PacketID, (int)ack.Result);
 				break;
 		}
 	}

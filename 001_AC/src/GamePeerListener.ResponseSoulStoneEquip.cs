@@ -7,16 +7,16 @@ public partial class GamePeerListener : UnityPeerListener
 	public void ResponseSoulStoneEquip(Milerex.Network.Packet packet)
 	{
 		// Unlike the list handler, there is no null check here, so a null result would throw at
-		// acket.Result.
-		var acket = ReceivePacket<P_SOULSTONE_EQUIP_ACK, P_SOULSTONE_EQUIP_ACK.Builder>(P_SOULSTONE_EQUIP_ACK.CreateBuilder(), packet);
+		// ack.Result.
+		var ack = ReceivePacket<P_SOULSTONE_EQUIP_ACK, P_SOULSTONE_EQUIP_ACK.Builder>(P_SOULSTONE_EQUIP_ACK.CreateBuilder(), packet);
 
-		switch (acket.Result)
+		switch (ack.Result)
 		{
 			case AC.P_SOULSTONE_EQUIP_ACK.Types.EResultCode.RC_SUCCESS:
 				{
 					// The stone is looked up before it is removed, because its Id is still needed
 					// to set on the character.
-					var SoulStone = MonoSingleton<SoulStoneManager>.Instance.GetMySoulStone(acket.SoulStoneSerial);
+					var SoulStone = MonoSingleton<SoulStoneManager>.Instance.GetMySoulStone(ack.SoulStoneSerial);
 
 					// If the stone is not in the local inventory, the handler returns, so the
 					// character and the status window are left unchanged.
@@ -25,9 +25,9 @@ public partial class GamePeerListener : UnityPeerListener
 
 					// The equipped stone leaves the inventory list; the character now holds it
 					// only as SoulStoneId.
-					MonoSingleton<SoulStoneManager>.Instance.RemoveSoulStone(acket.SoulStoneSerial);
+					MonoSingleton<SoulStoneManager>.Instance.RemoveSoulStone(ack.SoulStoneSerial);
 
-					var mChar = MonoSingleton<ActorManager>.Instance.GetCharacterInfo(acket.CharacterSerial);
+					var mChar = MonoSingleton<ActorManager>.Instance.GetCharacterInfo(ack.CharacterSerial);
 
 					if (null != mChar)
 						mChar.SoulStoneId = SoulStone.Id;
@@ -69,7 +69,7 @@ public partial class GamePeerListener : UnityPeerListener
 
 			default:
 				// Result codes with no case of their own are shown by packet id and numeric code.
-				ShowResultWindow(packet.PacketID, (int)acket.Result);
+				ShowResultWindow(packet.PacketID, (int)ack.Result);
 				break;
 		}
 	}

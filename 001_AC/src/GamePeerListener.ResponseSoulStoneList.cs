@@ -8,21 +8,21 @@ public partial class GamePeerListener : UnityPeerListener
 	{
 		// Returns early when ReceivePacket yields null, so nothing is added to the soul stone
 		// inventory from an unreadable reply.
-		var acket = ReceivePacket<P_SOULSTONE_LIST_ACK, P_SOULSTONE_LIST_ACK.Builder>(P_SOULSTONE_LIST_ACK.CreateBuilder(), packet);
-		if (null == acket)
+		var ack = ReceivePacket<P_SOULSTONE_LIST_ACK, P_SOULSTONE_LIST_ACK.Builder>(P_SOULSTONE_LIST_ACK.CreateBuilder(), packet);
+		if (null == ack)
 			return;
 
 		// Sets the list request's cooldown to float.MaxValue once a reply arrives, so later list
 		// requests are held back by that cooldown.
 		MonoSingleton<NetworkManager>.Instance.SetPacketCool(EPacketID.PID_SOULSTONE_LIST_REQ, float.MaxValue);
 
-		for (int i = 0; i < acket.SoulStoneListCount; ++i)
+		for (int i = 0; i < ack.SoulStoneListCount; ++i)
 		{
 			// Each entry carries a Count, so one serial/id pair is added Count times; an entry
 			// with Count 0 adds nothing.
-			for (int j = 0; j < acket.SoulStoneListList[i].Count; ++j)
+			for (int j = 0; j < ack.SoulStoneListList[i].Count; ++j)
 			{
-				MonoSingleton<SoulStoneManager>.Instance.AddSoulStone(MonoSingleton<SoulStoneManager>.Instance.GetDefaultSoulStone(acket.SoulStoneListList[i].Serial, acket.SoulStoneListList[i].Id));
+				MonoSingleton<SoulStoneManager>.Instance.AddSoulStone(MonoSingleton<SoulStoneManager>.Instance.GetDefaultSoulStone(ack.SoulStoneListList[i].Serial, ack.SoulStoneListList[i].Id));
 			}
 		}
 	}

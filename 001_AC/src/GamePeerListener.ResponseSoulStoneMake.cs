@@ -7,31 +7,31 @@ public partial class GamePeerListener : UnityPeerListener
 	public void ResponseSoulStoneMake(Milerex.Network.Packet packet)
 	{
 		// There is no null check on the reply before reading Result.
-		var acket = ReceivePacket<P_SOULSTONE_MAKE_ACK, P_SOULSTONE_MAKE_ACK.Builder>(P_SOULSTONE_MAKE_ACK.CreateBuilder(), packet);
+		var ack = ReceivePacket<P_SOULSTONE_MAKE_ACK, P_SOULSTONE_MAKE_ACK.Builder>(P_SOULSTONE_MAKE_ACK.CreateBuilder(), packet);
 
-		switch (acket.Result)
+		switch (ack.Result)
 		{
 			case AC.P_SOULSTONE_MAKE_ACK.Types.EResultCode.RC_SUCCESS:   // Make Success
 				{
 					// On success the character used as material and the empty stone are removed
 					// locally, mirroring what the server consumed.
-					MonoSingleton<ActorManager>.Instance.RemoveCharacter(acket.CharacterSerial);
-					MonoSingleton<SoulStoneManager>.Instance.RemoveSoulStone(acket.EmptySoulStoneSerial);
+					MonoSingleton<ActorManager>.Instance.RemoveCharacter(ack.CharacterSerial);
+					MonoSingleton<SoulStoneManager>.Instance.RemoveSoulStone(ack.EmptySoulStoneSerial);
 					// The new stone is built from the serial and id the server returns, not from
 					// any local data.
-					var SoulStone = MonoSingleton<SoulStoneManager>.Instance.GetDefaultSoulStone(acket.MakeSoulStoneSerial, acket.MakeSoulStoneId);
+					var SoulStone = MonoSingleton<SoulStoneManager>.Instance.GetDefaultSoulStone(ack.MakeSoulStoneSerial, ack.MakeSoulStoneId);
 					MonoSingleton<SoulStoneManager>.Instance.AddSoulStone(SoulStone);
 					// Marks the serial as new so the inventory can flag it.
-					MonoSingleton<SoulStoneManager>.Instance.AddNew(acket.MakeSoulStoneSerial);
+					MonoSingleton<SoulStoneManager>.Instance.AddNew(ack.MakeSoulStoneSerial);
 					MonoSingleton<UIManager>.Instance.StatusWindow.InventoryManager.SelectedSoulStoneObject = SoulStone;
 					// Gold is reduced by the server's Price, not by a locally computed cost, so
 					// the shown balance follows the server.
-					MonoSingleton<AccountManager>.Instance.DecreaseCurrency(WelviVik.EPriceType.EPT_GOLD, acket.Price);
+					MonoSingleton<AccountManager>.Instance.DecreaseCurrency(WelviVik.EPriceType.EPT_GOLD, ack.Price);
 					// A second GetDefaultSoulStone call builds the object for the window; it may
 					// be a different instance from the one stored above.
-					MonoSingleton<UIManager>.Instance.StatusWindow.ResponseSoulStoneMake(MonoSingleton<SoulStoneManager>.Instance.GetDefaultSoulStone(acket.MakeSoulStoneSerial, acket.MakeSoulStoneId));
+					MonoSingleton<UIManager>.Instance.StatusWindow.ResponseSoulStoneMake(MonoSingleton<SoulStoneManager>.Instance.GetDefaultSoulStone(ack.MakeSoulStoneSerial, ack.MakeSoulStoneId));
 					// Analytics
-					MonoSingleton<AnalyticsManager>.Instance.GoldEvent(AnalyticsManager.GoldUse.SoulStoneCreate, acket.Price);
+					MonoSingleton<AnalyticsManager>.Instance.GoldEvent(AnalyticsManager.GoldUse.SoulStoneCreate, ack.Price);
 				}
 				break;
 
@@ -89,7 +89,7 @@ public partial class GamePeerListener : UnityPeerListener
                 break;
         
 			default:
-				ShowResultWindow(packet.PacketID, (int)acket.Result);
+				ShowResultWindow(packet.PacketID, (int)ack.Result);
 				break;
 		}
 	}

@@ -6,26 +6,26 @@ public partial class GamePeerListener : UnityPeerListener
 	//---------------------------------------------------------------
 	public void ResponseSoulStoneUpgrade(Milerex.Network.Packet packet)
 	{
-		var acket = ReceivePacket<P_SOULSTONE_UPGRADE_ACK, P_SOULSTONE_UPGRADE_ACK.Builder>(P_SOULSTONE_UPGRADE_ACK.CreateBuilder(), packet);
+		var ack = ReceivePacket<P_SOULSTONE_UPGRADE_ACK, P_SOULSTONE_UPGRADE_ACK.Builder>(P_SOULSTONE_UPGRADE_ACK.CreateBuilder(), packet);
 
-		switch (acket.Result)
+		switch (ack.Result)
 		{
 			case AC.P_SOULSTONE_UPGRADE_ACK.Types.EResultCode.RC_SUCCESS:
 				// The source serial is removed DelCount times, one call per consumed unit.
-				for (int i = 0; i < acket.DelCount; ++i)
+				for (int i = 0; i < ack.DelCount; ++i)
 				{
-					MonoSingleton<SoulStoneManager>.Instance.RemoveSoulStone(acket.SrcSoulStoneSerial);
+					MonoSingleton<SoulStoneManager>.Instance.RemoveSoulStone(ack.SrcSoulStoneSerial);
 				}
 
-				for (int j = 0; j < acket.AddCount; ++j)
+				for (int j = 0; j < ack.AddCount; ++j)
 				{
 					// The destination is added AddCount times, with its id taken from
 					// GetEmptySoulStoneID for the destination serial.
-					MonoSingleton<SoulStoneManager>.Instance.AddSoulStone(MonoSingleton<SoulStoneManager>.Instance.GetDefaultSoulStone(acket.DestSoulStoneSerial, MonoSingleton<SoulStoneManager>.Instance.GetEmptySoulStoneID(acket.DestSoulStoneSerial)));
+					MonoSingleton<SoulStoneManager>.Instance.AddSoulStone(MonoSingleton<SoulStoneManager>.Instance.GetDefaultSoulStone(ack.DestSoulStoneSerial, MonoSingleton<SoulStoneManager>.Instance.GetEmptySoulStoneID(ack.DestSoulStoneSerial)));
 				}
 
                 // Gold is reduced by the Price the server charged for the upgrade.
-                MonoSingleton<AccountManager>.Instance.DecreaseCurrency(WelviVik.EPriceType.EPT_GOLD, acket.Price);
+                MonoSingleton<AccountManager>.Instance.DecreaseCurrency(WelviVik.EPriceType.EPT_GOLD, ack.Price);
 
                 ShowResultWindow(StringTableId.UI_SoulStone_Upgrade_Complete);
                 MonoSingleton<UIManager>.Instance.StatusWindow.ResponseSoulStoneUpgrade();
@@ -74,7 +74,7 @@ public partial class GamePeerListener : UnityPeerListener
 				break;
 
 			default:
-				ShowResultWindow(packet.PacketID, (int)acket.Result);
+				ShowResultWindow(packet.PacketID, (int)ack.Result);
 				break;
 		}
 	}

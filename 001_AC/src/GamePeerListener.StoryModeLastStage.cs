@@ -10,20 +10,20 @@ public partial class GamePeerListener : UnityPeerListener
 
 		packet.SetGuid(guid);
 
-		var acket = packet.Build();
-		SendPacket<P_STORY_STAGE_LAST_REQ, P_STORY_STAGE_LAST_REQ.Builder>(acket, EPacketID.PID_STORY_STAGE_LAST_REQ, false);
+		var request = packet.Build();
+		SendPacket<P_STORY_STAGE_LAST_REQ, P_STORY_STAGE_LAST_REQ.Builder>(request, EPacketID.PID_STORY_STAGE_LAST_REQ, false);
 	}
 	
 	//---------------------------------------------------------------
 	public void ResponseStoryModeLastStage(Milerex.Network.Packet packet)
 	{
-		var acket = ReceivePacket<P_STORY_STAGE_LAST_ACK, P_STORY_STAGE_LAST_ACK.Builder>(P_STORY_STAGE_LAST_ACK.CreateBuilder(), packet);
+		var ack = ReceivePacket<P_STORY_STAGE_LAST_ACK, P_STORY_STAGE_LAST_ACK.Builder>(P_STORY_STAGE_LAST_ACK.CreateBuilder(), packet);
 
-		if (null == acket)
+		if (null == ack)
 			return;
 
 		// Takes the server value first and replaces it only when it is 0.
-		MonoSingleton<StageManager>.Instance.StoryModeManager.CurrentStory = acket.StoryStageId;
+		MonoSingleton<StageManager>.Instance.StoryModeManager.CurrentStory = ack.StoryStageId;
 
 		// 0 means no stage has been recorded yet, so the 20000 fallback below is used.
 		if (MonoSingleton<StageManager>.Instance.StoryModeManager.CurrentStory == 0)

@@ -11,16 +11,16 @@ public partial class GamePeerListener : UnityPeerListener
 		packet.SetGuid(guid);
 		packet.SetStoryStageId(stageID);
 		
-		var acket = packet.Build();
-		SendPacket<P_STORY_STAGE_INFO_REQ, P_STORY_STAGE_INFO_REQ.Builder>(acket, EPacketID.PID_STORY_STAGE_INFO_REQ, false);
+		var request = packet.Build();
+		SendPacket<P_STORY_STAGE_INFO_REQ, P_STORY_STAGE_INFO_REQ.Builder>(request, EPacketID.PID_STORY_STAGE_INFO_REQ, false);
 	}
 	
 	//---------------------------------------------------------------
 	public void ResponseStoryModeStageInfo(Milerex.Network.Packet packet)
 	{
-		var acket = ReceivePacket<P_STORY_STAGE_INFO_ACK, P_STORY_STAGE_INFO_ACK.Builder>(P_STORY_STAGE_INFO_ACK.CreateBuilder(), packet);
+		var ack = ReceivePacket<P_STORY_STAGE_INFO_ACK, P_STORY_STAGE_INFO_ACK.Builder>(P_STORY_STAGE_INFO_ACK.CreateBuilder(), packet);
 
-		if (null == acket)
+		if (null == ack)
 			return;
 		
 		// Entry counts are cleared on every reply, so a reply without both fields leaves no counts
@@ -28,10 +28,10 @@ public partial class GamePeerListener : UnityPeerListener
 		MonoSingleton<StageManager>.Instance.StoryModeManager.ClearEntryCount();
 
 		// Both optional fields must be present; otherwise nothing is added.
-		if (acket.HasEntryCount && acket.HasStoryStageId)
+		if (ack.HasEntryCount && ack.HasStoryStageId)
 		{
 			// The uint values are cast to int.
-			MonoSingleton<StageManager>.Instance.StoryModeManager.AddEntryCount((int)acket.StoryStageId, (int)acket.EntryCount);
+			MonoSingleton<StageManager>.Instance.StoryModeManager.AddEntryCount((int)ack.StoryStageId, (int)ack.EntryCount);
 		}
 		MonoSingleton<UIManager>.Instance.StageWindow.ResponseStoryModeInfo();
 	}
