@@ -461,34 +461,28 @@ public partial class FriendManager : MonoSingleton<FriendManager> {
 
 	#region get
 	public S_RECOMMEND_FRIEND GetRecommendFriend(uint Guid) {
-		S_RECOMMEND_FRIEND recommendObject = m_lisRecommendedFriend.Find((S_RECOMMEND_FRIEND x) => Guid == x.Guid);
-		return recommendObject;
+		return m_lisRecommendedFriend.Find((S_RECOMMEND_FRIEND x) => Guid == x.Guid);
 	}
 
 	public S_FRIEND GetFriend(string nick){
-		S_FRIEND friendObject = m_listFriend.Find((S_FRIEND x) => nick == x.Nick);
-		return friendObject;
+		return m_listFriend.Find((S_FRIEND x) => nick == x.Nick);
 	}
 
 	public S_FRIEND GetFriend(uint Guid){
-		S_FRIEND friendObject = m_listFriend.Find((S_FRIEND x) => Guid == x.Guid);
-		return friendObject;
+		return m_listFriend.Find((S_FRIEND x) => Guid == x.Guid);
 	}
 	
 	public S_FRIEND GetInviter(uint Guid){
-		S_FRIEND friendObject = m_listInviter.Find((S_FRIEND x) => Guid == x.Guid);
-		return friendObject;
+		return m_listInviter.Find((S_FRIEND x) => Guid == x.Guid);
 	}
 
 	public S_FRIEND GetStandBy(uint Guid){
-		S_FRIEND friendObject = m_listStandBy.Find((S_FRIEND x) => Guid == x.Guid);
-		return friendObject;
+		return m_listStandBy.Find((S_FRIEND x) => Guid == x.Guid);
 	}
 
 	// nick이 친구 목록에 있는지
 	public bool IsFriend(string nick) {
-		System.Predicate<S_FRIEND> pd = (S_FRIEND x) => nick == x.Nick;
-		S_FRIEND friendObject = m_listFriend.Find(pd);
+		S_FRIEND friendObject = m_listFriend.Find((S_FRIEND x) => nick == x.Nick);
 		
 		if (null == friendObject)
 			return false;

@@ -330,30 +330,22 @@ class GuildManager : MonoSingleton<GuildManager>
 
 	public AC.S_GUILD_MEMBER FindGuildMember(uint memberGuid)
 	{
-		AC.S_GUILD_MEMBER findObject = GuildMemberList.Find((x) => { return (memberGuid == x.Guid); });
-
-		return findObject;
+		return GuildMemberList.Find((x) => { return (memberGuid == x.Guid); });
 	}
 
 	public AC.S_GUILD_MEMBER FindGuildMember(string name)
 	{
-		AC.S_GUILD_MEMBER findObject = GuildMemberList.Find((x) => { return (string.Compare(name, x.Nick) == 0); });
-
-		return findObject;
+		return GuildMemberList.Find((x) => { return (string.Compare(name, x.Nick) == 0); });
 	}
 
 	public AC.S_GUILD_MEMBER FindGuildGuest(uint guestGuid)
 	{
-		AC.S_GUILD_MEMBER findObject = GuildGuestList.Find((x) => { return (guestGuid == x.Guid); });
-
-		return findObject;
+		return GuildGuestList.Find((x) => { return (guestGuid == x.Guid); });
 	}
 
 	public AC.S_GUILD_MEMBER FindGuildGuest(string name)
 	{
-		AC.S_GUILD_MEMBER findObject = GuildGuestList.Find((x) => { return (string.Compare(name, x.Nick) == 0); });
-
-		return findObject;
+		return GuildGuestList.Find((x) => { return (string.Compare(name, x.Nick) == 0); });
 	}
 
 	public void SetFindGuild(AC.S_GUILD_HEADER guildObject)
@@ -411,10 +403,7 @@ class GuildManager : MonoSingleton<GuildManager>
 
 	public GuildSkillInfo GetGuildSkillInfo(Constants.GuildSkillType type, uint level, bool ignoreError = false)
 	{
-		List<GuildSkillInfo> list = m_arrGuildSkillInfoList[(int)type];
-		GuildSkillInfo findObject = list.Find((x) => { return x.SkillLevel == level; });
-
-		return findObject;
+		return m_arrGuildSkillInfoList[(int)type].Find((x) => { return x.SkillLevel == level; });
 	}
 
 	public int GetGuildSkillID(Constants.GuildSkillType type)
