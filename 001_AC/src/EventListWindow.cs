@@ -167,12 +167,12 @@ public class EventListWindow : BaseWindow
 					// The button shows only inside the 24 hours after the next init start time.
 					// For example, with a start 2h ago the remaining time is 22h, so it is shown;
 					// with a start still to come, it is hidden.
-					long num = nextWorldBossInitStartTime.Ticks - currentServerTime.Ticks;
-					if (num <= 0)
+					long remainTicks = nextWorldBossInitStartTime.Ticks - currentServerTime.Ticks;
+					if (remainTicks <= 0)
 					{
 						System.DateTime dateTime = nextWorldBossInitStartTime.AddHours(24.0);
-						num = dateTime.Ticks - currentServerTime.Ticks;
-						if (num > 0)
+						remainTicks = dateTime.Ticks - currentServerTime.Ticks;
+						if (remainTicks > 0)
 						{
 							m_goWorldBossButton.SetActive(value: true);
 						}

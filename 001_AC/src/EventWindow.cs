@@ -108,13 +108,13 @@ public class EventWindow : BaseWindow
 	private void SetPortrait(EventCommand eventCommand, int positionIndex)
 	{
 		// An ID of 0 means the slot is empty and its root is hidden.
-		int num = eventCommand.CharacterID[positionIndex];
-		if (num != 0)
+		int characterID = eventCommand.CharacterID[positionIndex];
+		if (characterID != 0)
 		{
-			ActorInfo actorInfo = MonoSingleton<ActorManager>.Instance.GetActorInfo(num);
+			ActorInfo actorInfo = MonoSingleton<ActorManager>.Instance.GetActorInfo(characterID);
 			if (actorInfo != null && !string.IsNullOrEmpty(actorInfo.PortraitPrefab))
 			{
-				bool flag = eventCommand.SpeakerID == eventCommand.CharacterID[positionIndex];
+				bool isSpeaker = eventCommand.SpeakerID == eventCommand.CharacterID[positionIndex];
 				m_goPortraitRoot[positionIndex].SetActive(value: true);
 				if (m_goPortrait[positionIndex] != null)
 				{
@@ -150,15 +150,15 @@ public class EventWindow : BaseWindow
 				default:
 					break;
 				}
-				UISprite component = m_goPortrait[positionIndex].transform.Find("Portrait").GetComponent<UISprite>();
+				UISprite portraitSprite = m_goPortrait[positionIndex].transform.Find("Portrait").GetComponent<UISprite>();
 				// The speaker is shown at full brightness and the others are dimmed to 0.6.
-				if (flag)
+				if (isSpeaker)
 				{
-					component.material.SetFloat("_bright", 1f);
+					portraitSprite.material.SetFloat("_bright", 1f);
 				}
 				else
 				{
-					component.material.SetFloat("_bright", 0.6f);
+					portraitSprite.material.SetFloat("_bright", 0.6f);
 				}
 				return;
 			}
@@ -173,28 +173,28 @@ public class EventWindow : BaseWindow
 	{
 		if (m_FullText != null && string.Compare(m_FullText, m_lblText.text) != 0)
 		{
-			float num = MonoSingleton<TimeManager>.Instance.GetRealTime() - m_TextAnimationStartTime;
-			int num2 = UnityEngine.Mathf.RoundToInt(num * 60f) + m_SkipCharCount;
+			float elapsedTime = MonoSingleton<TimeManager>.Instance.GetRealTime() - m_TextAnimationStartTime;
+			int charCount = UnityEngine.Mathf.RoundToInt(elapsedTime * 60f) + m_SkipCharCount;
 			// A bracketed tag is shown whole at once. It is removed from the list and its length
 			// is added to the skip count so the text does not jump back.
-			for (int num3 = m_listBraketInfo.Count - 1; num3 >= 0; num3--)
+			for (int i = m_listBraketInfo.Count - 1; i >= 0; i--)
 			{
-				BraketInfo braketInfo = m_listBraketInfo[num3];
-				if (braketInfo.IsIn(num2))
+				BraketInfo braketInfo = m_listBraketInfo[i];
+				if (braketInfo.IsIn(charCount))
 				{
-					num2 = braketInfo.end;
-					m_listBraketInfo.RemoveAt(num3);
+					charCount = braketInfo.end;
+					m_listBraketInfo.RemoveAt(i);
 					m_SkipCharCount += braketInfo.end - braketInfo.start;
 					break;
 				}
-				if (braketInfo.IsPassed(num2))
+				if (braketInfo.IsPassed(charCount))
 				{
-					m_listBraketInfo.RemoveAt(num3);
+					m_listBraketInfo.RemoveAt(i);
 				}
 			}
 			// The length is clamped so Substring stays in range once the timer runs past the end.
-			num2 = Mathf.Clamp(num2, 0, m_FullText.Length);
-			m_lblText.text = m_FullText.Substring(0, num2);
+			charCount = Mathf.Clamp(charCount, 0, m_FullText.Length);
+			m_lblText.text = m_FullText.Substring(0, charCount);
 		}
 	}
 
@@ -261,23 +261,23 @@ public class EventWindow : BaseWindow
 	private void FindBrakets(string text)
 	{
 		m_listBraketInfo.Clear();
-		int num = 0;
-		int num2 = 0;
+		int openIndex = 0;
+		int startIndex = 0;
 		// Scans for matched "[...]" pairs in order. An unmatched '[' stops the scan, and anything
 		// after it is typed out normally.
-		while (num2 < text.Length && num > -1)
+		while (startIndex < text.Length && openIndex > -1)
 		{
-			num = text.IndexOf('[', num2);
-			if (num != -1)
+			openIndex = text.IndexOf('[', startIndex);
+			if (openIndex != -1)
 			{
-				int num3 = text.IndexOf(']', num + 1);
-				if (num3 != -1)
+				int closeIndex = text.IndexOf(']', openIndex + 1);
+				if (closeIndex != -1)
 				{
 					BraketInfo item = default(BraketInfo);
-					item.start = num;
-					item.end = num3 + 1;
+					item.start = openIndex;
+					item.end = closeIndex + 1;
 					m_listBraketInfo.Add(item);
-					num2 = num3 + 1;
+					startIndex = closeIndex + 1;
 					continue;
 				}
 			}

@@ -49,9 +49,9 @@ public class GameEventGrid : GridBase
 		{
 			m_lblTitle.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(achievementInfo.NameID), achievementInfo.CompleteValue);
 		}
-		string text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Date), achievementInfo.StartDate.Year, achievementInfo.StartDate.Month, achievementInfo.StartDate.Day);
-		string text2 = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Date), achievementInfo.FinishDate.Year, achievementInfo.FinishDate.Month, achievementInfo.FinishDate.Day);
-		m_lblPeriod.text = $"{text} ~ {text2}";
+		string startDateText = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Date), achievementInfo.StartDate.Year, achievementInfo.StartDate.Month, achievementInfo.StartDate.Day);
+		string finishDateText = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Date), achievementInfo.FinishDate.Year, achievementInfo.FinishDate.Month, achievementInfo.FinishDate.Day);
+		m_lblPeriod.text = $"{startDateText} ~ {finishDateText}";
 		// The shown count is capped at the target, e.g. 12 of 10 is shown as "10/10"; the slider
 		// uses the raw ratio.
 		m_lblCount.text = $"{((achievement.Count > achievementInfo.CompleteValue) ? achievementInfo.CompleteValue : achievement.Count)}/{achievementInfo.CompleteValue}";
