@@ -221,7 +221,7 @@ public class EvolutionWindow : BaseWindow
             characterObject.ELv < subActorInfo.MaxReinforceLevel)
 		{
 			MonoSingleton<UIManager>.Instance.PopupWindow.Open(
-			    MonoSingleton<UIManager>.Instance.GetUIString(60022),
+			    MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_SameAsTwoMinimon),
 				PopupWindow.PopupType.OK,
 				null,
                 null,
@@ -428,7 +428,7 @@ public class EvolutionWindow : BaseWindow
         if (MonoSingleton<AccountManager>.Instance.Gold < MonoSingleton<UIManager>.Instance.GetEvolutionCost(actorInfo))
         {
             MonoSingleton<UIManager>.Instance.PopupWindow.Open(
-                MonoSingleton<UIManager>.Instance.GetUIString(60003),
+                MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_LackMoney),
                         PopupWindow.PopupType.OK,
                         null,
                         null,
@@ -441,7 +441,7 @@ public class EvolutionWindow : BaseWindow
         if (MonoSingleton<AccountManager>.Instance.DelegateChampSerial == m_StdObject.Serial)
         {
 			MonoSingleton<UIManager>.Instance.PopupWindow.Open(
-				MonoSingleton<UIManager>.Instance.GetUIString(60557),
+				MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Team_CannotEvolDelegate),
 				PopupWindow.PopupType.OK,
 				null,
 				null,

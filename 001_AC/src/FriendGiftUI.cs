@@ -64,7 +64,7 @@ class FriendGiftUI : GridBase
         System.TimeSpan ts = new System.TimeSpan(finalDate);
 
         m_lblName.text = friendObj.Nick;
-        m_lblLastTime.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(60052, Constants.Language.Count), ts.Days, ts.Hours, ts.Minutes);
+        m_lblLastTime.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_LastLoginTime, Constants.Language.Count), ts.Days, ts.Hours, ts.Minutes);
 
         m_sprPort.spriteName = actorInfo.ThumbnailIcon;
 
@@ -108,7 +108,7 @@ class FriendGiftUI : GridBase
 
         MonoSingleton<UIManager>.Instance.PopupWindow.Open
         (
-            string.Format(KoreanFormatInfo.CurrentInfo, MonoSingleton<UIManager>.Instance.GetUIString(60468, Constants.Language.Count), strFriendNick, strItemName ),
+            string.Format(KoreanFormatInfo.CurrentInfo, MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Shop_ProcessPresent, Constants.Language.Count), strFriendNick, strItemName ),
             PopupWindow.PopupType.YesNo,
             gameObject,
             "SendGift",

@@ -157,7 +157,7 @@ public class FriendUI : GridBase
 		}
 
 		this.m_lblName.text						= m_FriendObj.Nick;
-		this.m_lblTime.text						= string.Format(MonoSingleton<UIManager>.Instance.GetUIString( 60052, Constants.Language.Count ), elapsedSpan.Days, elapsedSpan.Hours, elapsedSpan.Minutes);
+		this.m_lblTime.text						= string.Format(MonoSingleton<UIManager>.Instance.GetUIString( StringTableId.UI_LastLoginTime, Constants.Language.Count ), elapsedSpan.Days, elapsedSpan.Hours, elapsedSpan.Minutes);
 
 		// 국가 정보
 		m_sprCountry.atlas = MonoSingleton<UIManager>.Instance.GetAtlas("CountryFlagAtlas", true, null);
@@ -200,7 +200,7 @@ public class FriendUI : GridBase
 		// 남은 시간 설정
 		if( m_ElapsedSpan.TotalHours < 24 )
 		{
-			m_lblPointTime.text	= string.Format( MonoSingleton<UIManager>.Instance.GetUIString( 60131, Constants.Language.Count ), 23 - m_ElapsedSpan.Hours, 59 - m_ElapsedSpan.Minutes, 59 - m_ElapsedSpan.Seconds );
+			m_lblPointTime.text	= string.Format( MonoSingleton<UIManager>.Instance.GetUIString( StringTableId.UI_RemainFriendPointTime, Constants.Language.Count ), 23 - m_ElapsedSpan.Hours, 59 - m_ElapsedSpan.Minutes, 59 - m_ElapsedSpan.Seconds );
 			m_sprDisablePointButton.gameObject.SetActive(true);
 		}
 		else

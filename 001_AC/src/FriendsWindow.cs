@@ -162,15 +162,15 @@ public class FriendsWindow : BaseWindow
 		if(achievement != null)
 		{
 			AchievementInfo achievementInfo = MonoSingleton<AchievementManager>.Instance.GetAchievementInfo(achievement.Id);
-			m_lblMyRecommenPoint.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(60535, Constants.Language.Count), achievement.Count, achievementInfo.CompleteValue);
+			m_lblMyRecommenPoint.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Friend_MyRecommendPointValue, Constants.Language.Count), achievement.Count, achievementInfo.CompleteValue);
 		}
 		else
 		{
 			// Shows a 0/1100 fallback when the player has no recommend achievement.
-			m_lblMyRecommenPoint.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(60535, Constants.Language.Count), 0, 1100);
+			m_lblMyRecommenPoint.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Friend_MyRecommendPointValue, Constants.Language.Count), 0, 1100);
 		}
 		
-		m_lblRecommendPeople.text = MonoSingleton<UIManager>.Instance.GetUIString(60536, Constants.Language.Count);
+		m_lblRecommendPeople.text = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Friend_RecommendRelation, Constants.Language.Count);
 	}
 	
 
@@ -749,7 +749,7 @@ public class FriendsWindow : BaseWindow
             if (m_Input.label.text.Equals(MonoSingleton<AccountManager>.Instance.Nickname))
             {
                 MonoSingleton<UIManager>.Instance.PopupWindow.Open(
-                MonoSingleton<UIManager>.Instance.GetUIString(61569, Constants.Language.Count),
+                MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_NotFound_Self, Constants.Language.Count),
                 PopupWindow.PopupType.OK, null, null, null, null, "symbol_system", string.Empty);
             }
             else
@@ -760,7 +760,7 @@ public class FriendsWindow : BaseWindow
         else
         {
             MonoSingleton<UIManager>.Instance.PopupWindow.Open(
-                MonoSingleton<UIManager>.Instance.GetUIString(60130, Constants.Language.Count),
+                MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_PutYourFriendName, Constants.Language.Count),
                 PopupWindow.PopupType.OK, null, null, null, null, "symbol_system", string.Empty);
         }        
     }
@@ -830,7 +830,7 @@ public class FriendsWindow : BaseWindow
             if (MonoSingleton<AccountManager>.Instance.Nickname.Equals(strName))
             {
                 MonoSingleton<UIManager>.Instance.PopupWindow.Open(
-                MonoSingleton<UIManager>.Instance.GetUIString(61579, Constants.Language.Count),
+                MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_RegistRecommand_NotSelf, Constants.Language.Count),
                 PopupWindow.PopupType.OK, null, null, null, null, "symbol_system", string.Empty);
             }
             else
@@ -844,7 +844,7 @@ public class FriendsWindow : BaseWindow
         else
         {
             MonoSingleton<UIManager>.Instance.PopupWindow.Open(
-                MonoSingleton<UIManager>.Instance.GetUIString(60575, Constants.Language.Count),
+                MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.Ui_Login_InputYourNickName, Constants.Language.Count),
                 PopupWindow.PopupType.OK, null, null, null, null, "symbol_system", string.Empty);
         }
     }
@@ -866,7 +866,7 @@ public class FriendsWindow : BaseWindow
         {
             case Mode.FriendList:
                 // The friend count is shown out of 50.
-                m_lblHowManyFriends.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(60126, Constants.Language.Count), MonoSingleton<FriendManager>.Instance.Friends.Count, 50);
+                m_lblHowManyFriends.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_CountPeople, Constants.Language.Count), MonoSingleton<FriendManager>.Instance.Friends.Count, 50);
                 break;
             case Mode.RecommendedFriendList:
                 // Clears the search field when this tab is entered.

@@ -414,12 +414,12 @@ public class GuildMainWindow : BaseWindow
 
     public void OnClickGuildRaid()
     {
-        MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(60040));
+        MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_UnderConstruction));
     }
 
     public void OnClickGuildBattle()
     {
-        MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(60040));
+        MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_UnderConstruction));
     }
 
     public void OnClickGuildAttendance()

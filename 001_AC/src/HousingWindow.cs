@@ -265,7 +265,7 @@ public class HousingWindow : BaseWindow
 		if (itemInfo == null) return;
 		if (MonoSingleton<HousingManager>.Instance.IsPossible(HousingManager.Operation.Sell, MonoSingleton<HousingManager>.Instance.SelectedItem.Serial, true))
 		{
-			MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format(MonoSingleton<UIManager>.Instance.GetUIString(60010, Constants.Language.Count), string.Format("[fb9a00]{0}[-]", MonoSingleton<UIManager>.Instance.GetUIString(itemInfo.Name, Constants.Language.Count)), itemInfo.SalePrice), PopupWindow.PopupType.YesNo, gameObject, "RequestSellHousingItem", null, null, "symbol_system", string.Empty);
+			MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_SaleMinimon, Constants.Language.Count), string.Format("[fb9a00]{0}[-]", MonoSingleton<UIManager>.Instance.GetUIString(itemInfo.Name, Constants.Language.Count)), itemInfo.SalePrice), PopupWindow.PopupType.YesNo, gameObject, "RequestSellHousingItem", null, null, "symbol_system", string.Empty);
 		}
 	}
 
@@ -697,7 +697,7 @@ public class HousingWindow : BaseWindow
 
 	public void ResponseSellHousingItem()
 	{
-        MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(60605, Constants.Language.Count), PopupWindow.PopupType.OK, null, null, null, null, "symbol_system", string.Empty);
+        MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Team_SellComplete, Constants.Language.Count), PopupWindow.PopupType.OK, null, null, null, null, "symbol_system", string.Empty);
 
         RefreshWindow();
     }
@@ -711,11 +711,11 @@ public class HousingWindow : BaseWindow
 		// shown. Any other value shows the equip message.
 		if (serial == 0)
 		{
-			MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format(MonoSingleton<UIManager>.Instance.GetUIString(60142, Constants.Language.Count), MonoSingleton<UIManager>.Instance.GetUIString(itemInfo.Name, Constants.Language.Count)), PopupWindow.PopupType.OK, null, null, null, null, "symbol_system", string.Empty);
+			MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_UnEquipHousingItem, Constants.Language.Count), MonoSingleton<UIManager>.Instance.GetUIString(itemInfo.Name, Constants.Language.Count)), PopupWindow.PopupType.OK, null, null, null, null, "symbol_system", string.Empty);
 		}
 		else
 		{
-			MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format(MonoSingleton<UIManager>.Instance.GetUIString(60135, Constants.Language.Count), MonoSingleton<UIManager>.Instance.GetUIString(itemInfo.Name, Constants.Language.Count)), PopupWindow.PopupType.OK, null, null, null, null, "symbol_system", string.Empty);
+			MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_EquipHousingItem, Constants.Language.Count), MonoSingleton<UIManager>.Instance.GetUIString(itemInfo.Name, Constants.Language.Count)), PopupWindow.PopupType.OK, null, null, null, null, "symbol_system", string.Empty);
 		}
 
 		RefreshGrids();
