@@ -454,7 +454,7 @@ public class EvolutionWindow : BaseWindow
         MonoSingleton<UIManager>.Instance.StatusWindow.InventoryWindows.SetScrollValue(
             MonoSingleton<UIManager>.Instance.StatusWindow.InventoryManager.CurrentType);
         // Below rank 3 a creature material gives a random result, so a distinct warning is shown.
-        if ((int)actorInfo.RankType < 3 && m_SubObject != null)
+        if ((int)actorInfo.RankType < (int)Constants.RankType.Star3 && m_SubObject != null)
         {
 			MonoSingleton<UIManager>.Instance.PopupWindow.Open(
 				MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_MakeRandom_Minimon),

@@ -167,7 +167,7 @@ public class FriendsWindow : BaseWindow
 		else
 		{
 			// Shows a 0/1100 fallback when the player has no recommend achievement.
-			m_lblMyRecommenPoint.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Friend_MyRecommendPointValue, Constants.Language.Count), 0, 1100);
+			m_lblMyRecommenPoint.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Friend_MyRecommendPointValue, Constants.Language.Count), 0, Constants.MaxRecommandPoint);
 		}
 		
 		m_lblRecommendPeople.text = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Friend_RecommendRelation, Constants.Language.Count);
@@ -866,7 +866,7 @@ public class FriendsWindow : BaseWindow
         {
             case Mode.FriendList:
                 // The friend count is shown out of 50.
-                m_lblHowManyFriends.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_CountPeople, Constants.Language.Count), MonoSingleton<FriendManager>.Instance.Friends.Count, 50);
+                m_lblHowManyFriends.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_CountPeople, Constants.Language.Count), MonoSingleton<FriendManager>.Instance.Friends.Count, Constants.MaxFriendCount);
                 break;
             case Mode.RecommendedFriendList:
                 // Clears the search field when this tab is entered.

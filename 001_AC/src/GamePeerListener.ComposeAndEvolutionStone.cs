@@ -422,10 +422,10 @@ public partial class GamePeerListener : UnityPeerListener
                     // debited when the id resolves to a known reward entry.
                     MonoSingleton<EvoStoneManager>.Instance.RemoveSpirit
                         (
-                        ack.WaterId == 1271 ? Constants.AttributeType.Nature :
-                        ack.WaterId == 1272 ? Constants.AttributeType.Cold :
-                        ack.WaterId == 1273 ? Constants.AttributeType.Dark :
-                        ack.WaterId == 1274 ? Constants.AttributeType.Light :
+                        ack.WaterId == (uint)WelviVik.ERewardType.ERT_NATURE_WATER ? Constants.AttributeType.Nature :
+                        ack.WaterId == (uint)WelviVik.ERewardType.ERT_ICE_WATER ? Constants.AttributeType.Cold :
+                        ack.WaterId == (uint)WelviVik.ERewardType.ERT_DARK_WATER ? Constants.AttributeType.Dark :
+                        ack.WaterId == (uint)WelviVik.ERewardType.ERT_LIGHT_WATER ? Constants.AttributeType.Light :
                                               Constants.AttributeType.Fire,
                         ack.WaterCount
                         );
