@@ -19,13 +19,13 @@ public class DamageWindow : BaseWindow
 
 	private DamageUI CreateDamageUI(int index)
 	{
-		GameObject value = MonoSingleton<ResourceManager>.Instance.InstantiateResource("UI/DamageUI") as GameObject;
-		value.name = string.Format("DamageUI({0})", index);
-		DamageUI component = value.GetComponent<DamageUI>();
+		GameObject go = MonoSingleton<ResourceManager>.Instance.InstantiateResource("UI/DamageUI") as GameObject;
+		go.name = string.Format("DamageUI({0})", index);
+		DamageUI damageUI = go.GetComponent<DamageUI>();
 		// The label is handed HideDamageUI as its hide callback, so it returns itself to the pool
 		// when done.
-		component.Init(base.transform, HideDamageUI);
-		return component;
+		damageUI.Init(base.transform, HideDamageUI);
+		return damageUI;
 	}
 
 	public void HideDamageUI(DamageUI damageUI)
@@ -59,8 +59,8 @@ public class DamageWindow : BaseWindow
 		DamageUI damageUI = m_plDamageUI.Spawn();
 		if (!(damageUI == null))
 		{
-			Vector3 pos2 = MonoSingleton<UIManager>.Instance.WorldToUI(pos);
-			damageUI.ShowHeal(pos2, heal, actorType);
+			Vector3 uiPos = MonoSingleton<UIManager>.Instance.WorldToUI(pos);
+			damageUI.ShowHeal(uiPos, heal, actorType);
 		}
 	}
 }

@@ -17,10 +17,10 @@ public class GameEventPopupWindow : BaseWindow
 	public override void Open()
 	{
 		// The lobby is hidden while the popup is open and shown again on Close.
-		LobbySceneManager component = MonoSingleton<GameManager>.Instance.CurrentScene.GetComponent<LobbySceneManager>();
-		if (component != null)
+		LobbySceneManager lobbySceneManager = MonoSingleton<GameManager>.Instance.CurrentScene.GetComponent<LobbySceneManager>();
+		if (lobbySceneManager != null)
 		{
-			component.Hide();
+			lobbySceneManager.Hide();
 		}
 		base.Open();
 		// Init runs here because Open may be called before the window has initialised.
@@ -36,10 +36,10 @@ public class GameEventPopupWindow : BaseWindow
 
 	public override void Close()
 	{
-		LobbySceneManager component = MonoSingleton<GameManager>.Instance.CurrentScene.GetComponent<LobbySceneManager>();
-		if (component != null)
+		LobbySceneManager lobbySceneManager = MonoSingleton<GameManager>.Instance.CurrentScene.GetComponent<LobbySceneManager>();
+		if (lobbySceneManager != null)
 		{
-			component.Show();
+			lobbySceneManager.Show();
 		}
 		base.Close();
 	}
@@ -79,8 +79,8 @@ public class GameEventPopupWindow : BaseWindow
 		// Scroll callbacks can arrive after the list has shrunk, so the index is checked first.
 		if (sortedEventBannerList != null && index < sortedEventBannerList.Count)
 		{
-			GameEventBannerGrid component = item.Target.GetComponent<GameEventBannerGrid>();
-			component.SetInfo(sortedEventBannerList[index]);
+			GameEventBannerGrid bannerGrid = item.Target.GetComponent<GameEventBannerGrid>();
+			bannerGrid.SetInfo(sortedEventBannerList[index]);
 		}
 	}
 
@@ -89,8 +89,8 @@ public class GameEventPopupWindow : BaseWindow
 		List<AC.P_ACCOUNT_LOGIN_ACK.Types.S_ACHIEVEMENT> achievementList = MonoSingleton<AchievementManager>.Instance.GetAchievementList(AchievementCategory.Event);
 		if (achievementList != null && index < achievementList.Count)
 		{
-			GameEventGrid component = item.Target.GetComponent<GameEventGrid>();
-			component.SetInfo(achievementList[index]);
+			GameEventGrid eventGrid = item.Target.GetComponent<GameEventGrid>();
+			eventGrid.SetInfo(achievementList[index]);
 		}
 	}
 

@@ -50,10 +50,10 @@ public class GuildInfoWindow : BaseWindow
         m_sprGuildEmblem = transform.Find("GuildEmblem").GetComponent<UISprite>();
         m_scvGuildMember = transform.Find("Scroll View").GetComponent<CustomScrollView>();
         // ButtonJoin is optional in the prefab; when it is absent, the join toggle is skipped.
-        Transform transform2 = transform.Find("ButtonJoin");
-        if (transform2 != null)
+        Transform buttonJoin = transform.Find("ButtonJoin");
+        if (buttonJoin != null)
         {
-            m_btnJoin = transform2.GetComponent<UIButton>();
+            m_btnJoin = buttonJoin.GetComponent<UIButton>();
         }
         m_listGuildMember = new List<S_GUILD_MEMBER>();
         // Icons are sorted by object name so that their fill order does not depend on hierarchy
