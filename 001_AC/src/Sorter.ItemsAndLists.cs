@@ -368,7 +368,7 @@ public partial class Sorter
 		bool newb = MonoSingleton<ItemManager>.Instance.IsNew(b.Serial);
 		bool blocka = MonoSingleton<ItemManager>.Instance.IsBlock(a.Serial);	// 비고: P_ACCOUNT_LOGIN_ACK.Types.S_ITEM 고유id를 파라미터
 		bool blockb = MonoSingleton<ItemManager>.Instance.IsBlock(b.Serial);
-		return SortItem(blocka, blockb, newa, newb, (uint)a.ELv, (uint)b.ELv, a.Serial, b.Serial, a.Id, b.Id, true);
+		return SortItem(blocka, blockb, newa, newb, a.ELv, b.ELv, a.Serial, b.Serial, a.Id, b.Id, true);
 	}
 
 	public static int SortItemReinforce_Descending(P_ACCOUNT_LOGIN_ACK.Types.S_ITEM a, P_ACCOUNT_LOGIN_ACK.Types.S_ITEM b)
@@ -380,7 +380,7 @@ public partial class Sorter
 		bool newb = MonoSingleton<ItemManager>.Instance.IsNew(b.Serial);
 		bool blocka = MonoSingleton<ItemManager>.Instance.IsBlock(a.Serial);	// 비고: P_ACCOUNT_LOGIN_ACK.Types.S_ITEM 고유id를 파라미터
 		bool blockb = MonoSingleton<ItemManager>.Instance.IsBlock(b.Serial);
-		return SortItem(blocka, blockb, newa, newb, (uint)a.ELv, (uint)b.ELv, a.Serial, b.Serial, a.Id, b.Id, false);
+		return SortItem(blocka, blockb, newa, newb, a.ELv, b.ELv, a.Serial, b.Serial, a.Id, b.Id, false);
 	}
 
 	public static int SortMail(P_MAIL_LIST_ACK.Types.S_MAIL a, P_MAIL_LIST_ACK.Types.S_MAIL b)

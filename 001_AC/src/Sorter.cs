@@ -266,28 +266,28 @@ public partial class Sorter
 			return 0;
 
 		// On the wrapper type, the equipped check goes through the TeamManager of ActorManager.
-		bool equipa = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped((ulong)a.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
-		bool equipb = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped((ulong)b.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
+		bool equipa = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped(a.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
+		bool equipb = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped(b.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
 		bool newa = false;
 		bool newb = false;
 		// Only infoa's main type picks which new-list is consulted, and both a and b use it. This
 		// assumes both entries in one list share the same main type.
 		if (infoa.ActorMainType == Constants.ActorMainType.Champ)
 		{
-			newa = MonoSingleton<ActorManager>.Instance.IsChampNew((ulong)a.Serial);	// 신규획득
-			newb = MonoSingleton<ActorManager>.Instance.IsChampNew((ulong)b.Serial);	// 신규획득
+			newa = MonoSingleton<ActorManager>.Instance.IsChampNew(a.Serial);	// 신규획득
+			newb = MonoSingleton<ActorManager>.Instance.IsChampNew(b.Serial);	// 신규획득
 		}
 		else
 		{
-			newa = MonoSingleton<ActorManager>.Instance.IsMinimNew((ulong)a.Serial);	// 신규획득
-			newb = MonoSingleton<ActorManager>.Instance.IsMinimNew((ulong)b.Serial);	// 신규획득
+			newa = MonoSingleton<ActorManager>.Instance.IsMinimNew(a.Serial);	// 신규획득
+			newb = MonoSingleton<ActorManager>.Instance.IsMinimNew(b.Serial);	// 신규획득
 		}
 		// Locked entries end up last in every character order, because SortCharacter tests the
 		// lock first.
-		bool blocka = MonoSingleton<ActorManager>.Instance.IsBlock((ulong)a.Serial);	// 잠금여부
-		bool blockb = MonoSingleton<ActorManager>.Instance.IsBlock((ulong)b.Serial);   // 잠금여부
+		bool blocka = MonoSingleton<ActorManager>.Instance.IsBlock(a.Serial);	// 잠금여부
+		bool blockb = MonoSingleton<ActorManager>.Instance.IsBlock(b.Serial);   // 잠금여부
 		// Serial is the final tie-breaker, used only when both value and proto id tie.
-		return SortCharacter(blocka, blockb, equipa, equipb, newa, newb, false, false, (uint)infoa.AttributeType, (uint)infob.AttributeType, (ulong)a.Serial, (ulong)b.Serial, (uint)a.Id, (uint)b.Id, true);
+		return SortCharacter(blocka, blockb, equipa, equipb, newa, newb, false, false, (uint)infoa.AttributeType, (uint)infob.AttributeType, a.Serial, b.Serial, (uint)a.Id, (uint)b.Id, true);
 	}
 	
 	// 영웅전, 경험치, 합성 (캐릭터에 대한 속성 sort)
@@ -301,23 +301,23 @@ public partial class Sorter
 		if (infoa == null || infob == null)
 			return 0;
 
-		bool equipa = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped((ulong)a.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
-		bool equipb = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped((ulong)b.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
+		bool equipa = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped(a.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
+		bool equipb = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped(b.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
 		bool newa = false;
 		bool newb = false;
 		if (infoa.ActorMainType == Constants.ActorMainType.Champ)
 		{
-			newa = MonoSingleton<ActorManager>.Instance.IsChampNew((ulong)a.Serial);	// 신규획득
-			newb = MonoSingleton<ActorManager>.Instance.IsChampNew((ulong)b.Serial);	// 신규획득
+			newa = MonoSingleton<ActorManager>.Instance.IsChampNew(a.Serial);	// 신규획득
+			newb = MonoSingleton<ActorManager>.Instance.IsChampNew(b.Serial);	// 신규획득
 		}
 		else
 		{
-			newa = MonoSingleton<ActorManager>.Instance.IsMinimNew((ulong)a.Serial);	// 신규획득
-			newb = MonoSingleton<ActorManager>.Instance.IsMinimNew((ulong)b.Serial);	// 신규획득
+			newa = MonoSingleton<ActorManager>.Instance.IsMinimNew(a.Serial);	// 신규획득
+			newb = MonoSingleton<ActorManager>.Instance.IsMinimNew(b.Serial);	// 신규획득
 		}
-		bool blocka = MonoSingleton<ActorManager>.Instance.IsBlock((ulong)a.Serial);	// 잠금여부
-		bool blockb = MonoSingleton<ActorManager>.Instance.IsBlock((ulong)b.Serial);   // 잠금여부
-		return SortCharacter(blocka, blockb, equipa, equipb, newa, newb, false, false, (uint)infoa.AttributeType, (uint)infob.AttributeType, (ulong)a.Serial, (ulong)b.Serial, (uint)a.Id, (uint)b.Id, false);
+		bool blocka = MonoSingleton<ActorManager>.Instance.IsBlock(a.Serial);	// 잠금여부
+		bool blockb = MonoSingleton<ActorManager>.Instance.IsBlock(b.Serial);   // 잠금여부
+		return SortCharacter(blocka, blockb, equipa, equipb, newa, newb, false, false, (uint)infoa.AttributeType, (uint)infob.AttributeType, a.Serial, b.Serial, (uint)a.Id, (uint)b.Id, false);
 	}
 	
 	/// <summary>
@@ -376,25 +376,25 @@ public partial class Sorter
 		if (infoa == null || infob == null)
 			return 0;
 
-		bool equipa = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped((ulong)a.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
-		bool equipb = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped((ulong)b.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
+		bool equipa = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped(a.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
+		bool equipb = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped(b.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
 		bool newa = false;
 		bool newb = false;
 		if (infoa.ActorMainType == Constants.ActorMainType.Champ)
 		{
-			newa = MonoSingleton<ActorManager>.Instance.IsChampNew((ulong)a.Serial);	// 신규획득
-			newb = MonoSingleton<ActorManager>.Instance.IsChampNew((ulong)b.Serial);	// 신규획득
+			newa = MonoSingleton<ActorManager>.Instance.IsChampNew(a.Serial);	// 신규획득
+			newb = MonoSingleton<ActorManager>.Instance.IsChampNew(b.Serial);	// 신규획득
 		}
 		else
 		{
-			newa = MonoSingleton<ActorManager>.Instance.IsMinimNew((ulong)a.Serial);	// 신규획득
-			newb = MonoSingleton<ActorManager>.Instance.IsMinimNew((ulong)b.Serial);	// 신규획득
+			newa = MonoSingleton<ActorManager>.Instance.IsMinimNew(a.Serial);	// 신규획득
+			newb = MonoSingleton<ActorManager>.Instance.IsMinimNew(b.Serial);	// 신규획득
 		}
-		bool blocka = MonoSingleton<ActorManager>.Instance.IsBlock((ulong)a.Serial);	// 잠금여부
-		bool blockb = MonoSingleton<ActorManager>.Instance.IsBlock((ulong)b.Serial);   // 잠금여부
+		bool blocka = MonoSingleton<ActorManager>.Instance.IsBlock(a.Serial);	// 잠금여부
+		bool blockb = MonoSingleton<ActorManager>.Instance.IsBlock(b.Serial);   // 잠금여부
 		// The mutation flag is true for Mutation. When ascending grades tie, mutated heroes come
 		// first.
-		return SortCharacter(blocka, blockb, equipa, equipb, newa, newb, infoa.MutationType==Constants.MutationType.Mutation?true:false, infob.MutationType == Constants.MutationType.Mutation?true:false, (uint)infoa.RankType, (uint)infob.RankType, (ulong)a.Serial, (ulong)b.Serial, (uint)a.Id, (uint)b.Id, true);
+		return SortCharacter(blocka, blockb, equipa, equipb, newa, newb, infoa.MutationType==Constants.MutationType.Mutation?true:false, infob.MutationType == Constants.MutationType.Mutation?true:false, (uint)infoa.RankType, (uint)infob.RankType, a.Serial, b.Serial, (uint)a.Id, (uint)b.Id, true);
 	}
 
 	// 영웅전, 경험치, 합성 (캐릭터에 대한 속성 sort)
@@ -408,25 +408,25 @@ public partial class Sorter
 		if (infoa == null || infob == null)
 			return 0;
 
-		bool equipa = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped((ulong)a.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
-		bool equipb = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped((ulong)b.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
+		bool equipa = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped(a.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
+		bool equipb = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped(b.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
 		bool newa = false;
 		bool newb = false;
 		if (infoa.ActorMainType == Constants.ActorMainType.Champ)
 		{
-			newa = MonoSingleton<ActorManager>.Instance.IsChampNew((ulong)a.Serial);	// 신규획득
-			newb = MonoSingleton<ActorManager>.Instance.IsChampNew((ulong)b.Serial);	// 신규획득
+			newa = MonoSingleton<ActorManager>.Instance.IsChampNew(a.Serial);	// 신규획득
+			newb = MonoSingleton<ActorManager>.Instance.IsChampNew(b.Serial);	// 신규획득
 		}
 		else
 		{
-			newa = MonoSingleton<ActorManager>.Instance.IsMinimNew((ulong)a.Serial);	// 신규획득
-			newb = MonoSingleton<ActorManager>.Instance.IsMinimNew((ulong)b.Serial);	// 신규획득
+			newa = MonoSingleton<ActorManager>.Instance.IsMinimNew(a.Serial);	// 신규획득
+			newb = MonoSingleton<ActorManager>.Instance.IsMinimNew(b.Serial);	// 신규획득
 		}
-		bool blocka = MonoSingleton<ActorManager>.Instance.IsBlock((ulong)a.Serial);	// 잠금여부
-		bool blockb = MonoSingleton<ActorManager>.Instance.IsBlock((ulong)b.Serial);   // 잠금여부
+		bool blocka = MonoSingleton<ActorManager>.Instance.IsBlock(a.Serial);	// 잠금여부
+		bool blockb = MonoSingleton<ActorManager>.Instance.IsBlock(b.Serial);   // 잠금여부
 		// The mutation flag is inverted as in the message-type descending version. When grades
 		// tie, non-mutated heroes come first.
-		return SortCharacter(blocka, blockb, equipa, equipb, newa, newb, infoa.MutationType != Constants.MutationType.Mutation ? true : false, infob.MutationType != Constants.MutationType.Mutation ? true : false, (uint)infoa.RankType, (uint)infob.RankType, (ulong)a.Serial, (ulong)b.Serial, (uint)a.Id, (uint)b.Id, false);
+		return SortCharacter(blocka, blockb, equipa, equipb, newa, newb, infoa.MutationType != Constants.MutationType.Mutation ? true : false, infob.MutationType != Constants.MutationType.Mutation ? true : false, (uint)infoa.RankType, (uint)infob.RankType, a.Serial, b.Serial, (uint)a.Id, (uint)b.Id, false);
 	}
 
 	// 영웅전, 경험치, 합성 (캐릭터에 대한 속성 sort)
@@ -440,24 +440,24 @@ public partial class Sorter
 		if (infoa == null || infob == null)
 			return 0;
 
-		bool equipa = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped((ulong)a.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
-		bool equipb = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped((ulong)b.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
+		bool equipa = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped(a.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
+		bool equipb = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped(b.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
 		bool newa = false;
 		bool newb = false;
 		if (infoa.ActorMainType == Constants.ActorMainType.Champ)
 		{
-			newa = MonoSingleton<ActorManager>.Instance.IsChampNew((ulong)a.Serial);	// 신규획득
-			newb = MonoSingleton<ActorManager>.Instance.IsChampNew((ulong)b.Serial);	// 신규획득
+			newa = MonoSingleton<ActorManager>.Instance.IsChampNew(a.Serial);	// 신규획득
+			newb = MonoSingleton<ActorManager>.Instance.IsChampNew(b.Serial);	// 신규획득
 		}
 		else
 		{
-			newa = MonoSingleton<ActorManager>.Instance.IsMinimNew((ulong)a.Serial);	// 신규획득
-			newb = MonoSingleton<ActorManager>.Instance.IsMinimNew((ulong)b.Serial);	// 신규획득
+			newa = MonoSingleton<ActorManager>.Instance.IsMinimNew(a.Serial);	// 신규획득
+			newb = MonoSingleton<ActorManager>.Instance.IsMinimNew(b.Serial);	// 신규획득
 		}
-		bool blocka = MonoSingleton<ActorManager>.Instance.IsBlock((ulong)a.Serial);	// 잠금여부
-		bool blockb = MonoSingleton<ActorManager>.Instance.IsBlock((ulong)b.Serial);   // 잠금여부
+		bool blocka = MonoSingleton<ActorManager>.Instance.IsBlock(a.Serial);	// 잠금여부
+		bool blockb = MonoSingleton<ActorManager>.Instance.IsBlock(b.Serial);   // 잠금여부
 		// Level is cast to uint, so the compare is unsigned.
-		return SortCharacter(blocka, blockb, equipa, equipb, newa, newb, false, false, (uint)a.Lv, (uint)b.Lv, (ulong)a.Serial, (ulong)b.Serial, (uint)a.Id, (uint)b.Id, true);
+		return SortCharacter(blocka, blockb, equipa, equipb, newa, newb, false, false, (uint)a.Lv, (uint)b.Lv, a.Serial, b.Serial, (uint)a.Id, (uint)b.Id, true);
 	}
 
 	// 영웅전, 경험치, 합성 (캐릭터에 대한 속성 sort)
@@ -471,23 +471,23 @@ public partial class Sorter
 		if (infoa == null || infob == null)
 			return 0;
 
-		bool equipa = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped((ulong)a.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
-		bool equipb = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped((ulong)b.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
+		bool equipa = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped(a.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
+		bool equipb = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped(b.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
 		bool newa = false;
 		bool newb = false;
 		if (infoa.ActorMainType == Constants.ActorMainType.Champ)
 		{
-			newa = MonoSingleton<ActorManager>.Instance.IsChampNew((ulong)a.Serial);	// 신규획득
-			newb = MonoSingleton<ActorManager>.Instance.IsChampNew((ulong)b.Serial);	// 신규획득
+			newa = MonoSingleton<ActorManager>.Instance.IsChampNew(a.Serial);	// 신규획득
+			newb = MonoSingleton<ActorManager>.Instance.IsChampNew(b.Serial);	// 신규획득
 		}
 		else
 		{
-			newa = MonoSingleton<ActorManager>.Instance.IsMinimNew((ulong)a.Serial);	// 신규획득
-			newb = MonoSingleton<ActorManager>.Instance.IsMinimNew((ulong)b.Serial);	// 신규획득
+			newa = MonoSingleton<ActorManager>.Instance.IsMinimNew(a.Serial);	// 신규획득
+			newb = MonoSingleton<ActorManager>.Instance.IsMinimNew(b.Serial);	// 신규획득
 		}
-		bool blocka = MonoSingleton<ActorManager>.Instance.IsBlock((ulong)a.Serial);	// 잠금여부
-		bool blockb = MonoSingleton<ActorManager>.Instance.IsBlock((ulong)b.Serial);   // 잠금여부
-		return SortCharacter(blocka, blockb, equipa, equipb, newa, newb, false, false, (uint)a.Lv, (uint)b.Lv, (ulong)a.Serial, (ulong)b.Serial, (uint)a.Id, (uint)b.Id, false);
+		bool blocka = MonoSingleton<ActorManager>.Instance.IsBlock(a.Serial);	// 잠금여부
+		bool blockb = MonoSingleton<ActorManager>.Instance.IsBlock(b.Serial);   // 잠금여부
+		return SortCharacter(blocka, blockb, equipa, equipb, newa, newb, false, false, (uint)a.Lv, (uint)b.Lv, a.Serial, b.Serial, (uint)a.Id, (uint)b.Id, false);
 	}
 
 	// 영웅전, 경험치, 합성 (캐릭터에 대한 속성 sort)
@@ -501,23 +501,23 @@ public partial class Sorter
 		if (infoa == null || infob == null)
 			return 0;
 
-		bool equipa = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped((ulong)a.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
-		bool equipb = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped((ulong)b.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
+		bool equipa = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped(a.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
+		bool equipb = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped(b.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
 		bool newa = false;
 		bool newb = false;
 		if (infoa.ActorMainType == Constants.ActorMainType.Champ)
 		{
-			newa = MonoSingleton<ActorManager>.Instance.IsChampNew((ulong)a.Serial);	// 신규획득
-			newb = MonoSingleton<ActorManager>.Instance.IsChampNew((ulong)b.Serial);	// 신규획득
+			newa = MonoSingleton<ActorManager>.Instance.IsChampNew(a.Serial);	// 신규획득
+			newb = MonoSingleton<ActorManager>.Instance.IsChampNew(b.Serial);	// 신규획득
 		}
 		else
 		{
-			newa = MonoSingleton<ActorManager>.Instance.IsMinimNew((ulong)a.Serial);	// 신규획득
-			newb = MonoSingleton<ActorManager>.Instance.IsMinimNew((ulong)b.Serial);	// 신규획득
+			newa = MonoSingleton<ActorManager>.Instance.IsMinimNew(a.Serial);	// 신규획득
+			newb = MonoSingleton<ActorManager>.Instance.IsMinimNew(b.Serial);	// 신규획득
 		}
-		bool blocka = MonoSingleton<ActorManager>.Instance.IsBlock((ulong)a.Serial);	// 잠금여부
-		bool blockb = MonoSingleton<ActorManager>.Instance.IsBlock((ulong)b.Serial);   // 잠금여부
-		return SortCharacter(blocka, blockb, equipa, equipb, newa, newb, false, false, (uint)a.ELv, (uint)b.ELv, (ulong)a.Serial, (ulong)b.Serial, (uint)a.Id, (uint)b.Id, true);
+		bool blocka = MonoSingleton<ActorManager>.Instance.IsBlock(a.Serial);	// 잠금여부
+		bool blockb = MonoSingleton<ActorManager>.Instance.IsBlock(b.Serial);   // 잠금여부
+		return SortCharacter(blocka, blockb, equipa, equipb, newa, newb, false, false, (uint)a.ELv, (uint)b.ELv, a.Serial, b.Serial, (uint)a.Id, (uint)b.Id, true);
 	}
 
 	/// <summary>
@@ -546,23 +546,23 @@ public partial class Sorter
 		if (infoa == null || infob == null)
 			return 0;
 
-		bool equipa = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped((ulong)a.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
-		bool equipb = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped((ulong)b.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
+		bool equipa = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped(a.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
+		bool equipb = MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped(b.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber);	// 편성여부
 		bool newa = false;
 		bool newb = false;
 		if (infoa.ActorMainType == Constants.ActorMainType.Champ)
 		{
-			newa = MonoSingleton<ActorManager>.Instance.IsChampNew((ulong)a.Serial);	// 신규획득
-			newb = MonoSingleton<ActorManager>.Instance.IsChampNew((ulong)b.Serial);	// 신규획득
+			newa = MonoSingleton<ActorManager>.Instance.IsChampNew(a.Serial);	// 신규획득
+			newb = MonoSingleton<ActorManager>.Instance.IsChampNew(b.Serial);	// 신규획득
 		}
 		else
 		{
-			newa = MonoSingleton<ActorManager>.Instance.IsMinimNew((ulong)a.Serial);	// 신규획득
-			newb = MonoSingleton<ActorManager>.Instance.IsMinimNew((ulong)b.Serial);	// 신규획득
+			newa = MonoSingleton<ActorManager>.Instance.IsMinimNew(a.Serial);	// 신규획득
+			newb = MonoSingleton<ActorManager>.Instance.IsMinimNew(b.Serial);	// 신규획득
 		}
-		bool blocka = MonoSingleton<ActorManager>.Instance.IsBlock((ulong)a.Serial);	// 잠금여부
-		bool blockb = MonoSingleton<ActorManager>.Instance.IsBlock((ulong)b.Serial);   // 잠금여부
-		return SortCharacter(blocka, blockb, equipa, equipb, newa, newb, false, false, (uint)a.ELv, (uint)b.ELv, (ulong)a.Serial, (ulong)b.Serial, (uint)a.Id, (uint)b.Id, false);
+		bool blocka = MonoSingleton<ActorManager>.Instance.IsBlock(a.Serial);	// 잠금여부
+		bool blockb = MonoSingleton<ActorManager>.Instance.IsBlock(b.Serial);   // 잠금여부
+		return SortCharacter(blocka, blockb, equipa, equipb, newa, newb, false, false, (uint)a.ELv, (uint)b.ELv, a.Serial, b.Serial, (uint)a.Id, (uint)b.Id, false);
 	}
 
 	// 재료 목록(상태창 인벤토리)에서 조건에 맞는 캐릭터를 순서를 지키며 뒤로 보낸다.
@@ -577,18 +577,18 @@ public partial class Sorter
 	// 편성중인 캐릭터는 뒤로
 	public static void FilterActorTeam()
 	{
-		MoveToEnd(x => MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped((ulong)x.Serial));
+		MoveToEnd(x => MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped(x.Serial));
 	}
 
 	// 어비스에 나간 캐릭터는 뒤로
 	public static void FilterActorAbyss()
 	{
-		MoveToEnd(x => MonoSingleton<StageManager>.Instance.AbyssManager.IsUsedChamp((ulong)x.Serial));
+		MoveToEnd(x => MonoSingleton<StageManager>.Instance.AbyssManager.IsUsedChamp(x.Serial));
 	}
 
 	// 잠긴 캐릭터는 맨 뒤로
 	public static void SortActorMoveToEnd()
 	{
-		MoveToEnd(x => MonoSingleton<ActorManager>.Instance.IsBlock((ulong)x.Serial));
+		MoveToEnd(x => MonoSingleton<ActorManager>.Instance.IsBlock(x.Serial));
 	}
 }
