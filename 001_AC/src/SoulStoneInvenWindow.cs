@@ -173,7 +173,7 @@ public class SoulStoneInvenWindow : BaseWindow
 	/// </summary>
 	private void RequestEquipSoulStone()
 	{
-		MonoSingleton<NetworkManager>.Instance.RequestSoulStoneEquip((ulong)MonoSingleton<UIManager>.Instance.StatusWindow.InventoryManager.SelectedObject.Serial, MonoSingleton<UIManager>.Instance.StatusWindow.InventoryManager.SelectedSoulStoneObject.Serial);
+		MonoSingleton<NetworkManager>.Instance.RequestSoulStoneEquip(MonoSingleton<UIManager>.Instance.StatusWindow.InventoryManager.SelectedObject.Serial, MonoSingleton<UIManager>.Instance.StatusWindow.InventoryManager.SelectedSoulStoneObject.Serial);
 	}
 
 	public void OnClickSell()

@@ -265,7 +265,7 @@ public class SoulStoneWindow : BaseWindow
         m_lblDescription.gameObject.SetActive(false);
 
         // The sacrificed character's serial goes first and the base stone's serial second.
-        MonoSingleton<NetworkManager>.Instance.RequestSoulStoneMake((ulong)MonoSingleton<UIManager>.Instance.StatusWindow.InventoryManager.SelectedSubObject.Serial, MonoSingleton<UIManager>.Instance.StatusWindow.InventoryManager.SelectedSoulStoneObject.Serial);
+        MonoSingleton<NetworkManager>.Instance.RequestSoulStoneMake(MonoSingleton<UIManager>.Instance.StatusWindow.InventoryManager.SelectedSubObject.Serial, MonoSingleton<UIManager>.Instance.StatusWindow.InventoryManager.SelectedSoulStoneObject.Serial);
     }
 
 

@@ -607,9 +607,9 @@ public class StageRewardWindow : BaseWindow
         bool isLevelUp = false;
         uint levelUpExp = 0;
 
-        if ( MonoSingleton<ActorManager>.Instance.TeamManager.GetCharacterEquipPosition( ( ulong )characterObject.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber ) == TMConstants.EquipPosition.CHAMP_SLOT )
+        if ( MonoSingleton<ActorManager>.Instance.TeamManager.GetCharacterEquipPosition( characterObject.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber ) == TMConstants.EquipPosition.CHAMP_SLOT )
         {
-            CharacterInfoWrapper curCharacterInfo = MonoSingleton<ActorManager>.Instance.GetMyChamp( ( ulong )characterObject.Serial );
+            CharacterInfoWrapper curCharacterInfo = MonoSingleton<ActorManager>.Instance.GetMyChamp( characterObject.Serial );
 
             // On a level up, the gain is the experience still needed at the old level plus the
             // experience now held. Example: 80 of 100 at the old level and 30 now gives 20 + 30 =
@@ -634,7 +634,7 @@ public class StageRewardWindow : BaseWindow
         }
         else
         {
-            int characterCardIndex = MonoSingleton<ActorManager>.Instance.TeamManager.GetCharacterEquipPosition2Int( ( ulong )characterObject.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber );
+            int characterCardIndex = MonoSingleton<ActorManager>.Instance.TeamManager.GetCharacterEquipPosition2Int( characterObject.Serial, MonoSingleton<AccountManager>.Instance.DelegateTeamNumber );
 
             // Only minimon positions 0 to 2 have a panel, so any other position is skipped.
             if ( characterCardIndex < 0 || characterCardIndex >= 3 )

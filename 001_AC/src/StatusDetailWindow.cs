@@ -312,7 +312,7 @@ public class StatusDetailWindow : BaseWindow
         // depends on team membership.
         if (m_ActorInfo.ActorMainType == Constants.ActorMainType.Champ)
         {
-            if (MonoSingleton<AccountManager>.Instance.DelegateChampSerial == (ulong)characterObject.Serial)
+            if (MonoSingleton<AccountManager>.Instance.DelegateChampSerial == characterObject.Serial)
             {
                 m_sprDeleBlock.gameObject.SetActive(true);
             }
@@ -329,7 +329,7 @@ public class StatusDetailWindow : BaseWindow
 
             // Membership is checked only against the delegate team number, so a character in
             // another team still gets the Join button.
-            if (MonoSingleton<ActorManager>.Instance.TeamManager.IsTeam(MonoSingleton<AccountManager>.Instance.DelegateTeamNumber, (ulong)characterObject.Serial) == true)
+            if (MonoSingleton<ActorManager>.Instance.TeamManager.IsTeam(MonoSingleton<AccountManager>.Instance.DelegateTeamNumber, characterObject.Serial) == true)
             {
                 SetJoinButtonActive(false);
             }
@@ -452,7 +452,7 @@ public class StatusDetailWindow : BaseWindow
 
         // The reinforcement text always gets a leading space through the format, so the result is
         // never empty. The name branch below therefore always appends the mark.
-        string reinforceMark = string.Format(" {0}", MonoSingleton<UIManager>.Instance.GetReinforcementString((int)characterObject.ELv, (int)m_ActorInfo.MaxReinforceLevel, true));
+        string reinforceMark = string.Format(" {0}", MonoSingleton<UIManager>.Instance.GetReinforcementString((int)characterObject.ELv, m_ActorInfo.MaxReinforceLevel, true));
 
         if (string.IsNullOrEmpty(reinforceMark) == true)
         {
@@ -612,7 +612,7 @@ public class StatusDetailWindow : BaseWindow
             && (actorInfo.RankType == Constants.RankType.Star3
             || actorInfo.RankType == Constants.RankType.Star4
             || actorInfo.RankType == Constants.RankType.Star5)
-            && !MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped((ulong)characterObject.Serial);
+            && !MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped(characterObject.Serial);
     }
 
     /// <summary>
@@ -820,7 +820,7 @@ public class StatusDetailWindow : BaseWindow
 
         // The lock follows the new delegate serial, and stats are recomputed because being the
         // delegate can change the computed values.
-        if (serial == (ulong)m_CharacterInfo.Serial)
+        if (serial == m_CharacterInfo.Serial)
         {
             m_sprDeleBlock.gameObject.SetActive(true);
         }

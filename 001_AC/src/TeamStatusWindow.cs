@@ -44,7 +44,7 @@ public class TeamInfo
         // Serial is cast to ulong before comparing. An empty slot never matches, so a zero ID is
         // never reported as equipped.
         if (m_ChampSlot != null && m_ChampSlot.CharacterObject != null &&
-            (ulong)m_ChampSlot.CharacterObject.Serial == ID)
+            m_ChampSlot.CharacterObject.Serial == ID)
         {
             return true;
         }
@@ -55,7 +55,7 @@ public class TeamInfo
     {
         for (int i = 0; i < 3; ++i)
         {
-            if (m_MiniMSlot[i] != null && m_MiniMSlot[i].CharacterObject != null && (ulong)m_MiniMSlot[i].CharacterObject.Serial == ID)
+            if (m_MiniMSlot[i] != null && m_MiniMSlot[i].CharacterObject != null && m_MiniMSlot[i].CharacterObject.Serial == ID)
             {
                 return true;
             }
