@@ -110,7 +110,7 @@ public class Trap {
                 m_Position = m_Owner.Transform.position;
             }
 
-            int tick = (int)Mathf.FloorToInt(m_AccumDeltaTime);
+            int tick = Mathf.FloorToInt(m_AccumDeltaTime);
 
             Damage(tick);
 

@@ -946,12 +946,12 @@ public class UIManager : MonoSingleton<UIManager>
     /// </summary>
     public void RemoveMask(int layer)
     {
-        m_UICamera.cullingMask ^= 1 << (int)layer;
+        m_UICamera.cullingMask ^= 1 << layer;
     }
 
     public void AddMask(int layer)
     {
-        m_UICamera.cullingMask |= 1 << (int)layer;
+        m_UICamera.cullingMask |= 1 << layer;
     }
 
     /// <summary>
@@ -2211,13 +2211,13 @@ public class UIManager : MonoSingleton<UIManager>
         m_Language = language;
 
         // UI의 텍스트, 폰트를 모두 수정
-        Translator[] arTranslator = GameObject.FindObjectsOfType<Translator>() as Translator[];
+        Translator[] arTranslator = GameObject.FindObjectsOfType<Translator>();
         for (int i = 0; i < arTranslator.GetLength(0); ++i)
         {
             arTranslator[i].ChangeLanguage();
         }
 
-        LocalizeSprite[] arSprite = GameObject.FindObjectsOfType<LocalizeSprite>() as LocalizeSprite[];
+        LocalizeSprite[] arSprite = GameObject.FindObjectsOfType<LocalizeSprite>();
         for (int i = 0; i < arSprite.GetLength(0); ++i)
         {
             arSprite[i].ChangeLanguage(language);
