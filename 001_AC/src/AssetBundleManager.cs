@@ -352,7 +352,6 @@ public class AssetBundleManager : MonoSingleton<AssetBundleManager>
 	private int getAssetBundleVersion(string key)
 	{
 		string strName;
-		int version;
 
 		for (int i = 0; i < JSONItems["OBJLIST"].Count; ++i)
 		{
@@ -360,8 +359,7 @@ public class AssetBundleManager : MonoSingleton<AssetBundleManager>
 
 			if (key == strName)
 			{
-				version = Convert.ToInt32((string)JSONItems["OBJLIST"][i]["VER"]);
-				return version;
+				return Convert.ToInt32((string)JSONItems["OBJLIST"][i]["VER"]);
 			}
 		}
 

@@ -232,12 +232,10 @@ public class SkillManager : MonoSingleton<SkillManager>
 			return null;
 		}
 
-		SkillInfo info = null;
 		// An event type without a mapping yields 0, which normally finds no SkillInfo, so null is
 		// returned.
 		int SkillID = GetSkillID(buff.Type);
-		info = MonoSingleton<SkillManager>.Instance.GetSkillInfo(SkillID);
-		return info;
+		return MonoSingleton<SkillManager>.Instance.GetSkillInfo(SkillID);
 	}
 
 	/// <summary>

@@ -207,9 +207,7 @@ public class TimeManager : MonoSingleton<TimeManager>
     public long GetRemainTimeFromServerTime(System.DateTime date)
     {
         System.DateTime serverTime = GetCurrentServerTime();
-        long diffTime = (date.Ticks - serverTime.Ticks);
-
-        return diffTime;
+        return date.Ticks - serverTime.Ticks;
     }
 
     //서버와 동기화된 시간 구하기

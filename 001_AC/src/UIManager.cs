@@ -831,9 +831,7 @@ public class UIManager : MonoSingleton<UIManager>
 
     public AttendanceInfo GetAttendanceInfo(int day)
     {
-        AttendanceInfo info = m_listAttendanceInfo.Find(x => x.Day == day);
-
-        return info;
+        return m_listAttendanceInfo.Find(x => x.Day == day);
     }
 
     /// <summary>
@@ -1665,20 +1663,16 @@ public class UIManager : MonoSingleton<UIManager>
     [Author("Jane Doe", When = "2015/02/27")]
     public string LoadYellowGradePath(Constants.RankType type)
     {
-        string path;
         // Uses the numeric value of the rank. For example, a rank whose value is 3 gives
         // "grade_star3_yellow".
-        path = string.Format("grade_star{0}_yellow", (int)type);
-        return path;
+        return string.Format("grade_star{0}_yellow", (int)type);
     }
 
     // 보라 등급 파츠 경로 반환..
     [Author("Jane Doe", When = "2015/02/27")]
     public string LoadPurpleGradePath(Constants.RankType type)
     {
-        string path;
-        path = string.Format("grade_star{0}_pink", (int)type);
-        return path;
+        return string.Format("grade_star{0}_pink", (int)type);
     }
 
     public string GetAttributeSpriteName(Constants.AttributeType attributeType)

@@ -41,8 +41,7 @@ public class VisitWindow : BaseWindow
         // After showing, the team tag is re-bound to the child named after the TeamManager equip
         // position.
         string posName = string.Format("{0}", ItemManager.EquipPosition.TeamManager);
-        Transform trans = transform.Find(posName);
-        m_TeamVisit = trans;
+        m_TeamVisit = transform.Find(posName);
     }
 
     public void SetAnchor(Transform trans) {
