@@ -252,22 +252,22 @@ public class StageDetailWindow : BaseWindow
 		switch (this.m_StageInfo.StageType)
 		{
 		case Constants.StageType.Battle:
-			this.m_lblMode.text = MonoSingleton<UIManager>.Instance.GetUIString(60075, Constants.Language.Count);
+			this.m_lblMode.text = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_StageType_Battle, Constants.Language.Count);
 			break;
 		case Constants.StageType.TimeAttack:
-			this.m_lblMode.text = MonoSingleton<UIManager>.Instance.GetUIString(60076, Constants.Language.Count);
+			this.m_lblMode.text = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_StageType_TimeAttack, Constants.Language.Count);
 			break;
 		case Constants.StageType.Defense:
-			this.m_lblMode.text = MonoSingleton<UIManager>.Instance.GetUIString(60077, Constants.Language.Count);
+			this.m_lblMode.text = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_StageType_Defense, Constants.Language.Count);
 			break;
 		case Constants.StageType.Offense:
-			this.m_lblMode.text = MonoSingleton<UIManager>.Instance.GetUIString(60078, Constants.Language.Count);
+			this.m_lblMode.text = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_StageType_Offense, Constants.Language.Count);
 			break;
 		case Constants.StageType.Boss:
-			this.m_lblMode.text = MonoSingleton<UIManager>.Instance.GetUIString(60079, Constants.Language.Count);
+			this.m_lblMode.text = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_StageType_Boss, Constants.Language.Count);
 			break;
 		case Constants.StageType.MidBoss:
-			this.m_lblMode.text = MonoSingleton<UIManager>.Instance.GetUIString(60080, Constants.Language.Count);
+			this.m_lblMode.text = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_StageType_MidBoss, Constants.Language.Count);
 			break;
 		}
 	}

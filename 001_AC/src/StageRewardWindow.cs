@@ -186,7 +186,7 @@ public class StageRewardWindow : BaseWindow
         m_btnPrevStage.gameObject.SetActive( false );
         m_btnNextStage.gameObject.SetActive( false );
 
-        m_lblText.text = MonoSingleton<UIManager>.Instance.GetUIString(60145, Constants.Language.Count);
+        m_lblText.text = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Reward_SelectOne, Constants.Language.Count);
 
         m_lblSpiritNature = transform.Find( "PureWaterRewardUI/PureWaterIcon_Nature/LabelNumb" ).GetComponent<UILabel>();
         m_lblSpiritIce = transform.Find( "PureWaterRewardUI/PureWaterIcon_Ice/LabelNumb" ).GetComponent<UILabel>();
@@ -877,7 +877,7 @@ public class StageRewardWindow : BaseWindow
         {
             m_btnReselect.gameObject.SetActive( true );
             m_lblText.gameObject.SetActive( true );
-            m_lblText.text = MonoSingleton<UIManager>.Instance.GetUIString( 60144, Constants.Language.Count );
+            m_lblText.text = MonoSingleton<UIManager>.Instance.GetUIString( StringTableId.UI_Reward_SelectMoreCard, Constants.Language.Count );
         }
         else
         {

@@ -859,12 +859,12 @@ public class StatusDetailWindow : BaseWindow
 
         // The plus value is the computed stat minus the base stat for this level and
         // reinforcement. For example, HP 1200 with a base of 1000 shows "(+200)".
-        TMConstants.SetUI(ref m_arrStat[(int)Constants.StatType.HP], MonoSingleton<UIManager>.Instance.GetUIString(60364), battleInfo.HP.ToString(), "(+" + ((int)battleInfo.HP - MonoSingleton<StatManager>.Instance.GetActorStat((uint)m_CharacterInfo.Lv, Constants.StatType.HP, m_ActorInfo, (uint)m_CharacterInfo.ELv)) + ")");
+        TMConstants.SetUI(ref m_arrStat[(int)Constants.StatType.HP], MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Team_HP), battleInfo.HP.ToString(), "(+" + ((int)battleInfo.HP - MonoSingleton<StatManager>.Instance.GetActorStat((uint)m_CharacterInfo.Lv, Constants.StatType.HP, m_ActorInfo, (uint)m_CharacterInfo.ELv)) + ")");
         // The AP row shows the party damage ratio by attribute, and its plus value is that ratio
         // minus its base value, in percent.
-        TMConstants.SetUI(ref m_arrStat[(int)Constants.StatType.BP], MonoSingleton<UIManager>.Instance.GetUIString(61041), string.Format("{0}%", battleInfo.PartyDamageRatioByAttribute.ToString()), "(+" + ((int)battleInfo.PartyDamageRatioByAttribute - (int)battleInfo.BasePartyDamageRatioByAttribute) + "%)");
-        TMConstants.SetUI(ref m_arrStat[(int)Constants.StatType.Attack], MonoSingleton<UIManager>.Instance.GetUIString(60366), battleInfo.Damage.ToString(), "(+" + ((int)battleInfo.Damage - MonoSingleton<StatManager>.Instance.GetActorStat((uint)m_CharacterInfo.Lv, Constants.StatType.Attack, m_ActorInfo, (uint)m_CharacterInfo.ELv)) + ")");
-        TMConstants.SetUI(ref m_arrStat[(int)Constants.StatType.Defense], MonoSingleton<UIManager>.Instance.GetUIString(60367), battleInfo.Defense.ToString(), "(+" + ((int)battleInfo.Defense - MonoSingleton<StatManager>.Instance.GetActorStat((uint)m_CharacterInfo.Lv, Constants.StatType.Defense, m_ActorInfo, (uint)m_CharacterInfo.ELv)) + ")");
+        TMConstants.SetUI(ref m_arrStat[(int)Constants.StatType.BP], MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Team_AttributeAttack), string.Format("{0}%", battleInfo.PartyDamageRatioByAttribute.ToString()), "(+" + ((int)battleInfo.PartyDamageRatioByAttribute - (int)battleInfo.BasePartyDamageRatioByAttribute) + "%)");
+        TMConstants.SetUI(ref m_arrStat[(int)Constants.StatType.Attack], MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Team_Attack), battleInfo.Damage.ToString(), "(+" + ((int)battleInfo.Damage - MonoSingleton<StatManager>.Instance.GetActorStat((uint)m_CharacterInfo.Lv, Constants.StatType.Attack, m_ActorInfo, (uint)m_CharacterInfo.ELv)) + ")");
+        TMConstants.SetUI(ref m_arrStat[(int)Constants.StatType.Defense], MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Team_Defense), battleInfo.Defense.ToString(), "(+" + ((int)battleInfo.Defense - MonoSingleton<StatManager>.Instance.GetActorStat((uint)m_CharacterInfo.Lv, Constants.StatType.Defense, m_ActorInfo, (uint)m_CharacterInfo.ELv)) + ")");
         
         m_lblDetail[(int)LabelType.CriticalHitRate].text = string.Format("{0}%", battleInfo.CriticalRate);
         // The bonus is the computed rate cast to int minus the actor's base rate, so any fraction

@@ -252,7 +252,7 @@ public class TeamStatusWindow : TeamManageWindow
     /// </summary>
     public void SetTeamName(uint team)
     {
-        string temp = MonoSingleton<UIManager>.Instance.GetUIString(60389, Constants.Language.Count);
+        string temp = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Team_TeamSet, Constants.Language.Count);
         string teamName = string.Format(temp, team == 1 ? "A" :
                                               team == 2 ? "B" :
                                               team == 3 ? "C" :
@@ -495,7 +495,7 @@ public class TeamStatusWindow : TeamManageWindow
             return;
 
         TMConstants.SetUI(ref m_arrStat[0],
-                              MonoSingleton<UIManager>.Instance.GetUIString(60364, Constants.Language.Count),
+                              MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Team_HP, Constants.Language.Count),
                               battleInfo.HP.ToString(),
                               string.Format("(+{0})", (int)battleInfo.HP - MonoSingleton<StatManager>.Instance.GetActorStat((uint)ChampInfo.Lv,Constants.StatType.HP, actorInfo, (uint)ChampInfo.ELv)));
 
@@ -504,17 +504,17 @@ public class TeamStatusWindow : TeamManageWindow
         // This row is a percentage, and its bonus is the party ratio minus the base ratio. For
         // example, 130 and 100 show "130%" and "(+30%)".
         TMConstants.SetUI(ref m_arrStat[1],
-                              MonoSingleton<UIManager>.Instance.GetUIString(61041, Constants.Language.Count),
+                              MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Team_AttributeAttack, Constants.Language.Count),
                               string.Format("{0}%", battleInfo.PartyDamageRatioByAttribute.ToString()),
                               string.Format("(+{0}%)", (int)battleInfo.PartyDamageRatioByAttribute - (int)battleInfo.BasePartyDamageRatioByAttribute));
 
         TMConstants.SetUI(ref m_arrStat[2],
-                              MonoSingleton<UIManager>.Instance.GetUIString(60366, Constants.Language.Count),
+                              MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Team_Attack, Constants.Language.Count),
                               battleInfo.Damage.ToString(),
                               string.Format("(+{0})", (int)battleInfo.Damage - MonoSingleton<StatManager>.Instance.GetActorStat((uint)ChampInfo.Lv, Constants.StatType.Attack, actorInfo, (uint)ChampInfo.ELv)));
 
         TMConstants.SetUI(ref m_arrStat[3],
-                              MonoSingleton<UIManager>.Instance.GetUIString(60367, Constants.Language.Count),
+                              MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Team_Defense, Constants.Language.Count),
                               battleInfo.Defense.ToString(),
                               string.Format("(+{0})", (int)battleInfo.Defense - MonoSingleton<StatManager>.Instance.GetActorStat((uint)ChampInfo.Lv, Constants.StatType.Defense, actorInfo, (uint)ChampInfo.ELv)));
     }

@@ -2803,7 +2803,7 @@ public class UIManager : MonoSingleton<UIManager>
 
         // Error texts live at 160000 minus the code. For example, -200 maps to ID 160200. Without
         // an entry, the platform's own message is shown with the code.
-        string errString = GetUIString(160000 - errorCode);
+        string errString = GetUIString((int)StringTableId.SeltariaPlatformError - errorCode);
 
         PopupNetworkWindow.Open(string.Format("{0}\n({1})", errString.Equals("Unknown") ? errorMsg : errString, errorCode), popupType, receiver, yesFunctionName, closeFunctionName, noFunctionName, spriteName, strOptionMessage);
     }

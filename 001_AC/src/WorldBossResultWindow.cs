@@ -31,9 +31,9 @@ public class WorldBossResultWindow : BaseWindow
 	{
 		string arg = $"{(int)(elapsedTime / 60f):00}";
 		string arg2 = $"{(int)(elapsedTime % 60f):00}";
-		m_lblTime.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(60500, Constants.Language.Count), arg, arg2);
-		m_lblScore.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(60523, Constants.Language.Count), totalScore);
-		m_lblGainScore.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(60656, Constants.Language.Count), gainScore);
+		m_lblTime.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_InfinityWar_ClearTime, Constants.Language.Count), arg, arg2);
+		m_lblScore.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_WorldBoss_TotalScore, Constants.Language.Count), totalScore);
+		m_lblGainScore.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_WorldBoss_GainScore, Constants.Language.Count), gainScore);
 		Champ champ = MonoSingleton<ActorManager>.Instance.Champ;
 		// A UI copy of the current champ is posed: rest if the champ survived, stun if it died.
 		// The FSM event is sent after a 0.3 s delay.

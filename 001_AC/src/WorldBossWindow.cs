@@ -247,18 +247,18 @@ public class WorldBossWindow : BaseWindow
 
 	public void SetTotal(uint total)
 	{
-		m_lblTotal.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(60302, Constants.Language.Count), total);
+		m_lblTotal.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Arena_UserCount, Constants.Language.Count), total);
 	}
 
 	public void SetBattleCount(uint count)
 	{
 		// The challenge count is shown against a fixed maximum of 10.
-		m_lblBattleCount.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(60886, Constants.Language.Count), count, 10);
+		m_lblBattleCount.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_STORYMODE_ENTER_COUNT, Constants.Language.Count), count, 10);
 	}
 
 	public void SetBossHP(uint HP, uint MaxHP)
 	{
-		m_lblBossHP.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(60529, Constants.Language.Count), HP, MaxHP);
+		m_lblBossHP.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_HP_Gauge, Constants.Language.Count), HP, MaxHP);
 		// If MaxHP is 0 this float division gives NaN or infinity, so callers should pass a
 		// non-zero max. ClearInfo uses 1/1.
 		m_slBossHPGauge.value = (float)HP / (float)MaxHP;
@@ -296,12 +296,12 @@ public class WorldBossWindow : BaseWindow
 
 	public void SetScore(ulong score)
 	{
-		m_lblScore.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(60300, Constants.Language.Count), score);
+		m_lblScore.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Arena_Score, Constants.Language.Count), score);
 	}
 
 	public void SetBossName(string name, int level)
 	{
-		m_lblBossName.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(60524, Constants.Language.Count), name, level);
+		m_lblBossName.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_WorldBoss_NameAndLevel, Constants.Language.Count), name, level);
 	}
 
 	public void OnClickClose()
