@@ -104,7 +104,7 @@ public class StageDetailWindow : BaseWindow
 
 	private void SetObtainStoryCharacter()
 	{
-		List<int> rewardList = MonoSingleton<StageManager>.Instance.StoryModeManager.GetRewardList(this.m_StageInfo.ID, 1001);
+		List<int> rewardList = MonoSingleton<StageManager>.Instance.StoryModeManager.GetRewardList(this.m_StageInfo.ID, StoryModeManager.CharacterReward);
 		if (rewardList.Count == 0)
 		{
 			return;
@@ -125,7 +125,7 @@ public class StageDetailWindow : BaseWindow
 
 	private void ChangeObtainStoryCharacterList(UIListItem item, int index)
 	{
-		List<int> rewardList = MonoSingleton<StageManager>.Instance.StoryModeManager.GetRewardList(this.m_StageInfo.ID, 1001);
+		List<int> rewardList = MonoSingleton<StageManager>.Instance.StoryModeManager.GetRewardList(this.m_StageInfo.ID, StoryModeManager.CharacterReward);
 		if (index >= rewardList.Count)
 		{
 			return;
@@ -153,7 +153,7 @@ public class StageDetailWindow : BaseWindow
 
 	private void SetObtainStoryItem()
 	{
-		List<int> rewardList = MonoSingleton<StageManager>.Instance.StoryModeManager.GetRewardList(this.m_StageInfo.ID, 1002);
+		List<int> rewardList = MonoSingleton<StageManager>.Instance.StoryModeManager.GetRewardList(this.m_StageInfo.ID, StoryModeManager.ItemReward);
 		this.m_listObtainItem.Clear();
 		bool flag = false;
 		// Collects distinct non-COMMON grades in first-seen order; grades A, COMMON, A, B give [A,
@@ -210,7 +210,7 @@ public class StageDetailWindow : BaseWindow
 
 	private void SetObtainStoryHousing()
 	{
-		List<int> rewardList = MonoSingleton<StageManager>.Instance.StoryModeManager.GetRewardList(this.m_StageInfo.ID, 1003);
+		List<int> rewardList = MonoSingleton<StageManager>.Instance.StoryModeManager.GetRewardList(this.m_StageInfo.ID, StoryModeManager.HousingReward);
 		if (rewardList.Count != 0)
 		{
 			this.m_ScrollViewObtainHousing.Init(1, new CustomScrollView.ChangeIndexDelegate(this.ChangeObtainStoryHousingList));
@@ -233,7 +233,7 @@ public class StageDetailWindow : BaseWindow
 
 	private void ChangeObtainStoryHousingList(UIListItem item, int index)
 	{
-		List<int> rewardList = MonoSingleton<StageManager>.Instance.StoryModeManager.GetRewardList(this.m_StageInfo.ID, 1003);
+		List<int> rewardList = MonoSingleton<StageManager>.Instance.StoryModeManager.GetRewardList(this.m_StageInfo.ID, StoryModeManager.HousingReward);
 		if (rewardList.Count != 0)
 		{
 			StageInfoRewardGrid component = item.Target.GetComponent<StageInfoRewardGrid>();

@@ -2903,17 +2903,17 @@ public class StageManager : MonoSingleton<StageManager>
     {
         // Each check compares the masked byte with the flag's own value. A flag of 2 must yield 2,
         // not 1.
-        return ((m_AutoType & StageManager.AutoStop_CharacterFull) == 1) ? true : false;
+        return ((m_AutoType & StageManager.AutoStop_CharacterFull) == StageManager.AutoStop_CharacterFull) ? true : false;
     }
 
     public bool IsAutoStopItemFull()
     {
-        return ((m_AutoType & StageManager.AutoStop_ItemFull) == 2) ? true : false;
+        return ((m_AutoType & StageManager.AutoStop_ItemFull) == StageManager.AutoStop_ItemFull) ? true : false;
     }
 
     public bool IsAutoStopLevelFull()
     {
-        return ((m_AutoType & StageManager.AutoStop_LevelFull) == 4) ? true : false;
+        return ((m_AutoType & StageManager.AutoStop_LevelFull) == StageManager.AutoStop_LevelFull) ? true : false;
     }
 
     public void ToggleAutoStopCharacterFull()

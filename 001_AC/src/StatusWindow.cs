@@ -1253,10 +1253,10 @@ public class StatusWindow : TeamManageWindow
         // four sub-buttons show their own flags. SortAscend is indexed by [inventory type, sort
         // type].
         this.m_ToggleButton[6].SetActiveAscend(!this.InventoryManager.SortAscend[(int)this.InventoryManager.CurrentType, (int)type]);
-        this.m_ToggleButton[3].SetActiveAscend(this.InventoryManager.SortAscend[(int)this.InventoryManager.CurrentType, 3]);
-        this.m_ToggleButton[4].SetActiveAscend(this.InventoryManager.SortAscend[(int)this.InventoryManager.CurrentType, 4]);
-        this.m_ToggleButton[1].SetActiveAscend(this.InventoryManager.SortAscend[(int)this.InventoryManager.CurrentType, 1]);
-        this.m_ToggleButton[2].SetActiveAscend(this.InventoryManager.SortAscend[(int)this.InventoryManager.CurrentType, 2]);
+        this.m_ToggleButton[3].SetActiveAscend(this.InventoryManager.SortAscend[(int)this.InventoryManager.CurrentType, (int)Constants.SortType.Attribute]);
+        this.m_ToggleButton[4].SetActiveAscend(this.InventoryManager.SortAscend[(int)this.InventoryManager.CurrentType, (int)Constants.SortType.Grade]);
+        this.m_ToggleButton[1].SetActiveAscend(this.InventoryManager.SortAscend[(int)this.InventoryManager.CurrentType, (int)Constants.SortType.Level]);
+        this.m_ToggleButton[2].SetActiveAscend(this.InventoryManager.SortAscend[(int)this.InventoryManager.CurrentType, (int)Constants.SortType.Reinforcement]);
     }
 
     /// <summary>
@@ -1499,14 +1499,14 @@ public class StatusWindow : TeamManageWindow
                 this.ChangeMode(StatusWindow.Mode.DetailInfo);
                 // GetEmptyMinimonSlot returns 2147483647 (int.MaxValue) when it finds no slot, so
                 // isSupported is true only when the team has a free minion slot.
-                isSupported = (this.InventoryManager.GetEmptyMinimonSlot() != 2147483647);
+                isSupported = (this.InventoryManager.GetEmptyMinimonSlot() != int.MaxValue);
                 this.m_StatusDetailWindow.SetInfo(characterObject, isSupported);
                 this.InventoryManager.RefreshGrids(false);
                 return;
             case StatusWindow.Mode.DetailInfo:
             case StatusWindow.Mode.PopupStory:
                 this.InventoryManager.SelectedObject = characterObject;
-                isSupported = (this.InventoryManager.GetEmptyMinimonSlot() != 2147483647);
+                isSupported = (this.InventoryManager.GetEmptyMinimonSlot() != int.MaxValue);
                 this.m_StatusDetailWindow.SetInfo(characterObject, isSupported);
                 this.InventoryManager.RefreshGrids(false);
                 if (this.m_PopupStoryWindow.IsOpen())
@@ -1527,7 +1527,7 @@ public class StatusWindow : TeamManageWindow
             case StatusWindow.Mode.CompareItem:
                 this.ChangeMode(StatusWindow.Mode.DetailInfo);
                 this.InventoryManager.SelectedObject = characterObject;
-                isSupported = (this.InventoryManager.GetEmptyMinimonSlot() != 2147483647);
+                isSupported = (this.InventoryManager.GetEmptyMinimonSlot() != int.MaxValue);
                 this.m_StatusDetailWindow.SetInfo(characterObject, isSupported);
                 this.InventoryManager.RefreshGrids(false);
                 return;
