@@ -86,38 +86,38 @@ public class SkillFactorSetInfo
 			SkillFactorInfos[i] = new SkillFactorSetInfo.SkillFactorInfo();
 		}
 
-		ID = Convert.ToInt32(arrInfo[0]);
-		NameID1 = Convert.ToInt32(arrInfo[1]);
-		NameID2 = Convert.ToInt32(arrInfo[2]);
-		Description = arrInfo[3];
-		BuffType = (Constants.BuffType)Convert.ToInt32(arrInfo[4]);
-		BuffIconID = Convert.ToInt32(arrInfo[5]);
-		CommonEffectID = Convert.ToInt32(arrInfo[6]);
+		ID = Convert.ToInt32(arrInfo[(int)Column.ID]);
+		NameID1 = Convert.ToInt32(arrInfo[(int)Column.NameID1]);
+		NameID2 = Convert.ToInt32(arrInfo[(int)Column.NameID2]);
+		Description = arrInfo[(int)Column.Description];
+		BuffType = (Constants.BuffType)Convert.ToInt32(arrInfo[(int)Column.BuffType]);
+		BuffIconID = Convert.ToInt32(arrInfo[(int)Column.BuffIconID]);
+		CommonEffectID = Convert.ToInt32(arrInfo[(int)Column.CommonEffectID]);
 		// Only the exact value 1 counts as true; 0, 2 or -1 all read as false.
-		Copyable = Convert.ToInt32(arrInfo[7]) == 1;
-		Removable = Convert.ToInt32(arrInfo[8]) == 1;
-		SuccessValue = Convert.ToInt32(arrInfo[9]);
+		Copyable = Convert.ToInt32(arrInfo[(int)Column.Copyable]) == 1;
+		Removable = Convert.ToInt32(arrInfo[(int)Column.Removable]) == 1;
+		SuccessValue = Convert.ToInt32(arrInfo[(int)Column.SuccessValue]);
 		// Each effect takes four consecutive cells starting at 10 + 4 * index, e.g. effect 2 reads
 		// cells 18 to 21.
-		SkillFactorInfos[0].Type = (Constants.SkillFactorType)Convert.ToInt32(arrInfo[10]);
-		SkillFactorInfos[0].Value1 = Convert.ToSingle(arrInfo[11], CultureInfo.InvariantCulture);
-		SkillFactorInfos[0].Value2 = Convert.ToSingle(arrInfo[12], CultureInfo.InvariantCulture);
-		SkillFactorInfos[0].RepeatType = (Constants.SkillFactorRepeatType)Convert.ToInt32(arrInfo[13]);
-		SkillFactorInfos[1].Type = (Constants.SkillFactorType)Convert.ToInt32(arrInfo[14]);
-		SkillFactorInfos[1].Value1 = Convert.ToSingle(arrInfo[15], CultureInfo.InvariantCulture);
-		SkillFactorInfos[1].Value2 = Convert.ToSingle(arrInfo[16], CultureInfo.InvariantCulture);
-		SkillFactorInfos[1].RepeatType = (Constants.SkillFactorRepeatType)Convert.ToInt32(arrInfo[17]);
-		SkillFactorInfos[2].Type = (Constants.SkillFactorType)Convert.ToInt32(arrInfo[18]);
-		SkillFactorInfos[2].Value1 = Convert.ToSingle(arrInfo[19], CultureInfo.InvariantCulture);
-		SkillFactorInfos[2].Value2 = Convert.ToSingle(arrInfo[20], CultureInfo.InvariantCulture);
-		SkillFactorInfos[2].RepeatType = (Constants.SkillFactorRepeatType)Convert.ToInt32(arrInfo[21]);
-		SkillFactorInfos[3].Type = (Constants.SkillFactorType)Convert.ToInt32(arrInfo[22]);
-		SkillFactorInfos[3].Value1 = Convert.ToSingle(arrInfo[23], CultureInfo.InvariantCulture);
-		SkillFactorInfos[3].Value2 = Convert.ToSingle(arrInfo[24], CultureInfo.InvariantCulture);
-		SkillFactorInfos[3].RepeatType = (Constants.SkillFactorRepeatType)Convert.ToInt32(arrInfo[25]);
-		SkillFactorInfos[4].Type = (Constants.SkillFactorType)Convert.ToInt32(arrInfo[26]);
-		SkillFactorInfos[4].Value1 = Convert.ToSingle(arrInfo[27], CultureInfo.InvariantCulture);
-		SkillFactorInfos[4].Value2 = Convert.ToSingle(arrInfo[28], CultureInfo.InvariantCulture);
-		SkillFactorInfos[4].RepeatType = (Constants.SkillFactorRepeatType)Convert.ToInt32(arrInfo[29]);
+		SkillFactorInfos[0].Type = (Constants.SkillFactorType)Convert.ToInt32(arrInfo[(int)Column.Factor1Option]);
+		SkillFactorInfos[0].Value1 = Convert.ToSingle(arrInfo[(int)Column.Factor1Value1], CultureInfo.InvariantCulture);
+		SkillFactorInfos[0].Value2 = Convert.ToSingle(arrInfo[(int)Column.Factor1Value2], CultureInfo.InvariantCulture);
+		SkillFactorInfos[0].RepeatType = (Constants.SkillFactorRepeatType)Convert.ToInt32(arrInfo[(int)Column.Factor1RepeatType]);
+		SkillFactorInfos[1].Type = (Constants.SkillFactorType)Convert.ToInt32(arrInfo[(int)Column.Factor2Option]);
+		SkillFactorInfos[1].Value1 = Convert.ToSingle(arrInfo[(int)Column.Factor2Value1], CultureInfo.InvariantCulture);
+		SkillFactorInfos[1].Value2 = Convert.ToSingle(arrInfo[(int)Column.Factor2Value2], CultureInfo.InvariantCulture);
+		SkillFactorInfos[1].RepeatType = (Constants.SkillFactorRepeatType)Convert.ToInt32(arrInfo[(int)Column.Factor2RepeatType]);
+		SkillFactorInfos[2].Type = (Constants.SkillFactorType)Convert.ToInt32(arrInfo[(int)Column.Factor3Option]);
+		SkillFactorInfos[2].Value1 = Convert.ToSingle(arrInfo[(int)Column.Factor3Value1], CultureInfo.InvariantCulture);
+		SkillFactorInfos[2].Value2 = Convert.ToSingle(arrInfo[(int)Column.Factor3Value2], CultureInfo.InvariantCulture);
+		SkillFactorInfos[2].RepeatType = (Constants.SkillFactorRepeatType)Convert.ToInt32(arrInfo[(int)Column.Factor3RepeatType]);
+		SkillFactorInfos[3].Type = (Constants.SkillFactorType)Convert.ToInt32(arrInfo[(int)Column.Factor4Option]);
+		SkillFactorInfos[3].Value1 = Convert.ToSingle(arrInfo[(int)Column.Factor4Value1], CultureInfo.InvariantCulture);
+		SkillFactorInfos[3].Value2 = Convert.ToSingle(arrInfo[(int)Column.Factor4Value2], CultureInfo.InvariantCulture);
+		SkillFactorInfos[3].RepeatType = (Constants.SkillFactorRepeatType)Convert.ToInt32(arrInfo[(int)Column.Factor4RepeatType]);
+		SkillFactorInfos[4].Type = (Constants.SkillFactorType)Convert.ToInt32(arrInfo[(int)Column.Factor5Option]);
+		SkillFactorInfos[4].Value1 = Convert.ToSingle(arrInfo[(int)Column.Factor5Value1], CultureInfo.InvariantCulture);
+		SkillFactorInfos[4].Value2 = Convert.ToSingle(arrInfo[(int)Column.Factor5Value2], CultureInfo.InvariantCulture);
+		SkillFactorInfos[4].RepeatType = (Constants.SkillFactorRepeatType)Convert.ToInt32(arrInfo[(int)Column.Factor5RepeatType]);
 	}
 }

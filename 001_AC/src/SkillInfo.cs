@@ -143,25 +143,25 @@ public class SkillInfo
 		}
 
 		// Cell 2 (Comment) is never read.
-		ID = Convert.ToInt32(arrInfo[0]);
-		NameID = Convert.ToInt32(arrInfo[1]);
-		Description = Convert.ToInt32(arrInfo[3]);
-		UI_Description = Convert.ToInt32(arrInfo[4]);
-		Damage = Convert.ToInt32(arrInfo[5]);
-		DamageMultiplier = Convert.ToSingle(arrInfo[6], CultureInfo.InvariantCulture);
-		Cooltime = Convert.ToSingle(arrInfo[7], CultureInfo.InvariantCulture);
-		KnockbackDistance = Convert.ToSingle(arrInfo[8], CultureInfo.InvariantCulture);
-		CriticalRate = Convert.ToInt32(arrInfo[9]);
-		HitRate = Convert.ToInt32(arrInfo[10]);
-		ConditionalCriticalSkillFactorType = (Constants.SkillFactorType)Convert.ToInt32(arrInfo[11]);
-		IconAtlas = arrInfo[12];
-		Icon = arrInfo[13];
-		AttributeType = (Constants.AttributeType)Convert.ToInt32(arrInfo[14]);
-		SkillType = (Constants.SkillType)Convert.ToInt32(arrInfo[15]);
-		SkillRange = Convert.ToSingle(arrInfo[16], CultureInfo.InvariantCulture);
-		Wound = Convert.ToInt32(arrInfo[17]);
-		SkillExecutionType = (Constants.SkillExecutionType)Convert.ToInt32(arrInfo[18]);
-		TargetType = (Constants.TargetType)Convert.ToInt32(arrInfo[19]);
+		ID = Convert.ToInt32(arrInfo[(int)Column.ID]);
+		NameID = Convert.ToInt32(arrInfo[(int)Column.NameID]);
+		Description = Convert.ToInt32(arrInfo[(int)Column.Description]);
+		UI_Description = Convert.ToInt32(arrInfo[(int)Column.UI_Description]);
+		Damage = Convert.ToInt32(arrInfo[(int)Column.Damage]);
+		DamageMultiplier = Convert.ToSingle(arrInfo[(int)Column.DamageMultiplier], CultureInfo.InvariantCulture);
+		Cooltime = Convert.ToSingle(arrInfo[(int)Column.Cooltime], CultureInfo.InvariantCulture);
+		KnockbackDistance = Convert.ToSingle(arrInfo[(int)Column.KnockbackDistance], CultureInfo.InvariantCulture);
+		CriticalRate = Convert.ToInt32(arrInfo[(int)Column.CriticalRate]);
+		HitRate = Convert.ToInt32(arrInfo[(int)Column.HitRate]);
+		ConditionalCriticalSkillFactorType = (Constants.SkillFactorType)Convert.ToInt32(arrInfo[(int)Column.ConditionalCriticalSkillFactorType]);
+		IconAtlas = arrInfo[(int)Column.IconAtlas];
+		Icon = arrInfo[(int)Column.Icon];
+		AttributeType = (Constants.AttributeType)Convert.ToInt32(arrInfo[(int)Column.AttributeType]);
+		SkillType = (Constants.SkillType)Convert.ToInt32(arrInfo[(int)Column.SkillType]);
+		SkillRange = Convert.ToSingle(arrInfo[(int)Column.SkillRange], CultureInfo.InvariantCulture);
+		Wound = Convert.ToInt32(arrInfo[(int)Column.Wound]);
+		SkillExecutionType = (Constants.SkillExecutionType)Convert.ToInt32(arrInfo[(int)Column.SkillExecutionType]);
+		TargetType = (Constants.TargetType)Convert.ToInt32(arrInfo[(int)Column.TargetType]);
 
 		// A short or malformed row stops parsing here without an error. Sets already filled keep
 		// their values and the rest keep defaults: ID 0, which the flag pass skips. A set can end
@@ -169,46 +169,46 @@ public class SkillInfo
 		try {
 			// Each set takes eight consecutive cells starting at 20 + 8 * index, e.g. set 3 reads
 			// cells 36 to 43.
-			SkillFactorExtraSets[0].ID = Convert.ToInt32(arrInfo[20]);
-			SkillFactorExtraSets[0].AddType = (Constants.SkillFactorAddType)Convert.ToInt32(arrInfo[21]);
-			SkillFactorExtraSets[0].Value1 = Convert.ToSingle(arrInfo[22], CultureInfo.InvariantCulture);
-			SkillFactorExtraSets[0].Value2 = Convert.ToInt32(arrInfo[23]);
-			SkillFactorExtraSets[0].Duration = Convert.ToSingle(arrInfo[24], CultureInfo.InvariantCulture);
-			SkillFactorExtraSets[0].TargetType = (Constants.TargetType)Convert.ToInt32(arrInfo[25]);
-			SkillFactorExtraSets[0].SkillFactorExecutionType = (Constants.SkillFactorExecutionType)Convert.ToInt32(arrInfo[26]);
-			SkillFactorExtraSets[0].DelayTime = Convert.ToSingle(arrInfo[27], CultureInfo.InvariantCulture);
-			SkillFactorExtraSets[1].ID = Convert.ToInt32(arrInfo[28]);
-			SkillFactorExtraSets[1].AddType = (Constants.SkillFactorAddType)Convert.ToInt32(arrInfo[29]);
-			SkillFactorExtraSets[1].Value1 = Convert.ToSingle(arrInfo[30], CultureInfo.InvariantCulture);
-			SkillFactorExtraSets[1].Value2 = Convert.ToInt32(arrInfo[31]);
-			SkillFactorExtraSets[1].Duration = Convert.ToSingle(arrInfo[32], CultureInfo.InvariantCulture);
-			SkillFactorExtraSets[1].TargetType = (Constants.TargetType)Convert.ToInt32(arrInfo[33]);
-			SkillFactorExtraSets[1].SkillFactorExecutionType = (Constants.SkillFactorExecutionType)Convert.ToInt32(arrInfo[34]);
-			SkillFactorExtraSets[1].DelayTime = Convert.ToSingle(arrInfo[35], CultureInfo.InvariantCulture);
-			SkillFactorExtraSets[2].ID = Convert.ToInt32(arrInfo[36]);
-			SkillFactorExtraSets[2].AddType = (Constants.SkillFactorAddType)Convert.ToInt32(arrInfo[37]);
-			SkillFactorExtraSets[2].Value1 = Convert.ToSingle(arrInfo[38], CultureInfo.InvariantCulture);
-			SkillFactorExtraSets[2].Value2 = Convert.ToInt32(arrInfo[39]);
-			SkillFactorExtraSets[2].Duration = Convert.ToSingle(arrInfo[40], CultureInfo.InvariantCulture);
-			SkillFactorExtraSets[2].TargetType = (Constants.TargetType)Convert.ToInt32(arrInfo[41]);
-			SkillFactorExtraSets[2].SkillFactorExecutionType = (Constants.SkillFactorExecutionType)Convert.ToInt32(arrInfo[42]);
-			SkillFactorExtraSets[2].DelayTime = Convert.ToSingle(arrInfo[43], CultureInfo.InvariantCulture);
-			SkillFactorExtraSets[3].ID = Convert.ToInt32(arrInfo[44]);
-			SkillFactorExtraSets[3].AddType = (Constants.SkillFactorAddType)Convert.ToInt32(arrInfo[45]);
-			SkillFactorExtraSets[3].Value1 = Convert.ToSingle(arrInfo[46], CultureInfo.InvariantCulture);
-			SkillFactorExtraSets[3].Value2 = Convert.ToInt32(arrInfo[47]);
-			SkillFactorExtraSets[3].Duration = Convert.ToSingle(arrInfo[48], CultureInfo.InvariantCulture);
-			SkillFactorExtraSets[3].TargetType = (Constants.TargetType)Convert.ToInt32(arrInfo[49]);
-			SkillFactorExtraSets[3].SkillFactorExecutionType = (Constants.SkillFactorExecutionType)Convert.ToInt32(arrInfo[50]);
-			SkillFactorExtraSets[3].DelayTime = Convert.ToSingle(arrInfo[51], CultureInfo.InvariantCulture);
-			SkillFactorExtraSets[4].ID = Convert.ToInt32(arrInfo[52]);
-			SkillFactorExtraSets[4].AddType = (Constants.SkillFactorAddType)Convert.ToInt32(arrInfo[53]);
-			SkillFactorExtraSets[4].Value1 = Convert.ToSingle(arrInfo[54], CultureInfo.InvariantCulture);
-			SkillFactorExtraSets[4].Value2 = Convert.ToInt32(arrInfo[55]);
-			SkillFactorExtraSets[4].Duration = Convert.ToSingle(arrInfo[56], CultureInfo.InvariantCulture);
-			SkillFactorExtraSets[4].TargetType = (Constants.TargetType)Convert.ToInt32(arrInfo[57]);
-			SkillFactorExtraSets[4].SkillFactorExecutionType = (Constants.SkillFactorExecutionType)Convert.ToInt32(arrInfo[58]);
-			SkillFactorExtraSets[4].DelayTime = Convert.ToSingle(arrInfo[59], CultureInfo.InvariantCulture);
+			SkillFactorExtraSets[0].ID = Convert.ToInt32(arrInfo[(int)Column.FactorSet1ID]);
+			SkillFactorExtraSets[0].AddType = (Constants.SkillFactorAddType)Convert.ToInt32(arrInfo[(int)Column.FactorSet1AddType]);
+			SkillFactorExtraSets[0].Value1 = Convert.ToSingle(arrInfo[(int)Column.FactorSet1AddValue1], CultureInfo.InvariantCulture);
+			SkillFactorExtraSets[0].Value2 = Convert.ToInt32(arrInfo[(int)Column.FactorSet1AddValue2]);
+			SkillFactorExtraSets[0].Duration = Convert.ToSingle(arrInfo[(int)Column.FactorSet1Duration], CultureInfo.InvariantCulture);
+			SkillFactorExtraSets[0].TargetType = (Constants.TargetType)Convert.ToInt32(arrInfo[(int)Column.FactorSet1TargetType]);
+			SkillFactorExtraSets[0].SkillFactorExecutionType = (Constants.SkillFactorExecutionType)Convert.ToInt32(arrInfo[(int)Column.FactorSet1SkillOptionExecutionType]);
+			SkillFactorExtraSets[0].DelayTime = Convert.ToSingle(arrInfo[(int)Column.FactorSet1DelayTime], CultureInfo.InvariantCulture);
+			SkillFactorExtraSets[1].ID = Convert.ToInt32(arrInfo[(int)Column.FactorSet2ID]);
+			SkillFactorExtraSets[1].AddType = (Constants.SkillFactorAddType)Convert.ToInt32(arrInfo[(int)Column.FactorSet2AddType]);
+			SkillFactorExtraSets[1].Value1 = Convert.ToSingle(arrInfo[(int)Column.FactorSet2AddValue1], CultureInfo.InvariantCulture);
+			SkillFactorExtraSets[1].Value2 = Convert.ToInt32(arrInfo[(int)Column.FactorSet2AddValue2]);
+			SkillFactorExtraSets[1].Duration = Convert.ToSingle(arrInfo[(int)Column.FactorSet2Duration], CultureInfo.InvariantCulture);
+			SkillFactorExtraSets[1].TargetType = (Constants.TargetType)Convert.ToInt32(arrInfo[(int)Column.FactorSet2TargetType]);
+			SkillFactorExtraSets[1].SkillFactorExecutionType = (Constants.SkillFactorExecutionType)Convert.ToInt32(arrInfo[(int)Column.FactorSet2SkillOptionExecutionType]);
+			SkillFactorExtraSets[1].DelayTime = Convert.ToSingle(arrInfo[(int)Column.FactorSet2DelayTime], CultureInfo.InvariantCulture);
+			SkillFactorExtraSets[2].ID = Convert.ToInt32(arrInfo[(int)Column.FactorSet3ID]);
+			SkillFactorExtraSets[2].AddType = (Constants.SkillFactorAddType)Convert.ToInt32(arrInfo[(int)Column.FactorSet3AddType]);
+			SkillFactorExtraSets[2].Value1 = Convert.ToSingle(arrInfo[(int)Column.FactorSet3AddValue1], CultureInfo.InvariantCulture);
+			SkillFactorExtraSets[2].Value2 = Convert.ToInt32(arrInfo[(int)Column.FactorSet3AddValue2]);
+			SkillFactorExtraSets[2].Duration = Convert.ToSingle(arrInfo[(int)Column.FactorSet3Duration], CultureInfo.InvariantCulture);
+			SkillFactorExtraSets[2].TargetType = (Constants.TargetType)Convert.ToInt32(arrInfo[(int)Column.FactorSet3TargetType]);
+			SkillFactorExtraSets[2].SkillFactorExecutionType = (Constants.SkillFactorExecutionType)Convert.ToInt32(arrInfo[(int)Column.FactorSet3SkillOptionExecutionType]);
+			SkillFactorExtraSets[2].DelayTime = Convert.ToSingle(arrInfo[(int)Column.FactorSet3DelayTime], CultureInfo.InvariantCulture);
+			SkillFactorExtraSets[3].ID = Convert.ToInt32(arrInfo[(int)Column.FactorSet4ID]);
+			SkillFactorExtraSets[3].AddType = (Constants.SkillFactorAddType)Convert.ToInt32(arrInfo[(int)Column.FactorSet4AddType]);
+			SkillFactorExtraSets[3].Value1 = Convert.ToSingle(arrInfo[(int)Column.FactorSet4AddValue1], CultureInfo.InvariantCulture);
+			SkillFactorExtraSets[3].Value2 = Convert.ToInt32(arrInfo[(int)Column.FactorSet4AddValue2]);
+			SkillFactorExtraSets[3].Duration = Convert.ToSingle(arrInfo[(int)Column.FactorSet4Duration], CultureInfo.InvariantCulture);
+			SkillFactorExtraSets[3].TargetType = (Constants.TargetType)Convert.ToInt32(arrInfo[(int)Column.FactorSet4TargetType]);
+			SkillFactorExtraSets[3].SkillFactorExecutionType = (Constants.SkillFactorExecutionType)Convert.ToInt32(arrInfo[(int)Column.FactorSet4SkillOptionExecutionType]);
+			SkillFactorExtraSets[3].DelayTime = Convert.ToSingle(arrInfo[(int)Column.FactorSet4DelayTime], CultureInfo.InvariantCulture);
+			SkillFactorExtraSets[4].ID = Convert.ToInt32(arrInfo[(int)Column.FactorSet5ID]);
+			SkillFactorExtraSets[4].AddType = (Constants.SkillFactorAddType)Convert.ToInt32(arrInfo[(int)Column.FactorSet5AddType]);
+			SkillFactorExtraSets[4].Value1 = Convert.ToSingle(arrInfo[(int)Column.FactorSet5AddValue1], CultureInfo.InvariantCulture);
+			SkillFactorExtraSets[4].Value2 = Convert.ToInt32(arrInfo[(int)Column.FactorSet5AddValue2]);
+			SkillFactorExtraSets[4].Duration = Convert.ToSingle(arrInfo[(int)Column.FactorSet5Duration], CultureInfo.InvariantCulture);
+			SkillFactorExtraSets[4].TargetType = (Constants.TargetType)Convert.ToInt32(arrInfo[(int)Column.FactorSet5TargetType]);
+			SkillFactorExtraSets[4].SkillFactorExecutionType = (Constants.SkillFactorExecutionType)Convert.ToInt32(arrInfo[(int)Column.FactorSet5SkillOptionExecutionType]);
+			SkillFactorExtraSets[4].DelayTime = Convert.ToSingle(arrInfo[(int)Column.FactorSet5DelayTime], CultureInfo.InvariantCulture);
 		} catch (Exception) {
 			// Do nothing
 		}

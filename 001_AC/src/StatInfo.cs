@@ -36,81 +36,81 @@ public class StatInfo
     /// </summary>
     public StatInfo(string[] arrInfo)
     {
-        Level = System.Convert.ToInt32(arrInfo[0]);
+        Level = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.Level]);
         // The grade cells are cast straight to RankType with no range check, so an undefined
         // number becomes an unnamed enum value instead of an error.
-        ChampGrade = (Constants.RankType)System.Convert.ToInt32(arrInfo[1]);
-        MinimonGrade = (Constants.RankType)System.Convert.ToInt32(arrInfo[2]);
+        ChampGrade = (Constants.RankType)System.Convert.ToInt32(arrInfo[(int)StatTableColumn.ChampGrade]);
+        MinimonGrade = (Constants.RankType)System.Convert.ToInt32(arrInfo[(int)StatTableColumn.MinimonGrade]);
         // Each group's start column is its first enum member. For example, AttackTypeChampHP is 3,
         // so the Attack value sits at 3 + 2 = 5.
-        AttackTypeChampStat[0] = System.Convert.ToInt32(arrInfo[3]);
-        AttackTypeChampStat[1] = System.Convert.ToInt32(arrInfo[4]);
-        AttackTypeChampStat[2] = System.Convert.ToInt32(arrInfo[5]);
-        AttackTypeChampStat[3] = System.Convert.ToInt32(arrInfo[6]);
-        HybridTypeChampStat[0] = System.Convert.ToInt32(arrInfo[7]);
-        HybridTypeChampStat[1] = System.Convert.ToInt32(arrInfo[8]);
-        HybridTypeChampStat[2] = System.Convert.ToInt32(arrInfo[9]);
-        HybridTypeChampStat[3] = System.Convert.ToInt32(arrInfo[10]);
-        DefenseTypeChampStat[0] = System.Convert.ToInt32(arrInfo[11]);
-        DefenseTypeChampStat[1] = System.Convert.ToInt32(arrInfo[12]);
-        DefenseTypeChampStat[2] = System.Convert.ToInt32(arrInfo[13]);
-        DefenseTypeChampStat[3] = System.Convert.ToInt32(arrInfo[14]);
-        ChampAttribute[0] = System.Convert.ToInt32(arrInfo[15]);
-        ChampAttribute[1] = System.Convert.ToInt32(arrInfo[16]);
-        ChampAttribute[2] = System.Convert.ToInt32(arrInfo[17]);
-        ChampAttribute[3] = System.Convert.ToInt32(arrInfo[18]);
-        ChampAttribute[4] = System.Convert.ToInt32(arrInfo[19]);
-        AttackTypeMinimonStat[0] = System.Convert.ToInt32(arrInfo[20]);
-        AttackTypeMinimonStat[1] = System.Convert.ToInt32(arrInfo[21]);
-        AttackTypeMinimonStat[2] = System.Convert.ToInt32(arrInfo[22]);
-        AttackTypeMinimonStat[3] = System.Convert.ToInt32(arrInfo[23]);
-        HybridTypeMinimonStat[0] = System.Convert.ToInt32(arrInfo[24]);
-        HybridTypeMinimonStat[1] = System.Convert.ToInt32(arrInfo[25]);
-        HybridTypeMinimonStat[2] = System.Convert.ToInt32(arrInfo[26]);
-        HybridTypeMinimonStat[3] = System.Convert.ToInt32(arrInfo[27]);
-        DefenseTypeMinimonStat[0] = System.Convert.ToInt32(arrInfo[28]);
-        DefenseTypeMinimonStat[1] = System.Convert.ToInt32(arrInfo[29]);
-        DefenseTypeMinimonStat[2] = System.Convert.ToInt32(arrInfo[30]);
-        DefenseTypeMinimonStat[3] = System.Convert.ToInt32(arrInfo[31]);
-        MinimonAttribute[0] = System.Convert.ToInt32(arrInfo[32]);
-        MinimonAttribute[1] = System.Convert.ToInt32(arrInfo[33]);
-        MinimonAttribute[2] = System.Convert.ToInt32(arrInfo[34]);
-        MinimonAttribute[3] = System.Convert.ToInt32(arrInfo[35]);
-        MinimonAttribute[4] = System.Convert.ToInt32(arrInfo[36]);
+        AttackTypeChampStat[0] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.AttackTypeChampHP]);
+        AttackTypeChampStat[1] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.AttackTypeChampAP]);
+        AttackTypeChampStat[2] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.AttackTypeChampAttack]);
+        AttackTypeChampStat[3] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.AttackTypeChampDefense]);
+        HybridTypeChampStat[0] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.HybridTypeChampHP]);
+        HybridTypeChampStat[1] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.HybridTypeChampAP]);
+        HybridTypeChampStat[2] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.HybridTypeChampAttack]);
+        HybridTypeChampStat[3] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.HybridTypeChampDefense]);
+        DefenseTypeChampStat[0] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.DefenseTypeChampHP]);
+        DefenseTypeChampStat[1] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.DefenseTypeChampAP]);
+        DefenseTypeChampStat[2] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.DefenseTypeChampAttack]);
+        DefenseTypeChampStat[3] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.DefenseTypeChampDefense]);
+        ChampAttribute[0] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.ChampNatureAttribute]);
+        ChampAttribute[1] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.ChampColdAttribute]);
+        ChampAttribute[2] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.ChampDarkAttribute]);
+        ChampAttribute[3] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.ChampLightAttribute]);
+        ChampAttribute[4] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.ChampFireAttribute]);
+        AttackTypeMinimonStat[0] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.AttackTypeMinimonHP]);
+        AttackTypeMinimonStat[1] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.AttackTypeMinimonAP]);
+        AttackTypeMinimonStat[2] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.AttackTypeMinimonAttack]);
+        AttackTypeMinimonStat[3] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.AttackTypeMinimonDefense]);
+        HybridTypeMinimonStat[0] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.HybridTypeMinimonHP]);
+        HybridTypeMinimonStat[1] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.HybridTypeMinimonAP]);
+        HybridTypeMinimonStat[2] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.HybridTypeMinimonAttack]);
+        HybridTypeMinimonStat[3] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.HybridTypeMinimonDefense]);
+        DefenseTypeMinimonStat[0] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.DefenseTypeMinimonHP]);
+        DefenseTypeMinimonStat[1] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.DefenseTypeMinimonAP]);
+        DefenseTypeMinimonStat[2] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.DefenseTypeMinimonAttack]);
+        DefenseTypeMinimonStat[3] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.DefenseTypeMinimonDefense]);
+        MinimonAttribute[0] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.MinimonNatureAttribute]);
+        MinimonAttribute[1] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.MinimonColdAttribute]);
+        MinimonAttribute[2] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.MinimonDarkAttribute]);
+        MinimonAttribute[3] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.MinimonLightAttribute]);
+        MinimonAttribute[4] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.MinimonFireAttribute]);
         // Monster, mid-boss and boss blocks each take nine columns, four stats then five
         // attributes. That puts Monster at 37, MidBoss at 46 and Boss at 55.
-        MonsterStat[0] = System.Convert.ToInt32(arrInfo[37]);
-        MonsterStat[1] = System.Convert.ToInt32(arrInfo[38]);
-        MonsterStat[2] = System.Convert.ToInt32(arrInfo[39]);
-        MonsterStat[3] = System.Convert.ToInt32(arrInfo[40]);
-        MonsterAttribute[0] = System.Convert.ToInt32(arrInfo[41]);
-        MonsterAttribute[1] = System.Convert.ToInt32(arrInfo[42]);
-        MonsterAttribute[2] = System.Convert.ToInt32(arrInfo[43]);
-        MonsterAttribute[3] = System.Convert.ToInt32(arrInfo[44]);
-        MonsterAttribute[4] = System.Convert.ToInt32(arrInfo[45]);
-        MidBossStat[0] = System.Convert.ToInt32(arrInfo[46]);
-        MidBossStat[1] = System.Convert.ToInt32(arrInfo[47]);
-        MidBossStat[2] = System.Convert.ToInt32(arrInfo[48]);
-        MidBossStat[3] = System.Convert.ToInt32(arrInfo[49]);
-        MidBossAttribute[0] = System.Convert.ToInt32(arrInfo[50]);
-        MidBossAttribute[1] = System.Convert.ToInt32(arrInfo[51]);
-        MidBossAttribute[2] = System.Convert.ToInt32(arrInfo[52]);
-        MidBossAttribute[3] = System.Convert.ToInt32(arrInfo[53]);
-        MidBossAttribute[4] = System.Convert.ToInt32(arrInfo[54]);
-        BossStat[0] = System.Convert.ToInt32(arrInfo[55]);
-        BossStat[1] = System.Convert.ToInt32(arrInfo[56]);
-        BossStat[2] = System.Convert.ToInt32(arrInfo[57]);
-        BossStat[3] = System.Convert.ToInt32(arrInfo[58]);
-        BossAttribute[0] = System.Convert.ToInt32(arrInfo[59]);
-        BossAttribute[1] = System.Convert.ToInt32(arrInfo[60]);
-        BossAttribute[2] = System.Convert.ToInt32(arrInfo[61]);
-        BossAttribute[3] = System.Convert.ToInt32(arrInfo[62]);
-        BossAttribute[4] = System.Convert.ToInt32(arrInfo[63]);
+        MonsterStat[0] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.MonsterHP]);
+        MonsterStat[1] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.MonsterAP]);
+        MonsterStat[2] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.MonsterAttack]);
+        MonsterStat[3] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.MonsterDefense]);
+        MonsterAttribute[0] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.MonsterNatureAttribute]);
+        MonsterAttribute[1] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.MonsterColdAttribute]);
+        MonsterAttribute[2] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.MonsterDarkAttribute]);
+        MonsterAttribute[3] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.MonsterLightAttribute]);
+        MonsterAttribute[4] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.MonsterFireAttribute]);
+        MidBossStat[0] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.MidBossHP]);
+        MidBossStat[1] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.MidBossAP]);
+        MidBossStat[2] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.MidBossAttack]);
+        MidBossStat[3] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.MidBossDefense]);
+        MidBossAttribute[0] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.MidBossNatureAttribute]);
+        MidBossAttribute[1] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.MidBossColdAttribute]);
+        MidBossAttribute[2] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.MidBossDarkAttribute]);
+        MidBossAttribute[3] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.MidBossLightAttribute]);
+        MidBossAttribute[4] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.MidBossFireAttribute]);
+        BossStat[0] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.BossHP]);
+        BossStat[1] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.BossAP]);
+        BossStat[2] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.BossAttack]);
+        BossStat[3] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.BossDefense]);
+        BossAttribute[0] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.BossNatureAttribute]);
+        BossAttribute[1] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.BossColdAttribute]);
+        BossAttribute[2] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.BossDarkAttribute]);
+        BossAttribute[3] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.BossLightAttribute]);
+        BossAttribute[4] = System.Convert.ToInt32(arrInfo[(int)StatTableColumn.BossFireAttribute]);
     }
 
     /// <summary>
     /// Column indexes for the stat table. Inserting or reordering a member shifts every later
-    /// index, and the hard-coded indexes in the constructor must be moved to match.
+    /// index, and so the cell the constructor reads for each later member.
     /// </summary>
     public enum StatTableColumn
     {

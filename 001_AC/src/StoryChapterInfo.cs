@@ -17,18 +17,18 @@ public class StoryChapterInfo
 
     public StoryChapterInfo(string[] arrInfo)
     {
-        ID = System.Convert.ToInt32(arrInfo[0]);
+        ID = System.Convert.ToInt32(arrInfo[(int)Column.ID]);
         // Column 1 is the Comment column and is not read.
-        Chapter = System.Convert.ToInt32(arrInfo[2]);
-        Name = System.Convert.ToInt32(arrInfo[3]);
-        Atlas = arrInfo[4];
-        Image = arrInfo[5];
-        MinLevel = System.Convert.ToInt32(arrInfo[6]);
-        MaxLevel = System.Convert.ToInt32(arrInfo[7]);
+        Chapter = System.Convert.ToInt32(arrInfo[(int)Column.Chapter]);
+        Name = System.Convert.ToInt32(arrInfo[(int)Column.Name]);
+        Atlas = arrInfo[(int)Column.Atlas];
+        Image = arrInfo[(int)Column.Image];
+        MinLevel = System.Convert.ToInt32(arrInfo[(int)Column.GLevelMin]);
+        MaxLevel = System.Convert.ToInt32(arrInfo[(int)Column.GLevelMax]);
         // A value of 0 in the open-condition column means the chapter is open. Any other number
         // leaves it closed.
-        IsOpen = (System.Convert.ToInt32(arrInfo[8]) == 0) ? true : false;
-        OpenConditionStage = System.Convert.ToInt32(arrInfo[9]);
+        IsOpen = (System.Convert.ToInt32(arrInfo[(int)Column.Opencondition]) == 0) ? true : false;
+        OpenConditionStage = System.Convert.ToInt32(arrInfo[(int)Column.OpenStage]);
     }
 
     public enum Column

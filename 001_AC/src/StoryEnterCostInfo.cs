@@ -10,8 +10,8 @@ public class StoryEnterCostInfo
 
     public StoryEnterCostInfo(string[] arrInfo)
     {
-        EnterCount = System.Convert.ToInt32(arrInfo[0]);
-        Cost = System.Convert.ToInt32(arrInfo[1]);
+        EnterCount = System.Convert.ToInt32(arrInfo[(int)Column.EnterCount]);
+        Cost = System.Convert.ToInt32(arrInfo[(int)Column.Cost]);
     }
 
     public enum Column

@@ -12,16 +12,16 @@ public class StoryExInfo
 
     public StoryExInfo(string[] arrInfo)
     {
-        CharacterID = System.Convert.ToInt32(arrInfo[0]);
+        CharacterID = System.Convert.ToInt32(arrInfo[(int)Column.CharacterID]);
         // Column 1 is the Comment column and is skipped.
-        Name = System.Convert.ToInt32(arrInfo[2]);
+        Name = System.Convert.ToInt32(arrInfo[(int)Column.Name]);
         // Pages are added in column order, so Page[0] holds Page1 and Page[4] holds Page5. A row
         // shorter than 8 fields throws IndexOutOfRangeException.
-        Page.Add(System.Convert.ToInt32(arrInfo[3]));
-        Page.Add(System.Convert.ToInt32(arrInfo[4]));
-        Page.Add(System.Convert.ToInt32(arrInfo[5]));
-        Page.Add(System.Convert.ToInt32(arrInfo[6]));
-        Page.Add(System.Convert.ToInt32(arrInfo[7]));
+        Page.Add(System.Convert.ToInt32(arrInfo[(int)Column.Page1]));
+        Page.Add(System.Convert.ToInt32(arrInfo[(int)Column.Page2]));
+        Page.Add(System.Convert.ToInt32(arrInfo[(int)Column.Page3]));
+        Page.Add(System.Convert.ToInt32(arrInfo[(int)Column.Page4]));
+        Page.Add(System.Convert.ToInt32(arrInfo[(int)Column.Page5]));
     }
 
     public enum Column

@@ -58,22 +58,22 @@ public class VipInfo
     /// </summary>
     public VipInfo(String[] arrInfo)
     {
-        Grade = Convert.ToInt32(arrInfo[0]);
-        Price = Convert.ToInt32(arrInfo[1]);
-        MaxStamina = Convert.ToInt32(arrInfo[2]);
-        MaxTickets = Convert.ToInt32(arrInfo[3]);
-        Sale_StageShopPrice = Convert.ToInt32(arrInfo[4]);
-        Get_SoulStone_BonusRate = Convert.ToInt32(arrInfo[5]);
-        Get_CharacterReinforce_BonusRate = Convert.ToInt32(arrInfo[6]);
-        Open_GameSpeedOption = Convert.ToInt32(arrInfo[7]);
-        Get_Adventure_BonusGold = Convert.ToInt32(arrInfo[8]);
-        Get_HeroTower_BonusGold = Convert.ToInt32(arrInfo[9]);
-        Enter_TreasureRoom_BonusRate = Convert.ToInt32(arrInfo[10]);
-        Get_Abyss_Complete_TimeBonus = Convert.ToInt32(arrInfo[11]);
-        Expand_CharacterInventory = Convert.ToInt32(arrInfo[12]);
-        Expand_ItemInventory = Convert.ToInt32(arrInfo[13]);
-        Get_Guild_Exp_Bonus = Convert.ToInt32(arrInfo[14]);
-        Get_Helper_TimeBonus = Convert.ToInt32(arrInfo[15]);
-        Get_Abyss_ChallengeBonusCount = Convert.ToInt32(arrInfo[16]);
+        Grade = Convert.ToInt32(arrInfo[(int)Column.Vip_Grade]);
+        Price = Convert.ToInt32(arrInfo[(int)Column.Vip_Price]);
+        MaxStamina = Convert.ToInt32(arrInfo[(int)Column.Expand_MaxStamina]);
+        MaxTickets = Convert.ToInt32(arrInfo[(int)Column.Expand_MaxTickets]);
+        Sale_StageShopPrice = Convert.ToInt32(arrInfo[(int)Column.Sale_StageShopPrice]);
+        Get_SoulStone_BonusRate = Convert.ToInt32(arrInfo[(int)Column.Get_SoulStone_BonusRate]);
+        Get_CharacterReinforce_BonusRate = Convert.ToInt32(arrInfo[(int)Column.Get_CharacterReinforce_BonusRate]);
+        Open_GameSpeedOption = Convert.ToInt32(arrInfo[(int)Column.Open_GameSpeedOption]);
+        Get_Adventure_BonusGold = Convert.ToInt32(arrInfo[(int)Column.Get_Adventure_BonusGold]);
+        Get_HeroTower_BonusGold = Convert.ToInt32(arrInfo[(int)Column.Get_HeroTower_BonusGold]);
+        Enter_TreasureRoom_BonusRate = Convert.ToInt32(arrInfo[(int)Column.Enter_TreasureRoom_BonusRate]);
+        Get_Abyss_Complete_TimeBonus = Convert.ToInt32(arrInfo[(int)Column.Get_Abyss_Complete_TimeBonus]);
+        Expand_CharacterInventory = Convert.ToInt32(arrInfo[(int)Column.Expand_CharacterInventory]);
+        Expand_ItemInventory = Convert.ToInt32(arrInfo[(int)Column.Expand_ItemInventory]);
+        Get_Guild_Exp_Bonus = Convert.ToInt32(arrInfo[(int)Column.Get_Guild_Exp_Bonus]);
+        Get_Helper_TimeBonus = Convert.ToInt32(arrInfo[(int)Column.Get_Helper_TimeBonus]);
+        Get_Abyss_ChallengeBonusCount = Convert.ToInt32(arrInfo[(int)Column.Get_Abyss_ChallengeBonusCount]);
     }
 }
