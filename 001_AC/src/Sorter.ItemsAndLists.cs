@@ -400,15 +400,14 @@ public partial class Sorter
 	{
 		if (a == null || b == null)
 			return 0;
-		// These are the times since each friend last played. cdb belongs to a and rtc belongs to
-		// b.
-		TimeSpan cdb = DateTime.UtcNow - MonoSingleton<TimeManager>.Instance.UnixTimeStampToDateTime(a.LastPlayTime);
-		TimeSpan rtc = DateTime.UtcNow - MonoSingleton<TimeManager>.Instance.UnixTimeStampToDateTime(b.LastPlayTime);
+		// These are the times since each friend last played.
+		TimeSpan sinceLastPlayA = DateTime.UtcNow - MonoSingleton<TimeManager>.Instance.UnixTimeStampToDateTime(a.LastPlayTime);
+		TimeSpan sinceLastPlayB = DateTime.UtcNow - MonoSingleton<TimeManager>.Instance.UnixTimeStampToDateTime(b.LastPlayTime);
 		// A friend whose wait has passed the cooldown is placed first. When both have passed it,
 		// the higher LeaderLv comes first.
-		if (rtc >= MonoSingleton<FriendManager>.Instance.UseFriendCooltime)
+		if (sinceLastPlayB >= MonoSingleton<FriendManager>.Instance.UseFriendCooltime)
 		{
-			if (cdb >= MonoSingleton<FriendManager>.Instance.UseFriendCooltime)
+			if (sinceLastPlayA >= MonoSingleton<FriendManager>.Instance.UseFriendCooltime)
 			{
 				if (b.LeaderLv < a.LeaderLv)
 					return -1;
@@ -416,7 +415,7 @@ public partial class Sorter
 			}
 			return 1;
 		}
-		else if (cdb >= MonoSingleton<FriendManager>.Instance.UseFriendCooltime)
+		else if (sinceLastPlayA >= MonoSingleton<FriendManager>.Instance.UseFriendCooltime)
 		{
 			return -1;
 		}
@@ -424,7 +423,7 @@ public partial class Sorter
 		{
 			// When neither has passed the cooldown, the one who played longer ago comes first.
 			// Equal times return 1 both ways round.
-			if (rtc < cdb)
+			if (sinceLastPlayB < sinceLastPlayA)
 				return -1;
 			return 1;
 		}
