@@ -949,15 +949,15 @@ public class SkillFactorSet {
                             // The transform only runs for a living, active Champ that is not yet
                             // transformed and has a transformer. A dead or inactive one fails the
                             // factor.
-                            Champ op_m_Target = m_Target as Champ;  // 처리한다.
-                            if (op_m_Target != null) {
-                                if (!op_m_Target.Dead && op_m_Target.GameObject.activeSelf) {
-                                    if (op_m_Target.ChampStatusType != ChampStatusType.Champ_Transform) {
-                                        if (op_m_Target.Transformer != null) {
-                                            op_m_Target.TransformStart();
+                            Champ champ = m_Target as Champ;  // 처리한다.
+                            if (champ != null) {
+                                if (!champ.Dead && champ.GameObject.activeSelf) {
+                                    if (champ.ChampStatusType != ChampStatusType.Champ_Transform) {
+                                        if (champ.Transformer != null) {
+                                            champ.TransformStart();
                                             // The remaining slots then apply to the transformed
                                             // actor until ApplySkillFactors restores the original.
-                                            m_Target = op_m_Target.Transformer;
+                                            m_Target = champ.Transformer;
                                         }
                                     }
                                 }
@@ -969,13 +969,13 @@ public class SkillFactorSet {
                     }
                     else {
                         if (m_Target.ActorInfo.ActorMainType == Constants.ActorMainType.Champ) {
-                            Champ op_m_Target = m_Target as Champ;  // 기존 챔피언으로 돌아와서 처리한다.
+                            Champ champ = m_Target as Champ;  // 기존 챔피언으로 돌아와서 처리한다.
                             // Reverting requires the champ to be hidden and its transformer to be
                             // active, which is the state TransformStart leaves.
-                            if (op_m_Target != null && op_m_Target.Transformer != null && !op_m_Target.GameObject.activeSelf
-                                && op_m_Target.Transformer.GameObject.activeSelf) {
-                                op_m_Target.TransformFinish();
-                                m_Target = op_m_Target.Transformer;
+                            if (champ != null && champ.Transformer != null && !champ.GameObject.activeSelf
+                                && champ.Transformer.GameObject.activeSelf) {
+                                champ.TransformFinish();
+                                m_Target = champ.Transformer;
                             }
                         }
                     }

@@ -662,9 +662,9 @@ public class TeamManager
             return null;
 
         S_DECK deck = MonoSingleton<ActorManager>.Instance.TeamManager.GetDeck(iTeam);
-        ActorInfo AniManinfo = null;
-        ActorInfo AniManinfo2 = null;
-        ActorInfo AniManinfo3 = null;
+        ActorInfo miniActorInfo = null;
+        ActorInfo miniActorInfo2 = null;
+        ActorInfo miniActorInfo3 = null;
 
         BattleInfo miniBattanlInfo = null;
         BattleInfo miniBattanlInfo2 = null;
@@ -678,10 +678,10 @@ public class TeamManager
 
             if (mini1 != null)
             {
-                AniManinfo = MonoSingleton<ActorManager>.Instance.GetActorInfo((uint)mini1.Id);
+                miniActorInfo = MonoSingleton<ActorManager>.Instance.GetActorInfo((uint)mini1.Id);
 
                 miniBattanlInfo = new BattleInfo();
-                miniBattanlInfo.SetStat(AniManinfo, mini1, null, null, null, null, null, null);
+                miniBattanlInfo.SetStat(miniActorInfo, mini1, null, null, null, null, null, null);
             }
         }
 
@@ -691,10 +691,10 @@ public class TeamManager
 
             if (mini2 != null)
             {
-                AniManinfo2 = MonoSingleton<ActorManager>.Instance.GetActorInfo((uint)mini2.Id);
+                miniActorInfo2 = MonoSingleton<ActorManager>.Instance.GetActorInfo((uint)mini2.Id);
 
                 miniBattanlInfo2 = new BattleInfo();
-                miniBattanlInfo2.SetStat(AniManinfo2, mini2, null, null, null, null, null, null);
+                miniBattanlInfo2.SetStat(miniActorInfo2, mini2, null, null, null, null, null, null);
             }
         }
 
@@ -704,15 +704,15 @@ public class TeamManager
 
             if (mini3 != null)
             {
-                AniManinfo3 = MonoSingleton<ActorManager>.Instance.GetActorInfo((uint)mini3.Id);
+                miniActorInfo3 = MonoSingleton<ActorManager>.Instance.GetActorInfo((uint)mini3.Id);
 
                 miniBattanlInfo3 = new BattleInfo();
-                miniBattanlInfo3.SetStat(AniManinfo3, mini3, null, null, null, null, null, null);
+                miniBattanlInfo3.SetStat(miniActorInfo3, mini3, null, null, null, null, null, null);
             }
         }
 
         BattleInfo battleInfo = new BattleInfo();
-        battleInfo.SetStat(ActInfo, character, AniManinfo, AniManinfo2, AniManinfo3, miniBattanlInfo, miniBattanlInfo2, miniBattanlInfo3);
+        battleInfo.SetStat(ActInfo, character, miniActorInfo, miniActorInfo2, miniActorInfo3, miniBattanlInfo, miniBattanlInfo2, miniBattanlInfo3);
 
         return battleInfo;
     }
