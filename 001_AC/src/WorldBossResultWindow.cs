@@ -29,23 +29,23 @@ public class WorldBossResultWindow : BaseWindow
 	/// </summary>
 	public void SetInfo(string bossName, float elapsedTime, uint gainScore, uint totalScore)
 	{
-		string arg = $"{(int)(elapsedTime / 60f):00}";
-		string arg2 = $"{(int)(elapsedTime % 60f):00}";
-		m_lblTime.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_InfinityWar_ClearTime, Constants.Language.Count), arg, arg2);
+		string minutes = $"{(int)(elapsedTime / 60f):00}";
+		string seconds = $"{(int)(elapsedTime % 60f):00}";
+		m_lblTime.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_InfinityWar_ClearTime, Constants.Language.Count), minutes, seconds);
 		m_lblScore.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_WorldBoss_TotalScore, Constants.Language.Count), totalScore);
 		m_lblGainScore.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_WorldBoss_GainScore, Constants.Language.Count), gainScore);
 		Champ champ = MonoSingleton<ActorManager>.Instance.Champ;
 		// A UI copy of the current champ is posed: rest if the champ survived, stun if it died.
 		// The FSM event is sent after a 0.3 s delay.
-		Champ champ2 = MonoSingleton<UIManager>.Instance.AttachChampToUI(m_goChampPosition.transform, champ.ActorInfo.Prefab);
-		champ2.OnRestSoundPlayStart = OnRestSoundPlayStart;
+		Champ uiChamp = MonoSingleton<UIManager>.Instance.AttachChampToUI(m_goChampPosition.transform, champ.ActorInfo.Prefab);
+		uiChamp.OnRestSoundPlayStart = OnRestSoundPlayStart;
 		if (!champ.Dead)
 		{
-			champ2.StartCoroutine(champ2.SendFSMEvent(FSMEventID.EVENT_REST, 0.3f));
+			uiChamp.StartCoroutine(uiChamp.SendFSMEvent(FSMEventID.EVENT_REST, 0.3f));
 		}
 		else
 		{
-			champ2.StartCoroutine(champ2.SendFSMEvent(FSMEventID.EVENT_STUN, 0.3f));
+			uiChamp.StartCoroutine(uiChamp.SendFSMEvent(FSMEventID.EVENT_STUN, 0.3f));
 		}
 		// Only when repeat mode is on does the window count down and start the next world boss
 		// battle by itself.

@@ -97,27 +97,27 @@ public class WorldBossWindow : BaseWindow
 		// changes once per animation cycle.
 		if (!(m_NoticeAnimation == null) && !(m_lblNotice == null) && MonoSingleton<StageManager>.Instance.WorldBossTopRank != null && !m_NoticeAnimation.isPlaying)
 		{
-			DateTime date = MonoSingleton<TimeManager>.Instance.GetCurrentServerTime();
-			DateTime date2 = MonoSingleton<StageManager>.Instance.NextWorldBossInitStartTime;
-			string empty = string.Empty;
-			long num = date2.Ticks - date.Ticks;
+			DateTime serverTime = MonoSingleton<TimeManager>.Instance.GetCurrentServerTime();
+			DateTime nextInitStartTime = MonoSingleton<StageManager>.Instance.NextWorldBossInitStartTime;
+			string countdownNotice = string.Empty;
+			long remainTicks = nextInitStartTime.Ticks - serverTime.Ticks;
 			int rand = 0;
 			// While the next reset is still ahead, notice 3 counts down to it. Once it has passed,
 			// notice 1 counts down to 24 h after it. Past both, only the cases that don't need a
 			// countdown (0 and 1) can be picked.
-			if (num > 0)
+			if (remainTicks > 0)
 			{
-				TimeSpan timeSpan = new TimeSpan(num);
-				empty = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_WorldBoss_Notice_3, Constants.Language.Count), timeSpan.Days, timeSpan.Hours, timeSpan.Minutes);
+				TimeSpan timeSpan = new TimeSpan(remainTicks);
+				countdownNotice = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_WorldBoss_Notice_3, Constants.Language.Count), timeSpan.Days, timeSpan.Hours, timeSpan.Minutes);
 				rand = UnityEngine.Random.Range(0, 3);
 			}
 			else
 			{
-				num = date2.AddHours(24.0).Ticks - date.Ticks;
-				if (num > 0)
+				remainTicks = nextInitStartTime.AddHours(24.0).Ticks - serverTime.Ticks;
+				if (remainTicks > 0)
 				{
-					TimeSpan timeSpan2 = new TimeSpan(num);
-					empty = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_WorldBoss_Notice_1, Constants.Language.Count), timeSpan2.Days, timeSpan2.Hours, timeSpan2.Minutes);
+					TimeSpan timeSpan2 = new TimeSpan(remainTicks);
+					countdownNotice = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_WorldBoss_Notice_1, Constants.Language.Count), timeSpan2.Days, timeSpan2.Hours, timeSpan2.Minutes);
 					rand = UnityEngine.Random.Range(0, 3);
 				}
 				else
@@ -140,7 +140,7 @@ public class WorldBossWindow : BaseWindow
 				m_lblNotice.text = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_WorldBoss_Notice_2, Constants.Language.Count);
 				break;
 			case 2:
-				m_lblNotice.text = empty;
+				m_lblNotice.text = countdownNotice;
 				break;
 			default:
 				m_lblNotice.text = string.Empty;
@@ -275,23 +275,23 @@ public class WorldBossWindow : BaseWindow
 			m_lblRank.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Rank_Absence, Constants.Language.Count));
 			return;
 		}
-		float arg = 0f;
+		float percentile = 0f;
 		if (rank == 1)
 		{
-			arg = 0f;
+			percentile = 0f;
 		}
 		else if ((long)rank == (long)totalUser)
 		{
-			arg = 100f;
+			percentile = 100f;
 		}
 		else
 		{
 			// This line is only reached when totalUser is at least 2, because rank 1 and rank
 			// equal to totalUser are handled above, so there is no division by zero. A rank larger
 			// than totalUser would give a percentile above 100.
-			arg = 100f / (float)(totalUser - 1) * (rank - 1);
+			percentile = 100f / (float)(totalUser - 1) * (rank - 1);
 		}
-		m_lblRank.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_RankAndPercent, Constants.Language.Count), rank, arg);
+		m_lblRank.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_RankAndPercent, Constants.Language.Count), rank, percentile);
 	}
 
 	public void SetScore(ulong score)
