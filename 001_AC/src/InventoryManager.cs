@@ -1141,7 +1141,7 @@ public class InventoryManager
 						// The champ is compared with the champ of the delegate team, not the
 						// current team. A minimon is checked against CurrentTeamID at iSlot, which
 						// defaults to 0.
-						if ((ulong)character.Serial == MonoSingleton<ActorManager>.Instance.TeamManager.GetChampSerial(MonoSingleton<AccountManager>.Instance.DelegateTeamNumber))
+						if (character.Serial == MonoSingleton<ActorManager>.Instance.TeamManager.GetChampSerial(MonoSingleton<AccountManager>.Instance.DelegateTeamNumber))
 						{
 							strErrorString = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Team_CannotEquipSameChamp);
 						}
@@ -1164,16 +1164,16 @@ public class InventoryManager
                         strErrorString = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Team_Cannot_Sale_Character);
                     }
                     // 팀장착.
-                    else if (MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped((ulong)character.Serial))
+                    else if (MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped(character.Serial))
                     {
                         strErrorString = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Team_Cannot_Sale_EquipCharacter);
                     }
-                    else if (MonoSingleton<AccountManager>.Instance.DelegateChampSerial == (ulong)character.Serial)
+                    else if (MonoSingleton<AccountManager>.Instance.DelegateChampSerial == character.Serial)
                     {
                         strErrorString = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Team_CannotSellDelegate);
                     }
                     // 어비스 라인업 제외.
-                    else if (MonoSingleton<StageManager>.Instance.AbyssManager.IsUsedChamp((ulong)character.Serial) == true)
+                    else if (MonoSingleton<StageManager>.Instance.AbyssManager.IsUsedChamp(character.Serial) == true)
                     {
                         strErrorString = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_AbyssMission_ChampUseForbid);
                     }
@@ -1195,11 +1195,11 @@ public class InventoryManager
                     {
                         strErrorString = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Team_Compound_InvalidSpec);
                     }
-                    else if(usedCheck && MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped((ulong)character.Serial))
+                    else if(usedCheck && MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped(character.Serial))
                     {
                         strErrorString = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_NoSynthesisEquipMinimon);
                     }
-                    else if (usedCheck && MonoSingleton<StageManager>.Instance.AbyssManager.IsUsedChamp((ulong)character.Serial) == true)
+                    else if (usedCheck && MonoSingleton<StageManager>.Instance.AbyssManager.IsUsedChamp(character.Serial) == true)
                     {
                         strErrorString = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_AbyssMission_ChampUseForbid);
                     }
@@ -1213,15 +1213,15 @@ public class InventoryManager
                         // MaxReinforceLevel as the second.
                         strErrorString = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_EvoultionNeedCondition), liobjectInfo.MaxLevel, liobjectInfo.MaxReinforceLevel);
                     }
-                    else if (usedCheck && MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped((ulong)character.Serial))
+                    else if (usedCheck && MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped(character.Serial))
                     {
                         strErrorString = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_NoEvolveEquipMinimon);
                     }
-                    else if (usedCheck && MonoSingleton<AccountManager>.Instance.DelegateChampSerial == (ulong)character.Serial)
+                    else if (usedCheck && MonoSingleton<AccountManager>.Instance.DelegateChampSerial == character.Serial)
                     {
                         strErrorString = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Team_CannotEvolDelegate);
                     }
-                    else if (usedCheck && MonoSingleton<StageManager>.Instance.AbyssManager.IsUsedChamp((ulong)character.Serial) == true)
+                    else if (usedCheck && MonoSingleton<StageManager>.Instance.AbyssManager.IsUsedChamp(character.Serial) == true)
                     {
                         strErrorString = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_AbyssMission_ChampUseForbid);
                     }
@@ -1243,7 +1243,7 @@ public class InventoryManager
                     {
                         strErrorString = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Team_CannotDisassemble);
                     }
-                    else if (MonoSingleton<AccountManager>.Instance.DelegateChampSerial == (ulong)character.Serial)
+                    else if (MonoSingleton<AccountManager>.Instance.DelegateChampSerial == character.Serial)
                     {
                         strErrorString = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Team_CannotDisassembleDelegate);
                     }
@@ -1252,7 +1252,7 @@ public class InventoryManager
                     {
                         strErrorString = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Team_DisassembleInventoryIsFull);
                     }
-                    else if (MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped((ulong)character.Serial))
+                    else if (MonoSingleton<ActorManager>.Instance.TeamManager.IsEquiped(character.Serial))
                     {
                         strErrorString = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Team_CannotDisassembleEquiped);
                     }
@@ -1260,7 +1260,7 @@ public class InventoryManager
                     {
                         strErrorString = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_LackMoney);
                     }
-                    else if (MonoSingleton<StageManager>.Instance.AbyssManager.IsUsedChamp((ulong)character.Serial) == true)
+                    else if (MonoSingleton<StageManager>.Instance.AbyssManager.IsUsedChamp(character.Serial) == true)
                     {
                         strErrorString = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_AbyssMission_ChampUseForbid);
                     }

@@ -1290,7 +1290,7 @@ public class NetworkManager : MonoSingleton<NetworkManager>
     public void RequestEquipItemReinforce(WelviVik.EItemEquipPos pos, uint itemID, ulong subItemSerial)
     {
         m_GamePeerListener.RequestEquipItemEnchant((uint)MonoSingleton<AccountManager>.Instance.Guid,
-            (ulong)MonoSingleton<UIManager>.Instance.StatusWindow.InventoryManager.SelectedObject.Serial,
+            MonoSingleton<UIManager>.Instance.StatusWindow.InventoryManager.SelectedObject.Serial,
             pos, itemID, subItemSerial);
     }
 

@@ -98,7 +98,7 @@ public class PopupLeaderChangeWindow : BaseWindow
 		// character; otherwise the click does nothing.
 		if (inven.IsPossible(InventoryManager.Operation.Delegate, m_DestCharacterInfo))
 		{
-			MonoSingleton<NetworkManager>.Instance.RequestDelegateCharacter((ulong)m_DestCharacterInfo.Serial);
+			MonoSingleton<NetworkManager>.Instance.RequestDelegateCharacter(m_DestCharacterInfo.Serial);
 		}
 	}
 

@@ -127,7 +127,7 @@ public class ReinforcementWindow : BaseWindow
 			if ("RootAni" == m_Animations[i].name && !m_Animations[i].isPlaying)
 			{
 				m_bAniPlay = false;
-				MonoSingleton<NetworkManager>.Instance.RequestReinforce((UInt64)m_MainObject.Serial, (UInt64)m_SubObject.Serial);
+				MonoSingleton<NetworkManager>.Instance.RequestReinforce(m_MainObject.Serial, m_SubObject.Serial);
 			}
 		}
 	}
