@@ -20,7 +20,7 @@ public class MeWindow : BaseWindow
 	{
 		if (ProtoID == 0)
 			return;
-		ActorInfo actorInfo = MonoSingleton<ActorManager>.Instance.GetActorInfo((uint)ProtoID);
+		ActorInfo actorInfo = MonoSingleton<ActorManager>.Instance.GetActorInfo(ProtoID);
 
 		SetMyThumb(actorInfo);
 	}

@@ -317,7 +317,7 @@ public class MedalProductGrid : GridBase
 		m_spType.spriteName = MonoSingleton<UIManager>.Instance.GetCategorySpriteName(info.Category, true);
 		
 		// Frame
-		spriteName = MonoSingleton<UIManager>.Instance.GetCharacterUIFrameName((Constants.RankType)info.RankType, info.MutationType);
+		spriteName = MonoSingleton<UIManager>.Instance.GetCharacterUIFrameName(info.RankType, info.MutationType);
 		// Unlike items and stones, the frame object is not reactivated here; it is assumed to be
 		// already active.
 		if(!string.IsNullOrEmpty(spriteName))

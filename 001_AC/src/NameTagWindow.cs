@@ -88,7 +88,7 @@ public class NameTagWindow : BaseWindow
 		// enum's text must match the hierarchy names.
 		for(int i = 0;i < 10; ++i)
 		{
-			string name = string.Format("{0}",(ItemManager.EquipPosition)(ItemManager.EquipPosition.Collection+i));
+			string name = string.Format("{0}",ItemManager.EquipPosition.Collection+i);
 			Transform t = transform.Find(name);
 
 			// A missing child leaves its slot null, and a later SetActivateHousingNameTag on that
@@ -286,7 +286,7 @@ public class NameTagWindow : BaseWindow
 		// Covers all ten housing indices, mapped back to positions through ItemManager.
 		for (int i=0; i<10; ++i) 
 		{
-			this.SetActivateHousingNameTag((ItemManager.EquipPosition)ItemManager.Instance.IndexToEquipPosition(i),active);
+			this.SetActivateHousingNameTag(ItemManager.Instance.IndexToEquipPosition(i),active);
 		}
 	}
 	

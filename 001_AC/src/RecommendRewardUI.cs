@@ -111,8 +111,8 @@ class RecommendRewardUI : GridBase {
 		m_Id = info.ID;
 		m_lblCount.text = info.Reward1Value.ToString();
 		m_lblPoint.text = info.CompleteValue.ToString();
-		m_sprIcon.atlas = MonoSingleton<UIManager>.Instance.GetAtlas(MonoSingleton<UIManager>.Instance.GetRewardAtlasName((WelviVik.ERewardType)info.Reward1Type, uint.MaxValue));
-		m_sprIcon.spriteName = MonoSingleton<UIManager>.Instance.GetRewardSpriteName((WelviVik.ERewardType)info.Reward1Type, uint.MaxValue);
+		m_sprIcon.atlas = MonoSingleton<UIManager>.Instance.GetAtlas(MonoSingleton<UIManager>.Instance.GetRewardAtlasName(info.Reward1Type, uint.MaxValue));
+		m_sprIcon.spriteName = MonoSingleton<UIManager>.Instance.GetRewardSpriteName(info.Reward1Type, uint.MaxValue);
 		SetUIStatus(status);
 	}
 }

@@ -28,7 +28,7 @@ public class RoundInfoWindow : BaseWindow
         
         Transform tr = this.transform;
 
-        m_Root[(int)Kind.InfinityWar] = tr.Find("Root").gameObject as GameObject;
+        m_Root[(int)Kind.InfinityWar] = tr.Find("Root").gameObject;
 
         m_Round[(int)Kind.InfinityWar] = tr.Find("Root/Label").GetComponent<UILabel>();
         m_Theme[(int)Kind.InfinityWar] = tr.Find("Root/LabelTheme").GetComponent<UILabel>();
@@ -38,7 +38,7 @@ public class RoundInfoWindow : BaseWindow
 
         //--------------------------------------------------------------------------
 
-        m_Root[(int)Kind.GuildRaid] = tr.Find("Root2").gameObject as GameObject;
+        m_Root[(int)Kind.GuildRaid] = tr.Find("Root2").gameObject;
 
         m_Round[(int)Kind.GuildRaid] = tr.Find("Root2/Label").GetComponent<UILabel>();
         m_Theme[(int)Kind.GuildRaid] = tr.Find("Root2/LabelTheme").GetComponent<UILabel>();
