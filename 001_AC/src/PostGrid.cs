@@ -288,7 +288,7 @@ public class PostGrid : GridBase
 
 		// Mail with AttachId 1211 is not claimed here. The selection window gets the whole mail
 		// and handles the claim.
-		if (m_MailObject.AttachId == 1211)
+		if (m_MailObject.AttachId == (uint)ERewardType.ERT_SELECT_MUTANT_EVOLUTIONSTONE)
 		{
 			MonoSingleton<UIManager>.Instance.RewardSelectWindow.Open(m_MailObject);
 		}

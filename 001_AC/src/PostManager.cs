@@ -427,17 +427,17 @@ public class PostManager : MonoSingleton<PostManager>
 
     public bool IsEventMail(AC.P_MAIL_LIST_ACK.Types.S_MAIL mail)
     {
-        if (mail.BodyCode == 114 ||
-            mail.BodyCode == 115 ||
-            mail.BodyCode == 109 ||
-            mail.BodyCode == 110 ||
-            mail.BodyCode == 112 ||
-            mail.BodyCode == 108 ||
-            mail.BodyCode == 113 ||
-            mail.BodyCode == 116 ||
-            mail.BodyCode == 117 ||
-            mail.BodyCode == 118 ||
-            mail.BodyCode == 119)
+        if (mail.BodyCode == (uint)WelviVik.EMailCode.EMC_EVENT_CAFE_PRESENT ||
+            mail.BodyCode == (uint)WelviVik.EMailCode.EMC_EVENT_CHAR_PRESENT ||
+            mail.BodyCode == (uint)WelviVik.EMailCode.EMC_EVENT_COMMUNITY_PRESENT ||
+            mail.BodyCode == (uint)WelviVik.EMailCode.EMC_EVENT_GUERRILLA_PRESENT ||
+            mail.BodyCode == (uint)WelviVik.EMailCode.EMC_EVENT_MASTER_PRESENT ||
+            mail.BodyCode == (uint)WelviVik.EMailCode.EMC_EVENT_PRESENT ||
+            mail.BodyCode == (uint)WelviVik.EMailCode.EMC_EVENT_QUEST_PRESENT ||
+            mail.BodyCode == (uint)WelviVik.EMailCode.EMC_ANNIVERSARY_100 ||
+            mail.BodyCode == (uint)WelviVik.EMailCode.EMC_CONNECT_PRESENT ||
+            mail.BodyCode == (uint)WelviVik.EMailCode.EMC_CM_PUDDING_PRESENT ||
+            mail.BodyCode == (uint)WelviVik.EMailCode.EMC_ANNIVERSARY_365)
             return true;
 
         return false;
@@ -445,7 +445,7 @@ public class PostManager : MonoSingleton<PostManager>
 
     public bool IsAttendanceMail(AC.P_MAIL_LIST_ACK.Types.S_MAIL mail)
     {
-        if (mail.BodyCode == 1)	//EMC_ATTENDANCE_PRESENT
+        if (mail.BodyCode == (uint)WelviVik.EMailCode.EMC_ATTENDANCE_PRESENT)
             return true;
 
         return false;
@@ -611,7 +611,7 @@ public class PostManager : MonoSingleton<PostManager>
         // AttachID 1 and 2 pick the gold and cash analytics branches. The mail is looked up before
         // RemovePost below, because after removal FindPost returns null and no event would be
         // sent.
-        if (recvMail.AttachID == 1)
+        if (recvMail.AttachID == (uint)WelviVik.ERewardType.ERT_GOLD)
         {
             var mail = FindPost(recvMail.Serial);
 
@@ -647,7 +647,7 @@ public class PostManager : MonoSingleton<PostManager>
                 }
             }
         }
-        else if (recvMail.AttachID == 2)
+        else if (recvMail.AttachID == (uint)WelviVik.ERewardType.ERT_GEM)
         {
             var mail = FindPost(recvMail.Serial);
 
@@ -715,7 +715,7 @@ public class PostManager : MonoSingleton<PostManager>
             {
                 // These five AttachIDs get a message built without the count argument; every other
                 // type passes AttachCount as an extra format argument to the multi-item string.
-                if(recvMail.AttachID == 1002 || recvMail.AttachID == 1003 || recvMail.AttachID == 1001 || recvMail.AttachID == 1004 || recvMail.AttachID == 1201)
+                if(recvMail.AttachID == (uint)WelviVik.ERewardType.ERT_ITEM || recvMail.AttachID == (uint)WelviVik.ERewardType.ERT_HOUSING_ITEM || recvMail.AttachID == (uint)WelviVik.ERewardType.ERT_CHARACTER || recvMail.AttachID == (uint)WelviVik.ERewardType.ERT_STORY_PAGE || recvMail.AttachID == (uint)WelviVik.ERewardType.ERT_EVOLUTIONSTONE)
                 {
                     MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Post_Receive, Constants.Language.Count), MonoSingleton<UIManager>.Instance.GetRewardStringWithoutCount((WelviVik.ERewardType)recvMail.AttachID, recvMail.AttachCount)), PopupWindow.PopupType.OK, null, null, null, null, "symbol_system", string.Empty);
                 }
