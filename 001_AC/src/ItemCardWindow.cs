@@ -342,11 +342,11 @@ public class ItemCardWindow : BaseWindow
 
             if (MonoSingleton<HousingManager>.Instance.IsEquip(itemObj.Serial) == true)
             {
-                lblBtn.text = MonoSingleton<UIManager>.Instance.GetUIString(60139);
+                lblBtn.text = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Card_UnEquipItem);
             }
             else
             {
-                lblBtn.text = MonoSingleton<UIManager>.Instance.GetUIString(60137);
+                lblBtn.text = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Card_EquipItem);
             }
         }
     }

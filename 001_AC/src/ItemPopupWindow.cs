@@ -71,11 +71,11 @@ public class ItemPopupWindow : BaseWindow
     {
         switch(type)
         {
-            case ItemManager.Type.Weapon:           return 60032;       //무기
-            case ItemManager.Type.Armor:            return 60031;       //방어구
-            case ItemManager.Type.Accessory:        return 60033;       //장신구
-            case ItemManager.Type.Housing:          return 60034;       //생활용품
-            default :                               return 60035;       //잡템
+            case ItemManager.Type.Weapon:           return (int)StringTableId.UI_Weapon;       //무기
+            case ItemManager.Type.Armor:            return (int)StringTableId.UI_Armor;       //방어구
+            case ItemManager.Type.Accessory:        return (int)StringTableId.UI_Accessory;       //장신구
+            case ItemManager.Type.Housing:          return (int)StringTableId.UI_Housing;       //생활용품
+            default :                               return (int)StringTableId.UI_EX;       //잡템
         }
     }
 }//end class

@@ -498,7 +498,7 @@ class ItemReinforceWindow : BaseWindow
 		// and passes this check.
 		if ((uint)MonoSingleton<AccountManager>.Instance.Gold < MonoSingleton<UIManager>.Instance.GetReinforcementCost(info, m_MainObj.ELv))
 		{
-			MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(60003), PopupWindow.PopupType.OK, null, null, null, null, "symbol_system");
+			MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_LackMoney), PopupWindow.PopupType.OK, null, null, null, null, "symbol_system");
 			return;
 		}
 

@@ -240,7 +240,7 @@ public class LoginWindow : BaseWindow
 					// hours. A missing key leaves time null, which converts to 0.
 					var timeleftStatus_1 = Convert.ToInt32(time);
 					MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format(
-						 MonoSingleton<UIManager>.Instance.GetUIString(61146, Constants.Language.Count), timeleftStatus_1 / 86400,
+						 MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_CancelWithdrawRequest, Constants.Language.Count), timeleftStatus_1 / 86400,
 						 (timeleftStatus_1 % 86400) / 3600),
 						  PopupWindow.PopupType.WithdrawCancel, gameObject, yesCallBack);
 				}
@@ -248,13 +248,13 @@ public class LoginWindow : BaseWindow
 				{
 					var timeleftStatus = Convert.ToInt32(left);
 					MonoSingleton<UIManager>.Instance.PopupWindow.Open(string.Format(
-						 MonoSingleton<UIManager>.Instance.GetUIString(61639, Constants.Language.Count), message, timeleftStatus / 86400,
+						 MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_BlockUserReason, Constants.Language.Count), message, timeleftStatus / 86400,
 						 (timeleftStatus % 86400) / 3600));
 				}
 				else
 				{
 					MonoSingleton<UIManager>.Instance.PopupWindow.Open(
-						 MonoSingleton<UIManager>.Instance.GetUIString(60601, Constants.Language.Count));
+						 MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Login_BlockUser, Constants.Language.Count));
 				}
 
 				return;
@@ -576,7 +576,7 @@ public class LoginWindow : BaseWindow
 	public void CB_OnLoginCancelUnregisterSuccess(int uid, int timestamp, string authToken, Dictionary<string, object> otherInfos)
 	{
 		MonoSingleton<UIManager>.Instance.PopupWindow.Open(
-			 MonoSingleton<UIManager>.Instance.GetUIString(60588, Constants.Language.Count),
+			 MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Login_CancelWithdrawComplete, Constants.Language.Count),
 			  PopupWindow.PopupType.OK, gameObject, "ReStartGame", "ReStartGame");
 	}
 

@@ -28,19 +28,19 @@ public class MemberJoinWindow : BaseWindow
 	{
 		if (string.IsNullOrEmpty(m_InputEmail.value))
 		{
-			MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(60571), PopupWindow.PopupType.OK);
+			MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Login_InputYourEmail), PopupWindow.PopupType.OK);
 			return;
 		}
 		if (string.IsNullOrEmpty(m_InputPW.value))
 		{
-			MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(60581), PopupWindow.PopupType.OK);
+			MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Login_InputYourPassword), PopupWindow.PopupType.OK);
 			return;
 		}
 		// Equals is called on the confirm field, so an empty confirm with a non-empty password
 		// counts as a mismatch.
 		if (!m_InputPWConfirm.value.Equals(m_InputPW.value))
 		{
-			MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(60582), PopupWindow.PopupType.OK);
+			MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Login_InputYourPasswordAgain), PopupWindow.PopupType.OK);
 			return;
 		}
 		Seltaria.AuthInfo info = new Seltaria.AuthInfo().setSeltaria(m_InputEmail.value, m_InputPW.value);
@@ -55,15 +55,15 @@ public class MemberJoinWindow : BaseWindow
 	{
 		if (string.IsNullOrEmpty(m_InputEmail.value))
 		{
-			MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(60571), PopupWindow.PopupType.OK);
+			MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Login_InputYourEmail), PopupWindow.PopupType.OK);
 		}
 		else if (string.IsNullOrEmpty(m_InputPW.value))
 		{
-			MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(60581), PopupWindow.PopupType.OK);
+			MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Login_InputYourPassword), PopupWindow.PopupType.OK);
 		}
 		else if (!m_InputPWConfirm.value.Equals(m_InputPW.value))
 		{
-			MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(60582), PopupWindow.PopupType.OK);
+			MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Login_InputYourPasswordAgain), PopupWindow.PopupType.OK);
 		}
 		else
 		{
@@ -78,7 +78,7 @@ public class MemberJoinWindow : BaseWindow
 	/// </summary>
 	public void CB_OnSignupSeltariaSuccess(int uid, int timestamp, string authToken, Dictionary<string, object> otherInfos)
 	{
-		MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(60583), PopupWindow.PopupType.OK);
+		MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Login_JoinCompleteReLogin), PopupWindow.PopupType.OK);
 		MonoSingleton<UIManager>.Instance.LoginWindow.ChangeMode(LoginWindow.Mode.SeltariaLogin);
 	}
 
@@ -89,7 +89,7 @@ public class MemberJoinWindow : BaseWindow
 
 	public void CB_OnAddAuthSuccess()
 	{
-		MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(60600), PopupWindow.PopupType.OK);
+		MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Login_JoinComplete), PopupWindow.PopupType.OK);
 		// Option buttons are refreshed from the SDK's current guest flag, which linking is
 		// expected to have changed.
 		MonoSingleton<UIManager>.Instance.OptionWindow.ChangeButtonActive(Seltaria.DalvoFen.Instance.IsGuest);

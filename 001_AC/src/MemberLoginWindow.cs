@@ -61,7 +61,7 @@ public class MemberLoginWindow : BaseWindow
 
 	public void CB_OnLoginCancelUnregisterSuccess(int uid, int timestamp, string authToken, Dictionary<string, object> otherInfos)
 	{
-		MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(60588), PopupWindow.PopupType.OK);
+		MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Login_CancelWithdrawComplete), PopupWindow.PopupType.OK);
 	}
 
 	public void OnClickJoinSeltaria()

@@ -17,7 +17,7 @@ public class MemberPWSearchWindow : BaseWindow
 	{
 		if (string.IsNullOrEmpty(m_InputEmail.value))
 		{
-			MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(60571), PopupWindow.PopupType.OK);
+			MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Login_InputYourEmail), PopupWindow.PopupType.OK);
 		}
 		else
 		{
@@ -27,7 +27,7 @@ public class MemberPWSearchWindow : BaseWindow
 
 	public void CB_OnForgotPasswordSuccess()
 	{
-		MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(60580), PopupWindow.PopupType.OK);
+		MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Login_SendEmail), PopupWindow.PopupType.OK);
 		MonoSingleton<UIManager>.Instance.LoginWindow.ChangeMode(LoginWindow.Mode.SeltariaLogin);
 	}
 

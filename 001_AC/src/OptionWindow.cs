@@ -123,7 +123,7 @@ public class OptionWindow : BaseWindow
 	/// </summary>
 	public void OnClickLogOut()
 	{
-		MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(60585),
+		MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Option_LogOut),
 			PopupWindow.PopupType.YesNo, this.gameObject, "CB_LogOut", null, null, "symbol_system");
 	}
 

@@ -113,12 +113,12 @@ public class PauseMenuWindow : BaseWindow
 	public void OnClickExit()
 	{
 		// Yes sends "Quit" to the GameManager object, not to this window.
-		MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(60041), PopupWindow.PopupType.YesNo, MonoSingleton<GameManager>.Instance.gameObject, "Quit");
+		MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_NoExpNoReward), PopupWindow.PopupType.YesNo, MonoSingleton<GameManager>.Instance.gameObject, "Quit");
 	}
 
 	public void OnClickLobby()
 	{
-		MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(60042), PopupWindow.PopupType.YesNo, base.gameObject, "ToLobby");
+		MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_NoExpNoRewardGoToLobby), PopupWindow.PopupType.YesNo, base.gameObject, "ToLobby");
 	}
 
 	public void OnClickOption()

@@ -18,7 +18,7 @@ public class PopupSecedeWindow : BaseWindow
 		// Only emptiness is checked here; a wrong password comes back through CB_OnFailure.
 		if (string.IsNullOrEmpty(m_inputPW.value))
 		{
-			MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(60581), PopupWindow.PopupType.OK);
+			MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Login_InputYourPassword), PopupWindow.PopupType.OK);
 		}
 		else
 		{

@@ -90,7 +90,7 @@ public class PostGrid : GridBase
 				TimeSpan elapseTimeSpan = new TimeSpan(lTimeGap);
 				// Seconds are dropped, so a gap of 19h 30m 45s shows as 0 days, 19 hours, 30
 				// minutes.
-				m_lblExpireDate.text = string.Format( MonoSingleton<UIManager>.Instance.GetUIString( 60132), elapseTimeSpan.Days, elapseTimeSpan.Hours, elapseTimeSpan.Minutes);
+				m_lblExpireDate.text = string.Format( MonoSingleton<UIManager>.Instance.GetUIString( StringTableId.UI_ReceiveMailDate), elapseTimeSpan.Days, elapseTimeSpan.Hours, elapseTimeSpan.Minutes);
 			}
 		}
 		else
@@ -107,148 +107,148 @@ public class PostGrid : GridBase
 		switch( (EMailCode)mailObj.BodyCode)
 		{
 			case EMailCode.EMC_ATTENDANCE_PRESENT:
-				mailStringId = 60670;
+				mailStringId = (int)StringTableId.UI_Post_Attendance_New;
 			break;
 			case EMailCode.EMC_ACHIEVEMENT:
-				mailStringId = 60671;
+				mailStringId = (int)StringTableId.UI_Post_Achievement_New;
 			break;
 			case EMailCode.EMC_ATTENDANCE_VIP:
-				mailStringId = 60737;
+				mailStringId = (int)StringTableId.UI_Post_Vip_Attendance;
 			break;
 			case EMailCode.EMC_CHARACTER_COLLECTION:
-				mailStringId = 60738;
+				mailStringId = (int)StringTableId.UI_Post_Character_Collection;
 			break;
 			case EMailCode.EMC_TUTORIAL_REWARD:
-				mailStringId = 60858;
+				mailStringId = (int)StringTableId.UI_Post_TutorialReward;
 			break;
 			case EMailCode.EMC_STORY_STAGE_REWARD:
-				mailStringId = 60929;
+				mailStringId = (int)StringTableId.UI_Mail_Reward_StoryMode;
 			break;
 			case EMailCode.EMC_FACEBOOK:
-				mailStringId = 60993;
+				mailStringId = (int)StringTableId.UI_Mail_FacebookReward;
 			break;
 			case EMailCode.EMC_TOWER:
-				mailStringId = 61589;
+				mailStringId = (int)StringTableId.UI_Mail_TowerReward;
 				break;
 			case EMailCode.EMC_GUILD_RAID:
-				mailStringId = 61719;
+				mailStringId = (int)StringTableId.UI_Post_RecieveGuildRaidReward;
 			break;
 			case EMailCode.EMC_COUPON:
-				mailStringId = 60739;
+				mailStringId = (int)StringTableId.UI_Post_Coupon_Reward;
 			break;
 			case EMailCode.EMC_PROMOTION:
-				mailStringId = 60740;
+				mailStringId = (int)StringTableId.UI_Post_Promotion_Reward;
 			break;
 			case EMailCode.EMC_THANK_PRESENT:
-				mailStringId = 60672;
+				mailStringId = (int)StringTableId.UI_Post_ThankPresent_New;
 			break;
 			case EMailCode.EMC_APOLOGIZE_PRESENT:
-				mailStringId = 60994;
+				mailStringId = (int)StringTableId.UI_Mail_ApologizeReward;
 			break;
 			case EMailCode.EMC_SYSTEM_FAULT_PRESENT:
-				mailStringId = 60673;
+				mailStringId = (int)StringTableId.UI_Post_SystemFaultPresent_New;
 			break;
 			case EMailCode.EMC_SYSTEM_SHAKY_PRESENT:
-				mailStringId = 60995;
+				mailStringId = (int)StringTableId.UI_Mail_SystemSharkyReward;
 			break;
 			case EMailCode.EMC_MAINTAIN:
-				mailStringId = 60674;
+				mailStringId = (int)StringTableId.UI_Post_MaintainDelayPresent_New;
 			break;
 			case EMailCode.EMC_CS_CENTER:
-				mailStringId = 60996;
+				mailStringId = (int)StringTableId.UI_Mail_MaintainTempReward;
 			break;
 			case EMailCode.EMC_UPDATE_EVENT:
-				mailStringId = 60675;
+				mailStringId = (int)StringTableId.UI_Post_EmergencyPresent_New;
 			break;
 			case EMailCode.EMC_EVENT_PRESENT:
-				mailStringId = 60676;
+				mailStringId = (int)StringTableId.UI_Post_EventPresent_New;
 			break;
 			case EMailCode.EMC_EVENT_COMMUNITY_PRESENT:
-				mailStringId = 60997;
+				mailStringId = (int)StringTableId.UI_Mail_EventCommunityReward;
 			break;
 			case EMailCode.EMC_EVENT_GUERRILLA_PRESENT:
-				mailStringId = 60998;
+				mailStringId = (int)StringTableId.UI_Mail_EventGuerrillaReward;
 			break;
 			case EMailCode.EMC_EVENT_TARGET_PRESENT:
-				mailStringId = 60999;
+				mailStringId = (int)StringTableId.UI_Mail_EventTargetReward;
 			break;
 			case EMailCode.EMC_EVENT_MASTER_PRESENT:
-				mailStringId = 61000;
+				mailStringId = (int)StringTableId.UI_Mail_EventMasterReward;
 			break;
 			case EMailCode.EMC_EVENT_QUEST_PRESENT:
-				mailStringId = 61001;
+				mailStringId = (int)StringTableId.UI_Mail_EventQuestReward;
 			break;
 			case EMailCode.EMC_EVENT_CAFE_PRESENT:
-				mailStringId = 61002;
+				mailStringId = (int)StringTableId.UI_Mail_EventCafeReward;
 			break;
 			case EMailCode.EMC_EVENT_CHAR_PRESENT:
-				mailStringId = 61003;
+				mailStringId = (int)StringTableId.UI_Mail_EventCharReward;
 			break;
 			case EMailCode.EMC_ANNIVERSARY_100:
-				mailStringId = 61004;
+				mailStringId = (int)StringTableId.UI_Mail_Anniversary_100;
 			break;
 			case EMailCode.EMC_CONNECT_PRESENT:
-				mailStringId = 61005;
+				mailStringId = (int)StringTableId.UI_Mail_Anniversary_200;
 			break;
 			case EMailCode.EMC_CM_PUDDING_PRESENT:
-				mailStringId = 61006;
+				mailStringId = (int)StringTableId.UI_Mail_Anniversary_300;
 			break;
 			case EMailCode.EMC_ANNIVERSARY_365:
-				mailStringId = 61007;
+				mailStringId = (int)StringTableId.UI_Mail_Anniversary_365;
 			break;
 			case EMailCode.EMC_IAB_GEM:
-				mailStringId = 61071;
+				mailStringId = (int)StringTableId.UI_Mail_Purchase_Crystal;
 			break;
 			case EMailCode.EMC_IAB_PACKAGE:
-				mailStringId = 35326;
+				mailStringId = (int)StringTableId.UI_Post_GainPackage;
 			break;
 			case EMailCode.EMC_IAB_DAILY_GEM:
-				mailStringId = 61056;
+				mailStringId = (int)StringTableId.UI_Mail_Daily_Gem;
 			break;
 			case EMailCode.EMC_IAB_BEGINNER_PACKAGE:
-				mailStringId = 61057;
+				mailStringId = (int)StringTableId.UI_Mail_Beginner_Package;
 			break;
 			case EMailCode.EMC_IAB_1PLUS1_C_PACKAGE:
-				mailStringId = 61058;
+				mailStringId = (int)StringTableId.UI_Mail_1Plus_C_Package;
 			break;
 			case EMailCode.EMC_IAB_1PLUS1_B_PACKAGE:
-				mailStringId = 61059;
+				mailStringId = (int)StringTableId.UI_Mail_1Plus_B_Package;
 			break;
 			case EMailCode.EMC_IAB_1PLUS1_A_PACKAGE:
-				mailStringId = 61060;
+				mailStringId = (int)StringTableId.UI_Mail_1Plus_A_Package;
 			break;
 			case EMailCode.EMC_IAB_GOLD_PACKAGE:
-				mailStringId = 61061;
+				mailStringId = (int)StringTableId.UI_Mail_Gold_Package;
 			break;
 			case EMailCode.EMC_IAB_STAMINA_PACKAGE:
-				mailStringId = 61062;
+				mailStringId = (int)StringTableId.UI_Mail_Stamina_Package;
 			break;
 			case EMailCode.EMC_IAB_GOLD_STAMINA_PACKAGE:
-				mailStringId = 61063;
+				mailStringId = (int)StringTableId.UI_Mail_Gold_Stamina_Package;
 			break;
 			case EMailCode.EMC_IAB_LIGHT_PACKAGE:
-				mailStringId = 61064;
+				mailStringId = (int)StringTableId.UI_Mail_Light_Package;
 			break;
 			case EMailCode.EMC_IAB_DARK_PACKAGE:
-				mailStringId = 61065;
+				mailStringId = (int)StringTableId.UI_Mail_Dark_Package;
 			break;
 			case EMailCode.EMC_IAB_FIRE_PACKAGE:
-				mailStringId = 61066;
+				mailStringId = (int)StringTableId.UI_Mail_Fire_Package;
 			break;
 			case EMailCode.EMC_IAB_ICE_PACKAGE:
-				mailStringId = 61067;
+				mailStringId = (int)StringTableId.UI_Mail_Ice_Package;
 			break;
 			case EMailCode.EMC_IAB_NATURE_PACKAGE:
-				mailStringId = 61068;
+				mailStringId = (int)StringTableId.UI_Mail_Nature_Package;
 			break;
 			case EMailCode.EMC_IAB_ARMOR_PACKAGE:
-				mailStringId = 61069;
+				mailStringId = (int)StringTableId.UI_Mail_Armor_Package;
 			break;
 			case EMailCode.EMC_IAB_WEAPON_PACKAGE:
-				mailStringId = 61070;
+				mailStringId = (int)StringTableId.UI_Mail_Weapon_Package;
 			break;
 			case EMailCode.EMC_GM_GIFT:
-				mailStringId = 61072;
+				mailStringId = (int)StringTableId.Ui_Mail_GM_Gift;
 			break;
 			// An unlisted body code yields null, so the row shows no title.
 			default:
@@ -313,6 +313,6 @@ public class PostGrid : GridBase
 		// 60100.
 		if (null == item) { return null; }
 
-		return MonoSingleton<UIManager>.Instance.GetUIString(60100);
+		return MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_RecievePost);
 	}
 }
