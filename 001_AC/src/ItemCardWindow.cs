@@ -480,7 +480,7 @@ public class ItemCardWindow : BaseWindow
 
 		// Zero means not enhanced and leaves the label empty rather than showing a +0 string.
 		if (itemEnh != 0)
-			m_lblReinf.text = MonoSingleton<UIManager>.Instance.GetReinforcementString((int)itemEnh, 5, true);
+			m_lblReinf.text = MonoSingleton<UIManager>.Instance.GetReinforcementString((int)itemEnh, Constants.MaxItemReinforce, true);
 		else
 			m_lblReinf.text = string.Empty;
 

@@ -425,7 +425,7 @@ class ItemReinforceWindow : BaseWindow
 
 		// Level 5 is treated as the cap: both names show MAX and the next-level stat and plus
 		// labels stay hidden.
-		if (itemObj.ELv == 5)
+		if (itemObj.ELv == Constants.MaxItemReinforce)
 		{
 			m_UILabel[(int)LabelType.nameL].text = string.Format("{0}", "MAX");
 			m_UILabel[(int)LabelType.nameR].text = string.Format("{0}", "MAX");

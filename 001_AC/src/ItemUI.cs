@@ -65,7 +65,7 @@ public class ItemUI : MonoBehaviour
 
 		m_lblName.text = MonoSingleton<UIManager>.Instance.GetUIString(info.Name ,Constants.Language.Count);
 		// Reinforcement level is shown with the limit argument 5.
-		m_lblReinf.text = MonoSingleton<UIManager>.Instance.GetReinforcementString((int)itemObj.ELv, 5, true);
+		m_lblReinf.text = MonoSingleton<UIManager>.Instance.GetReinforcementString((int)itemObj.ELv, Constants.MaxItemReinforce, true);
 
 		m_sprPrait.atlas = MonoSingleton<UIManager>.Instance.GetAtlas(info.AtlasThumbnail, true);
 		m_sprPrait.spriteName = info.ThumbnailIcon;
