@@ -473,7 +473,7 @@ public class NetworkManager : MonoSingleton<NetworkManager>
     public bool IsWaitingPacket(int packetID)
     {
         //scene load인 경우 no wait
-        if (packetID == 313 || packetID == 312 || packetID == 311 || packetID == 32003)
+        if (packetID == (int)AC.EPacketID.PID_CHAT_GAIN || packetID == (int)AC.EPacketID.PID_CHAT_GUILD || packetID == (int)AC.EPacketID.PID_CHAT_NORMAL || packetID == (int)AC.EPacketID.PID_PING)
         {
             return false;
         }
