@@ -62,7 +62,7 @@ public class LobbySceneManager : BaseSceneManager
 		// again.
 		if(MonoSingleton<GameManager>.Instance.StartSceneType == SceneType.LOBBY)
 			if(MonoSingleton<AccountManager>.Instance.DelegateTeamNumber == 0)
-				MonoSingleton<NetworkManager>.Instance.RequestAccountLogin((uint)MonoSingleton<AccountManager>.Instance.Guid, MonoSingleton<AccountManager>.Instance.TimeStamp, MonoSingleton<AccountManager>.Instance.AuthToken, 1u, 2u);
+				MonoSingleton<NetworkManager>.Instance.RequestAccountLogin((uint)MonoSingleton<AccountManager>.Instance.Guid, MonoSingleton<AccountManager>.Instance.TimeStamp, MonoSingleton<AccountManager>.Instance.AuthToken, (uint)ProtoTypes.PLATFORM_TYPE.PLATFORM_TYPE_ANDROID, 2u);
 		
 		MonoSingleton<ResourceManager>.Instance.InstantiateResource("UI/UI Root (2D)_Lobby", true);
 

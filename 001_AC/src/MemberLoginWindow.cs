@@ -45,13 +45,13 @@ public class MemberLoginWindow : BaseWindow
 		MonoSingleton<AccountManager>.Instance.SetSeltariaInfo((uint)uid, (uint)timestamp, authToken);
 		// The int values from the SDK are cast to uint; a negative value would wrap to a large
 		// number.
-		MonoSingleton<NetworkManager>.Instance.RequestAccountLogin((uint)MonoSingleton<AccountManager>.Instance.Guid, MonoSingleton<AccountManager>.Instance.TimeStamp, MonoSingleton<AccountManager>.Instance.AuthToken, 1u);
+		MonoSingleton<NetworkManager>.Instance.RequestAccountLogin((uint)MonoSingleton<AccountManager>.Instance.Guid, MonoSingleton<AccountManager>.Instance.TimeStamp, MonoSingleton<AccountManager>.Instance.AuthToken, (uint)ProtoTypes.PLATFORM_TYPE.PLATFORM_TYPE_ANDROID);
 	}
 
 	public void CB_OnGuestLoginSuccess(int uid, int timestamp, string authToken, Dictionary<string, object> otherInfos)
 	{
 		MonoSingleton<AccountManager>.Instance.SetSeltariaInfo((uint)uid, (uint)timestamp, authToken);
-		MonoSingleton<NetworkManager>.Instance.RequestAccountLogin((uint)MonoSingleton<AccountManager>.Instance.Guid, MonoSingleton<AccountManager>.Instance.TimeStamp, MonoSingleton<AccountManager>.Instance.AuthToken, 1u);
+		MonoSingleton<NetworkManager>.Instance.RequestAccountLogin((uint)MonoSingleton<AccountManager>.Instance.Guid, MonoSingleton<AccountManager>.Instance.TimeStamp, MonoSingleton<AccountManager>.Instance.AuthToken, (uint)ProtoTypes.PLATFORM_TYPE.PLATFORM_TYPE_ANDROID);
 	}
 
 	public void CB_OnFailure(int errorCode, string errorMsg, Dictionary<string, object> otherInfos)

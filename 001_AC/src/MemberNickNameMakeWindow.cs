@@ -28,7 +28,7 @@ public class MemberNickNameMakeWindow : BaseWindow
 		else
 		{
 			// Same login as the login screen, with 2u and the nickname added as extra arguments.
-			MonoSingleton<NetworkManager>.Instance.RequestAccountLogin((uint)MonoSingleton<AccountManager>.Instance.Guid, MonoSingleton<AccountManager>.Instance.TimeStamp, MonoSingleton<AccountManager>.Instance.AuthToken, 1u, 2u, m_Input.value);
+			MonoSingleton<NetworkManager>.Instance.RequestAccountLogin((uint)MonoSingleton<AccountManager>.Instance.Guid, MonoSingleton<AccountManager>.Instance.TimeStamp, MonoSingleton<AccountManager>.Instance.AuthToken, (uint)ProtoTypes.PLATFORM_TYPE.PLATFORM_TYPE_ANDROID, 2u, m_Input.value);
 		}
 	}
 }
