@@ -219,7 +219,7 @@ public class LobbySceneManager : BaseSceneManager
 			{
 				MonoSingleton<NetworkManager>.Instance.RequestJoinSeltariaAchievement();
 				PlatformIdInfo platformIDInfo = DalvoFen.Instance.LoggedInPlatformId;
-				var info = MonoSingleton<AchievementManager>.Instance.GetAchievementInfo(105001);
+				var info = MonoSingleton<AchievementManager>.Instance.GetAchievementInfo(Constants.SeltariaJoinAchievementID);
 				// Without achievement 105001 the rest of RequestEvent is skipped, including the
 				// friend point popup and the gacha flag.
 				if (info == null)

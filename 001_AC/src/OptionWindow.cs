@@ -369,7 +369,7 @@ public class OptionWindow : BaseWindow
 		{
 			MonoSingleton<NetworkManager>.Instance.RequestJoinSeltariaAchievement();
 
-			AchievementInfo info = MonoSingleton<AchievementManager>.Instance.GetAchievementInfo(105001);
+			AchievementInfo info = MonoSingleton<AchievementManager>.Instance.GetAchievementInfo(Constants.SeltariaJoinAchievementID);
 			if (info != null)
 			{
 				MonoSingleton<AnalyticsManager>.Instance.CashEvent(AnalyticsManager.CashGain.GoogleAuth, info.Reward1Value);
@@ -389,7 +389,7 @@ public class OptionWindow : BaseWindow
 		{
 			MonoSingleton<NetworkManager>.Instance.RequestJoinSeltariaAchievement();
 
-			AchievementInfo info = MonoSingleton<AchievementManager>.Instance.GetAchievementInfo(105001);
+			AchievementInfo info = MonoSingleton<AchievementManager>.Instance.GetAchievementInfo(Constants.SeltariaJoinAchievementID);
 			if (info != null)
 			{
 				MonoSingleton<AnalyticsManager>.Instance.CashEvent(AnalyticsManager.CashGain.FacebookAuth, info.Reward1Value);
