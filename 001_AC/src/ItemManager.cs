@@ -1098,12 +1098,12 @@ public class ItemManager : MonoSingleton<ItemManager>
 	{
 		// Index 0 maps to Collection (100) and index 10 maps to Skin (110). Positions below 100
 		// give negative indexes.
-		return (int)equipPosition - 100;
+		return (int)equipPosition - (int)EquipPosition.Collection;
 	}
 
 	public EquipPosition IndexToEquipPosition(int index)
 	{
-		return (EquipPosition)(index + 100);
+		return (EquipPosition)(index + (int)EquipPosition.Collection);
 	}
 
 	public void AddDropItem(DropItem dropItem)

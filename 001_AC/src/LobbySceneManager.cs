@@ -653,10 +653,10 @@ public class LobbySceneManager : BaseSceneManager
 	{
 		// Housing equip positions are numbered from 100, so 100 maps to anchor 0 and 109 to anchor
 		// 9; anything outside that range has no anchor and yields null.
-		if((int)housingItemType < 100 || (int)housingItemType >= 100 + m_HousingPositions.Length)
+		if((int)housingItemType < (int)ItemManager.EquipPosition.Collection || (int)housingItemType >= (int)ItemManager.EquipPosition.Collection + m_HousingPositions.Length)
 		return null;
 
-		return m_HousingPositions[(int)housingItemType - 100];
+		return m_HousingPositions[(int)housingItemType - (int)ItemManager.EquipPosition.Collection];
 	}
 
 	#endregion
@@ -682,7 +682,7 @@ public class LobbySceneManager : BaseSceneManager
 		// Counting down from Skin means the skin is placed first. ChangeHousingSkin swaps
 		// m_HousingPositions to the new skin's anchors, so every furniture piece placed afterwards
 		// lands on the right house.
-		for (ItemManager.EquipPosition equipPos = ItemManager.EquipPosition.Skin; (int)equipPos >= 100; equipPos--)
+		for (ItemManager.EquipPosition equipPos = ItemManager.EquipPosition.Skin; (int)equipPos >= (int)ItemManager.EquipPosition.Collection; equipPos--)
 		{
 			ItemInfo housing = null;
 			if (listItem != null)
