@@ -345,7 +345,7 @@ public class ItemCubeWindow : BaseWindow
 			_temp = string.Format(MonoSingleton<UIManager>.Instance.GetItemOptionString(info.Option01), 
 								MonoSingleton<StatManager>.Instance.GetItemStat(info.Value01, itemObj.ELv));
 		
-			Option[(int)type].Option[0].text = _temp;
+			Option[(int)type].Option[(int)OptionType.Option1].text = _temp;
 		}
 		
 		if(info.Option02 != 0)
@@ -355,7 +355,7 @@ public class ItemCubeWindow : BaseWindow
 			_temp = string.Format(MonoSingleton<UIManager>.Instance.GetItemOptionString(info.Option02), 
 								MonoSingleton<StatManager>.Instance.GetItemStat(info.Value02, itemObj.ELv));
 		
-			Option[(int)type].Option[1].text = _temp;
+			Option[(int)type].Option[(int)OptionType.Option2].text = _temp;
 		}
 	}
 
