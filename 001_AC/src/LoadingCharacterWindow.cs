@@ -157,7 +157,7 @@ public class LoadingCharacterWindow : BaseWindow
         {
             // Compares the enum's underlying number, so Minimon forms whose rank value is below 4
             // get the plain team label and higher ranks get the mutant or evolution label.
-            if((int)actorInfo.RankType < 4)
+            if((int)actorInfo.RankType < (int)Constants.RankType.Star4)
             {
                 m_listTypeLabel[index].text = MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Team_Minimon, Constants.Language.Count);
             }
