@@ -65,10 +65,10 @@ public class InventoryWindow : BaseWindow
 	private void UpdateChampGrid(CharacterGrid grid)
 	{
 		GridParam gridParam = new GridParam();
-		LobbySceneManager component = MonoSingleton<GameManager>.Instance.CurrentScene.GetComponent<LobbySceneManager>();
+		LobbySceneManager lobbyScene = MonoSingleton<GameManager>.Instance.CurrentScene.GetComponent<LobbySceneManager>();
 		// While visiting another player, the cell shows that player's data and marks only equip
 		// and selection, with no new or abyss flags.
-		if (component.IsVisit)
+		if (lobbyScene.IsVisit)
 		{
 			gridParam.UserDetail = grid.UserDetail;
 			CheckUserGridFrame(gridParam);
@@ -116,8 +116,8 @@ public class InventoryWindow : BaseWindow
 	private void InitChampGrid()
 	{
 		int num = 0;
-		LobbySceneManager component = MonoSingleton<GameManager>.Instance.CurrentScene.GetComponent<LobbySceneManager>();
-		if (component.IsVisit)
+		LobbySceneManager lobbyScene = MonoSingleton<GameManager>.Instance.CurrentScene.GetComponent<LobbySceneManager>();
+		if (lobbyScene.IsVisit)
 		{
 			num = MonoSingleton<VisitManager>.Instance.ChampList.Count;
 		}
@@ -185,9 +185,9 @@ public class InventoryWindow : BaseWindow
 	/// </summary>
 	private void ChangeChampGrid(UIListItem item, int index)
 	{
-		LobbySceneManager component = MonoSingleton<GameManager>.Instance.CurrentScene.GetComponent<LobbySceneManager>();
+		LobbySceneManager lobbyScene = MonoSingleton<GameManager>.Instance.CurrentScene.GetComponent<LobbySceneManager>();
 		GridParam param;
-		if (component.IsVisit)
+		if (lobbyScene.IsVisit)
 		{
 			// Index is checked against the live list. A cell whose index falls past a list that
 			// has since shrunk is left as it was.
@@ -205,8 +205,8 @@ public class InventoryWindow : BaseWindow
 			}
 			CheckChampGridFrame(index, out param);
 		}
-		CharacterGrid component2 = item.Target.GetComponent<CharacterGrid>();
-		component2.SetCharacterInfo(param);
+		CharacterGrid characterGrid = item.Target.GetComponent<CharacterGrid>();
+		characterGrid.SetCharacterInfo(param);
 	}
 
 	private void InitEvolStoneGrid()
@@ -237,8 +237,8 @@ public class InventoryWindow : BaseWindow
 			{
 				param.SetNew();
 			}
-			ItemGrid component = item.Target.GetComponent<ItemGrid>();
-			component.SetItemInfo(param);
+			ItemGrid itemGrid = item.Target.GetComponent<ItemGrid>();
+			itemGrid.SetItemInfo(param);
 		}
 	}
 
@@ -282,7 +282,7 @@ public class InventoryWindow : BaseWindow
 	{
 		if (index >= 0 && index < InventoryManager.SortedEvoStoneMaterial.Count)
 		{
-			ItemGrid component = item.Target.GetComponent<ItemGrid>();
+			ItemGrid itemGrid = item.Target.GetComponent<ItemGrid>();
 			GridParam gridParam = new GridParam();
 			gridParam.EvoStone = InventoryManager.SortedEvoStoneMaterial[index];
 			if (InventoryManager.SelectedEvoStoneObject != null && InventoryManager.SelectedEvoStoneObject.Id == gridParam.EvoStone.Id)
@@ -293,7 +293,7 @@ public class InventoryWindow : BaseWindow
 			{
 				gridParam.SetNew();
 			}
-			component.SetItemInfo(gridParam);
+			itemGrid.SetItemInfo(gridParam);
 		}
 	}
 
@@ -352,8 +352,8 @@ public class InventoryWindow : BaseWindow
 			{
 				param.SetNew();
 			}
-			ItemGrid component = item.Target.GetComponent<ItemGrid>();
-			component.SetItemInfo(param);
+			ItemGrid itemGrid = item.Target.GetComponent<ItemGrid>();
+			itemGrid.SetItemInfo(param);
 		}
 	}
 
@@ -412,8 +412,8 @@ public class InventoryWindow : BaseWindow
 			{
 				param.SetNew();
 			}
-			ItemGrid component = item.Target.GetComponent<ItemGrid>();
-			component.SetItemInfo(param);
+			ItemGrid itemGrid = item.Target.GetComponent<ItemGrid>();
+			itemGrid.SetItemInfo(param);
 		}
 	}
 
@@ -478,8 +478,8 @@ public class InventoryWindow : BaseWindow
 			{
 				gridParam.SetSelect();
 			}
-			CharacterGrid component = item.Target.GetComponent<CharacterGrid>();
-			component.SetCharacterInfo(gridParam);
+			CharacterGrid characterGrid = item.Target.GetComponent<CharacterGrid>();
+			characterGrid.SetCharacterInfo(gridParam);
 		}
 	}
 
@@ -578,15 +578,15 @@ public class InventoryWindow : BaseWindow
 				break;
 			}
 		}
-		CharacterGrid component = item.Target.GetComponent<CharacterGrid>();
-		component.SetCharacterInfo(gridParam);
+		CharacterGrid characterGrid = item.Target.GetComponent<CharacterGrid>();
+		characterGrid.SetCharacterInfo(gridParam);
 	}
 
 	private void InitMinimonGrid()
 	{
 		int num = 0;
-		LobbySceneManager component = MonoSingleton<GameManager>.Instance.CurrentScene.GetComponent<LobbySceneManager>();
-		if (component.IsVisit)
+		LobbySceneManager lobbyScene = MonoSingleton<GameManager>.Instance.CurrentScene.GetComponent<LobbySceneManager>();
+		if (lobbyScene.IsVisit)
 		{
 			num = MonoSingleton<VisitManager>.Instance.MinimonList.Count;
 		}
@@ -609,9 +609,9 @@ public class InventoryWindow : BaseWindow
 	/// </summary>
 	private void ChangeMinimonGrid(UIListItem item, int index)
 	{
-		LobbySceneManager component = MonoSingleton<GameManager>.Instance.CurrentScene.GetComponent<LobbySceneManager>();
+		LobbySceneManager lobbyScene = MonoSingleton<GameManager>.Instance.CurrentScene.GetComponent<LobbySceneManager>();
 		GridParam param;
-		if (component.IsVisit)
+		if (lobbyScene.IsVisit)
 		{
 			if (index >= MonoSingleton<VisitManager>.Instance.MinimonList.Count)
 			{
@@ -627,8 +627,8 @@ public class InventoryWindow : BaseWindow
 			}
 			CheckMinimGridFrame(index, out param);
 		}
-		CharacterGrid component2 = item.Target.GetComponent<CharacterGrid>();
-		component2.SetCharacterInfo(param);
+		CharacterGrid characterGrid = item.Target.GetComponent<CharacterGrid>();
+		characterGrid.SetCharacterInfo(param);
 	}
 
 	public void UpdateMinimonList()
@@ -647,8 +647,8 @@ public class InventoryWindow : BaseWindow
 	private void UpdateMinimonGrid(CharacterGrid grid)
 	{
 		GridParam gridParam = new GridParam();
-		LobbySceneManager component = MonoSingleton<GameManager>.Instance.CurrentScene.GetComponent<LobbySceneManager>();
-		if (component.IsVisit)
+		LobbySceneManager lobbyScene = MonoSingleton<GameManager>.Instance.CurrentScene.GetComponent<LobbySceneManager>();
+		if (lobbyScene.IsVisit)
 		{
 			gridParam.UserDetail = grid.UserDetail;
 			CheckUserMinimGridFrame(gridParam);
@@ -774,8 +774,8 @@ public class InventoryWindow : BaseWindow
 			{
 				param.SetNew();
 			}
-			ItemGrid component = item.Target.GetComponent<ItemGrid>();
-			component.SetItemInfo(param);
+			ItemGrid itemGrid = item.Target.GetComponent<ItemGrid>();
+			itemGrid.SetItemInfo(param);
 		}
 	}
 
@@ -820,26 +820,26 @@ public class InventoryWindow : BaseWindow
 	/// </summary>
 	private void RelacateDepth()
 	{
-		UIPanel component = base.transform.Find("ToggleSort").GetComponent<UIPanel>();
+		UIPanel sortPanel = base.transform.Find("ToggleSort").GetComponent<UIPanel>();
 		if (null != m_InvenScrollView)
 		{
-			UIPanel component2 = m_InvenScrollView.transform.Find("Panel").GetComponent<UIPanel>();
-			if (component2 != null)
+			UIPanel invenPanel = m_InvenScrollView.transform.Find("Panel").GetComponent<UIPanel>();
+			if (invenPanel != null)
 			{
-				component2.depth += AddDepth;
+				invenPanel.depth += AddDepth;
 			}
 		}
 		if (null != m_ItemsScrollView)
 		{
-			UIPanel component3 = m_ItemsScrollView.transform.Find("Panel").GetComponent<UIPanel>();
-			if (component3 != null)
+			UIPanel itemsPanel = m_ItemsScrollView.transform.Find("Panel").GetComponent<UIPanel>();
+			if (itemsPanel != null)
 			{
-				component3.depth += AddDepth;
+				itemsPanel.depth += AddDepth;
 			}
 		}
-		if (component != null)
+		if (sortPanel != null)
 		{
-			component.depth += AddDepth;
+			sortPanel.depth += AddDepth;
 		}
 	}
 
@@ -1223,9 +1223,9 @@ public class InventoryWindow : BaseWindow
 			m_objPlus.SetActive(false);
 			break;
 		}
-		LobbySceneManager component = MonoSingleton<GameManager>.Instance.CurrentScene.GetComponent<LobbySceneManager>();
+		LobbySceneManager lobbyScene = MonoSingleton<GameManager>.Instance.CurrentScene.GetComponent<LobbySceneManager>();
 		// The plus button is shown only on the hero and companion tabs, and never while visiting.
-		if (component.IsVisit)
+		if (lobbyScene.IsVisit)
 		{
 			m_objPlus.SetActive(false);
 		}
