@@ -24,9 +24,9 @@ public class InfinityWarMonsterGrid : GridBase
 		m_spThumb.atlas = MonoSingleton<UIManager>.Instance.GetAtlas(actorInfo.AtlasThumbnail);
 		m_spThumb.spriteName = actorInfo.ThumbnailIcon;
 	
-		string atlasName = MonoSingleton<UIManager>.Instance.GetGradeSpriteName(actorInfo);
+		string spriteName = MonoSingleton<UIManager>.Instance.GetGradeSpriteName(actorInfo);
 		// An empty grade sprite name hides the grade icon instead of showing a blank sprite.
-		if( string.IsNullOrEmpty(atlasName))
+		if( string.IsNullOrEmpty(spriteName))
 		{
 			m_spGrade.gameObject.SetActive(false);
 		}else
@@ -36,7 +36,7 @@ public class InfinityWarMonsterGrid : GridBase
 			m_spGrade.MakePixelPerfect();
 		}
 
-		atlasName = MonoSingleton<UIManager>.Instance.GetAttributeSpriteName(actorInfo.AttributeType);
+		spriteName = MonoSingleton<UIManager>.Instance.GetAttributeSpriteName(actorInfo.AttributeType);
 		
 		// The attribute sprite keeps its current atlas; only the sprite name changes.
 		m_spAttribute.spriteName = MonoSingleton<UIManager>.Instance.GetAttributeSpriteName(actorInfo.AttributeType);

@@ -103,10 +103,10 @@ public class PopupWindow : BaseWindow
 		m_btnInventory = transform.Find("Root/ButtonInventory").GetComponent<UIButton>();
 		m_sprSymbol = transform.Find("Root/SpriteSymbol").GetComponent<UISprite>();
 		// The option root may not exist in every prefab, so every use checks for null.
-		Transform transform2 = transform.Find("Root/Sell");
-		if (transform2 != null)
+		Transform optionRoot = transform.Find("Root/Sell");
+		if (optionRoot != null)
 		{
-			m_goOptionRoot = transform2.gameObject;
+			m_goOptionRoot = optionRoot.gameObject;
 		}
 		m_lblYes = m_btnYes.transform.Find("Label").GetComponent<UILabel>();
 		m_lblNo = m_btnNo.transform.Find("Label").GetComponent<UILabel>();
