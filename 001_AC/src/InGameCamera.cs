@@ -103,7 +103,7 @@ public class InGameCamera : MonoBehaviour
     }
 
     private Shader m_TransparentShader = null;
-    private PickedObjectInfo[] m_arrPickedObjectInfo = new PickedObjectInfo[5];
+    private PickedObjectInfo[] m_arrPickedObjectInfo = new PickedObjectInfo[Constants.PickedObjectCount];
 
     private Vector3 m_vDirection = Vector3.zero;
     private float m_fAIUpdateCycle = 0.1f;
@@ -218,7 +218,7 @@ public class InGameCamera : MonoBehaviour
 
         // The loop bound of 5 must match the array size and the bounds in GetPickedObjectInfo,
         // GetEmptyPickedObjectInfo and CheckObject.
-        for (int i = 0; i < 5; ++i)
+        for (int i = 0; i < Constants.PickedObjectCount; ++i)
         {
             this.m_arrPickedObjectInfo[i] = new PickedObjectInfo();
         }
@@ -638,7 +638,7 @@ public class InGameCamera : MonoBehaviour
 
     private PickedObjectInfo GetPickedObjectInfo(GameObject gameObject)
     {
-        for (int i = 0; i < 5; ++i)
+        for (int i = 0; i < Constants.PickedObjectCount; ++i)
         {
             PickedObjectInfo pickedObjectInfo = this.m_arrPickedObjectInfo[i];
 
@@ -653,7 +653,7 @@ public class InGameCamera : MonoBehaviour
 
     private PickedObjectInfo GetEmptyPickedObjectInfo()
     {
-        for (int i = 0; i < 5; ++i)
+        for (int i = 0; i < Constants.PickedObjectCount; ++i)
         {
             if (this.m_arrPickedObjectInfo[i].IsEmpty())
             {
@@ -727,7 +727,7 @@ public class InGameCamera : MonoBehaviour
             }
         }
 
-        for (int i = 0; i < 5; ++i)
+        for (int i = 0; i < Constants.PickedObjectCount; ++i)
         {
             PickedObjectInfo pickedObjectInfo = this.m_arrPickedObjectInfo[i];
 
@@ -739,7 +739,7 @@ public class InGameCamera : MonoBehaviour
                 // transparent.
                 if (pickedObjectInfo.m_fLastPickedTime < fTime)
                 {
-                    for (int j = 0; j < 2; ++j)
+                    for (int j = 0; j < (int)LogicDefine.eLC_MaxChangeMaterialNum; ++j)
                     {
                         MaterialInfo materialInfo = pickedObjectInfo.m_arrMaterialInfo[j];
 
