@@ -733,7 +733,6 @@ public class InGameCamera : MonoBehaviour
 
             if (pickedObjectInfo.IsEmpty() == false)
             {
-                GameObject gameObject2 = pickedObjectInfo.m_PickedObject;
                 // An object not hit in this pass keeps an older timestamp than fTime, so it is
                 // restored and its slot freed. Objects hit this pass carry exactly fTime and stay
                 // transparent.
