@@ -416,9 +416,7 @@ public class LoginWindow : BaseWindow
 
 		if (m_nDownLimtPercent != m_nDownloadPercent)
 		{
-			float fpercent = m_nDownloadPercent / 100f;
-
-			m_slLoading.value = fpercent;
+			m_slLoading.value = m_nDownloadPercent / 100f;
 			m_lblLoading.text = string.Format("{0}%", m_nDownloadPercent);
 		}
 	}

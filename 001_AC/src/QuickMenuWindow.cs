@@ -32,8 +32,7 @@ public class QuickMenuWindow : BaseWindow
 			return;
 		}
 
-		bool bFlag = !ButtonsRoot.activeSelf;
-		ButtonsRoot.SetActive( bFlag );
+		ButtonsRoot.SetActive( !ButtonsRoot.activeSelf );
 
 		Vector3 scale = IconScale;
 		if( ButtonsRoot.activeSelf ) {
