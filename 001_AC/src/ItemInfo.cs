@@ -87,41 +87,41 @@ public class ItemInfo
 	/// </summary>
 	public ItemInfo(string[] arrInfo)
 	{
-		ID = System.Convert.ToUInt32(arrInfo[0]);
-		Name = System.Convert.ToInt32(arrInfo[1]);
-		Description = System.Convert.ToInt32(arrInfo[3]);	// comment skip
+		ID = System.Convert.ToUInt32(arrInfo[(int)Column.ID]);
+		Name = System.Convert.ToInt32(arrInfo[(int)Column.Name]);
+		Description = System.Convert.ToInt32(arrInfo[(int)Column.Description]);	// comment skip
 		// Enum casts do not check range, so an unknown number is kept as an undefined enum value.
-		Type = (ItemManager.Type)System.Convert.ToInt32(arrInfo[4]);
-		TypeValue = System.Convert.ToInt32(arrInfo[5]);
-		Grade = (ItemManager.Grade)System.Convert.ToInt32(arrInfo[6]);
-		ItemLevel = System.Convert.ToInt32(arrInfo[7]);
-		EquipPosition = (ItemManager.EquipPosition)System.Convert.ToInt32(arrInfo[8]);
+		Type = (ItemManager.Type)System.Convert.ToInt32(arrInfo[(int)Column.Type]);
+		TypeValue = System.Convert.ToInt32(arrInfo[(int)Column.TypeValue]);
+		Grade = (ItemManager.Grade)System.Convert.ToInt32(arrInfo[(int)Column.Grade]);
+		ItemLevel = System.Convert.ToInt32(arrInfo[(int)Column.ItemLevel]);
+		EquipPosition = (ItemManager.EquipPosition)System.Convert.ToInt32(arrInfo[(int)Column.EquipPosition]);
 		// Flag columns read any nonzero number as true, so "2" or "-1" are true and only zero is
 		// false.
-		AttackTypeEquippable = System.Convert.ToInt32(arrInfo[9]) == 0 ? false : true;
-		DefenseTypeEquippable = System.Convert.ToInt32(arrInfo[10]) == 0 ? false : true;
-		HybridTypeEquippable = System.Convert.ToInt32(arrInfo[11]) == 0 ? false : true;
-		InventoryType = (ItemManager.InventoryType)System.Convert.ToInt32(arrInfo[12]);
-		Stack = System.Convert.ToInt32(arrInfo[13]) == 0 ? false : true;
-		UseType = (ItemManager.UseType)System.Convert.ToInt32(arrInfo[14]);
-		UsePeriod = System.Convert.ToInt32(arrInfo[15]);
+		AttackTypeEquippable = System.Convert.ToInt32(arrInfo[(int)Column.AttackTypeEquippable]) == 0 ? false : true;
+		DefenseTypeEquippable = System.Convert.ToInt32(arrInfo[(int)Column.DefenseTypeEquippable]) == 0 ? false : true;
+		HybridTypeEquippable = System.Convert.ToInt32(arrInfo[(int)Column.HybridTypeEquippable]) == 0 ? false : true;
+		InventoryType = (ItemManager.InventoryType)System.Convert.ToInt32(arrInfo[(int)Column.InventoryType]);
+		Stack = System.Convert.ToInt32(arrInfo[(int)Column.Stack]) == 0 ? false : true;
+		UseType = (ItemManager.UseType)System.Convert.ToInt32(arrInfo[(int)Column.UseType]);
+		UsePeriod = System.Convert.ToInt32(arrInfo[(int)Column.UsePeriod]);
 		// Amount is unsigned, so a negative value throws instead of wrapping.
-		Amount = System.Convert.ToUInt32(arrInfo[16]);
-		AtlasThumbnail = arrInfo[17];
-		ThumbnailIcon = arrInfo[18];
-		Prefab = arrInfo[19];
-		Saleable = System.Convert.ToInt32(arrInfo[20]) == 0 ? false : true;
-		SalePrice = System.Convert.ToInt32(arrInfo[21]);
-		Option01 = (ItemManager.Option)System.Convert.ToInt32(arrInfo[22]);
-		Value01 = System.Convert.ToInt32(arrInfo[23]);
-		Option02 = (ItemManager.Option)System.Convert.ToInt32(arrInfo[24]);
-		Value02 = System.Convert.ToInt32(arrInfo[25]);
-		SkillID = System.Convert.ToInt32(arrInfo[26]);
-		SkillAddType = (Constants.SkillFactorAddType)System.Convert.ToInt32(arrInfo[27]);
-		SkillAddValue1 = System.Convert.ToInt32(arrInfo[28]);
-		SkillAddValue2 = System.Convert.ToInt32(arrInfo[29]);
-		Gacha = System.Convert.ToInt32(arrInfo[30]) == 0 ? false : true;
-		HousingSet = System.Convert.ToInt32(arrInfo[31]);
+		Amount = System.Convert.ToUInt32(arrInfo[(int)Column.Amount]);
+		AtlasThumbnail = arrInfo[(int)Column.AtlasThumbnail];
+		ThumbnailIcon = arrInfo[(int)Column.ThumbnailIcon];
+		Prefab = arrInfo[(int)Column.Prefab];
+		Saleable = System.Convert.ToInt32(arrInfo[(int)Column.Saleable]) == 0 ? false : true;
+		SalePrice = System.Convert.ToInt32(arrInfo[(int)Column.SalePrice]);
+		Option01 = (ItemManager.Option)System.Convert.ToInt32(arrInfo[(int)Column.Option01]);
+		Value01 = System.Convert.ToInt32(arrInfo[(int)Column.Value01]);
+		Option02 = (ItemManager.Option)System.Convert.ToInt32(arrInfo[(int)Column.Option02]);
+		Value02 = System.Convert.ToInt32(arrInfo[(int)Column.Value02]);
+		SkillID = System.Convert.ToInt32(arrInfo[(int)Column.SkillID]);
+		SkillAddType = (Constants.SkillFactorAddType)System.Convert.ToInt32(arrInfo[(int)Column.SkillAddType]);
+		SkillAddValue1 = System.Convert.ToInt32(arrInfo[(int)Column.SkillAddTypeValue1]);
+		SkillAddValue2 = System.Convert.ToInt32(arrInfo[(int)Column.SkillAddTypeValue2]);
+		Gacha = System.Convert.ToInt32(arrInfo[(int)Column.Gacha]) == 0 ? false : true;
+		HousingSet = System.Convert.ToInt32(arrInfo[(int)Column.HousingSet]);
 		
 		// SkillID 0 means no linked skill and leaves m_SkillInfo null. Otherwise the lookup runs
 		// once per row, during parsing.
