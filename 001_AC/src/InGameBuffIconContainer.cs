@@ -8,7 +8,7 @@ using System.Collections.Generic;
 /// </summary>
 public class InGameBuffIconContainer : MonoBehaviour
 {
-	InGameBuffIcon[] m_BuffIcons = new InGameBuffIcon[ 10 ];
+	InGameBuffIcon[] m_BuffIcons = new InGameBuffIcon[ Constants.InGameBuffCount ];
 	List<InGameBuffIconInfo> m_listActiveInGameBuffIconInfo = new List<InGameBuffIconInfo>();
 	ObjectPool<InGameBuffIconInfo> m_plBuffIconInfo;
 	bool m_IsBuff;
@@ -23,20 +23,20 @@ public class InGameBuffIconContainer : MonoBehaviour
 		m_IsBuff = isBuff;
 		gameObject.SetActive( true );
 
-		for( int i = 0; i < 10; ++i )
+		for( int i = 0; i < Constants.InGameBuffCount; ++i )
 		{
 			m_BuffIcons[i] = transform.FindChild( string.Format( "{0}{1:00}", childName, i + 1 ) ).gameObject.AddComponent<InGameBuffIcon>();
 			m_BuffIcons[i].Init();
 		}
 
 		// The pool is created with 30 entries.
-		m_plBuffIconInfo = new ObjectPool<InGameBuffIconInfo>( 30, InGameBuffIconInfo.CreateInGameBuffIconInfo );
+		m_plBuffIconInfo = new ObjectPool<InGameBuffIconInfo>( Constants.InGameBuffInfoCount, InGameBuffIconInfo.CreateInGameBuffIconInfo );
 	}
 
 
 	InGameBuffIcon FindEmptyBuffIcon()
 	{
-		for( int i = 0; i < 10; ++i )
+		for( int i = 0; i < Constants.InGameBuffCount; ++i )
 		{
 			if( m_BuffIcons[i].gameObject.activeSelf == false )
 			{
@@ -72,7 +72,7 @@ public class InGameBuffIconContainer : MonoBehaviour
 
 		// An eleventh or later entry skips the refresh, so it stays without an icon until the list
 		// shrinks back to ten.
-		if( m_listActiveInGameBuffIconInfo.Count <= 10 )
+		if( m_listActiveInGameBuffIconInfo.Count <= Constants.InGameBuffCount )
 		{
 			RefreshBuffIcons();
 		}
@@ -127,7 +127,7 @@ public class InGameBuffIconContainer : MonoBehaviour
 	{
 		int scrollListCount = m_listActiveInGameBuffIconInfo.Count;
 
-		for( int i = 0; i < 10; ++i )
+		for( int i = 0; i < Constants.InGameBuffCount; ++i )
 		{
 			if( i < scrollListCount )
 			{
