@@ -260,8 +260,8 @@ public class InventoryManager
             // the tabs that come after it.
             SelectedSortType[i] = (Constants.SortType)MonoSingleton<SettingManager>.Instance.SortType;
 
-            if ((int)SelectedSortType[i] == 0)
-                MonoSingleton<SettingManager>.Instance.SortType = 4;
+            if ((int)SelectedSortType[i] == (int)Constants.SortType.Default)
+                MonoSingleton<SettingManager>.Instance.SortType = (int)Constants.SortType.Grade;
         }
 
         // This replaces the 10 by 6 array allocated above with the one from settings. Its size
