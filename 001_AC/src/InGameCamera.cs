@@ -216,7 +216,7 @@ public class InGameCamera : MonoBehaviour
         m_GrayScaleEffect = GetComponent<GrayscaleEffect>();
         SetMotionBlur(false);
 
-        // The loop bound of 5 must match the array size and the bounds in GetPickedObjectInfo,
+        // The loop bound, Constants.PickedObjectCount, must match the array size and the bounds in GetPickedObjectInfo,
         // GetEmptyPickedObjectInfo and CheckObject.
         for (int i = 0; i < Constants.PickedObjectCount; ++i)
         {

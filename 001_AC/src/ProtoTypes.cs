@@ -1,6 +1,6 @@
 /// <summary>
 /// Numbers the client sends the game server. The platform goes in P_ACCOUNT_LOGIN_REQ's
-/// RecommendUpdateVersion (LobbySceneManager sends the same 1u).
+/// RecommendUpdateVersion (LobbySceneManager sends the same platform).
 /// </summary>
 public static class ProtoTypes
 {
