@@ -96,7 +96,7 @@ public class AbyssCharacterSlot : MonoBehaviour
         {
             if (CharacterObject != null)
             {
-                if ((ulong)CharacterObject.Serial == iID)
+                if (CharacterObject.Serial == iID)
                 {
                     return true;
                 }

@@ -82,7 +82,7 @@ public class AbyssMissionDetailWindow : BaseWindow
 
 	public void JoinChamp(CharacterInfoWrapper characterObject)
 	{
-		if (characterObject == null || IsJoined((ulong)characterObject.Serial))
+		if (characterObject == null || IsJoined(characterObject.Serial))
 			return;
 
 		ActorInfo actorInfo = MonoSingleton<ActorManager>.Instance.GetActorInfo((uint)characterObject.Id);
@@ -117,7 +117,7 @@ public class AbyssMissionDetailWindow : BaseWindow
 
 		for (int i = 0; i < SlotCount; ++i)
 		{
-			if (m_Slots[i].IsEquiped((ulong)characterObject.Serial))
+			if (m_Slots[i].IsEquiped(characterObject.Serial))
 			{
 				m_Slots[i].UnEquip();
 			}
@@ -145,7 +145,7 @@ public class AbyssMissionDetailWindow : BaseWindow
 		List<CharacterInfoWrapper> champs = MonoSingleton<ActorManager>.Instance.MyChampList;
 		for (int i = 0; i < champs.Count; ++i)
 		{
-			if (champs[i] == null || IsJoined((ulong)champs[i].Serial) || MonoSingleton<StageManager>.Instance.AbyssManager.IsUsedChamp((ulong)champs[i].Serial))
+			if (champs[i] == null || IsJoined(champs[i].Serial) || MonoSingleton<StageManager>.Instance.AbyssManager.IsUsedChamp(champs[i].Serial))
 				continue;
 
 			m_listCharacter.Add(champs[i]);
@@ -196,7 +196,7 @@ public class AbyssMissionDetailWindow : BaseWindow
 				continue;
 
 			any = true;
-			serial[i] = (ulong)character.Serial;
+			serial[i] = character.Serial;
 			id[i] = (uint)character.Id;
 			lv[i] = (uint)character.Lv;
 			elv[i] = (uint)character.ELv;

@@ -58,7 +58,7 @@ public class AccountDetailWindow : BaseWindow
 		{
 			Init();
 		}
-		ActorInfo actorInfo = ActorManager.Instance.GetActorInfo((uint)AccountManager.Instance.DelegateChampID);
+		ActorInfo actorInfo = ActorManager.Instance.GetActorInfo(AccountManager.Instance.DelegateChampID);
 		if (null != actorInfo)
 		{
 			m_lblLeaderBuff.text = UIManager.Instance.GetLeaderBuffString(actorInfo);
@@ -69,7 +69,7 @@ public class AccountDetailWindow : BaseWindow
 		m_lblNextLevel.text = string.Format("{0}Lv", (uint)AccountManager.Instance.AccountLevel != 100u ? (uint)AccountManager.Instance.AccountLevel + 1 : 100u);
 		// Shows experience within the current level, e.g. total 1500 with level start 1200 gives
 		// "300/levelUpExp".
-		m_lblExp.text = (uint)AccountManager.Instance.AccountLevel != 100u ? string.Format("{0}/{1}", ((uint)AccountManager.Instance.AccountExp - (uint)StatManager.Instance.GetStartExp((uint)AccountManager.Instance.AccountLevel, ExpType.Account)).ToString(), StatManager.Instance.GetLevelUpExp((uint)AccountManager.Instance.AccountLevel, ExpType.Account).ToString()) : UIManager.Instance.GetUIString(StringTableId.UI_Max, Language.Count);
+		m_lblExp.text = (uint)AccountManager.Instance.AccountLevel != 100u ? string.Format("{0}/{1}", ((uint)AccountManager.Instance.AccountExp - StatManager.Instance.GetStartExp((uint)AccountManager.Instance.AccountLevel, ExpType.Account)).ToString(), StatManager.Instance.GetLevelUpExp((uint)AccountManager.Instance.AccountLevel, ExpType.Account).ToString()) : UIManager.Instance.GetUIString(StringTableId.UI_Max, Language.Count);
 		m_sldExp.value = StatManager.Instance.GetExpRatio((uint)AccountManager.Instance.AccountExp, ExpType.Account);
 		m_sprNewTitle.gameObject.SetActive(TitleManager.Instance.SortedNewList.Count > 0 ? true : false);
 

@@ -192,7 +192,7 @@ public class ActorInfo {
 		
 		Category = (Constants.ActorCategory) Convert.ToInt32( arrInfo[ (int)ActorTableColumn.Category ] );
 		AttributeType = (Constants.AttributeType) Convert.ToInt32( arrInfo[ (int)ActorTableColumn.AttributeType ] );
-		Prefab = (string)( arrInfo[ (int)ActorTableColumn.Prefab ] );
+		Prefab = arrInfo[ (int)ActorTableColumn.Prefab ];
 		
 		// Stat and StatMultiplier use slots 0, 2 and 3 for HP, damage and defense. Slot 1 is not
 		// written here, so it keeps its default of 0.
@@ -246,12 +246,12 @@ public class ActorInfo {
 			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.CardScale ], CultureInfo.InvariantCulture ),
 			Convert.ToSingle( arrInfo[ (int)ActorTableColumn.CardScale ], CultureInfo.InvariantCulture ) );
 
-		AtlasThumbnail = (string)( arrInfo[ (int)ActorTableColumn.AtlasThumbnail ] );
-		ThumbnailIcon = (string)( arrInfo[ (int)ActorTableColumn.ThumbnailIcon ] );
-		AtlasHudPortrait = (string)( arrInfo[ (int)ActorTableColumn.AtlasHudPortrait ] );
-		HudPortrait = (string)( arrInfo[ (int)ActorTableColumn.HudPortrait ] );
-		AtlasPortrait = (string)( arrInfo[ (int)ActorTableColumn.AtlasPortrait ] );
-		PortraitPrefab = (string)( arrInfo[ (int)ActorTableColumn.PortraitPrefab ] );
+		AtlasThumbnail = arrInfo[ (int)ActorTableColumn.AtlasThumbnail ];
+		ThumbnailIcon = arrInfo[ (int)ActorTableColumn.ThumbnailIcon ];
+		AtlasHudPortrait = arrInfo[ (int)ActorTableColumn.AtlasHudPortrait ];
+		HudPortrait = arrInfo[ (int)ActorTableColumn.HudPortrait ];
+		AtlasPortrait = arrInfo[ (int)ActorTableColumn.AtlasPortrait ];
+		PortraitPrefab = arrInfo[ (int)ActorTableColumn.PortraitPrefab ];
 
 		// Convert.ToSingle parses with the invariant culture, so a table written with "." decimals
 		// reads the same on a device whose culture uses ",". The same holds for the scale and BP
@@ -287,10 +287,10 @@ public class ActorInfo {
 		BPUp = Convert.ToSingle( arrInfo[ (int)ActorTableColumn.BpUp ], CultureInfo.InvariantCulture );
 		BPDown = Convert.ToSingle( arrInfo[ (int)ActorTableColumn.BpDown ], CultureInfo.InvariantCulture );
 
-		USkillAtlas = (string)( arrInfo[ (int)ActorTableColumn.USkillAtlas ] );
-		USkillPortrait = (string)( arrInfo[ (int)ActorTableColumn.USkillPortrait ] );
+		USkillAtlas = arrInfo[ (int)ActorTableColumn.USkillAtlas ];
+		USkillPortrait = arrInfo[ (int)ActorTableColumn.USkillPortrait ];
 
-		FSMFolderName = (string)( arrInfo[ (int)ActorTableColumn.FSMFolderName ] );
+		FSMFolderName = arrInfo[ (int)ActorTableColumn.FSMFolderName ];
 
 		SpeechBalloon = Convert.ToInt32( arrInfo[ (int)ActorTableColumn.SpeechBalloon ] );
 

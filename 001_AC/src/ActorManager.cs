@@ -132,11 +132,11 @@ public class ActorManager : MonoSingleton<ActorManager>
 
 		if (actorInfo.ActorMainType == Constants.ActorMainType.Champ)
 		{
-		    m_listNewChamp.Add((ulong)character.Serial);
+		    m_listNewChamp.Add(character.Serial);
 		}
         else
         {
-            m_listNewMinim.Add((ulong)character.Serial);
+            m_listNewMinim.Add(character.Serial);
         }
 
         if (null != MonoSingleton<UIManager>.Instance.NameTagWindow)
@@ -2286,7 +2286,7 @@ public class ActorManager : MonoSingleton<ActorManager>
 
 		Vector3 position = Vector3.zero;
 
-		switch ((SummonSpawnType)type)
+		switch (type)
 		{
 			
 		case SummonSpawnType.Fix: // 위치 고정

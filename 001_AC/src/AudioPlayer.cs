@@ -19,7 +19,7 @@ public class AudioPlayer : MonoBehaviour
         // keeps its own settings.
         if (Source == null)
         {
-            Source = gameObject.AddComponent<AudioSource>() as AudioSource;
+            Source = gameObject.AddComponent<AudioSource>();
 
             Source.playOnAwake = PlayOnAwake;
             Source.loop = Loop;
