@@ -515,9 +515,9 @@ public class BattleInfo
         // characterInfo is used here without a null check.
         SetLevelDependencyStat((uint)characterInfo.Lv, actorInfo, (uint)characterInfo.ELv);
 
-        CriticalRate = (int)actorInfo.CriticalRate;
-        HitRate = (int)actorInfo.HitRate;
-        EvadeRate = (int)actorInfo.EvadeRate;
+        CriticalRate = actorInfo.CriticalRate;
+        HitRate = actorInfo.HitRate;
+        EvadeRate = actorInfo.EvadeRate;
 
         HelperSummonDuration = 20.0f + MonoSingleton<UIManager>.Instance.VipManager.GetVipInfoValue(VipOption.Get_Helper_TimeBonus);
 
@@ -652,9 +652,9 @@ public class BattleInfo
 
         SetLevelDependencyStat(Lv, actorInfo, ELv);
 
-        CriticalRate = (int)actorInfo.CriticalRate;
-        HitRate = (int)actorInfo.HitRate;
-        EvadeRate = (int)actorInfo.EvadeRate;
+        CriticalRate = actorInfo.CriticalRate;
+        HitRate = actorInfo.HitRate;
+        EvadeRate = actorInfo.EvadeRate;
 
         HelperSummonDuration = 20.0f + MonoSingleton<UIManager>.Instance.VipManager.GetVipInfoValue(VipOption.Get_Helper_TimeBonus);
 

@@ -659,7 +659,7 @@ public class CharacterCardWindow : BaseWindow
         // match the team numbering.
         for (uint i = (uint)TEAM.TEAM_A; i < (uint)TEAM.COUNT; i++)
         {
-            if (MonoSingleton<ActorManager>.Instance.TeamManager.IsTeam(i, (ulong)MonoSingleton<CardWindowManager>.Instance.Character.Serial))
+            if (MonoSingleton<ActorManager>.Instance.TeamManager.IsTeam(i, MonoSingleton<CardWindowManager>.Instance.Character.Serial))
             {
                 m_sprTeam[i].gameObject.SetActive(true);
             }

@@ -94,9 +94,9 @@ public class CharacterGrid : GridBase
             // The team badge is yellow when the character's team is the delegate team, and magenta
             // (0x9a, 0, 0x54 over 255) otherwise. The Character path reads the account's own
             // teams, and the UserDetail path reads the visited user's teams.
-            m_sprEquip.color = (MonoSingleton<AccountManager>.Instance.DelegateTeamNumber == MonoSingleton<ActorManager>.Instance.TeamManager.GetEquipedTeamNum((ulong)param.Character.Serial)) ?
+            m_sprEquip.color = (MonoSingleton<AccountManager>.Instance.DelegateTeamNumber == MonoSingleton<ActorManager>.Instance.TeamManager.GetEquipedTeamNum(param.Character.Serial)) ?
 			    Color.yellow : new Color(0x9a / 255f, 0, 0x54 / 255f);
-            m_lblEquip.text = GetTeamString(MonoSingleton<ActorManager>.Instance.TeamManager.GetEquipedTeamNum((ulong)param.Character.Serial));
+            m_lblEquip.text = GetTeamString(MonoSingleton<ActorManager>.Instance.TeamManager.GetEquipedTeamNum(param.Character.Serial));
          }
 		else if (param.UserDetail != null) {
             m_CharacterUI.SetCharacterInfo(param.UserDetail);

@@ -514,7 +514,7 @@ public class CompareItemWindow : BaseWindow
 			sellItemParam.Name = MonoSingleton<UIManager>.Instance.GetUIString(info.Name, Constants.Language.Count);
 			sellItemParam.Price = info.SellPrice;
 			sellItemParam.SetOKCallBack(RequestSellSoulStoneCount);
-			sellItemParam.Count = (int)MonoSingleton<SoulStoneManager>.Instance.HaveSoulStoneEmpty(info.AttributeType, info.SoulStoneGrade);
+			sellItemParam.Count = MonoSingleton<SoulStoneManager>.Instance.HaveSoulStoneEmpty(info.AttributeType, info.SoulStoneGrade);
 
 			MonoSingleton<UIManager>.Instance.SellItemWindow.SetInfo(sellItemParam);
 			MonoSingleton<UIManager>.Instance.SellItemWindow.Open();
@@ -548,7 +548,7 @@ public class CompareItemWindow : BaseWindow
 
 	void RequestEquipSoulStone()
 	{
-		MonoSingleton<NetworkManager>.Instance.RequestSoulStoneEquip((UInt64)MonoSingleton<UIManager>.Instance.StatusWindow.InventoryManager.SelectedObject.Serial, MonoSingleton<UIManager>.Instance.StatusWindow.InventoryManager.SelectedSoulStoneObject.Serial);
+		MonoSingleton<NetworkManager>.Instance.RequestSoulStoneEquip(MonoSingleton<UIManager>.Instance.StatusWindow.InventoryManager.SelectedObject.Serial, MonoSingleton<UIManager>.Instance.StatusWindow.InventoryManager.SelectedSoulStoneObject.Serial);
 	}
 
 	void RequestSellSoulStone()
@@ -600,6 +600,6 @@ public class CompareItemWindow : BaseWindow
 			return;
 
 		MonoSingleton<NetworkManager>.Instance.RequestSoulStoneUpgrade(MonoSingleton<SoulStoneManager>.Instance.HaveSoulStoneEmptySerial(info.AttributeType, info.SoulStoneGrade),
-				MonoSingleton<SoulStoneManager>.Instance.HaveSoulStoneEmptySerial(info.AttributeType, (Constants.SoulStoneType)(info.SoulStoneGrade + 1)));
+				MonoSingleton<SoulStoneManager>.Instance.HaveSoulStoneEmptySerial(info.AttributeType, info.SoulStoneGrade + 1));
 	}
 }

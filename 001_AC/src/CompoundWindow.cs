@@ -182,7 +182,7 @@ public class CompoundWindow : BaseWindow
 
 	public void RequestCompoundMinimon()
 	{
-		MonoSingleton<NetworkManager>.Instance.RequestCompoundCharacter((UInt64)m_StdObject.Serial, (UInt64)m_SubObject.Serial);
+		MonoSingleton<NetworkManager>.Instance.RequestCompoundCharacter(m_StdObject.Serial, m_SubObject.Serial);
 	}
 
 	/// <summary>

@@ -118,7 +118,7 @@ public class ContinentWindow : BaseWindow {
         // Stops the figure's collider from catching map taps meant for the continent buttons.
         collider.enabled            = false;
         
-        m_Actor.transform.localPosition = m_ChampPos[(int)m_StageInfo.ContinentIndex].localPosition;
+        m_Actor.transform.localPosition = m_ChampPos[m_StageInfo.ContinentIndex].localPosition;
         m_Actor.transform.localScale    = new Vector3(65, 65, 65);
         m_Actor.Transform.localRotation = new Quaternion(0, 180, 0, 0);
     }
