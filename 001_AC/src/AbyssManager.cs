@@ -139,14 +139,12 @@ public class AbyssManager
 
     public AbyssInfo GetAbyssInfo(int abyssID)
     {
-        AbyssInfo tAbyssInfo = ListAbyssInfo.Find((AbyssInfo x) => { return abyssID == x.ID; });
-        return tAbyssInfo;
+        return ListAbyssInfo.Find((AbyssInfo x) => { return abyssID == x.ID; });
     }
 
     public AbyssInfo GetAbyssInfoByDifficulty(int difficulty)
     {
-        AbyssInfo tAbyssInfo = ListAbyssInfo.Find((AbyssInfo x) => { return difficulty == (int)x.Difficulty; });
-        return tAbyssInfo;
+        return ListAbyssInfo.Find((AbyssInfo x) => { return difficulty == (int)x.Difficulty; });
     }
 
     public List<AbyssInfo> GetAbyssInfoListByDifficulty(Constants.StageDifficulty difficulty)
@@ -566,8 +564,7 @@ public class AbyssManager
             }
         }
 
-        int sum_total = sum_1 + sum_2;
-        return sum_total;
+        return sum_1 + sum_2;
     }
 
     /// <summary>

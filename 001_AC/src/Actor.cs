@@ -2665,9 +2665,7 @@ public class Actor : MonoBehaviour
 	
 	public virtual float DamageExternalRatio()
 	{
-		float externalRatio = MonoSingleton<BattleManager>.Instance.GlobalDamageMultiplier;
-		
-		return externalRatio;
+		return MonoSingleton<BattleManager>.Instance.GlobalDamageMultiplier;
 	}
 	
 	Constants.AttackType GetAttackType(SkillInfo skillInfo)

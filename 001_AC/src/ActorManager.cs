@@ -1778,8 +1778,7 @@ public class ActorManager : MonoSingleton<ActorManager>
 		}
 		
 		// A null enemy falls through to GetRandomTarget, which returns null.
-		Actor target = GetRandomTarget(enemy);
-		return target;
+		return GetRandomTarget(enemy);
 	}
 	
 	/// <summary>

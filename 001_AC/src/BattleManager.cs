@@ -154,9 +154,8 @@ public class BattleManager : MonoSingleton<BattleManager>
 			return false;
 
 		var randomRate = MonoSingleton<RandomManager>.Instance.Range(0, 100);
-		var isDrain = drainChance > randomRate;
 
-		return isDrain;
+		return drainChance > randomRate;
 	}
 
 	public bool IsInstantDeath(int InstantDeathRate)
@@ -165,9 +164,8 @@ public class BattleManager : MonoSingleton<BattleManager>
 			return false;
 
 		var randomRate = MonoSingleton<RandomManager>.Instance.Range(0, 100);
-		var result = InstantDeathRate > randomRate;
 
-		return result;
+		return InstantDeathRate > randomRate;
 	}
 
 	public bool IsHit(int baseHitRate, int skillHitRate, int evadeRate)
@@ -181,9 +179,8 @@ public class BattleManager : MonoSingleton<BattleManager>
 			return false;
 
 		var randomRate = MonoSingleton<RandomManager>.Instance.Range(0, 100);
-		var isHit = hitRate > randomRate;
 
-		return isHit;
+		return hitRate > randomRate;
 	}
 
 	public bool IsCritical(int baseCritical, int skillCritical, Constants.SkillFactorType conditionalCriticalSkillFactorType, Actor target, float classFactor = 1f)
@@ -203,9 +200,8 @@ public class BattleManager : MonoSingleton<BattleManager>
 			return false;
 
 		var randomRate = MonoSingleton<RandomManager>.Instance.Range(0, 100);
-		var isCritical = criticalRate > randomRate;
 
-		return isCritical;
+		return criticalRate > randomRate;
 	}
 
 	/// <summary>
@@ -515,9 +511,8 @@ public class BattleManager : MonoSingleton<BattleManager>
 			return false;
 
 		var position = targetActor.Transform.position;
-		var isDetect = CollisionDetect(center, point1, point2, range, angle, new Vector2(position.x, position.z), targetActor.ActorInfo.Radius);
 
-		return isDetect;
+		return CollisionDetect(center, point1, point2, range, angle, new Vector2(position.x, position.z), targetActor.ActorInfo.Radius);
 	}
 
 	bool IsTargetInCircleRange(Vector2 center, float range, Actor targetActor)
@@ -525,9 +520,7 @@ public class BattleManager : MonoSingleton<BattleManager>
 		if (!targetActor.gameObject.activeSelf || targetActor.Dead)
 			return false;
 
-		var isDetect = CollisionDetect(center, new Vector2(targetActor.Transform.position.x, targetActor.Transform.position.z), range + targetActor.ActorInfo.Radius);
-
-		return isDetect;
+		return CollisionDetect(center, new Vector2(targetActor.Transform.position.x, targetActor.Transform.position.z), range + targetActor.ActorInfo.Radius);
 	}
 
 	bool IsTargetInRectangleRange(Vector3 center, Quaternion rotation, float range, float width, Actor targetActor)
@@ -541,9 +534,7 @@ public class BattleManager : MonoSingleton<BattleManager>
 		targetPosition.y = 0f;
 		var rotatedTargetPosition = rotation * targetPosition;
 
-		var isDetect = CollisionDetect(width, range, rotatedTargetPosition.x, rotatedTargetPosition.z, targetActor.ActorInfo.Radius);
-
-		return isDetect;
+		return CollisionDetect(width, range, rotatedTargetPosition.x, rotatedTargetPosition.z, targetActor.ActorInfo.Radius);
 	}
 
 	bool IsTargetInRange(Actor baseActor, Actor targetActor, Vector3 collisionCenter, Vector3 collisionForward, CollisionType collisionType, float range, float angleOrWidth)
@@ -1144,7 +1135,6 @@ public class BattleManager : MonoSingleton<BattleManager>
 
         // ratio is a percentage of baseDamage split evenly per tick. Example: base 1000, ratio 50,
         // 5 ticks and external 1 gives 100 per tick.
-        int skillDamage = Mathf.RoundToInt(baseDamage * ratio * 0.01f / ticks * externalRatio);
-        return skillDamage;
+        return Mathf.RoundToInt(baseDamage * ratio * 0.01f / ticks * externalRatio);
     }
 }

@@ -81,8 +81,7 @@ public class CustomJoystick : MonoBehaviour
         for (int i = 0; i < widgetsToFade.GetLength(0); i++)
         {
             UIWidget widget = widgetsToFade[i];
-            Color lastColor = widget.color;
-            Color newColor = lastColor;
+            Color newColor = widget.color;
             newColor.a = fadeOutAlpha;
             TweenColor.Begin(widget.gameObject, 0.5f, newColor).method = UITweener.Method.EaseOut;
         }
@@ -93,8 +92,7 @@ public class CustomJoystick : MonoBehaviour
         for (int i = 0; i < widgetsToFade.GetLength(0); i++)
         {
             UIWidget widget = widgetsToFade[i];
-            Color lastColor = widget.color;
-            Color newColor = lastColor;
+            Color newColor = widget.color;
             newColor.a = fadeOutAlpha;
             widget.color = newColor;
         }

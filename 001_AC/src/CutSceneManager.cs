@@ -833,9 +833,7 @@ public class CutSceneManager : MonoBehaviour
 		if(string.IsNullOrEmpty(value))
 			return null;
 		
-		string[] targets = value.Split(','); 
-		
-		return targets;
+		return value.Split(',');
 	}
 	//------------------------------------
 	void CutSceneComplete()
