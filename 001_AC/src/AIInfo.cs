@@ -140,7 +140,7 @@ public class AIInfo
 	/// Always five actions, matching the five column blocks; array order is priority order when
 	/// choosing an attack.
 	/// </summary>
-	public AIActionInfo[] AIActionInfos = new AIActionInfo[5];	// 액션 정보.
+	public AIActionInfo[] AIActionInfos = new AIActionInfo[Constants.AIActionCount];	// 액션 정보.
 
 	// 광폭화 정보.
 	public Constants.AIConditionType	BerserkCondition1;		// 광폭화 조건1.
@@ -170,7 +170,7 @@ public class AIInfo
 	public AIInfo(string[] arrInfo)
 	{
 		// Entries must exist before the field assignments below, which write into them.
-		for( int ii = 0; ii < 5; ++ii )
+		for( int ii = 0; ii < Constants.AIActionCount; ++ii )
 		{
 			AIActionInfos[ii] = new AIActionInfo();
 		}

@@ -97,7 +97,7 @@ public class AIManager : MonoSingleton<AIManager>
 	public Constants.AttackType GetAttackType( AIInfo aiInfo, Actor attacker, Actor target )
 	{
 		// 액션 정보 체크.
-		for( int ii = 0; ii < 5; ++ii )
+		for( int ii = 0; ii < Constants.AIActionCount; ++ii )
 		{
 			// Actions are checked in array order and the first one that yields an attack wins.
 			AIInfo.AIActionInfo actionInfo = aiInfo.AIActionInfos[ii];

@@ -122,7 +122,7 @@ public class AbyssManager
         for (int i = 0; i < nCount; ++i)
         {
             string[] arrString = listData[i];
-            if (arrString.Length != 9)
+            if (arrString.Length != (int)AbyssInfo.Column.ColumnCount)
                 continue;
 
             AbyssInfo tInfo = new AbyssInfo(arrString);
@@ -346,7 +346,7 @@ public class AbyssManager
         AddRewardList(ack.EntryNo, ack.AbyssRewardListList);
 
         // Push Cancel
-        NativeManager.CancelLocalPushNotification(300 + (int)ack.EntryNo);
+        NativeManager.CancelLocalPushNotification(Constants.LocalPush_AbyssComplete + (int)ack.EntryNo);
 
         UIManager.Instance.StageWindow.AbyssWindow.AbyssMissionResultPopup.Open(ack.EntryNo, ack.MissionId, ack.AbyssRewardListList);
     }
@@ -396,7 +396,7 @@ public class AbyssManager
 
         m_mapAbyssMissionReward.Remove(ack.EntryNo);
 
-        NativeManager.CancelLocalPushNotification(300 + (int)ack.EntryNo);
+        NativeManager.CancelLocalPushNotification(Constants.LocalPush_AbyssComplete + (int)ack.EntryNo);
 
         UpdateUsedChampList();
         UIManager.Instance.StageWindow.AbyssWindow.RefreshMissionSlot();
@@ -411,7 +411,7 @@ public class AbyssManager
         AddRewardList(ack.EntryNo, ack.AbyssRewardListList);
 
         // Push Cancel
-        NativeManager.CancelLocalPushNotification(300 + (int)ack.EntryNo);
+        NativeManager.CancelLocalPushNotification(Constants.LocalPush_AbyssComplete + (int)ack.EntryNo);
 
         UIManager.Instance.StageWindow.AbyssWindow.AbyssMissionResultPopup.Open(ack.EntryNo, ack.MissionId, ack.AbyssRewardListList);
     }
@@ -461,7 +461,7 @@ public class AbyssManager
             AbyssMissionList.Add(TempInfo);
 
             // Push Notification
-            NativeManager.LocalPushNotification(300 + (int)m_MissionStartInfo.EntryNo, m_MissionStartInfo.EndTime, MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.Push_Abyss_Complete));
+            NativeManager.LocalPushNotification(Constants.LocalPush_AbyssComplete + (int)m_MissionStartInfo.EntryNo, m_MissionStartInfo.EndTime, MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.Push_Abyss_Complete));
 
             UpdateUsedChampList();
         }

@@ -66,10 +66,10 @@ public class AccountDetailWindow : BaseWindow
 		m_lblLevel.text = string.Format("{0}Lv", AccountManager.Instance.AccountLevel.ToString());
 		// Level 100 is treated as the cap: the next-level label stays at 100 and experience shows
 		// the max text.
-		m_lblNextLevel.text = string.Format("{0}Lv", (uint)AccountManager.Instance.AccountLevel != 100u ? (uint)AccountManager.Instance.AccountLevel + 1 : 100u);
+		m_lblNextLevel.text = string.Format("{0}Lv", (uint)AccountManager.Instance.AccountLevel != Constants.MaxAccountLevel ? (uint)AccountManager.Instance.AccountLevel + 1 : Constants.MaxAccountLevel);
 		// Shows experience within the current level, e.g. total 1500 with level start 1200 gives
 		// "300/levelUpExp".
-		m_lblExp.text = (uint)AccountManager.Instance.AccountLevel != 100u ? string.Format("{0}/{1}", ((uint)AccountManager.Instance.AccountExp - StatManager.Instance.GetStartExp((uint)AccountManager.Instance.AccountLevel, ExpType.Account)).ToString(), StatManager.Instance.GetLevelUpExp((uint)AccountManager.Instance.AccountLevel, ExpType.Account).ToString()) : UIManager.Instance.GetUIString(StringTableId.UI_Max, Language.Count);
+		m_lblExp.text = (uint)AccountManager.Instance.AccountLevel != Constants.MaxAccountLevel ? string.Format("{0}/{1}", ((uint)AccountManager.Instance.AccountExp - StatManager.Instance.GetStartExp((uint)AccountManager.Instance.AccountLevel, ExpType.Account)).ToString(), StatManager.Instance.GetLevelUpExp((uint)AccountManager.Instance.AccountLevel, ExpType.Account).ToString()) : UIManager.Instance.GetUIString(StringTableId.UI_Max, Language.Count);
 		m_sldExp.value = StatManager.Instance.GetExpRatio((uint)AccountManager.Instance.AccountExp, ExpType.Account);
 		m_sprNewTitle.gameObject.SetActive(TitleManager.Instance.SortedNewList.Count > 0 ? true : false);
 

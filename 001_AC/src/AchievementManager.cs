@@ -101,7 +101,7 @@ public class AchievementManager : MonoSingleton<AchievementManager>
         for (int i = 0; i < nRows; ++i)
         {
             string[] row = results[i];
-            if (row.Length != 18)
+            if (row.Length != (int)AchievementInfo.Column.ColumnCount)
             {
                 continue;
             }
@@ -148,7 +148,7 @@ public class AchievementManager : MonoSingleton<AchievementManager>
         for (int i = 0; i < itemCount; ++i)
         {
             string[] row = results[i];
-            if (row.Length != 6)
+            if (row.Length != (int)AnniversaryAchievementInfo.Column.Count)
             {
                 continue;
             }
@@ -359,7 +359,7 @@ public class AchievementManager : MonoSingleton<AchievementManager>
             }
 
             // This ID only sets IsAccountChange. The entry is still processed like any other.
-            if (listAchievement[i].Id == 105001)
+            if (listAchievement[i].Id == Constants.SeltariaJoinAchievementID)
             {
                 IsAccountChange = true;
             }

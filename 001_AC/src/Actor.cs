@@ -183,7 +183,7 @@ public class Actor : MonoBehaviour
 	
 	protected bool 		m_Berserk;
 	
-	bool[] 	m_AIActionUse = new bool[5];
+	bool[] 	m_AIActionUse = new bool[Constants.AIActionCount];
 	
 	public Transform MarkerBone
 	{
@@ -1614,8 +1614,8 @@ public class Actor : MonoBehaviour
 		Vector3 fearDestination = m_FearStartPosition;
 		// The fear point is taken within 7 units on x and z of where the fear started, not of the
 		// current position, so the actor wanders around one spot.
-		fearDestination.x += Random.Range(-7.0f, 7.0f);
-		fearDestination.z += Random.Range(-7.0f, 7.0f);
+		fearDestination.x += Random.Range(-Constants.FearHalfDistance, Constants.FearHalfDistance);
+		fearDestination.z += Random.Range(-Constants.FearHalfDistance, Constants.FearHalfDistance);
 		NavMeshHit hit;
 		// The sample radius of 100 across all areas snaps the point onto the navmesh; if no point
 		// is found, hit.position is returned unchanged from its default.
@@ -2030,7 +2030,7 @@ public class Actor : MonoBehaviour
 			}
 
 			// Heal skills used automatically are refused at 70 percent HP or more.
-			if ((int)m_BattleInfo.HPRatio >= 70)
+			if ((int)m_BattleInfo.HPRatio >= Constants.AvailableHealRatio)
 			{
 				if (showUI == true)
 				{
@@ -2151,7 +2151,7 @@ public class Actor : MonoBehaviour
 		
 		if ( m_ActorInfo.ActorMainType == Constants.ActorMainType.Champ )
 		{
-			(this as Champ).StartGlobalCool(true, 2.0f);
+			(this as Champ).StartGlobalCool(true, Constants.GlobalCool);
 			if (m_Enemy == false)
 			{
 				ShowSkillName(skillInfo);
@@ -2200,7 +2200,7 @@ public class Actor : MonoBehaviour
 		
 		if ( m_ActorInfo.ActorMainType == Constants.ActorMainType.Champ )
 		{
-			(this as Champ).StartGlobalCool(true, 2.0f);
+			(this as Champ).StartGlobalCool(true, Constants.GlobalCool);
 			if (m_Enemy == false)
 			{
 				ShowSkillName(skillInfo);
@@ -2249,7 +2249,7 @@ public class Actor : MonoBehaviour
 		
 		if ( m_ActorInfo.ActorMainType == Constants.ActorMainType.Champ )
 		{
-			(this as Champ).StartGlobalCool(true, 2.0f);
+			(this as Champ).StartGlobalCool(true, Constants.GlobalCool);
 			if (m_Enemy == false)
 			{
 				ShowSkillName(skillInfo);
@@ -2694,7 +2694,7 @@ public class Actor : MonoBehaviour
 	
 	void ResetAIActionUse()
 	{
-		for (int i = 0; i < 5; ++i)
+		for (int i = 0; i < Constants.AIActionCount; ++i)
 		{
 			m_AIActionUse[i] = false;
 		}

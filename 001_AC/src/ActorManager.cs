@@ -550,7 +550,7 @@ public class ActorManager : MonoSingleton<ActorManager>
 		{
 			string[] result = resultList[i];
 			
-			if (result.Length != 70)
+			if (result.Length != (int)ActorInfo.ActorTableColumn.ColumnCount)
 			{
 				continue;
 			}				
@@ -2098,7 +2098,7 @@ public class ActorManager : MonoSingleton<ActorManager>
 						// Active monsters are hidden at 35 m or more (1225 squared) and hidden
 						// ones are shown again within 35 m. The boundary of exactly 35 m counts as
 						// in sight for both, so nothing flips back and forth.
-						if (fSqrDistance >= 35*35)
+						if (fSqrDistance >= Constants.SqrDistance)
 			            {
 			            	monster.Hide();
 			            }
@@ -2112,7 +2112,7 @@ public class ActorManager : MonoSingleton<ActorManager>
 			        	Vector3 vecDistance = champPos - monster.Transform.position;
 				        float fSqrDistance = vecDistance.sqrMagnitude;
 				        
-				        if (fSqrDistance <= 35*35)
+				        if (fSqrDistance <= Constants.SqrDistance)
 				        {
 							m_listMonsterInSight.Add(monster);	
 				        	monster.Show();
@@ -2120,7 +2120,7 @@ public class ActorManager : MonoSingleton<ActorManager>
 			        }
 			    }
 				
-				m_SightCheckRemainTime = 0.5f;
+				m_SightCheckRemainTime = Constants.DistanceCheckTime;
 			}
 			else
 			{
@@ -2183,7 +2183,7 @@ public class ActorManager : MonoSingleton<ActorManager>
 		{
 			return;
 		}
-		for (int i = 0; i < 5; ++i)
+		for (int i = 0; i < Constants.SummonOptionCount; ++i)
         {
             SummonInfo.SummonOption summonOption = summonInfo.SummonOptions[i];
 			if (summonOption.SummonID != 0)

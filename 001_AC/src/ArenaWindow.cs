@@ -125,7 +125,7 @@ public class ArenaWindow : BaseWindow
 
         // 3000 is the arena stage id; the same id is passed to RequestArenaStart, so the ticket
         // cost shown matches the stage started.
-        ArenaStageInfo arenaStageInfo = MonoSingleton<StageManager>.Instance.GetArenaStageInfo(3000);
+        ArenaStageInfo arenaStageInfo = MonoSingleton<StageManager>.Instance.GetArenaStageInfo(Constants.ArenaStageID);
         if (arenaStageInfo != null)
         {
             m_lblConsumeTicket.text = arenaStageInfo.Stamina.ToString();
@@ -428,7 +428,7 @@ public class ArenaWindow : BaseWindow
 
     public void OnClickBeginArena()
     {
-        MonoSingleton<StageManager>.Instance.RequestArenaStart(3000);
+        MonoSingleton<StageManager>.Instance.RequestArenaStart(Constants.ArenaStageID);
     }
 
     public void OnClickReward()
