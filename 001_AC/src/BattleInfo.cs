@@ -15,7 +15,7 @@ public class BattleInfo
     public EncInt DamageFromMinimonPassive = 0;
 
     public EncInt CriticalRate = 0;
-    public EncInt CriticalDamageMultiplier = 200;   //어차피 비율이므로 int로 처리
+    public EncInt CriticalDamageMultiplier = Constants.BasicCriticalDamageMultiplier;   //어차피 비율이므로 int로 처리
     public EncInt HitRate = 100;
     public EncInt EvadeRate = 0;
 
@@ -24,7 +24,7 @@ public class BattleInfo
     public EncInt DefenseMultiplier = 0;
     public EncInt DefenseFromMinimonPassive = 0;
 
-    public EncFloat HelperSummonDuration = 20.0f;
+    public EncFloat HelperSummonDuration = Constants.HelperSummonDuration;
 
     public EncFloat MoveSpeed = 5.0f;
     public EncFloat BaseMoveSpeed = 5.0f;
@@ -519,7 +519,7 @@ public class BattleInfo
         HitRate = actorInfo.HitRate;
         EvadeRate = actorInfo.EvadeRate;
 
-        HelperSummonDuration = 20.0f + MonoSingleton<UIManager>.Instance.VipManager.GetVipInfoValue(VipOption.Get_Helper_TimeBonus);
+        HelperSummonDuration = Constants.HelperSummonDuration + MonoSingleton<UIManager>.Instance.VipManager.GetVipInfoValue(VipOption.Get_Helper_TimeBonus);
 
         MoveSpeed = 5.0f;
         BaseMoveSpeed = 5.0f;
@@ -536,7 +536,7 @@ public class BattleInfo
         BaseBPIncreasePower = actorInfo.BPUp;
         BPDecreasePower = actorInfo.BPDown;
 
-        CriticalDamageMultiplier = 200;
+        CriticalDamageMultiplier = Constants.BasicCriticalDamageMultiplier;
 
         DamageMultiplier = 0;
         DamageMultiplierByHP = 0;
@@ -656,7 +656,7 @@ public class BattleInfo
         HitRate = actorInfo.HitRate;
         EvadeRate = actorInfo.EvadeRate;
 
-        HelperSummonDuration = 20.0f + MonoSingleton<UIManager>.Instance.VipManager.GetVipInfoValue(VipOption.Get_Helper_TimeBonus);
+        HelperSummonDuration = Constants.HelperSummonDuration + MonoSingleton<UIManager>.Instance.VipManager.GetVipInfoValue(VipOption.Get_Helper_TimeBonus);
 
         MoveSpeed = 5.0f;
         BaseMoveSpeed = 5.0f;
@@ -673,7 +673,7 @@ public class BattleInfo
         BaseBPIncreasePower = actorInfo.BPUp;
         BPDecreasePower = actorInfo.BPDown;
 
-        CriticalDamageMultiplier = 200;
+        CriticalDamageMultiplier = Constants.BasicCriticalDamageMultiplier;
 
         DamageMultiplier = 0;
         DamageMultiplierByHP = 0;
@@ -816,7 +816,7 @@ public class BattleInfo
 
         // Only factor sets with no trigger type are applied as fixed stats. Triggered sets are not
         // added here.
-        for (int i = 0; i < 5; ++i)
+        for (int i = 0; i < Constants.SkillFactorSetCount; ++i)
         {
             SkillInfo.SkillFactorSetExtraInfo skillFactorSetExtraInfo = skillInfo.SkillFactorExtraSets[i];
             if (skillFactorSetExtraInfo.AddType == SkillFactorAddType.None)
@@ -835,7 +835,7 @@ public class BattleInfo
         if (skillFactorSetInfo == null)
             return;
         
-        for (int i = 0; i < 5; ++i)
+        for (int i = 0; i < Constants.SkillFactorCount; ++i)
         {
             AddSkillFactor(skillFactorSetInfo.SkillFactorInfos[i], actorInfo, statProviderBattleInfo);
         }
@@ -1112,7 +1112,7 @@ public class BattleInfo
         // The percent multiplier is clamped to -70..+70 before use, so speed stays between 30% and
         // 170% of base. With base 5.0 and a multiplier of 90, the clamp gives 0.7, round(3.5) = 4,
         // so MoveSpeed is 9.0.
-        float clampMoveMultiplier = Mathf.Clamp(MoveSpeedMultiplier * 0.01f, -0.7f, 0.7f);
+        float clampMoveMultiplier = Mathf.Clamp(MoveSpeedMultiplier * 0.01f, Constants.MinSpeedMultipler, Constants.MaxSpeedMultipler);
         // The bonus is rounded to a whole number, so small multipliers on a base of 5.0 can round
         // to no change. At 9%, round(0.45) = 0 and speed stays 5.0.
         MoveSpeed = BaseMoveSpeed + Mathf.RoundToInt(BaseMoveSpeed * clampMoveMultiplier);

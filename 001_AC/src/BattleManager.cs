@@ -40,7 +40,7 @@ public class BattleManager : MonoSingleton<BattleManager>
 
     // 광폭화
     public EncBool UndyingAll = false;
-    public EncFloat GlobalDamageMultiplier = 1.0f;
+    public EncFloat GlobalDamageMultiplier = Constants.DefaultGlobalDamageMultiplier;
 
     private List<Actor> m_listTargetsInRange = new List<Actor>();
 
@@ -333,7 +333,7 @@ public class BattleManager : MonoSingleton<BattleManager>
 			return Constants.AttributeMultiplierType.Weak;
 
 		// Reads exactly three cross entries, so CrossAttributes must have at least three elements.
-		for (int i = 0; i < 3; i++)
+		for (int i = 0; i < Constants.CrossAttributeCount; i++)
 		{
 			if (attributeInfo.CrossAttributes[i] == defenderAttributeType)
 				return Constants.AttributeMultiplierType.Cross;
@@ -378,7 +378,7 @@ public class BattleManager : MonoSingleton<BattleManager>
 		var time = MonoSingleton<TimeManager>.Instance.GetTime();
 
 		// ClearCombo sets the time to 0, so the first hit after it always starts a fresh chain.
-		if (time >= (float)m_LastComboAddedTime + 5f)
+		if (time >= (float)m_LastComboAddedTime + Constants.ComboResetTime)
 		{
 			m_ComboCount = 0;
 		}
@@ -1095,7 +1095,7 @@ public class BattleManager : MonoSingleton<BattleManager>
 		m_ComboCount = 0;
 		MaxComboCount = 0;
 		TotalDamage = 0;
-		GlobalDamageMultiplier = 1f;
+		GlobalDamageMultiplier = Constants.DefaultGlobalDamageMultiplier;
 	}
 
 	public void OnActorDie(Actor actor)

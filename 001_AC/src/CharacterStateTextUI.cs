@@ -13,8 +13,8 @@ public class CharacterStateTextUI : BaseWindow
 	/// <summary>
 	/// Three stacked message lines; index 0 is always the newest, higher indexes older.
 	/// </summary>
-	UILabel[] m_lblState = new UILabel[3];
-	float[] m_fStartTime = new float[3];
+	UILabel[] m_lblState = new UILabel[Constants.CharacterStateTextCount];
+	float[] m_fStartTime = new float[Constants.CharacterStateTextCount];
 
 	protected override void Init()
 	{
@@ -22,7 +22,7 @@ public class CharacterStateTextUI : BaseWindow
 		m_lblState[0] = transform.Find("Root/Label1").GetComponent<UILabel>();
 		m_lblState[1] = transform.Find("Root/Label2").GetComponent<UILabel>();
 		m_lblState[2] = transform.Find("Root/Label3").GetComponent<UILabel>();
-		for (int i = 0; i < 3; i++)
+		for (int i = 0; i < Constants.CharacterStateTextCount; i++)
 		{
 			// MinValue start times make GetAlpha negative on the first Update, hiding every line
 			// until a message is added.
@@ -32,7 +32,7 @@ public class CharacterStateTextUI : BaseWindow
 
 	public void SetInfo(GameObject gameObject)
 	{
-		for (int i = 0; i < 3; ++i)
+		for (int i = 0; i < Constants.CharacterStateTextCount; ++i)
 		{
 			// Anchors each label centred on the unit, with its own width and height as the
 			// extents.
@@ -82,7 +82,7 @@ public class CharacterStateTextUI : BaseWindow
 	{
 		float fCurrentTime = MonoSingleton<TimeManager>.Instance.GetTime();
 
-		for (int i = 0; i < 3; ++i)
+		for (int i = 0; i < Constants.CharacterStateTextCount; ++i)
 		{
 			float fAlpha = GetAlpha(fCurrentTime, m_fStartTime[i]);
 			// Labels past their fade are disabled but keep their text and time until overwritten.

@@ -120,7 +120,7 @@ public class ChatPeerListener : UnityPeerListener
                 MonoSingleton<NetworkManager>.Instance.ChannelID = response.ChatChannelId;
                 
                 // Pushes the next heartbeat 300 seconds past the current real time.
-                m_HeartbeatSendTime = MonoSingleton<TimeManager>.Instance.GetRealTime() + 300f;
+                m_HeartbeatSendTime = MonoSingleton<TimeManager>.Instance.GetRealTime() + Constants.HearbeatSendTime;
                 
                 if(MonoSingleton<UIManager>.Instance.ChatWindow != null)
                 {

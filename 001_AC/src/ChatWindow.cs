@@ -398,7 +398,7 @@ public class ChatWindow : BaseWindow
         KoreanFormatInfo.CurrentInfo,
         UIManager.Instance.GetUIString(StringTableId.UI_Acquire_ChatWindowFormat),
         username,
-        isCharacter ? id + 1000000000 : id, //1BB
+        isCharacter ? id + Constants.CharacterSeperatorInAcquireInfo : id, //1BB
         string.Format("[fb9a00]{0}[-]", UIManager.Instance.GetAcquireTypeText(gainPlace)));
         AddText(TabType.Normal, string.Format("{0}{1}[-]", NormalTextColor, text), false); 
 

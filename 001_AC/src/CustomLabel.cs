@@ -266,10 +266,10 @@ public class CustomLabel : UILabel
                         // Ids above 1000000000 are characters and carry that offset, which is
                         // stripped here. Ids at or below it, including exactly 1000000000, are
                         // items.
-                        if (chrId > 1000000000)
+                        if (chrId > Constants.CharacterSeperatorInAcquireInfo)
                         {
                             info.isCharacter = true;
-                            chrId -= 1000000000;
+                            chrId -= Constants.CharacterSeperatorInAcquireInfo;
                         }
                         else
                         {
