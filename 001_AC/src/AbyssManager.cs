@@ -233,7 +233,7 @@ public class AbyssManager
         if (m_listConsumeCash == null)
             return 0;
 
-        if (difficulty == Constants.StageDifficulty.Count || (int)difficulty == 0)
+        if (difficulty == Constants.StageDifficulty.Count || difficulty == Constants.StageDifficulty.Default)
             return 0;
 
         return m_listConsumeCash[(int)difficulty - 1];
@@ -575,7 +575,7 @@ public class AbyssManager
         if (missionAttribute == champAttribute)
             return false;
 
-        if ((int)missionAttribute == 0)
+        if (missionAttribute == Constants.AttributeType.None)
             return false;
 
         AttributeInfo attributeInfo = MonoSingleton<StatManager>.Instance.GetAttributeInfo(missionAttribute, AttributeInfo.Mode_Type.Type_Other);

@@ -57,7 +57,7 @@ public class AchievementUI : GridBase
 		m_lblReward1.text = string.Format("{0:#,0}", info.Reward1Value);
 
 		// Reward type 0 means no second reward, so its icon and label are hidden.
-		if (info.Reward2Type != 0)
+		if (info.Reward2Type != WelviVik.ERewardType.ERT_NONE)
 		{
 			m_sprReward2.gameObject.SetActive(true);
 			m_lblReward2.gameObject.SetActive(true);

@@ -458,7 +458,7 @@ public class BattleInfo
     private void AddGuildBuffStat(ActorInfo actorInfo)
     {
         // 길드버프 정보를 가져온다(공격력, 체력, 수호석 갯수, 보상 아이템 드릅률, 자동 사냥 최대 골드) 
-        for (GuildSkillType type = GuildSkillType.GoldIncrease; (int)type < 6; ++type)
+        for (GuildSkillType type = GuildSkillType.GoldIncrease; type < GuildSkillType.Count; ++type)
         {
             int skillID = MonoSingleton<GuildManager>.Instance.GetGuildSkillID(type);
             if (skillID == 0)

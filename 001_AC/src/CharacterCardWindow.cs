@@ -54,11 +54,11 @@ public class CharacterCardWindow : BaseWindow
 
 
     private UILabel[] m_lblCardStatus;
-    private UISprite[] m_spraCardGrade = new UISprite[7];
+    private UISprite[] m_spraCardGrade = new UISprite[CARD_GRADE_COUNT];
     private UISprite m_sprCardResist;
     private UISprite m_sprCardType;
     private UISprite[] m_sprTeam;
-    private UnityEngine.Transform[] m_tfCardFrame = new UnityEngine.Transform[7];
+    private UnityEngine.Transform[] m_tfCardFrame = new UnityEngine.Transform[CARD_FRAME_COUNT];
 
     private UnityEngine.Animation m_FlipAnimation;
 
@@ -73,7 +73,7 @@ public class CharacterCardWindow : BaseWindow
 
     private Actor m_ViewActor;
 
-    private UnityEngine.GameObject[] m_GradeEffect = new UnityEngine.GameObject[7];
+    private UnityEngine.GameObject[] m_GradeEffect = new UnityEngine.GameObject[CARD_FRAME_COUNT];
 
     private UnityEngine.GameObject m_goBgBlock = null;
 
