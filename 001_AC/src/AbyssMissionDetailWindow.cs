@@ -69,7 +69,7 @@ public class AbyssMissionDetailWindow : BaseWindow
 		m_lblMissionName.text = MonoSingleton<UIManager>.Instance.GetUIString(info.NameString);
 		m_lblDescription.text = MonoSingleton<UIManager>.Instance.GetUIString(info.DescriptionString);
 		System.TimeSpan ts = new System.TimeSpan(0, 0, info.CompleteTime);
-		m_lblTime.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(60901), string.Format("{0:D2}", ts.Hours), string.Format("{0:D2}", ts.Minutes));
+		m_lblTime.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Need_Time), string.Format("{0:D2}", ts.Hours), string.Format("{0:D2}", ts.Minutes));
 		m_spAttribute.spriteName = MonoSingleton<UIManager>.Instance.GetAttributeBigSpriteName(info.Attribute);
 
 		for (int i = 0; i < SlotCount; ++i)

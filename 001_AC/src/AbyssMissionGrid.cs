@@ -48,7 +48,7 @@ public class AbyssMissionGrid : GridBase {
         string hour = string.Format("{0:D2}", _ts.Hours);
         string minute = string.Format("{0:D2}", _ts.Minutes);
 
-        m_lblRemainTime.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(60893), hour, minute);
+        m_lblRemainTime.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_AbyssMission_RemainTime), hour, minute);
 
         // Fraction of CompleteTime still left, so the bar shrinks toward 0 as the end nears; for
         // example, 1800 s left of 3600 gives 0.5.
@@ -73,7 +73,7 @@ public class AbyssMissionGrid : GridBase {
         string hour = string.Format("{0:D2}", _ts.Hours);
         string minute = string.Format("{0:D2}", _ts.Minutes);
 
-        m_lblTime.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(60901), hour, minute);
+        m_lblTime.text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Need_Time), hour, minute);
         m_spAttribute.spriteName = MonoSingleton<UIManager>.Instance.GetAttributeBigSpriteName(info.Attribute);
 
         // A non-null mission means it is running; only then does the countdown block show and the

@@ -65,7 +65,7 @@ public class AbyssSlotGrid : MonoBehaviour
 	public void SetNeedVIPLevel(int level)
 	{
 		m_NeedVIPLevel = level;
-		m_lblNeedVipLevel.text = string.Format(UIManager.Instance.GetUIString(60896, Language.Count), m_NeedVIPLevel);
+		m_lblNeedVipLevel.text = string.Format(UIManager.Instance.GetUIString(StringTableId.UI_Need_VIPLevel, Language.Count), m_NeedVIPLevel);
 	}
 
 	public void SetNeedGem(bool isNeedGem)
@@ -189,7 +189,7 @@ public class AbyssSlotGrid : MonoBehaviour
 		AbyssRewardListInfo rewardInfo = StageManager.Instance.AbyssManager.GetRewardInfo(m_EntryNo);
 		if (null != rewardInfo)
 		{
-			m_lblTime.text = string.Format(UIManager.Instance.GetUIString(60894, Language.Count));
+			m_lblTime.text = string.Format(UIManager.Instance.GetUIString(StringTableId.UI_AbyssMission_Complete, Language.Count));
 
 			ButtonCancel.SetActive(false);
 			ButtonSkip.SetActive(false);
@@ -210,7 +210,7 @@ public class AbyssSlotGrid : MonoBehaviour
 			System.TimeSpan remain = new System.TimeSpan(remainTime);
 			string HourStr = string.Format("{0:D2}", remain.Hours);
 			string MinuteStr = string.Format("{0:D2}", remain.Minutes);
-			m_lblTime.text = string.Format(UIManager.Instance.GetUIString(60893, Language.Count), HourStr, MinuteStr);
+			m_lblTime.text = string.Format(UIManager.Instance.GetUIString(StringTableId.UI_AbyssMission_RemainTime, Language.Count), HourStr, MinuteStr);
 			// The bar shows the remaining fraction of CompleteTime, e.g. 1800 s left of 3600 s
 			// gives 0.5, falling toward 0.
 			m_slTimeProgress.value = (float)remain.TotalSeconds / info.CompleteTime;
@@ -221,7 +221,7 @@ public class AbyssSlotGrid : MonoBehaviour
 		}
 		else
 		{
-			m_lblTime.text = string.Format(UIManager.Instance.GetUIString(60894, Language.Count));
+			m_lblTime.text = string.Format(UIManager.Instance.GetUIString(StringTableId.UI_AbyssMission_Complete, Language.Count));
 			ButtonCancel.SetActive(false);
 			ButtonSkip.SetActive(false);
 			ButtonResult.SetActive(true);

@@ -883,7 +883,7 @@ public class AccountManager : MonoSingleton<AccountManager>
 			if (showPopup && MonoSingleton<UIManager>.Instance.PopupWindow != null)
 			{
 				// This uses a numeric string id, unlike the StringTableId constants.
-				MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(60945), PopupWindow.PopupType.OK);
+				MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_Stage_NotEnoughMoney), PopupWindow.PopupType.OK);
 			}
 
 			return false;

@@ -422,7 +422,7 @@ public class CharacterCardWindow : BaseWindow
             return;
         }
 
-        m_lblCardStatus[(int)CARD_INFO.CARD_LEVEL].text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(60015), cardObj.Lv);
+        m_lblCardStatus[(int)CARD_INFO.CARD_LEVEL].text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_MinimonLevel), cardObj.Lv);
         if (cardObj.ELv == actorInfo.MaxReinforceLevel)
         {
             m_lblCardStatus[(int)CARD_INFO.CARD_REINF].text = "+Max";
@@ -457,7 +457,7 @@ public class CharacterCardWindow : BaseWindow
         characterObject = MonoSingleton<ActorManager>.Instance.GetDefaultCharacterInfo(0, (uint)actorInfo.ID);
 
         m_lblCardStatus[(int)CARD_INFO.CARD_NAME].text = MonoSingleton<UIManager>.Instance.GetUIString(actorInfo.Shortname);
-        m_lblCardStatus[(int)CARD_INFO.CARD_LEVEL].text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(60015), characterObject.Lv);
+        m_lblCardStatus[(int)CARD_INFO.CARD_LEVEL].text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_MinimonLevel), characterObject.Lv);
         m_lblCardStatus[(int)CARD_INFO.CARD_REINF].text = string.Empty;
 
         this.SetCardStats(actorInfo, characterObject);
@@ -473,10 +473,10 @@ public class CharacterCardWindow : BaseWindow
             null, null, null);
 
         m_lblCardStatus[(int)CARD_INFO.CARD_NAME].text = MonoSingleton<UIManager>.Instance.GetUIString(actorInfo.Shortname);
-        m_lblCardStatus[(int)CARD_INFO.CARD_ATTACK].text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(60017), battleInfo.Damage);
-        m_lblCardStatus[(int)CARD_INFO.CARD_DEFENCE].text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(60018), battleInfo.Defense);
-        m_lblCardStatus[(int)CARD_INFO.CARD_HP].text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(60019), battleInfo.HP);
-        m_lblCardStatus[(int)CARD_INFO.CARD_BP].text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(60020), battleInfo.BPIncreasePower);
+        m_lblCardStatus[(int)CARD_INFO.CARD_ATTACK].text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_MinimonAttack), battleInfo.Damage);
+        m_lblCardStatus[(int)CARD_INFO.CARD_DEFENCE].text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_MinimonDefense), battleInfo.Defense);
+        m_lblCardStatus[(int)CARD_INFO.CARD_HP].text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_MinimonLife), battleInfo.HP);
+        m_lblCardStatus[(int)CARD_INFO.CARD_BP].text = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_MinimonStamina), battleInfo.BPIncreasePower);
 
         LoadCardResist(actorInfo);
     }

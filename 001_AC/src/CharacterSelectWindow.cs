@@ -102,7 +102,7 @@ public class CharacterSelectWindow : BaseWindow {
     /// </summary>
     public void OnClickConfirm() {
         // String 60475 is a format string whose first placeholder takes the localized hero name.
-        string strMessage = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(60475, Constants.Language.Count), MonoSingleton<UIManager>.Instance.GetUIString(m_ActorInfo.Name, Constants.Language.Count));
+        string strMessage = string.Format(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.UI_CharacterSelect_Confirm, Constants.Language.Count), MonoSingleton<UIManager>.Instance.GetUIString(m_ActorInfo.Name, Constants.Language.Count));
 
         // The Yes button calls OnCharacterSelectConfirm on this object by name, so renaming that
         // method breaks the prompt silently.

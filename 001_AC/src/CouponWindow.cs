@@ -40,7 +40,7 @@ public class CouponWindow : BaseWindow
         else
         {
             // An empty code shows the localized message 170119 instead of calling the SDK.
-            MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(170119, Constants.Language.Count), PopupWindow.PopupType.OK, null, null, null, null, "symbol_system", System.String.Empty);
+            MonoSingleton<UIManager>.Instance.PopupWindow.Open(MonoSingleton<UIManager>.Instance.GetUIString(StringTableId.S_NOT_EXIST_COUPON_NUM, Constants.Language.Count), PopupWindow.PopupType.OK, null, null, null, null, "symbol_system", System.String.Empty);
             return;
         }
     }
