@@ -28,9 +28,8 @@ public class AIManager : MonoSingleton<AIManager>
 		// Each entry is one table row split into column strings.
 		List<string[]> item = SQLiteManager.Instance.ReadSQLiteFile( path, false );
 		
-		// Counts rows, despite the name.
-		int iColumnCount = item.Count;
-		for( int ii = 0; ii < iColumnCount; ++ii )
+		int iRowCount = item.Count;
+		for( int ii = 0; ii < iRowCount; ++ii )
 		{
 			// 컬럼 개수 체크.
 			if( item[ii].Length != (int)AIInfo.Column.ColumnCount )
