@@ -39,5 +39,15 @@ namespace Tests.Protocol
             Assert.Equal(8UL, received.GetDeckList(1).MiniMon3Serial);
             Assert.Equal(1700000000u, received.WBossNextPlayTime);
         }
+
+        [Fact]
+        public void AnEmptyMessageIsTheSharedDefaultAndRefusesAFieldChange()
+        {
+            P_SOULSTONE_LIST_ACK.Types.S_SOULSTONE empty = P_SOULSTONE_LIST_ACK.Types.S_SOULSTONE.CreateBuilder().BuildPartial();
+
+            Assert.Throws<System.InvalidOperationException>(() => empty.Count = 5);
+            Assert.Equal(0u, P_SOULSTONE_LIST_ACK.Types.S_SOULSTONE.DefaultInstance.Count);
+            Assert.False(P_SOULSTONE_LIST_ACK.Types.S_SOULSTONE.DefaultInstance.HasCount);
+        }
     }
 }

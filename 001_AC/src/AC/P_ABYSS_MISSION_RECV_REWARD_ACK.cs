@@ -79,7 +79,7 @@ namespace AC {
     }
     public global::AC.P_ABYSS_MISSION_RECV_REWARD_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int EntryNoFieldNumber = 2;
@@ -91,7 +91,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint EntryNo {
       get { return entryNo_; }
-      set { entryNo_ = value; hasEntryNo = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); entryNo_ = value; hasEntryNo = true; memoizedSerializedSize = -1; }
     }
     
     public const int MissionIdFieldNumber = 3;
@@ -103,7 +103,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint MissionId {
       get { return missionId_; }
-      set { missionId_ = value; hasMissionId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); missionId_ = value; hasMissionId = true; memoizedSerializedSize = -1; }
     }
     
     public const int AbyssRewardListFieldNumber = 4;
@@ -127,7 +127,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ChampLv {
       get { return champLv_; }
-      set { champLv_ = value; hasChampLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); champLv_ = value; hasChampLv = true; memoizedSerializedSize = -1; }
     }
     
     public const int Minimon1LvFieldNumber = 6;
@@ -139,7 +139,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon1Lv {
       get { return minimon1Lv_; }
-      set { minimon1Lv_ = value; hasMinimon1Lv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon1Lv_ = value; hasMinimon1Lv = true; memoizedSerializedSize = -1; }
     }
     
     public const int Minimon2LvFieldNumber = 7;
@@ -151,7 +151,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon2Lv {
       get { return minimon2Lv_; }
-      set { minimon2Lv_ = value; hasMinimon2Lv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon2Lv_ = value; hasMinimon2Lv = true; memoizedSerializedSize = -1; }
     }
     
     public const int Minimon3LvFieldNumber = 8;
@@ -163,7 +163,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon3Lv {
       get { return minimon3Lv_; }
-      set { minimon3Lv_ = value; hasMinimon3Lv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon3Lv_ = value; hasMinimon3Lv = true; memoizedSerializedSize = -1; }
     }
     
     public const int GainExpFieldNumber = 9;
@@ -175,7 +175,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint GainExp {
       get { return gainExp_; }
-      set { gainExp_ = value; hasGainExp = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); gainExp_ = value; hasGainExp = true; memoizedSerializedSize = -1; }
     }
     
     public override bool IsInitialized {

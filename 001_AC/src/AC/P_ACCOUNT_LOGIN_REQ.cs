@@ -57,7 +57,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     private uint guid_;
     
@@ -68,7 +68,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint TimeStamp {
       get { return timeStamp_; }
-      set { timeStamp_ = value; hasTimeStamp = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); timeStamp_ = value; hasTimeStamp = true; memoizedSerializedSize = -1; }
     }
     private uint timeStamp_;
     
@@ -78,7 +78,7 @@ namespace AC {
     private bool hasAuthToken;
     public string AuthToken {
       get { return authToken_; }
-      set { authToken_ = value; hasAuthToken = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); authToken_ = value; hasAuthToken = true; memoizedSerializedSize = -1; }
     }
     /// <summary>
     /// The value read when hasAuthToken is false; ClearAuthToken restores it.
@@ -91,7 +91,7 @@ namespace AC {
     private bool hasNick;
     public string Nick {
       get { return nick_; }
-      set { nick_ = value; hasNick = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); nick_ = value; hasNick = true; memoizedSerializedSize = -1; }
     }
     private string nick_ = "";
     
@@ -102,7 +102,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint RecommendUpdateVersion {
       get { return recommendUpdateVersion_; }
-      set { recommendUpdateVersion_ = value; hasRecommendUpdateVersion = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); recommendUpdateVersion_ = value; hasRecommendUpdateVersion = true; memoizedSerializedSize = -1; }
     }
     private uint recommendUpdateVersion_;
     
@@ -113,7 +113,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ForceUpdateVersion {
       get { return forceUpdateVersion_; }
-      set { forceUpdateVersion_ = value; hasForceUpdateVersion = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); forceUpdateVersion_ = value; hasForceUpdateVersion = true; memoizedSerializedSize = -1; }
     }
     private uint forceUpdateVersion_;
     
@@ -123,7 +123,7 @@ namespace AC {
     private bool hasCountryCode;
     public global::WelviVik.ECountryCode CountryCode {
       get { return countryCode_; }
-      set { countryCode_ = value; hasCountryCode = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); countryCode_ = value; hasCountryCode = true; memoizedSerializedSize = -1; }
     }
     /// <summary>
     /// The value read when hasCountryCode is false; ClearCountryCode restores the same value.
@@ -137,7 +137,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ProtocolVersion {
       get { return protocolVersion_; }
-      set { protocolVersion_ = value; hasProtocolVersion = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); protocolVersion_ = value; hasProtocolVersion = true; memoizedSerializedSize = -1; }
     }
     private uint protocolVersion_;
     

@@ -402,7 +402,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     public bool HasTitleId {
@@ -411,7 +411,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint TitleId {
       get { return titleId_; }
-      set { titleId_ = value; hasTitleId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); titleId_ = value; hasTitleId = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

@@ -74,7 +74,7 @@ namespace AC {
     }
     public global::AC.P_ARENA_END_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
 
     public const int WinFieldNumber = 2;
@@ -85,7 +85,7 @@ namespace AC {
     }
     public bool Win {
       get { return win_; }
-      set { win_ = value; hasWin = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); win_ = value; hasWin = true; memoizedSerializedSize = -1; }
     }
 
     public const int GainPointFieldNumber = 3;
@@ -96,7 +96,7 @@ namespace AC {
     }
     public int GainPoint {
       get { return gainPoint_; }
-      set { gainPoint_ = value; hasGainPoint = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); gainPoint_ = value; hasGainPoint = true; memoizedSerializedSize = -1; }
     }
 
     public const int StraightWinFieldNumber = 4;
@@ -108,7 +108,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint StraightWin {
       get { return straightWin_; }
-      set { straightWin_ = value; hasStraightWin = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); straightWin_ = value; hasStraightWin = true; memoizedSerializedSize = -1; }
     }
 
     public const int GainArenaCashFieldNumber = 5;
@@ -120,7 +120,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint GainArenaCash {
       get { return gainArenaCash_; }
-      set { gainArenaCash_ = value; hasGainArenaCash = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); gainArenaCash_ = value; hasGainArenaCash = true; memoizedSerializedSize = -1; }
     }
 
     public const int TotalUserFieldNumber = 6;
@@ -132,7 +132,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint TotalUser {
       get { return totalUser_; }
-      set { totalUser_ = value; hasTotalUser = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); totalUser_ = value; hasTotalUser = true; memoizedSerializedSize = -1; }
     }
 
     public const int MyRankFieldNumber = 7;
@@ -143,7 +143,7 @@ namespace AC {
     }
     public int MyRank {
       get { return myRank_; }
-      set { myRank_ = value; hasMyRank = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); myRank_ = value; hasMyRank = true; memoizedSerializedSize = -1; }
     }
 
     /// <summary>

@@ -86,7 +86,7 @@ namespace AC {
     }
     public global::AC.P_ARENA_REWARD_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int RewardIdFieldNumber = 2;
@@ -97,7 +97,7 @@ namespace AC {
     }
     public WelviVik.ERewardType RewardId {
       get { return rewardId_; }
-      set { rewardId_ = value; hasRewardId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); rewardId_ = value; hasRewardId = true; memoizedSerializedSize = -1; }
     }
     
     public const int RewardCountFieldNumber = 3;
@@ -109,7 +109,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint RewardCount {
       get { return rewardCount_; }
-      set { rewardCount_ = value; hasRewardCount = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); rewardCount_ = value; hasRewardCount = true; memoizedSerializedSize = -1; }
     }
     
     public const int RankFieldNumber = 4;
@@ -120,7 +120,7 @@ namespace AC {
     }
     public int Rank {
       get { return rank_; }
-      set { rank_ = value; hasRank = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); rank_ = value; hasRank = true; memoizedSerializedSize = -1; }
     }
     
     public const int TitleIdFieldNumber = 5;
@@ -132,7 +132,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint TitleId {
       get { return titleId_; }
-      set { titleId_ = value; hasTitleId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); titleId_ = value; hasTitleId = true; memoizedSerializedSize = -1; }
     }
     
     public const int RewardUCubeFieldNumber = 6;
@@ -144,7 +144,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint RewardUCube {
       get { return rewardUCube_; }
-      set { rewardUCube_ = value; hasRewardUCube = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); rewardUCube_ = value; hasRewardUCube = true; memoizedSerializedSize = -1; }
     }
     
     public const int PercentFieldNumber = 7;
@@ -156,7 +156,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Percent {
       get { return percent_; }
-      set { percent_ = value; hasPercent = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); percent_ = value; hasPercent = true; memoizedSerializedSize = -1; }
     }
     
     public override void WriteTo(pb::ICodedOutputStream output) {

@@ -51,7 +51,7 @@ namespace AC {
     }
     public string Nick {
       get { return nick_; }
-      set { nick_ = value; hasNick = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); nick_ = value; hasNick = true; memoizedSerializedSize = -1; }
     }
 
     public const int IsCharacterFieldNumber = 2;
@@ -62,7 +62,7 @@ namespace AC {
     }
     public bool IsCharacter {
       get { return isCharacter_; }
-      set { isCharacter_ = value; hasIsCharacter = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); isCharacter_ = value; hasIsCharacter = true; memoizedSerializedSize = -1; }
     }
 
     public const int IdFieldNumber = 3;
@@ -74,7 +74,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Id {
       get { return id_; }
-      set { id_ = value; hasId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); id_ = value; hasId = true; memoizedSerializedSize = -1; }
     }
 
     public const int WhereFieldNumber = 4;
@@ -89,7 +89,7 @@ namespace AC {
     }
     public global::WelviVik.EGainPlace Where {
       get { return where_; }
-      set { where_ = value; hasWhere = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); where_ = value; hasWhere = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

@@ -70,7 +70,7 @@ namespace AC
         }
         public global::AC.P_EVOLUTIONSTONE_UPGRADE_MUTANT_ACK.Types.EResultCode Result {
             get { return result_; }
-            set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
         }
 
         public const int SrcIdFieldNumber = 2;
@@ -82,7 +82,7 @@ namespace AC
         [global::System.CLSCompliantAttribute(false)]
         public uint SrcId {
             get { return srcId_; }
-            set { srcId_ = value; hasSrcId = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); srcId_ = value; hasSrcId = true; memoizedSerializedSize = -1; }
         }
 
         public const int DestIdFieldNumber = 3;
@@ -94,7 +94,7 @@ namespace AC
         [global::System.CLSCompliantAttribute(false)]
         public uint DestId {
             get { return destId_; }
-            set { destId_ = value; hasDestId = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); destId_ = value; hasDestId = true; memoizedSerializedSize = -1; }
         }
 
         public const int WaterIdFieldNumber = 4;
@@ -106,7 +106,7 @@ namespace AC
         [global::System.CLSCompliantAttribute(false)]
         public uint WaterId {
             get { return waterId_; }
-            set { waterId_ = value; hasWaterId = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); waterId_ = value; hasWaterId = true; memoizedSerializedSize = -1; }
         }
 
         public const int WaterCountFieldNumber = 5;
@@ -118,7 +118,7 @@ namespace AC
         [global::System.CLSCompliantAttribute(false)]
         public uint WaterCount {
             get { return waterCount_; }
-            set { waterCount_ = value; hasWaterCount = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); waterCount_ = value; hasWaterCount = true; memoizedSerializedSize = -1; }
         }
 
         public const int PriceFieldNumber = 6;
@@ -130,7 +130,7 @@ namespace AC
         [global::System.CLSCompliantAttribute(false)]
         public uint Price {
             get { return price_; }
-            set { price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
         }
 
         /// <summary>

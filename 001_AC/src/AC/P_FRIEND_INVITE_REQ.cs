@@ -54,7 +54,7 @@ namespace AC {
 		[global::System.CLSCompliant(false)]
 		public uint Guid {
 			get { return guid_; }
-			set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+			set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
 		}
 
 		public bool HasFriendGuid {
@@ -63,7 +63,7 @@ namespace AC {
 		[global::System.CLSCompliant(false)]
 		public uint FriendGuid {
 			get { return friendGuid_; }
-			set { friendGuid_ = value; hasFriendGuid = true; memoizedSerializedSize = -1; }
+			set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); friendGuid_ = value; hasFriendGuid = true; memoizedSerializedSize = -1; }
 		}
 
 		public bool HasFriendNick {
@@ -71,7 +71,7 @@ namespace AC {
 		}
 		public string FriendNick {
 			get { return friendNick_; }
-			set { friendNick_ = value; hasFriendNick = true; memoizedSerializedSize = -1; }
+			set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); friendNick_ = value; hasFriendNick = true; memoizedSerializedSize = -1; }
 		}
 
 		/// <summary>

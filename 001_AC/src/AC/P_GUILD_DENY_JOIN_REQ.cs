@@ -48,7 +48,7 @@ public sealed class P_GUILD_DENY_JOIN_REQ : GeneratedMessageLite<P_GUILD_DENY_JO
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int JoinGuidFieldNumber = 2;
@@ -60,7 +60,7 @@ public sealed class P_GUILD_DENY_JOIN_REQ : GeneratedMessageLite<P_GUILD_DENY_JO
     [global::System.CLSCompliant(false)]
     public uint JoinGuid {
       get { return joinGuid_; }
-      set { joinGuid_ = value; hasJoinGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); joinGuid_ = value; hasJoinGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int GuildGuidFieldNumber = 3;
@@ -72,7 +72,7 @@ public sealed class P_GUILD_DENY_JOIN_REQ : GeneratedMessageLite<P_GUILD_DENY_JO
     [global::System.CLSCompliant(false)]
     public uint GuildGuid {
       get { return guildGuid_; }
-      set { guildGuid_ = value; hasGuildGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guildGuid_ = value; hasGuildGuid = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

@@ -59,7 +59,7 @@ namespace AC {
     }
     public global::AC.P_GUILD_RAID_INFO_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int MemberRaidListFieldNumber = 2;
@@ -83,7 +83,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint DayOfWeek {
       get { return dayOfWeek_; }
-      set { dayOfWeek_ = value; hasDayOfWeek = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); dayOfWeek_ = value; hasDayOfWeek = true; memoizedSerializedSize = -1; }
     }
     
     public const int GuildRankFieldNumber = 4;
@@ -94,7 +94,7 @@ namespace AC {
     }
     public int GuildRank {
       get { return guildRank_; }
-      set { guildRank_ = value; hasGuildRank = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guildRank_ = value; hasGuildRank = true; memoizedSerializedSize = -1; }
     }
     
     public override bool IsInitialized {

@@ -72,7 +72,7 @@ namespace AC {
     }
     public global::AC.P_GUILD_RAID_REWARD_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int RewardIdFieldNumber = 2;
@@ -83,7 +83,7 @@ namespace AC {
     }
     public global::WelviVik.ERewardType RewardId {
       get { return rewardId_; }
-      set { rewardId_ = value; hasRewardId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); rewardId_ = value; hasRewardId = true; memoizedSerializedSize = -1; }
     }
     
     public const int RewardCountFieldNumber = 3;
@@ -95,7 +95,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint RewardCount {
       get { return rewardCount_; }
-      set { rewardCount_ = value; hasRewardCount = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); rewardCount_ = value; hasRewardCount = true; memoizedSerializedSize = -1; }
     }
     
     public const int RewardBoxGradeFieldNumber = 4;
@@ -106,7 +106,7 @@ namespace AC {
     }
     public int RewardBoxGrade {
       get { return rewardBoxGrade_; }
-      set { rewardBoxGrade_ = value; hasRewardBoxGrade = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); rewardBoxGrade_ = value; hasRewardBoxGrade = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

@@ -27,7 +27,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
 
     public const int OldSerialFieldNumber = 2;
@@ -40,7 +40,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong OldSerial {
       get { return oldSerial_; }
-      set { oldSerial_ = value; hasOldSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); oldSerial_ = value; hasOldSerial = true; memoizedSerializedSize = -1; }
     }
 
     public const int NewSerialFieldNumber = 3;
@@ -53,7 +53,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong NewSerial {
       get { return newSerial_; }
-      set { newSerial_ = value; hasNewSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); newSerial_ = value; hasNewSerial = true; memoizedSerializedSize = -1; }
     }
 
     /// <summary>

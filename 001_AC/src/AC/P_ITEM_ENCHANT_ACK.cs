@@ -75,7 +75,7 @@ namespace AC {
     }
     public global::AC.P_ITEM_ENCHANT_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int ItemSerialFieldNumber = 2;
@@ -87,7 +87,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public ulong ItemSerial {
       get { return itemSerial_; }
-      set { itemSerial_ = value; hasItemSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); itemSerial_ = value; hasItemSerial = true; memoizedSerializedSize = -1; }
     }
     
     public const int SubItemSerialFieldNumber = 3;
@@ -99,7 +99,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public ulong SubItemSerial {
       get { return subItemSerial_; }
-      set { subItemSerial_ = value; hasSubItemSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); subItemSerial_ = value; hasSubItemSerial = true; memoizedSerializedSize = -1; }
     }
     
     public const int ELvFieldNumber = 4;
@@ -111,7 +111,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint ELv {
       get { return eLv_; }
-      set { eLv_ = value; hasELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); eLv_ = value; hasELv = true; memoizedSerializedSize = -1; }
     }
     
     public const int PriceTypeFieldNumber = 5;
@@ -122,7 +122,7 @@ namespace AC {
     }
     public global::WelviVik.EPriceType PriceType {
       get { return priceType_; }
-      set { priceType_ = value; hasPriceType = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); priceType_ = value; hasPriceType = true; memoizedSerializedSize = -1; }
     }
     
     public const int PriceFieldNumber = 6;
@@ -134,7 +134,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint Price {
       get { return price_; }
-      set { price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
     }
     
     public const int EBonusFieldNumber = 7;
@@ -146,7 +146,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint EBonus {
       get { return eBonus_; }
-      set { eBonus_ = value; hasEBonus = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); eBonus_ = value; hasEBonus = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

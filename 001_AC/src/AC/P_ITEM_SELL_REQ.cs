@@ -46,7 +46,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int ItemSerialFieldNumber = 2;
@@ -58,7 +58,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong ItemSerial {
       get { return itemSerial_; }
-      set { itemSerial_ = value; hasItemSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); itemSerial_ = value; hasItemSerial = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

@@ -40,7 +40,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int SerialFieldNumber = 2;
@@ -52,7 +52,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong Serial {
       get { return serial_; }
-      set { serial_ = value; hasSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); serial_ = value; hasSerial = true; memoizedSerializedSize = -1; }
     }
     
     public const int AttachIdFieldNumber = 3;
@@ -64,7 +64,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint AttachId {
       get { return attachId_; }
-      set { attachId_ = value; hasAttachId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); attachId_ = value; hasAttachId = true; memoizedSerializedSize = -1; }
     }
     
     public const int SelectIdFieldNumber = 4;
@@ -76,7 +76,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint SelectId {
       get { return selectId_; }
-      set { selectId_ = value; hasSelectId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); selectId_ = value; hasSelectId = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

@@ -68,7 +68,7 @@ namespace AC {
     private global::AC.P_PROMOTION_RECV_DAILY_GEM_ACK.Types.EResultCode result_ = global::AC.P_PROMOTION_RECV_DAILY_GEM_ACK.Types.EResultCode.RC_SUCCESS;
     public global::AC.P_PROMOTION_RECV_DAILY_GEM_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int PromotionSNFieldNumber = 2;
@@ -80,7 +80,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint PromotionSN {
       get { return promotionSN_; }
-      set { promotionSN_ = value; hasPromotionSN = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); promotionSN_ = value; hasPromotionSN = true; memoizedSerializedSize = -1; }
     }
     
     public const int GainGemFieldNumber = 3;
@@ -92,7 +92,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint GainGem {
       get { return gainGem_; }
-      set { gainGem_ = value; hasGainGem = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); gainGem_ = value; hasGainGem = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

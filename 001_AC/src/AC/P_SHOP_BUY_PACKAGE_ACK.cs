@@ -34,7 +34,7 @@ namespace AC {
     }
     public global::AC.P_SHOP_BUY_PACKAGE_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
 
     public const int PackageItem1IdFieldNumber = 2;
@@ -46,7 +46,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint PackageItem1Id {
       get { return packageItem1Id_; }
-      set { packageItem1Id_ = value; hasPackageItem1Id = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); packageItem1Id_ = value; hasPackageItem1Id = true; memoizedSerializedSize = -1; }
     }
 
     public const int PackageItem2IdFieldNumber = 3;
@@ -58,7 +58,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint PackageItem2Id {
       get { return packageItem2Id_; }
-      set { packageItem2Id_ = value; hasPackageItem2Id = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); packageItem2Id_ = value; hasPackageItem2Id = true; memoizedSerializedSize = -1; }
     }
 
     public const int PackageItem3IdFieldNumber = 4;
@@ -70,7 +70,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint PackageItem3Id {
       get { return packageItem3Id_; }
-      set { packageItem3Id_ = value; hasPackageItem3Id = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); packageItem3Id_ = value; hasPackageItem3Id = true; memoizedSerializedSize = -1; }
     }
 
     public const int PackageItem4IdFieldNumber = 5;
@@ -82,7 +82,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint PackageItem4Id {
       get { return packageItem4Id_; }
-      set { packageItem4Id_ = value; hasPackageItem4Id = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); packageItem4Id_ = value; hasPackageItem4Id = true; memoizedSerializedSize = -1; }
     }
 
     public const int PackageItem5IdFieldNumber = 6;
@@ -94,7 +94,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint PackageItem5Id {
       get { return packageItem5Id_; }
-      set { packageItem5Id_ = value; hasPackageItem5Id = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); packageItem5Id_ = value; hasPackageItem5Id = true; memoizedSerializedSize = -1; }
     }
 
     public const int PackageItem1CountFieldNumber = 7;
@@ -106,7 +106,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint PackageItem1Count {
       get { return packageItem1Count_; }
-      set { packageItem1Count_ = value; hasPackageItem1Count = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); packageItem1Count_ = value; hasPackageItem1Count = true; memoizedSerializedSize = -1; }
     }
 
     public const int PackageItem2CountFieldNumber = 8;
@@ -118,7 +118,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint PackageItem2Count {
       get { return packageItem2Count_; }
-      set { packageItem2Count_ = value; hasPackageItem2Count = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); packageItem2Count_ = value; hasPackageItem2Count = true; memoizedSerializedSize = -1; }
     }
 
     public const int PackageItem3CountFieldNumber = 9;
@@ -130,7 +130,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint PackageItem3Count {
       get { return packageItem3Count_; }
-      set { packageItem3Count_ = value; hasPackageItem3Count = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); packageItem3Count_ = value; hasPackageItem3Count = true; memoizedSerializedSize = -1; }
     }
 
     public const int PackageItem4CountFieldNumber = 10;
@@ -142,7 +142,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint PackageItem4Count {
       get { return packageItem4Count_; }
-      set { packageItem4Count_ = value; hasPackageItem4Count = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); packageItem4Count_ = value; hasPackageItem4Count = true; memoizedSerializedSize = -1; }
     }
 
     public const int PackageItem5CountFieldNumber = 11;
@@ -154,7 +154,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint PackageItem5Count {
       get { return packageItem5Count_; }
-      set { packageItem5Count_ = value; hasPackageItem5Count = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); packageItem5Count_ = value; hasPackageItem5Count = true; memoizedSerializedSize = -1; }
     }
     
     public static P_SHOP_BUY_PACKAGE_ACK DefaultInstance {

@@ -51,7 +51,7 @@ namespace AC {
     }
     public global::AC.P_SHOP_BUY_STAMINA_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int ProductIdFieldNumber = 2;
@@ -67,7 +67,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ProductId {
       get { return productId_; }
-      set { productId_ = value; hasProductId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); productId_ = value; hasProductId = true; memoizedSerializedSize = -1; }
     }
     
     public const int GainStaminaFieldNumber = 3;
@@ -79,7 +79,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint GainStamina {
       get { return gainStamina_; }
-      set { gainStamina_ = value; hasGainStamina = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); gainStamina_ = value; hasGainStamina = true; memoizedSerializedSize = -1; }
     }
     
     public const int GainBonusStaminaFieldNumber = 4;
@@ -91,7 +91,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint GainBonusStamina {
       get { return gainBonusStamina_; }
-      set { gainBonusStamina_ = value; hasGainBonusStamina = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); gainBonusStamina_ = value; hasGainBonusStamina = true; memoizedSerializedSize = -1; }
     }
     
     public const int PriceTypeFieldNumber = 5;
@@ -102,7 +102,7 @@ namespace AC {
     }
     public global::WelviVik.EPriceType PriceType {
       get { return priceType_; }
-      set { priceType_ = value; hasPriceType = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); priceType_ = value; hasPriceType = true; memoizedSerializedSize = -1; }
     }
     
     public const int PriceFieldNumber = 6;
@@ -114,7 +114,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Price {
       get { return price_; }
-      set { price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

@@ -440,6 +440,7 @@ namespace AC {
         public ulong Serial {
           get { return serial_; }
           set {
+            if (this == defaultInstance) throw new global::System.InvalidOperationException();
             serial_ = value;
             hasSerial = true;
             memoizedSerializedSize = -1;
@@ -453,6 +454,7 @@ namespace AC {
         public uint Id {
           get { return id_; }
           set {
+            if (this == defaultInstance) throw new global::System.InvalidOperationException();
             id_ = value;
             hasId = true;
             memoizedSerializedSize = -1;
@@ -466,6 +468,7 @@ namespace AC {
         public uint Count {
           get { return count_; }
           set {
+            if (this == defaultInstance) throw new global::System.InvalidOperationException();
             count_ = value;
             hasCount = true;
             memoizedSerializedSize = -1;

@@ -49,7 +49,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int SoulStoneSerialFieldNumber = 2;
@@ -61,7 +61,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong SoulStoneSerial {
       get { return soulStoneSerial_; }
-      set { soulStoneSerial_ = value; hasSoulStoneSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); soulStoneSerial_ = value; hasSoulStoneSerial = true; memoizedSerializedSize = -1; }
     }
     
     public const int SellCountFieldNumber = 3;
@@ -73,7 +73,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint SellCount {
       get { return sellCount_; }
-      set { sellCount_ = value; hasSellCount = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); sellCount_ = value; hasSellCount = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

@@ -54,7 +54,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int SrcSoulStoneSerialFieldNumber = 2;
@@ -66,7 +66,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public ulong SrcSoulStoneSerial {
       get { return srcSoulStoneSerial_; }
-      set { srcSoulStoneSerial_ = value; hasSrcSoulStoneSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); srcSoulStoneSerial_ = value; hasSrcSoulStoneSerial = true; memoizedSerializedSize = -1; }
     }
     
     public const int DestSoulStoneSerialFieldNumber = 3;
@@ -78,7 +78,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public ulong DestSoulStoneSerial {
       get { return destSoulStoneSerial_; }
-      set { destSoulStoneSerial_ = value; hasDestSoulStoneSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); destSoulStoneSerial_ = value; hasDestSoulStoneSerial = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>
