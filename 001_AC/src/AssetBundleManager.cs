@@ -17,7 +17,7 @@ public class AssetBundleManager : MonoSingleton<AssetBundleManager>
 	public delegate void OnLoadComplete(string path, GameObject gameObject, ResourceManager.OnLoadComplete onLoadComplete, bool saveResource = true);
 
 	/// <summary>The patch server; the setting AC_CDN_URL (an environment variable) points it elsewhere, e.g. at this machine.</summary>
-	public static readonly string CDN_URL = System.Environment.GetEnvironmentVariable("AC_CDN_URL") ?? "http://cdn.example/";
+	public static readonly string CDN_URL = System.Environment.GetEnvironmentVariable("AC_CDN_URL") ?? "https://cdn.example/";
 	
 	[System.NonSerialized]
 	public bool				UseBundle = true;
