@@ -45,7 +45,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int EntryNoFieldNumber = 2;
@@ -57,7 +57,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint EntryNo {
       get { return entryNo_; }
-      set { entryNo_ = value; hasEntryNo = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); entryNo_ = value; hasEntryNo = true; memoizedSerializedSize = -1; }
     }
     
     public const int MissionIdFieldNumber = 3;
@@ -69,7 +69,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint MissionId {
       get { return missionId_; }
-      set { missionId_ = value; hasMissionId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); missionId_ = value; hasMissionId = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

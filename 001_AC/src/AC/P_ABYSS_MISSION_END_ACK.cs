@@ -67,6 +67,7 @@ namespace AC {
     public global::AC.P_ABYSS_MISSION_END_ACK.Types.EResultCode Result {
       get { return result_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         result_ = value;
         hasResult = true;
         memoizedSerializedSize = -1;
@@ -83,6 +84,7 @@ namespace AC {
     public uint EntryNo {
       get { return entryNo_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         entryNo_ = value;
         hasEntryNo = true;
         memoizedSerializedSize = -1;
@@ -99,6 +101,7 @@ namespace AC {
     public uint MissionId {
       get { return missionId_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         missionId_ = value;
         hasMissionId = true;
         memoizedSerializedSize = -1;

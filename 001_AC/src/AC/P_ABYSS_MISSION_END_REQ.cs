@@ -651,7 +651,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int EntryNoFieldNumber = 2;
@@ -663,7 +663,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint EntryNo {
       get { return entryNo_; }
-      set { entryNo_ = value; hasEntryNo = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); entryNo_ = value; hasEntryNo = true; memoizedSerializedSize = -1; }
     }
     
     public const int MissionIdFieldNumber = 3;
@@ -675,7 +675,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint MissionId {
       get { return missionId_; }
-      set { missionId_ = value; hasMissionId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); missionId_ = value; hasMissionId = true; memoizedSerializedSize = -1; }
     }
     
     public const int CharId1FieldNumber = 4;
@@ -687,7 +687,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint CharId1 {
       get { return charId1_; }
-      set { charId1_ = value; hasCharId1 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); charId1_ = value; hasCharId1 = true; memoizedSerializedSize = -1; }
     }
     
     public const int CharLv1FieldNumber = 5;
@@ -699,7 +699,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint CharLv1 {
       get { return charLv1_; }
-      set { charLv1_ = value; hasCharLv1 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); charLv1_ = value; hasCharLv1 = true; memoizedSerializedSize = -1; }
     }
     
     public const int CharELv1FieldNumber = 6;
@@ -711,7 +711,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint CharELv1 {
       get { return charELv1_; }
-      set { charELv1_ = value; hasCharELv1 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); charELv1_ = value; hasCharELv1 = true; memoizedSerializedSize = -1; }
     }
     
     public const int CharId2FieldNumber = 7;
@@ -723,7 +723,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint CharId2 {
       get { return charId2_; }
-      set { charId2_ = value; hasCharId2 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); charId2_ = value; hasCharId2 = true; memoizedSerializedSize = -1; }
     }
     
     public const int CharLv2FieldNumber = 8;
@@ -735,7 +735,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint CharLv2 {
       get { return charLv2_; }
-      set { charLv2_ = value; hasCharLv2 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); charLv2_ = value; hasCharLv2 = true; memoizedSerializedSize = -1; }
     }
     
     public const int CharELv2FieldNumber = 9;
@@ -747,7 +747,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint CharELv2 {
       get { return charELv2_; }
-      set { charELv2_ = value; hasCharELv2 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); charELv2_ = value; hasCharELv2 = true; memoizedSerializedSize = -1; }
     }
     
     public const int CharId3FieldNumber = 10;
@@ -759,7 +759,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint CharId3 {
       get { return charId3_; }
-      set { charId3_ = value; hasCharId3 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); charId3_ = value; hasCharId3 = true; memoizedSerializedSize = -1; }
     }
     
     public const int CharLv3FieldNumber = 11;
@@ -771,7 +771,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint CharLv3 {
       get { return charLv3_; }
-      set { charLv3_ = value; hasCharLv3 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); charLv3_ = value; hasCharLv3 = true; memoizedSerializedSize = -1; }
     }
     
     public const int CharELv3FieldNumber = 12;
@@ -783,7 +783,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint CharELv3 {
       get { return charELv3_; }
-      set { charELv3_ = value; hasCharELv3 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); charELv3_ = value; hasCharELv3 = true; memoizedSerializedSize = -1; }
     }
     
     public const int CharId4FieldNumber = 13;
@@ -795,7 +795,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint CharId4 {
       get { return charId4_; }
-      set { charId4_ = value; hasCharId4 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); charId4_ = value; hasCharId4 = true; memoizedSerializedSize = -1; }
     }
     
     public const int CharLv4FieldNumber = 14;
@@ -807,7 +807,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint CharLv4 {
       get { return charLv4_; }
-      set { charLv4_ = value; hasCharLv4 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); charLv4_ = value; hasCharLv4 = true; memoizedSerializedSize = -1; }
     }
     
     public const int CharELv4FieldNumber = 15;
@@ -819,7 +819,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint CharELv4 {
       get { return charELv4_; }
-      set { charELv4_ = value; hasCharELv4 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); charELv4_ = value; hasCharELv4 = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

@@ -62,7 +62,7 @@ namespace AC {
 				[global::System.CLSCompliant(false)]
 				public uint EntryNo {
 					get { return entryNo_; }
-					set { entryNo_ = value; hasEntryNo = true; memoizedSerializedSize = -1; }
+					set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); entryNo_ = value; hasEntryNo = true; memoizedSerializedSize = -1; }
 				}
 				
 				private bool hasMissionId;
@@ -73,7 +73,7 @@ namespace AC {
 				[global::System.CLSCompliant(false)]
 				public uint MissionId {
 					get { return missionId_; }
-					set { missionId_ = value; hasMissionId = true; memoizedSerializedSize = -1; }
+					set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); missionId_ = value; hasMissionId = true; memoizedSerializedSize = -1; }
 				}
 				
 				private bool hasEndTime;
@@ -84,7 +84,7 @@ namespace AC {
 				[global::System.CLSCompliant(false)]
 				public uint EndTime {
 					get { return endTime_; }
-					set { endTime_ = value; hasEndTime = true; memoizedSerializedSize = -1; }
+					set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); endTime_ = value; hasEndTime = true; memoizedSerializedSize = -1; }
 				}
 				
 				private pbc::PopsicleList<ulong> charSerialList_ = new pbc::PopsicleList<ulong>();
@@ -704,6 +704,7 @@ namespace AC {
 		public uint Diff1Gem {
 			get { return diff1Gem_; }
 			set {
+				if (this == defaultInstance) throw new global::System.InvalidOperationException();
 				diff1Gem_ = value;
 				hasDiff1Gem = true;
 				memoizedSerializedSize = -1;
@@ -719,6 +720,7 @@ namespace AC {
 		public uint Diff2Gem {
 			get { return diff2Gem_; }
 			set {
+				if (this == defaultInstance) throw new global::System.InvalidOperationException();
 				diff2Gem_ = value;
 				hasDiff2Gem = true;
 				memoizedSerializedSize = -1;
@@ -734,6 +736,7 @@ namespace AC {
 		public uint Diff3Gem {
 			get { return diff3Gem_; }
 			set {
+				if (this == defaultInstance) throw new global::System.InvalidOperationException();
 				diff3Gem_ = value;
 				hasDiff3Gem = true;
 				memoizedSerializedSize = -1;

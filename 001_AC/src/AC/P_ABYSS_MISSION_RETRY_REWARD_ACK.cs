@@ -69,7 +69,7 @@ namespace AC {
     }
     public global::AC.P_ABYSS_MISSION_RETRY_REWARD_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
 
     public const int EntryNoFieldNumber = 2;
@@ -81,7 +81,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint EntryNo {
       get { return entryNo_; }
-      set { entryNo_ = value; hasEntryNo = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); entryNo_ = value; hasEntryNo = true; memoizedSerializedSize = -1; }
     }
 
     public const int MissionIdFieldNumber = 3;
@@ -93,7 +93,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint MissionId {
       get { return missionId_; }
-      set { missionId_ = value; hasMissionId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); missionId_ = value; hasMissionId = true; memoizedSerializedSize = -1; }
     }
 
     public const int IsSuccessFieldNumber = 4;
@@ -104,7 +104,7 @@ namespace AC {
     }
     public bool IsSuccess {
       get { return isSuccess_; }
-      set { isSuccess_ = value; hasIsSuccess = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); isSuccess_ = value; hasIsSuccess = true; memoizedSerializedSize = -1; }
     }
 
     public const int GemFieldNumber = 5;
@@ -116,7 +116,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Gem {
       get { return gem_; }
-      set { gem_ = value; hasGem = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); gem_ = value; hasGem = true; memoizedSerializedSize = -1; }
     }
 
     public const int AbyssRewardListFieldNumber = 6;

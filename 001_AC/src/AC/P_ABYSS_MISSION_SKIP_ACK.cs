@@ -67,7 +67,7 @@ namespace AC
         public P_ABYSS_MISSION_SKIP_ACK.Types.EResultCode Result
         {
             get { return result_; }
-            set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
         }
 
         public const int EntryNoFieldNumber = 2;
@@ -82,7 +82,7 @@ namespace AC
         [global::System.CLSCompliant(false)]
         public uint EntryNo {
             get { return entryNo_; }
-            set { entryNo_ = value; hasEntryNo = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); entryNo_ = value; hasEntryNo = true; memoizedSerializedSize = -1; }
         }
 
         public const int MissionIdFieldNumber = 3;
@@ -94,7 +94,7 @@ namespace AC
         [global::System.CLSCompliant(false)]
         public uint MissionId {
             get { return missionId_; }
-            set { missionId_ = value; hasMissionId = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); missionId_ = value; hasMissionId = true; memoizedSerializedSize = -1; }
         }
 
         public const int AbyssRewardListFieldNumber = 4;
@@ -120,7 +120,7 @@ namespace AC
         [global::System.CLSCompliant(false)]
         public uint Gem {
             get { return gem_; }
-            set { gem_ = value; hasGem = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); gem_ = value; hasGem = true; memoizedSerializedSize = -1; }
         }
 
         public override bool IsInitialized {

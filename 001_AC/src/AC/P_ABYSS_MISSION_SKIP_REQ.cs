@@ -47,6 +47,7 @@ namespace AC {
     public uint Guid {
       get { return guid_; }
       set {
+      if (this == defaultInstance) throw new global::System.InvalidOperationException();
       guid_ =  value;
       hasGuid = true;
       memoizedSerializedSize = -1;
@@ -63,6 +64,7 @@ namespace AC {
     public uint EntryNo {
       get { return entryNo_; }
       set {
+      if (this == defaultInstance) throw new global::System.InvalidOperationException();
       entryNo_ =  value;
       hasEntryNo = true;
       memoizedSerializedSize = -1;
@@ -79,6 +81,7 @@ namespace AC {
     public uint MissionId {
       get { return missionId_; }
       set {
+      if (this == defaultInstance) throw new global::System.InvalidOperationException();
       missionId_ =  value;
       hasMissionId = true;
       memoizedSerializedSize = -1;
@@ -95,6 +98,7 @@ namespace AC {
     public uint CharId1 {
       get { return charId1_; }
       set {
+      if (this == defaultInstance) throw new global::System.InvalidOperationException();
       charId1_ =  value;
       hasCharId1 = true;
       memoizedSerializedSize = -1;
@@ -111,6 +115,7 @@ namespace AC {
     public uint CharLv1 {
       get { return charLv1_; }
       set {
+      if (this == defaultInstance) throw new global::System.InvalidOperationException();
       charLv1_ =  value;
       hasCharLv1 = true;
       memoizedSerializedSize = -1;
@@ -127,6 +132,7 @@ namespace AC {
     public uint CharELv1 {
       get { return charELv1_; }
       set {
+      if (this == defaultInstance) throw new global::System.InvalidOperationException();
       charELv1_ =  value;
       hasCharELv1 = true;
       memoizedSerializedSize = -1;
@@ -143,6 +149,7 @@ namespace AC {
     public uint CharId2 {
       get { return charId2_; }
       set {
+      if (this == defaultInstance) throw new global::System.InvalidOperationException();
       charId2_ =  value;
       hasCharId2 = true;
       memoizedSerializedSize = -1;
@@ -159,6 +166,7 @@ namespace AC {
     public uint CharLv2 {
       get { return charLv2_; }
       set {
+      if (this == defaultInstance) throw new global::System.InvalidOperationException();
       charLv2_ =  value;
       hasCharLv2 = true;
       memoizedSerializedSize = -1;
@@ -175,6 +183,7 @@ namespace AC {
     public uint CharELv2 {
       get { return charELv2_; }
       set {
+      if (this == defaultInstance) throw new global::System.InvalidOperationException();
       charELv2_ =  value;
       hasCharELv2 = true;
       memoizedSerializedSize = -1;
@@ -191,6 +200,7 @@ namespace AC {
     public uint CharId3 {
       get { return charId3_; }
       set {
+      if (this == defaultInstance) throw new global::System.InvalidOperationException();
       charId3_ =  value;
       hasCharId3 = true;
       memoizedSerializedSize = -1;
@@ -207,6 +217,7 @@ namespace AC {
     public uint CharLv3 {
       get { return charLv3_; }
       set {
+      if (this == defaultInstance) throw new global::System.InvalidOperationException();
       charLv3_ =  value;
       hasCharLv3 = true;
       memoizedSerializedSize = -1;
@@ -223,6 +234,7 @@ namespace AC {
     public uint CharELv3 {
       get { return charELv3_; }
       set {
+      if (this == defaultInstance) throw new global::System.InvalidOperationException();
       charELv3_ =  value;
       hasCharELv3 = true;
       memoizedSerializedSize = -1;
@@ -239,6 +251,7 @@ namespace AC {
     public uint CharId4 {
       get { return charId4_; }
       set {
+      if (this == defaultInstance) throw new global::System.InvalidOperationException();
       charId4_ =  value;
       hasCharId4 = true;
       memoizedSerializedSize = -1;
@@ -255,6 +268,7 @@ namespace AC {
     public uint CharLv4 {
       get { return charLv4_; }
       set {
+      if (this == defaultInstance) throw new global::System.InvalidOperationException();
       charLv4_ =  value;
       hasCharLv4 = true;
       memoizedSerializedSize = -1;
@@ -271,6 +285,7 @@ namespace AC {
     public uint CharELv4 {
       get { return charELv4_; }
       set {
+      if (this == defaultInstance) throw new global::System.InvalidOperationException();
       charELv4_ =  value;
       hasCharELv4 = true;
       memoizedSerializedSize = -1;

@@ -79,7 +79,7 @@ namespace AC {
     }
     public global::AC.P_ABYSS_MISSION_START_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int EntryNoFieldNumber = 2;
@@ -91,7 +91,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint EntryNo {
       get { return entryNo_; }
-      set { entryNo_ = value; hasEntryNo = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); entryNo_ = value; hasEntryNo = true; memoizedSerializedSize = -1; }
     }
     
     public const int MissionIdFieldNumber = 3;
@@ -103,7 +103,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint MissionId {
       get { return missionId_; }
-      set { missionId_ = value; hasMissionId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); missionId_ = value; hasMissionId = true; memoizedSerializedSize = -1; }
     }
     
     public const int CharSerial1FieldNumber = 4;
@@ -115,7 +115,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong CharSerial1 {
       get { return charSerial1_; }
-      set { charSerial1_ = value; hasCharSerial1 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); charSerial1_ = value; hasCharSerial1 = true; memoizedSerializedSize = -1; }
     }
     
     public const int CharSerial2FieldNumber = 5;
@@ -127,7 +127,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong CharSerial2 {
       get { return charSerial2_; }
-      set { charSerial2_ = value; hasCharSerial2 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); charSerial2_ = value; hasCharSerial2 = true; memoizedSerializedSize = -1; }
     }
     
     public const int CharSerial3FieldNumber = 6;
@@ -139,7 +139,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong CharSerial3 {
       get { return charSerial3_; }
-      set { charSerial3_ = value; hasCharSerial3 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); charSerial3_ = value; hasCharSerial3 = true; memoizedSerializedSize = -1; }
     }
     
     public const int CharSerial4FieldNumber = 7;
@@ -151,7 +151,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong CharSerial4 {
       get { return charSerial4_; }
-      set { charSerial4_ = value; hasCharSerial4 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); charSerial4_ = value; hasCharSerial4 = true; memoizedSerializedSize = -1; }
     }
     
     public const int EndTimeFieldNumber = 8;
@@ -163,7 +163,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint EndTime {
       get { return endTime_; }
-      set { endTime_ = value; hasEndTime = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); endTime_ = value; hasEndTime = true; memoizedSerializedSize = -1; }
     }
     
     public const int TicketFieldNumber = 9;
@@ -175,7 +175,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Ticket {
       get { return ticket_; }
-      set { ticket_ = value; hasTicket = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); ticket_ = value; hasTicket = true; memoizedSerializedSize = -1; }
     }
     
     public const int TicketLastGenTimeFieldNumber = 10;
@@ -187,7 +187,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint TicketLastGenTime {
       get { return ticketLastGenTime_; }
-      set { ticketLastGenTime_ = value; hasTicketLastGenTime = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); ticketLastGenTime_ = value; hasTicketLastGenTime = true; memoizedSerializedSize = -1; }
     }
     
     public const int UsedGemFieldNumber = 11;
@@ -199,7 +199,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint UsedGem {
       get { return usedGem_; }
-      set { usedGem_ = value; hasUsedGem = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); usedGem_ = value; hasUsedGem = true; memoizedSerializedSize = -1; }
     }
     
     public override bool IsInitialized {

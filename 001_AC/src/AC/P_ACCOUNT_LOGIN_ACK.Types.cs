@@ -33,7 +33,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint Id {
           get { return id_; }
-          set { id_ = value; hasId = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); id_ = value; hasId = true; memoizedSerializedSize = -1; }
         }
         
         public const int MaxLvFieldNumber = 2;
@@ -44,7 +44,7 @@ namespace AC {
         }
         public bool MaxLv {
           get { return maxLv_; }
-          set { maxLv_ = value; hasMaxLv = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); maxLv_ = value; hasMaxLv = true; memoizedSerializedSize = -1; }
         }
         
         public override bool IsInitialized {
@@ -387,7 +387,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint Id {
           get { return id_; }
-          set { id_ = value; hasId = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); id_ = value; hasId = true; memoizedSerializedSize = -1; }
         }
         
         public bool HasCount {
@@ -396,7 +396,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint Count {
           get { return count_; }
-          set { count_ = value; hasCount = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); count_ = value; hasCount = true; memoizedSerializedSize = -1; }
         }
         
         public bool HasRewardId {
@@ -405,7 +405,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint RewardId {
           get { return rewardId_; }
-          set { rewardId_ = value; hasRewardId = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); rewardId_ = value; hasRewardId = true; memoizedSerializedSize = -1; }
         }
         
         /// <summary>
@@ -841,7 +841,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public ulong Serial {
           get { return serial_; }
-          set { serial_ = value; hasSerial = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); serial_ = value; hasSerial = true; memoizedSerializedSize = -1; }
         }
         
         public bool HasId {
@@ -850,7 +850,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint Id {
           get { return id_; }
-          set { id_ = value; hasId = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); id_ = value; hasId = true; memoizedSerializedSize = -1; }
         }
         
         public bool HasEquipPos {
@@ -859,7 +859,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint EquipPos {
           get { return equipPos_; }
-          set { equipPos_ = value; hasEquipPos = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); equipPos_ = value; hasEquipPos = true; memoizedSerializedSize = -1; }
         }
         
         public override bool IsInitialized {
@@ -1216,7 +1216,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public ulong Serial {
           get { return serial_; }
-          set { serial_ = value; hasSerial = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); serial_ = value; hasSerial = true; memoizedSerializedSize = -1; }
         }
         
         public const int IdFieldNumber = 2;
@@ -1228,7 +1228,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint Id {
           get { return id_; }
-          set { id_ = value; hasId = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); id_ = value; hasId = true; memoizedSerializedSize = -1; }
         }
         
         public const int ELvFieldNumber = 3;
@@ -1240,7 +1240,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint ELv {
           get { return eLv_; }
-          set { eLv_ = value; hasELv = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); eLv_ = value; hasELv = true; memoizedSerializedSize = -1; }
         }
         
         public const int EBonusFieldNumber = 4;
@@ -1252,7 +1252,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint EBonus {
           get { return eBonus_; }
-          set { eBonus_ = value; hasEBonus = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); eBonus_ = value; hasEBonus = true; memoizedSerializedSize = -1; }
         }
         
         public override bool IsInitialized {
@@ -1639,7 +1639,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public ulong Serial {
           get { return serial_; }
-          set { serial_ = value; hasSerial = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); serial_ = value; hasSerial = true; memoizedSerializedSize = -1; }
         }
         
         public const int IdFieldNumber = 2;
@@ -1651,7 +1651,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint Id {
           get { return id_; }
-          set { id_ = value; hasId = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); id_ = value; hasId = true; memoizedSerializedSize = -1; }
         }
         
         public const int LvFieldNumber = 3;
@@ -1663,7 +1663,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint Lv {
           get { return lv_; }
-          set { lv_ = value; hasLv = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); lv_ = value; hasLv = true; memoizedSerializedSize = -1; }
         }
         
         public const int ExpFieldNumber = 4;
@@ -1675,7 +1675,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint Exp {
           get { return exp_; }
-          set { exp_ = value; hasExp = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); exp_ = value; hasExp = true; memoizedSerializedSize = -1; }
         }
         
         public const int ELvFieldNumber = 5;
@@ -1687,7 +1687,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint ELv {
           get { return eLv_; }
-          set { eLv_ = value; hasELv = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); eLv_ = value; hasELv = true; memoizedSerializedSize = -1; }
         }
         
         public const int EBonusFieldNumber = 6;
@@ -1699,7 +1699,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint EBonus {
           get { return eBonus_; }
-          set { eBonus_ = value; hasEBonus = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); eBonus_ = value; hasEBonus = true; memoizedSerializedSize = -1; }
         }
         
         public const int WeaponIdFieldNumber = 7;
@@ -1711,7 +1711,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint WeaponId {
           get { return weaponId_; }
-          set { weaponId_ = value; hasWeaponId = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); weaponId_ = value; hasWeaponId = true; memoizedSerializedSize = -1; }
         }
         
         public const int WeaponELvFieldNumber = 8;
@@ -1723,7 +1723,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint WeaponELv {
           get { return weaponELv_; }
-          set { weaponELv_ = value; hasWeaponELv = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); weaponELv_ = value; hasWeaponELv = true; memoizedSerializedSize = -1; }
         }
         
         public const int WeaponEBonusFieldNumber = 9;
@@ -1735,7 +1735,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint WeaponEBonus {
           get { return weaponEBonus_; }
-          set { weaponEBonus_ = value; hasWeaponEBonus = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); weaponEBonus_ = value; hasWeaponEBonus = true; memoizedSerializedSize = -1; }
         }
         
         public const int ArmorIdFieldNumber = 10;
@@ -1747,7 +1747,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint ArmorId {
           get { return armorId_; }
-          set { armorId_ = value; hasArmorId = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); armorId_ = value; hasArmorId = true; memoizedSerializedSize = -1; }
         }
         
         public const int ArmorELvFieldNumber = 11;
@@ -1759,7 +1759,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint ArmorELv {
           get { return armorELv_; }
-          set { armorELv_ = value; hasArmorELv = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); armorELv_ = value; hasArmorELv = true; memoizedSerializedSize = -1; }
         }
         
         public const int ArmorEBonusFieldNumber = 12;
@@ -1771,7 +1771,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint ArmorEBonus {
           get { return armorEBonus_; }
-          set { armorEBonus_ = value; hasArmorEBonus = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); armorEBonus_ = value; hasArmorEBonus = true; memoizedSerializedSize = -1; }
         }
         
         public const int AccessoryIdFieldNumber = 13;
@@ -1783,7 +1783,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint AccessoryId {
           get { return accessoryId_; }
-          set { accessoryId_ = value; hasAccessoryId = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); accessoryId_ = value; hasAccessoryId = true; memoizedSerializedSize = -1; }
         }
         
         public const int AccessoryELvFieldNumber = 14;
@@ -1795,7 +1795,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint AccessoryELv {
           get { return accessoryELv_; }
-          set { accessoryELv_ = value; hasAccessoryELv = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); accessoryELv_ = value; hasAccessoryELv = true; memoizedSerializedSize = -1; }
         }
         
         public const int AccessoryEBonusFieldNumber = 15;
@@ -1807,7 +1807,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint AccessoryEBonus {
           get { return accessoryEBonus_; }
-          set { accessoryEBonus_ = value; hasAccessoryEBonus = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); accessoryEBonus_ = value; hasAccessoryEBonus = true; memoizedSerializedSize = -1; }
         }
         
         public const int SoulStoneIdFieldNumber = 16;
@@ -1819,7 +1819,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint SoulStoneId {
           get { return soulStoneId_; }
-          set { soulStoneId_ = value; hasSoulStoneId = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); soulStoneId_ = value; hasSoulStoneId = true; memoizedSerializedSize = -1; }
         }
         
         public override bool IsInitialized {

@@ -35,7 +35,7 @@ namespace AC {
     }
     public global::AC.P_ACCOUNT_LOGIN_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
 
     public const int LoginRewardDayFieldNumber = 2;
@@ -47,7 +47,7 @@ namespace AC {
     }
     public int LoginRewardDay {
       get { return loginRewardDay_; }
-      set { loginRewardDay_ = value; hasLoginRewardDay = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); loginRewardDay_ = value; hasLoginRewardDay = true; memoizedSerializedSize = -1; }
     }
 
     public const int LoginRewardFieldNumber = 3;
@@ -59,7 +59,7 @@ namespace AC {
     }
     public bool LoginReward {
       get { return loginReward_; }
-      set { loginReward_ = value; hasLoginReward = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); loginReward_ = value; hasLoginReward = true; memoizedSerializedSize = -1; }
     }
 
     /// <summary>
@@ -75,7 +75,7 @@ namespace AC {
     }
     public string Nick {
       get { return nick_; }
-      set { nick_ = value; hasNick = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); nick_ = value; hasNick = true; memoizedSerializedSize = -1; }
     }
 
     public const int CharSlotFieldNumber = 5;
@@ -87,7 +87,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint CharSlot {
       get { return charSlot_; }
-      set { charSlot_ = value; hasCharSlot = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); charSlot_ = value; hasCharSlot = true; memoizedSerializedSize = -1; }
     }
 
     public const int ItemSlotFieldNumber = 6;
@@ -99,7 +99,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ItemSlot {
       get { return itemSlot_; }
-      set { itemSlot_ = value; hasItemSlot = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); itemSlot_ = value; hasItemSlot = true; memoizedSerializedSize = -1; }
     }
 
     /// <summary>
@@ -115,7 +115,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Gold {
       get { return gold_; }
-      set { gold_ = value; hasGold = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); gold_ = value; hasGold = true; memoizedSerializedSize = -1; }
     }
 
     public const int FriendPointFieldNumber = 8;
@@ -127,7 +127,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint FriendPoint {
       get { return friendPoint_; }
-      set { friendPoint_ = value; hasFriendPoint = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); friendPoint_ = value; hasFriendPoint = true; memoizedSerializedSize = -1; }
     }
 
     public const int StaminaFieldNumber = 9;
@@ -139,7 +139,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Stamina {
       get { return stamina_; }
-      set { stamina_ = value; hasStamina = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); stamina_ = value; hasStamina = true; memoizedSerializedSize = -1; }
     }
 
     public const int TicketFieldNumber = 10;
@@ -151,7 +151,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Ticket {
       get { return ticket_; }
-      set { ticket_ = value; hasTicket = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); ticket_ = value; hasTicket = true; memoizedSerializedSize = -1; }
     }
 
     /// <summary>
@@ -166,7 +166,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong LeaderSerial {
       get { return leaderSerial_; }
-      set { leaderSerial_ = value; hasLeaderSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderSerial_ = value; hasLeaderSerial = true; memoizedSerializedSize = -1; }
     }
 
     public const int CurrentDeckIdFieldNumber = 12;
@@ -178,7 +178,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint CurrentDeckId {
       get { return currentDeckId_; }
-      set { currentDeckId_ = value; hasCurrentDeckId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); currentDeckId_ = value; hasCurrentDeckId = true; memoizedSerializedSize = -1; }
     }
 
     public const int DeckNumFieldNumber = 13;
@@ -190,7 +190,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint DeckNum {
       get { return deckNum_; }
-      set { deckNum_ = value; hasDeckNum = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); deckNum_ = value; hasDeckNum = true; memoizedSerializedSize = -1; }
     }
 
     public const int StaminaLastGenTimeFieldNumber = 14;
@@ -202,7 +202,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint StaminaLastGenTime {
       get { return staminaLastGenTime_; }
-      set { staminaLastGenTime_ = value; hasStaminaLastGenTime = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); staminaLastGenTime_ = value; hasStaminaLastGenTime = true; memoizedSerializedSize = -1; }
     }
 
     public const int TicketLastGenTimeFieldNumber = 15;
@@ -214,7 +214,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint TicketLastGenTime {
       get { return ticketLastGenTime_; }
-      set { ticketLastGenTime_ = value; hasTicketLastGenTime = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); ticketLastGenTime_ = value; hasTicketLastGenTime = true; memoizedSerializedSize = -1; }
     }
 
     public const int MailNumFieldNumber = 16;
@@ -226,7 +226,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint MailNum {
       get { return mailNum_; }
-      set { mailNum_ = value; hasMailNum = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); mailNum_ = value; hasMailNum = true; memoizedSerializedSize = -1; }
     }
 
     public const int ServerTimeFieldNumber = 17;
@@ -238,7 +238,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ServerTime {
       get { return serverTime_; }
-      set { serverTime_ = value; hasServerTime = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); serverTime_ = value; hasServerTime = true; memoizedSerializedSize = -1; }
     }
 
     public const int GainFriendPointFieldNumber = 18;
@@ -250,7 +250,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint GainFriendPoint {
       get { return gainFriendPoint_; }
-      set { gainFriendPoint_ = value; hasGainFriendPoint = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); gainFriendPoint_ = value; hasGainFriendPoint = true; memoizedSerializedSize = -1; }
     }
 
     public const int AccountLvFieldNumber = 19;
@@ -262,7 +262,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint AccountLv {
       get { return accountLv_; }
-      set { accountLv_ = value; hasAccountLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); accountLv_ = value; hasAccountLv = true; memoizedSerializedSize = -1; }
     }
 
     public const int AccountExpFieldNumber = 20;
@@ -274,7 +274,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint AccountExp {
       get { return accountExp_; }
-      set { accountExp_ = value; hasAccountExp = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); accountExp_ = value; hasAccountExp = true; memoizedSerializedSize = -1; }
     }
 
     public const int TitleIdFieldNumber = 21;
@@ -286,7 +286,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint TitleId {
       get { return titleId_; }
-      set { titleId_ = value; hasTitleId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); titleId_ = value; hasTitleId = true; memoizedSerializedSize = -1; }
     }
 
     public const int GuildGuidFieldNumber = 22;
@@ -298,7 +298,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint GuildGuid {
       get { return guildGuid_; }
-      set { guildGuid_ = value; hasGuildGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guildGuid_ = value; hasGuildGuid = true; memoizedSerializedSize = -1; }
     }
 
     public const int PremiumFreeGachaDateFieldNumber = 23;
@@ -310,7 +310,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint PremiumFreeGachaDate {
       get { return premiumFreeGachaDate_; }
-      set { premiumFreeGachaDate_ = value; hasPremiumFreeGachaDate = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); premiumFreeGachaDate_ = value; hasPremiumFreeGachaDate = true; memoizedSerializedSize = -1; }
     }
 
     public const int NormalFreeGachaDateFieldNumber = 24;
@@ -322,7 +322,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint NormalFreeGachaDate {
       get { return normalFreeGachaDate_; }
-      set { normalFreeGachaDate_ = value; hasNormalFreeGachaDate = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); normalFreeGachaDate_ = value; hasNormalFreeGachaDate = true; memoizedSerializedSize = -1; }
     }
 
     public const int NormalFreeGachaLastDateFieldNumber = 25;
@@ -334,7 +334,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint NormalFreeGachaLastDate {
       get { return normalFreeGachaLastDate_; }
-      set { normalFreeGachaLastDate_ = value; hasNormalFreeGachaLastDate = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); normalFreeGachaLastDate_ = value; hasNormalFreeGachaLastDate = true; memoizedSerializedSize = -1; }
     }
 
     public const int NormalFreeGachaCountFieldNumber = 26;
@@ -346,7 +346,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint NormalFreeGachaCount {
       get { return normalFreeGachaCount_; }
-      set { normalFreeGachaCount_ = value; hasNormalFreeGachaCount = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); normalFreeGachaCount_ = value; hasNormalFreeGachaCount = true; memoizedSerializedSize = -1; }
     }
 
     public const int MaxStaminaFieldNumber = 27;
@@ -358,7 +358,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint MaxStamina {
       get { return maxStamina_; }
-      set { maxStamina_ = value; hasMaxStamina = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); maxStamina_ = value; hasMaxStamina = true; memoizedSerializedSize = -1; }
     }
 
     public const int MaxTicketFieldNumber = 28;
@@ -370,7 +370,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint MaxTicket {
       get { return maxTicket_; }
-      set { maxTicket_ = value; hasMaxTicket = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); maxTicket_ = value; hasMaxTicket = true; memoizedSerializedSize = -1; }
     }
 
     public const int VipGemFieldNumber = 29;
@@ -382,7 +382,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint VipGem {
       get { return vipGem_; }
-      set { vipGem_ = value; hasVipGem = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); vipGem_ = value; hasVipGem = true; memoizedSerializedSize = -1; }
     }
 
     public const int GoldGuildSkLvFieldNumber = 30;
@@ -394,7 +394,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint GoldGuildSkLv {
       get { return goldGuildSkLv_; }
-      set { goldGuildSkLv_ = value; hasGoldGuildSkLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); goldGuildSkLv_ = value; hasGoldGuildSkLv = true; memoizedSerializedSize = -1; }
     }
 
     public const int ExpGuildSkLvFieldNumber = 31;
@@ -406,7 +406,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ExpGuildSkLv {
       get { return expGuildSkLv_; }
-      set { expGuildSkLv_ = value; hasExpGuildSkLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); expGuildSkLv_ = value; hasExpGuildSkLv = true; memoizedSerializedSize = -1; }
     }
 
     public const int BpGuildSkLvFieldNumber = 32;
@@ -418,7 +418,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint BpGuildSkLv {
       get { return bpGuildSkLv_; }
-      set { bpGuildSkLv_ = value; hasBpGuildSkLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); bpGuildSkLv_ = value; hasBpGuildSkLv = true; memoizedSerializedSize = -1; }
     }
 
     public const int AtkGuildSkLvFieldNumber = 33;
@@ -430,7 +430,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint AtkGuildSkLv {
       get { return atkGuildSkLv_; }
-      set { atkGuildSkLv_ = value; hasAtkGuildSkLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); atkGuildSkLv_ = value; hasAtkGuildSkLv = true; memoizedSerializedSize = -1; }
     }
 
     public const int HpGuildSkLvFieldNumber = 34;
@@ -442,7 +442,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint HpGuildSkLv {
       get { return hpGuildSkLv_; }
-      set { hpGuildSkLv_ = value; hasHpGuildSkLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); hpGuildSkLv_ = value; hasHpGuildSkLv = true; memoizedSerializedSize = -1; }
     }
 
     public const int DefGuildSkLvFieldNumber = 35;
@@ -454,7 +454,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint DefGuildSkLv {
       get { return defGuildSkLv_; }
-      set { defGuildSkLv_ = value; hasDefGuildSkLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); defGuildSkLv_ = value; hasDefGuildSkLv = true; memoizedSerializedSize = -1; }
     }
 
     /// <summary>
@@ -470,7 +470,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong Tutorial {
       get { return tutorial_; }
-      set { tutorial_ = value; hasTutorial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); tutorial_ = value; hasTutorial = true; memoizedSerializedSize = -1; }
     }
 
     /// <summary>
@@ -586,7 +586,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Cube {
       get { return cube_; }
-      set { cube_ = value; hasCube = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); cube_ = value; hasCube = true; memoizedSerializedSize = -1; }
     }
 
     public const int PCubeFieldNumber = 50;
@@ -598,7 +598,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint PCube {
       get { return pCube_; }
-      set { pCube_ = value; hasPCube = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); pCube_ = value; hasPCube = true; memoizedSerializedSize = -1; }
     }
 
     public const int UCubeFieldNumber = 51;
@@ -610,7 +610,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint UCube {
       get { return uCube_; }
-      set { uCube_ = value; hasUCube = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); uCube_ = value; hasUCube = true; memoizedSerializedSize = -1; }
     }
 
     public const int DailyInitTimeFieldNumber = 52;
@@ -622,7 +622,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint DailyInitTime {
       get { return dailyInitTime_; }
-      set { dailyInitTime_ = value; hasDailyInitTime = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); dailyInitTime_ = value; hasDailyInitTime = true; memoizedSerializedSize = -1; }
     }
 
     public const int WBossNextPlayTimeFieldNumber = 53;
@@ -634,7 +634,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint WBossNextPlayTime {
       get { return wBossNextPlayTime_; }
-      set { wBossNextPlayTime_ = value; hasWBossNextPlayTime = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); wBossNextPlayTime_ = value; hasWBossNextPlayTime = true; memoizedSerializedSize = -1; }
     }
 
     /// <summary>

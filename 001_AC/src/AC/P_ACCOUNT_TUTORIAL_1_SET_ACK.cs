@@ -54,7 +54,7 @@ namespace AC {
     }
     public global::AC.P_ACCOUNT_TUTORIAL_1_SET_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int ChampIdFieldNumber = 2;
@@ -66,7 +66,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ChampId {
       get { return champId_; }
-      set { champId_ = value; hasChampId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); champId_ = value; hasChampId = true; memoizedSerializedSize = -1; }
     }
     
     public const int ChampSerialFieldNumber = 3;
@@ -78,7 +78,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong ChampSerial {
       get { return champSerial_; }
-      set { champSerial_ = value; hasChampSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); champSerial_ = value; hasChampSerial = true; memoizedSerializedSize = -1; }
     }
     
     public const int DeckFieldNumber = 4;

@@ -47,7 +47,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int ChampIdFieldNumber = 2;
@@ -59,7 +59,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ChampId {
       get { return champId_; }
-      set { champId_ = value; hasChampId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); champId_ = value; hasChampId = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

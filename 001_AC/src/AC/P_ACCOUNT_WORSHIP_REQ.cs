@@ -45,7 +45,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int TargetNickFieldNumber = 2;
@@ -56,7 +56,7 @@ namespace AC {
     }
     public string TargetNick {
       get { return targetNick_; }
-      set { targetNick_ = value; hasTargetNick = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); targetNick_ = value; hasTargetNick = true; memoizedSerializedSize = -1; }
     }
     
     public override bool IsInitialized {

@@ -80,7 +80,7 @@ namespace AC {
     }
     public global::AC.P_ACHIEVEMENT_REWARD_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int AchievementIdFieldNumber = 2;
@@ -92,7 +92,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint AchievementId {
       get { return achievementId_; }
-      set { achievementId_ = value; hasAchievementId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); achievementId_ = value; hasAchievementId = true; memoizedSerializedSize = -1; }
     }
     
     public const int RewardId1FieldNumber = 3;
@@ -104,7 +104,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint RewardId1 {
       get { return rewardId1_; }
-      set { rewardId1_ = value; hasRewardId1 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); rewardId1_ = value; hasRewardId1 = true; memoizedSerializedSize = -1; }
     }
     
     public const int RewardCount1FieldNumber = 4;
@@ -116,7 +116,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint RewardCount1 {
       get { return rewardCount1_; }
-      set { rewardCount1_ = value; hasRewardCount1 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); rewardCount1_ = value; hasRewardCount1 = true; memoizedSerializedSize = -1; }
     }
     
     public const int RewardId2FieldNumber = 5;
@@ -128,7 +128,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint RewardId2 {
       get { return rewardId2_; }
-      set { rewardId2_ = value; hasRewardId2 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); rewardId2_ = value; hasRewardId2 = true; memoizedSerializedSize = -1; }
     }
     
     public const int RewardCount2FieldNumber = 6;
@@ -140,7 +140,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint RewardCount2 {
       get { return rewardCount2_; }
-      set { rewardCount2_ = value; hasRewardCount2 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); rewardCount2_ = value; hasRewardCount2 = true; memoizedSerializedSize = -1; }
     }
     #endregion
     

@@ -47,7 +47,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int WinFieldNumber = 2;
@@ -58,7 +58,7 @@ namespace AC {
     }
     public bool Win {
       get { return win_; }
-      set { win_ = value; hasWin = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); win_ = value; hasWin = true; memoizedSerializedSize = -1; }
     }
     
     public const int ClearTimeFieldNumber = 3;
@@ -70,7 +70,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint ClearTime {
       get { return clearTime_; }
-      set { clearTime_ = value; hasClearTime = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); clearTime_ = value; hasClearTime = true; memoizedSerializedSize = -1; }
     }
     
     public const int LeaderIdFieldNumber = 4;
@@ -82,7 +82,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint LeaderId {
       get { return leaderId_; }
-      set { leaderId_ = value; hasLeaderId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderId_ = value; hasLeaderId = true; memoizedSerializedSize = -1; }
     }
     
     public const int LeaderLvFieldNumber = 5;
@@ -94,7 +94,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint LeaderLv {
       get { return leaderLv_; }
-      set { leaderLv_ = value; hasLeaderLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderLv_ = value; hasLeaderLv = true; memoizedSerializedSize = -1; }
     }
     
     public const int LeaderELvFieldNumber = 6;
@@ -106,7 +106,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint LeaderELv {
       get { return leaderELv_; }
-      set { leaderELv_ = value; hasLeaderELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderELv_ = value; hasLeaderELv = true; memoizedSerializedSize = -1; }
     }
     
     public const int ChampIdFieldNumber = 7;
@@ -118,7 +118,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint ChampId {
       get { return champId_; }
-      set { champId_ = value; hasChampId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); champId_ = value; hasChampId = true; memoizedSerializedSize = -1; }
     }
     
     public const int ChampLvFieldNumber = 8;
@@ -130,7 +130,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint ChampLv {
       get { return champLv_; }
-      set { champLv_ = value; hasChampLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); champLv_ = value; hasChampLv = true; memoizedSerializedSize = -1; }
     }
     
     public const int ChampELvFieldNumber = 9;
@@ -142,7 +142,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint ChampELv {
       get { return champELv_; }
-      set { champELv_ = value; hasChampELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); champELv_ = value; hasChampELv = true; memoizedSerializedSize = -1; }
     }
     
     public const int Minimon1IdFieldNumber = 10;
@@ -154,7 +154,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint Minimon1Id {
       get { return minimon1Id_; }
-      set { minimon1Id_ = value; hasMinimon1Id = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon1Id_ = value; hasMinimon1Id = true; memoizedSerializedSize = -1; }
     }
     
     public const int Minimon1LvFieldNumber = 11;
@@ -166,7 +166,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint Minimon1Lv {
       get { return minimon1Lv_; }
-      set { minimon1Lv_ = value; hasMinimon1Lv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon1Lv_ = value; hasMinimon1Lv = true; memoizedSerializedSize = -1; }
     }
     
     public const int Minimon1ELvFieldNumber = 12;
@@ -178,7 +178,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint Minimon1ELv {
       get { return minimon1ELv_; }
-      set { minimon1ELv_ = value; hasMinimon1ELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon1ELv_ = value; hasMinimon1ELv = true; memoizedSerializedSize = -1; }
     }
     
     public const int Minimon2IdFieldNumber = 13;
@@ -190,7 +190,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint Minimon2Id {
       get { return minimon2Id_; }
-      set { minimon2Id_ = value; hasMinimon2Id = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon2Id_ = value; hasMinimon2Id = true; memoizedSerializedSize = -1; }
     }
     
     public const int Minimon2LvFieldNumber = 14;
@@ -202,7 +202,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint Minimon2Lv {
       get { return minimon2Lv_; }
-      set { minimon2Lv_ = value; hasMinimon2Lv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon2Lv_ = value; hasMinimon2Lv = true; memoizedSerializedSize = -1; }
     }
     
     public const int Minimon2ELvFieldNumber = 15;
@@ -214,7 +214,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint Minimon2ELv {
       get { return minimon2ELv_; }
-      set { minimon2ELv_ = value; hasMinimon2ELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon2ELv_ = value; hasMinimon2ELv = true; memoizedSerializedSize = -1; }
     }
     
     public const int Minimon3IdFieldNumber = 16;
@@ -226,7 +226,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint Minimon3Id {
       get { return minimon3Id_; }
-      set { minimon3Id_ = value; hasMinimon3Id = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon3Id_ = value; hasMinimon3Id = true; memoizedSerializedSize = -1; }
     }
     
     public const int Minimon3LvFieldNumber = 17;
@@ -238,7 +238,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint Minimon3Lv {
       get { return minimon3Lv_; }
-      set { minimon3Lv_ = value; hasMinimon3Lv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon3Lv_ = value; hasMinimon3Lv = true; memoizedSerializedSize = -1; }
     }
     
     public const int Minimon3ELvFieldNumber = 18;
@@ -250,7 +250,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint Minimon3ELv {
       get { return minimon3ELv_; }
-      set { minimon3ELv_ = value; hasMinimon3ELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon3ELv_ = value; hasMinimon3ELv = true; memoizedSerializedSize = -1; }
     }
     
     public const int TeamNoFieldNumber = 19;
@@ -262,7 +262,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint TeamNo {
       get { return teamNo_; }
-      set { teamNo_ = value; hasTeamNo = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); teamNo_ = value; hasTeamNo = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

@@ -82,7 +82,7 @@ namespace AC {
     }
     public global::AC.P_ARENA_SHOP_BUY_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
 
     public const int ProductIdFieldNumber = 2;
@@ -94,7 +94,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ProductId {
       get { return productId_; }
-      set { productId_ = value; hasProductId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); productId_ = value; hasProductId = true; memoizedSerializedSize = -1; }
     }
 
     public const int ProductTypeFieldNumber = 3;
@@ -106,7 +106,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ProductType {
       get { return productType_; }
-      set { productType_ = value; hasProductType = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); productType_ = value; hasProductType = true; memoizedSerializedSize = -1; }
     }
 
     public const int ProductValueFieldNumber = 4;
@@ -118,7 +118,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ProductValue {
       get { return productValue_; }
-      set { productValue_ = value; hasProductValue = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); productValue_ = value; hasProductValue = true; memoizedSerializedSize = -1; }
     }
 
     public const int PriceFieldNumber = 5;
@@ -130,7 +130,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Price {
       get { return price_; }
-      set { price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
     }
 
     public const int SerialFieldNumber = 6;
@@ -142,7 +142,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong Serial {
       get { return serial_; }
-      set { serial_ = value; hasSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); serial_ = value; hasSerial = true; memoizedSerializedSize = -1; }
     }
     #endregion
     /// <summary>

@@ -56,7 +56,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint Guid {
             get { return guid_; }
-            set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
         }
         
         public const int ProductIdFieldNumber = 2;
@@ -68,7 +68,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint ProductId {
             get { return productId_; }
-            set { productId_ = value; hasProductId = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); productId_ = value; hasProductId = true; memoizedSerializedSize = -1; }
         }
         
         public const int ProductTypeFieldNumber = 3;
@@ -80,7 +80,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint ProductType {
             get { return productType_; }
-            set { productType_ = value; hasProductType = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); productType_ = value; hasProductType = true; memoizedSerializedSize = -1; }
         }
         
         public const int ProductValueFieldNumber = 4;
@@ -92,7 +92,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint ProductValue {
             get { return productValue_; }
-            set { productValue_ = value; hasProductValue = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); productValue_ = value; hasProductValue = true; memoizedSerializedSize = -1; }
         }
         
         /// <summary>

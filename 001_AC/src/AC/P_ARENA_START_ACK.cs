@@ -77,7 +77,7 @@ private static readonly uint[] _pARENASTARTACKFieldTags = new uint[] { 58, 40, 3
     }
     public global::AC.P_ARENA_START_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int TicketFieldNumber = 2;
@@ -89,7 +89,7 @@ private static readonly uint[] _pARENASTARTACKFieldTags = new uint[] { 58, 40, 3
     [global::System.CLSCompliant(false)]
     public uint Ticket {
       get { return ticket_; }
-      set { ticket_ = value; hasTicket = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); ticket_ = value; hasTicket = true; memoizedSerializedSize = -1; }
     }
     
     public const int TicketLastGenTimeFieldNumber = 3;
@@ -101,7 +101,7 @@ private static readonly uint[] _pARENASTARTACKFieldTags = new uint[] { 58, 40, 3
     [global::System.CLSCompliant(false)]
     public uint TicketLastGenTime {
       get { return ticketLastGenTime_; }
-      set { ticketLastGenTime_ = value; hasTicketLastGenTime = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); ticketLastGenTime_ = value; hasTicketLastGenTime = true; memoizedSerializedSize = -1; }
     }
     
     public const int EnemyGuidFieldNumber = 4;
@@ -113,7 +113,7 @@ private static readonly uint[] _pARENASTARTACKFieldTags = new uint[] { 58, 40, 3
     [global::System.CLSCompliant(false)]
     public uint EnemyGuid {
       get { return enemyGuid_; }
-      set { enemyGuid_ = value; hasEnemyGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); enemyGuid_ = value; hasEnemyGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int EnemyArenaPointFieldNumber = 5;
@@ -124,7 +124,7 @@ private static readonly uint[] _pARENASTARTACKFieldTags = new uint[] { 58, 40, 3
     }
     public int EnemyArenaPoint {
       get { return enemyArenaPoint_; }
-      set { enemyArenaPoint_ = value; hasEnemyArenaPoint = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); enemyArenaPoint_ = value; hasEnemyArenaPoint = true; memoizedSerializedSize = -1; }
     }
     
     public const int EnemyNickFieldNumber = 6;
@@ -138,7 +138,7 @@ private static readonly uint[] _pARENASTARTACKFieldTags = new uint[] { 58, 40, 3
     }
     public string EnemyNick {
       get { return enemyNick_; }
-      set { enemyNick_ = value; hasEnemyNick = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); enemyNick_ = value; hasEnemyNick = true; memoizedSerializedSize = -1; }
     }
     
     public const int EnemyFieldNumber = 7;

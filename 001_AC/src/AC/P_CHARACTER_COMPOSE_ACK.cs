@@ -44,7 +44,7 @@ namespace AC {
       }
       public global::AC.P_CHARACTER_COMPOSE_ACK.Types.EResultCode Result {
         get { return result_; }
-        set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+        set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
       }
       
       public const int CharSerialFieldNumber = 2;
@@ -56,7 +56,7 @@ namespace AC {
       [global::System.CLSCompliant(false)]
       public ulong CharSerial {
         get { return charSerial_; }
-        set { charSerial_ = value; hasCharSerial = true; memoizedSerializedSize = -1; }
+        set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); charSerial_ = value; hasCharSerial = true; memoizedSerializedSize = -1; }
       }
       
       public const int SubCharSerialFieldNumber = 3;
@@ -68,7 +68,7 @@ namespace AC {
       [global::System.CLSCompliant(false)]
       public ulong SubCharSerial {
         get { return subCharSerial_; }
-        set { subCharSerial_ = value; hasSubCharSerial = true; memoizedSerializedSize = -1; }
+        set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); subCharSerial_ = value; hasSubCharSerial = true; memoizedSerializedSize = -1; }
       }
       
       public const int NewCharSerialFieldNumber = 4;
@@ -80,7 +80,7 @@ namespace AC {
       [global::System.CLSCompliant(false)]
       public ulong NewCharSerial {
         get { return newCharSerial_; }
-        set { newCharSerial_ = value; hasNewCharSerial = true; memoizedSerializedSize = -1; }
+        set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); newCharSerial_ = value; hasNewCharSerial = true; memoizedSerializedSize = -1; }
       }
       
       public const int NewCharIdFieldNumber = 5;
@@ -92,7 +92,7 @@ namespace AC {
       [global::System.CLSCompliant(false)]
       public uint NewCharId {
         get { return newCharId_; }
-        set { newCharId_ = value; hasNewCharId = true; memoizedSerializedSize = -1; }
+        set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); newCharId_ = value; hasNewCharId = true; memoizedSerializedSize = -1; }
       }
       
       public const int PriceTypeFieldNumber = 6;
@@ -103,7 +103,7 @@ namespace AC {
       }
       public global::WelviVik.EPriceType PriceType {
         get { return priceType_; }
-        set { priceType_ = value; hasPriceType = true; memoizedSerializedSize = -1; }
+        set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); priceType_ = value; hasPriceType = true; memoizedSerializedSize = -1; }
       }
       
       public const int PriceFieldNumber = 7;
@@ -115,7 +115,7 @@ namespace AC {
       [global::System.CLSCompliant(false)]
       public uint Price {
         get { return price_; }
-        set { price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
+        set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
       }
       
       /// <summary>

@@ -63,7 +63,7 @@ namespace AC
         public AC.P_CHARACTER_DECOMPOSE_ACK.Types.EResultCode Result
         {
             get { return result_; }
-            set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
         }
         private AC.P_CHARACTER_DECOMPOSE_ACK.Types.EResultCode result_;
 
@@ -76,7 +76,7 @@ namespace AC
         public ulong CharSerial
         {
             get { return charSerial_; }
-            set { charSerial_ = value; hasCharSerial = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); charSerial_ = value; hasCharSerial = true; memoizedSerializedSize = -1; }
         }
         private ulong charSerial_;
 
@@ -89,7 +89,7 @@ namespace AC
         public ulong NewChar1Serial
         {
             get { return newChar1Serial_; }
-            set { newChar1Serial_ = value; hasNewChar1Serial = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); newChar1Serial_ = value; hasNewChar1Serial = true; memoizedSerializedSize = -1; }
         }
         private ulong newChar1Serial_;
 
@@ -102,7 +102,7 @@ namespace AC
         public ulong NewChar2Serial
         {
             get { return newChar2Serial_; }
-            set { newChar2Serial_ = value; hasNewChar2Serial = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); newChar2Serial_ = value; hasNewChar2Serial = true; memoizedSerializedSize = -1; }
         }
         private ulong newChar2Serial_;
 
@@ -115,7 +115,7 @@ namespace AC
         public uint NewChar1Id
         {
             get { return newChar1Id_; }
-            set { newChar1Id_ = value; hasNewChar1Id = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); newChar1Id_ = value; hasNewChar1Id = true; memoizedSerializedSize = -1; }
         }
         private uint newChar1Id_;
 
@@ -128,7 +128,7 @@ namespace AC
         public uint NewChar2Id
         {
             get { return newChar2Id_; }
-            set { newChar2Id_ = value; hasNewChar2Id = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); newChar2Id_ = value; hasNewChar2Id = true; memoizedSerializedSize = -1; }
         }
         private uint newChar2Id_;
 
@@ -140,7 +140,7 @@ namespace AC
         public WelviVik.EPriceType PriceType
         {
             get { return priceType_; }
-            set { priceType_ = value; hasPriceType = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); priceType_ = value; hasPriceType = true; memoizedSerializedSize = -1; }
         }
         private WelviVik.EPriceType priceType_;
 
@@ -153,7 +153,7 @@ namespace AC
         public uint Price
         {
             get { return price_; }
-            set { price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
         }
         private uint price_;
 

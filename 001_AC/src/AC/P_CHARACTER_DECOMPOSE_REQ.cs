@@ -48,7 +48,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     public bool HasCharSerial {
@@ -57,7 +57,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong CharSerial {
       get { return charSerial_; }
-      set { charSerial_ = value; hasCharSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); charSerial_ = value; hasCharSerial = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

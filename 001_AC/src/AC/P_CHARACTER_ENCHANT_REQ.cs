@@ -34,7 +34,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
 
     public const int CharSerialFieldNumber = 2;
@@ -47,7 +47,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public ulong CharSerial {
       get { return charSerial_; }
-      set { charSerial_ = value; hasCharSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); charSerial_ = value; hasCharSerial = true; memoizedSerializedSize = -1; }
     }
 
     public const int SubCharSerialFieldNumber = 3;
@@ -60,7 +60,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public ulong SubCharSerial {
       get { return subCharSerial_; }
-      set { subCharSerial_ = value; hasSubCharSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); subCharSerial_ = value; hasSubCharSerial = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

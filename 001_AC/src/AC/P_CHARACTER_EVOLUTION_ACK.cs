@@ -82,7 +82,7 @@ namespace AC {
     }
     public global::AC.P_CHARACTER_EVOLUTION_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int CharSerialFieldNumber = 2;
@@ -94,7 +94,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public ulong CharSerial {
       get { return charSerial_; }
-      set { charSerial_ = value; hasCharSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); charSerial_ = value; hasCharSerial = true; memoizedSerializedSize = -1; }
     }
     
     public const int SubCharSerialFieldNumber = 3;
@@ -106,7 +106,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public ulong SubCharSerial {
       get { return subCharSerial_; }
-      set { subCharSerial_ = value; hasSubCharSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); subCharSerial_ = value; hasSubCharSerial = true; memoizedSerializedSize = -1; }
     }
     
     public const int NewCharSerialFieldNumber = 4;
@@ -118,7 +118,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public ulong NewCharSerial {
       get { return newCharSerial_; }
-      set { newCharSerial_ = value; hasNewCharSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); newCharSerial_ = value; hasNewCharSerial = true; memoizedSerializedSize = -1; }
     }
     
     public const int NewCharIdFieldNumber = 5;
@@ -130,7 +130,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint NewCharId {
       get { return newCharId_; }
-      set { newCharId_ = value; hasNewCharId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); newCharId_ = value; hasNewCharId = true; memoizedSerializedSize = -1; }
     }
     
     public const int PriceTypeFieldNumber = 6;
@@ -141,7 +141,7 @@ namespace AC {
     }
     public global::WelviVik.EPriceType PriceType {
       get { return priceType_; }
-      set { priceType_ = value; hasPriceType = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); priceType_ = value; hasPriceType = true; memoizedSerializedSize = -1; }
     }
     
     public const int PriceFieldNumber = 7;
@@ -153,7 +153,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint Price {
       get { return price_; }
-      set { price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
     }
     
     public const int EvolutionStoneIdFieldNumber = 8;
@@ -165,7 +165,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint EvolutionStoneId {
       get { return evolutionStoneId_; }
-      set { evolutionStoneId_ = value; hasEvolutionStoneId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); evolutionStoneId_ = value; hasEvolutionStoneId = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

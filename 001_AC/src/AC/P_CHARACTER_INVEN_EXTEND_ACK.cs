@@ -64,7 +64,7 @@ namespace AC {
     }
     public global::AC.P_CHARACTER_INVEN_EXTEND_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int IdFieldNumber = 2;
@@ -92,7 +92,7 @@ namespace AC {
     }
     public global::WelviVik.EPriceType PriceType {
       get { return priceType_; }
-      set { priceType_ = value; hasPriceType = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); priceType_ = value; hasPriceType = true; memoizedSerializedSize = -1; }
     }
     
     public const int PriceFieldNumber = 4;
@@ -104,7 +104,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Price {
       get { return price_; }
-      set { price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
     }
     
     public override bool IsInitialized {

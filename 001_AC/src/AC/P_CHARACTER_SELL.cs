@@ -57,7 +57,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int CharSerialFieldNumber = 2;
@@ -69,7 +69,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong CharSerial {
       get { return charSerial_; }
-      set { charSerial_ = value; hasCharSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); charSerial_ = value; hasCharSerial = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>
@@ -489,7 +489,7 @@ namespace AC {
     }
     public global::AC.P_CHARACTER_SELL_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int CharSerialFieldNumber = 2;
@@ -501,7 +501,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong CharSerial {
       get { return charSerial_; }
-      set { charSerial_ = value; hasCharSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); charSerial_ = value; hasCharSerial = true; memoizedSerializedSize = -1; }
     }
     
     public const int GainGoldFieldNumber = 3;
@@ -513,7 +513,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint GainGold {
       get { return gainGold_; }
-      set { gainGold_ = value; hasGainGold = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); gainGold_ = value; hasGainGold = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

@@ -62,7 +62,7 @@ namespace AC {
     }
     public global::AC.P_CHAT_CHANNEL_CHANGE_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int OldChannelIdFieldNumber = 2;
@@ -74,7 +74,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint OldChannelId {
       get { return oldChannelId_; }
-      set { oldChannelId_ = value; hasOldChannelId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); oldChannelId_ = value; hasOldChannelId = true; memoizedSerializedSize = -1; }
     }
     
     public const int NewChannelIdFieldNumber = 3;
@@ -86,7 +86,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint NewChannelId {
       get { return newChannelId_; }
-      set { newChannelId_ = value; hasNewChannelId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); newChannelId_ = value; hasNewChannelId = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

@@ -41,7 +41,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ChatChannelId {
       get { return chatChannelId_; }
-      set { chatChannelId_ = value; hasChatChannelId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); chatChannelId_ = value; hasChatChannelId = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>
@@ -383,7 +383,7 @@ namespace AC {
     }
     public global::AC.P_CHAT_CHANNEL_LEAVE_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int ChatChannelIdFieldNumber = 2;
@@ -395,7 +395,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ChatChannelId {
       get { return chatChannelId_; }
-      set { chatChannelId_ = value; hasChatChannelId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); chatChannelId_ = value; hasChatChannelId = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

@@ -84,7 +84,7 @@ namespace AC {
     }
     public global::AC.P_COUPON_USE_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int Reward1TypeFieldNumber = 2;
@@ -96,7 +96,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Reward1Type {
       get { return reward1Type_; }
-      set { reward1Type_ = value; hasReward1Type = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); reward1Type_ = value; hasReward1Type = true; memoizedSerializedSize = -1; }
     }
     
     public const int Reward1CountFieldNumber = 3;
@@ -108,7 +108,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Reward1Count {
       get { return reward1Count_; }
-      set { reward1Count_ = value; hasReward1Count = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); reward1Count_ = value; hasReward1Count = true; memoizedSerializedSize = -1; }
     }
     
     public const int Reward2TypeFieldNumber = 4;
@@ -120,7 +120,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Reward2Type {
       get { return reward2Type_; }
-      set { reward2Type_ = value; hasReward2Type = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); reward2Type_ = value; hasReward2Type = true; memoizedSerializedSize = -1; }
     }
     
     public const int Reward2CountFieldNumber = 5;
@@ -132,7 +132,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Reward2Count {
       get { return reward2Count_; }
-      set { reward2Count_ = value; hasReward2Count = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); reward2Count_ = value; hasReward2Count = true; memoizedSerializedSize = -1; }
     }
     
     public const int Reward3TypeFieldNumber = 6;
@@ -144,7 +144,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Reward3Type {
       get { return reward3Type_; }
-      set { reward3Type_ = value; hasReward3Type = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); reward3Type_ = value; hasReward3Type = true; memoizedSerializedSize = -1; }
     }
     
     public const int Reward3CountFieldNumber = 7;
@@ -156,7 +156,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Reward3Count {
       get { return reward3Count_; }
-      set { reward3Count_ = value; hasReward3Count = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); reward3Count_ = value; hasReward3Count = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

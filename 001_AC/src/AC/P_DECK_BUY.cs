@@ -406,7 +406,7 @@ namespace AC
     }
     public global::AC.P_DECK_BUY_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { hasResult = true; result_ = value; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); hasResult = true; result_ = value; memoizedSerializedSize = -1; }
     }
     #endregion
     
@@ -433,7 +433,7 @@ namespace AC
     [global::System.CLSCompliant(false)]
     public uint Price {
       get { return price_; }
-      set { hasPrice = true; price_ = value; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); hasPrice = true; price_ = value; memoizedSerializedSize = -1; }
     }
     #endregion
     

@@ -91,7 +91,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint Id {
           get { return id_; }
-          set { id_ = value; hasId = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); id_ = value; hasId = true; memoizedSerializedSize = -1; }
         }
         
         public const int CountFieldNumber = 2;
@@ -103,7 +103,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint Count {
           get { return count_; }
-          set { count_ = value; hasCount = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); count_ = value; hasCount = true; memoizedSerializedSize = -1; }
         }
         
         /// <summary>
@@ -464,7 +464,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint NatureWaterCount {
       get { return natureWaterCount_; }
-      set { natureWaterCount_ = value; hasNatureWaterCount = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); natureWaterCount_ = value; hasNatureWaterCount = true; memoizedSerializedSize = -1; }
     }
     
     public const int IceWaterCountFieldNumber = 4;
@@ -476,7 +476,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint IceWaterCount {
       get { return iceWaterCount_; }
-      set { iceWaterCount_ = value; hasIceWaterCount = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); iceWaterCount_ = value; hasIceWaterCount = true; memoizedSerializedSize = -1; }
     }
     
     public const int DarkWaterCountFieldNumber = 5;
@@ -488,7 +488,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint DarkWaterCount {
       get { return darkWaterCount_; }
-      set { darkWaterCount_ = value; hasDarkWaterCount = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); darkWaterCount_ = value; hasDarkWaterCount = true; memoizedSerializedSize = -1; }
     }
     
     public const int LightWaterCountFieldNumber = 6;
@@ -500,7 +500,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LightWaterCount {
       get { return lightWaterCount_; }
-      set { lightWaterCount_ = value; hasLightWaterCount = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); lightWaterCount_ = value; hasLightWaterCount = true; memoizedSerializedSize = -1; }
     }
     
     public const int FireWaterCountFieldNumber = 7;
@@ -512,7 +512,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint FireWaterCount {
       get { return fireWaterCount_; }
-      set { fireWaterCount_ = value; hasFireWaterCount = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); fireWaterCount_ = value; hasFireWaterCount = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

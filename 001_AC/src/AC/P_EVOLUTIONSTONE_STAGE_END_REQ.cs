@@ -57,7 +57,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { hasGuid = true; guid_ = value; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); hasGuid = true; guid_ = value; memoizedSerializedSize = -1; }
     }
     
     public const int StageIdFieldNumber = 2;
@@ -69,7 +69,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint StageId {
       get { return stageId_; }
-      set { stageId_ = value; hasStageId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); stageId_ = value; hasStageId = true; memoizedSerializedSize = -1; }
     }
     
     public const int LeaderIdFieldNumber = 3;
@@ -81,7 +81,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderId {
       get { return leaderId_; }
-      set { leaderId_ = value; hasLeaderId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderId_ = value; hasLeaderId = true; memoizedSerializedSize = -1; }
     }
     
     public const int LeaderLvFieldNumber = 4;
@@ -93,7 +93,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderLv {
       get { return leaderLv_; }
-      set { leaderLv_ = value; hasLeaderLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderLv_ = value; hasLeaderLv = true; memoizedSerializedSize = -1; }
     }
     
     public const int LeaderELvFieldNumber = 5;
@@ -105,7 +105,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderELv {
       get { return leaderELv_; }
-      set { leaderELv_ = value; hasLeaderELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderELv_ = value; hasLeaderELv = true; memoizedSerializedSize = -1; }
     }
     
     public const int ChampIdFieldNumber = 6;
@@ -117,7 +117,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ChampId {
       get { return champId_; }
-      set { champId_ = value; hasChampId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); champId_ = value; hasChampId = true; memoizedSerializedSize = -1; }
     }
     
     public const int ChampLvFieldNumber = 7;
@@ -129,7 +129,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ChampLv {
       get { return champLv_; }
-      set { champLv_ = value; hasChampLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); champLv_ = value; hasChampLv = true; memoizedSerializedSize = -1; }
     }
     
     public const int ChampELvFieldNumber = 8;
@@ -141,7 +141,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ChampELv {
       get { return champELv_; }
-      set { champELv_ = value; hasChampELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); champELv_ = value; hasChampELv = true; memoizedSerializedSize = -1; }
     }
     
     public const int Minimon1IdFieldNumber = 9;
@@ -153,7 +153,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon1Id {
       get { return minimon1Id_; }
-      set { minimon1Id_ = value; hasMinimon1Id = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon1Id_ = value; hasMinimon1Id = true; memoizedSerializedSize = -1; }
     }
     
     public const int Minimon1LvFieldNumber = 10;
@@ -165,7 +165,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon1Lv {
       get { return minimon1Lv_; }
-      set { minimon1Lv_ = value; hasMinimon1Lv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon1Lv_ = value; hasMinimon1Lv = true; memoizedSerializedSize = -1; }
     }
     
     public const int Minimon1ELvFieldNumber = 11;
@@ -177,7 +177,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon1ELv {
       get { return minimon1ELv_; }
-      set { minimon1ELv_ = value; hasMinimon1ELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon1ELv_ = value; hasMinimon1ELv = true; memoizedSerializedSize = -1; }
     }
     
     public const int Minimon2IdFieldNumber = 12;
@@ -189,7 +189,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon2Id {
       get { return minimon2Id_; }
-      set { minimon2Id_ = value; hasMinimon2Id = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon2Id_ = value; hasMinimon2Id = true; memoizedSerializedSize = -1; }
     }
     
     public const int Minimon2LvFieldNumber = 13;
@@ -201,7 +201,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon2Lv {
       get { return minimon2Lv_; }
-      set { minimon2Lv_ = value; hasMinimon2Lv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon2Lv_ = value; hasMinimon2Lv = true; memoizedSerializedSize = -1; }
     }
     
     public const int Minimon2ELvFieldNumber = 14;
@@ -213,7 +213,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon2ELv {
       get { return minimon2ELv_; }
-      set { minimon2ELv_ = value; hasMinimon2ELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon2ELv_ = value; hasMinimon2ELv = true; memoizedSerializedSize = -1; }
     }
     
     public const int Minimon3IdFieldNumber = 15;
@@ -225,7 +225,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon3Id {
       get { return minimon3Id_; }
-      set { minimon3Id_ = value; hasMinimon3Id = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon3Id_ = value; hasMinimon3Id = true; memoizedSerializedSize = -1; }
     }
     
     public const int Minimon3LvFieldNumber = 16;
@@ -237,7 +237,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon3Lv {
       get { return minimon3Lv_; }
-      set { minimon3Lv_ = value; hasMinimon3Lv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon3Lv_ = value; hasMinimon3Lv = true; memoizedSerializedSize = -1; }
     }
     
     public const int Minimon3ELvFieldNumber = 17;
@@ -249,7 +249,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon3ELv {
       get { return minimon3ELv_; }
-      set { minimon3ELv_ = value; hasMinimon3ELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon3ELv_ = value; hasMinimon3ELv = true; memoizedSerializedSize = -1; }
     }
     
     public const int TeamNoFieldNumber = 18;
@@ -261,7 +261,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint TeamNo {
       get { return teamNo_; }
-      set { teamNo_ = value; hasTeamNo = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); teamNo_ = value; hasTeamNo = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

@@ -55,7 +55,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint DayOfWeek {
       get { return dayOfWeek_; }
-      set { dayOfWeek_ = value; hasDayOfWeek = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); dayOfWeek_ = value; hasDayOfWeek = true; memoizedSerializedSize = -1; }
     }
     
     public const int TryCountFieldNumber = 3;
@@ -67,7 +67,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint TryCount {
       get { return tryCount_; }
-      set { tryCount_ = value; hasTryCount = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); tryCount_ = value; hasTryCount = true; memoizedSerializedSize = -1; }
     }
     
     public override bool IsInitialized {

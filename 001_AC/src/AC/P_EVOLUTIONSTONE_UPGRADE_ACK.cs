@@ -64,7 +64,7 @@ namespace AC {
     }
     public global::AC.P_EVOLUTIONSTONE_UPGRADE_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int SrcIdFieldNumber = 2;
@@ -76,7 +76,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint SrcId {
       get { return srcId_; }
-      set { srcId_ = value; hasSrcId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); srcId_ = value; hasSrcId = true; memoizedSerializedSize = -1; }
     }
     
     public const int DestIdFieldNumber = 3;
@@ -88,7 +88,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint DestId {
       get { return destId_; }
-      set { destId_ = value; hasDestId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); destId_ = value; hasDestId = true; memoizedSerializedSize = -1; }
     }
     
     public const int PriceFieldNumber = 4;
@@ -100,7 +100,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Price {
       get { return price_; }
-      set { price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
     }
     
     public const int MutantBonusRateFieldNumber = 5;
@@ -112,7 +112,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint MutantBonusRate {
       get { return mutantBonusRate_; }
-      set { mutantBonusRate_ = value; hasMutantBonusRate = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); mutantBonusRate_ = value; hasMutantBonusRate = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

@@ -43,7 +43,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
 
     public const int SrcIdFieldNumber = 2;
@@ -55,7 +55,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint SrcId {
       get { return srcId_; }
-      set { srcId_ = value; hasSrcId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); srcId_ = value; hasSrcId = true; memoizedSerializedSize = -1; }
     }
 
     public const int DestIdFieldNumber = 3;
@@ -67,7 +67,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint DestId {
       get { return destId_; }
-      set { destId_ = value; hasDestId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); destId_ = value; hasDestId = true; memoizedSerializedSize = -1; }
     }
 
     /// <summary>

@@ -74,7 +74,7 @@ namespace AC {
     }
     public global::AC.P_FACEBOOK_INVITE_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
 
     public const int FacebookNickFieldNumber = 2;
@@ -85,7 +85,7 @@ namespace AC {
     }
     public string FacebookNick {
       get { return facebookNick_; }
-      set { facebookNick_ = value; hasFacebookNick = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); facebookNick_ = value; hasFacebookNick = true; memoizedSerializedSize = -1; }
     }
 
     public const int RewardTypeFieldNumber = 3;
@@ -97,7 +97,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint RewardType {
       get { return rewardType_; }
-      set { rewardType_ = value; hasRewardType = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); rewardType_ = value; hasRewardType = true; memoizedSerializedSize = -1; }
     }
 
     public const int RewardCountFieldNumber = 4;
@@ -109,7 +109,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint RewardCount {
       get { return rewardCount_; }
-      set { rewardCount_ = value; hasRewardCount = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); rewardCount_ = value; hasRewardCount = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

@@ -56,7 +56,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
 
     public bool HasFacebookNick {
@@ -64,7 +64,7 @@ namespace AC {
     }
     public string FacebookNick {
       get { return facebookNick_; }
-      set { facebookNick_ = value; hasFacebookNick = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); facebookNick_ = value; hasFacebookNick = true; memoizedSerializedSize = -1; }
     }
 
     public override bool IsInitialized {

@@ -52,7 +52,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int FriendGuidFieldNumber = 2;
@@ -64,7 +64,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint FriendGuid {
       get { return friendGuid_; }
-      set { friendGuid_ = value; hasFriendGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); friendGuid_ = value; hasFriendGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int FriendNickFieldNumber = 3;
@@ -75,7 +75,7 @@ namespace AC {
     }
     public string FriendNick {
       get { return friendNick_; }
-      set { friendNick_ = value; hasFriendNick = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); friendNick_ = value; hasFriendNick = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

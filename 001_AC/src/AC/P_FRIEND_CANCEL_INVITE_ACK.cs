@@ -64,7 +64,7 @@ namespace AC {
         }
         public global::AC.P_FRIEND_CANCEL_INVITE_ACK.Types.EResultCode Result {
             get { return result_; }
-            set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
         }
         
         public const int FriendGuidFieldNumber = 2;
@@ -76,7 +76,7 @@ namespace AC {
         [global::System.CLSCompliantAttribute(false)]
         public uint FriendGuid {
             get { return friendGuid_; }
-            set { friendGuid_ = value; hasFriendGuid = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); friendGuid_ = value; hasFriendGuid = true; memoizedSerializedSize = -1; }
         }
         #endregion
         

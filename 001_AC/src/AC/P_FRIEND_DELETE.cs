@@ -72,7 +72,7 @@ namespace AC
         {
             // Guid idx (1)
             get { return guid_; }
-            set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
         }
 
         public const int FriendGuidFieldNumber = 2;
@@ -90,7 +90,7 @@ namespace AC
         {
             // FriendGuid idx (2)
             get { return friendGuid_; }
-            set { friendGuid_ = value; hasFriendGuid = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); friendGuid_ = value; hasFriendGuid = true; memoizedSerializedSize = -1; }
         }
 
         public const int FriendNickFieldNumber = 3;
@@ -107,7 +107,7 @@ namespace AC
         {
             // FriendNick idx (3)
             get { return friendNick_; }
-            set { friendNick_ = value; hasFriendNick = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); friendNick_ = value; hasFriendNick = true; memoizedSerializedSize = -1; }
         }
 
         public override bool IsInitialized
@@ -720,7 +720,7 @@ namespace AC
         public Types.EResultCode Result
         {
             get { return result_; }
-            set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
         }
 
         public const int FriendGuidFieldNumber = 2;
@@ -738,7 +738,7 @@ namespace AC
         {
             // FriendGuid idx (2)
             get { return friendGuid_; }
-            set { friendGuid_ = value; hasFriendGuid = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); friendGuid_ = value; hasFriendGuid = true; memoizedSerializedSize = -1; }
         }
 
         public override bool IsInitialized

@@ -71,7 +71,7 @@ namespace AC {
     private bool hasResult;
     public global::AC.P_FRIEND_SEND_POINT_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     private global::AC.P_FRIEND_SEND_POINT_ACK.Types.EResultCode result_ ;
     
@@ -82,7 +82,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint SendPoint {
       get { return sendPoint_; }
-      set { sendPoint_ = value; hasSendPoint = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); sendPoint_ = value; hasSendPoint = true; memoizedSerializedSize = -1; }
     }
     private uint sendPoint_ ;
     
@@ -93,7 +93,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint FriendGuid {
       get { return friendGuid_; }
-      set { friendGuid_ = value; hasFriendGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); friendGuid_ = value; hasFriendGuid = true; memoizedSerializedSize = -1; }
     }
     private uint friendGuid_ ;
     

@@ -78,7 +78,7 @@ namespace AC {
     }
     public string FriendNick {
       get { return friendNick_; }
-      set { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareSet(); hasFriendNick = true; friendNick_ = value; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareSet(); hasFriendNick = true; friendNick_ = value; }
     }
     
     /// <summary>

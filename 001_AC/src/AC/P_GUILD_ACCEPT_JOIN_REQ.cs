@@ -56,7 +56,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
 
     public const int JoinGuidFieldNumber = 2;
@@ -68,7 +68,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint JoinGuid {
       get { return joinGuid_; }
-      set { joinGuid_ = value; hasJoinGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); joinGuid_ = value; hasJoinGuid = true; memoizedSerializedSize = -1; }
     }
 
     public const int GuildGuidFieldNumber = 3;
@@ -80,7 +80,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint GuildGuid {
       get { return guildGuid_; }
-      set { guildGuid_ = value; hasGuildGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guildGuid_ = value; hasGuildGuid = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

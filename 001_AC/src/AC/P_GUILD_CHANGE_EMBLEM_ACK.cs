@@ -63,6 +63,7 @@ namespace AC {
     public global::AC.P_GUILD_CHANGE_EMBLEM_ACK.Types.EResultCode Result {
       get { return result_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         result_ = value;
         hasResult = true;
         memoizedSerializedSize = -1;
@@ -79,6 +80,7 @@ namespace AC {
     public uint EmblemId {
       get { return emblemId_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         emblemId_ = value;
         hasEmblemId = true;
         memoizedSerializedSize = -1;
@@ -95,6 +97,7 @@ namespace AC {
     public uint Price {
       get { return price_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         price_ = value;
         hasPrice = true;
         memoizedSerializedSize = -1;
@@ -110,6 +113,7 @@ namespace AC {
     public global::WelviVik.EPriceType PriceType {
       get { return priceType_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         priceType_ = value;
         hasPriceType = true;
         memoizedSerializedSize = -1;

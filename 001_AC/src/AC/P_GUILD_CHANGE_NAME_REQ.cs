@@ -33,7 +33,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
 
     public const int GuildNameFieldNumber = 2;
@@ -44,7 +44,7 @@ namespace AC {
     }
     public string GuildName {
       get { return guildName_; }
-      set { pb::ThrowHelper.ThrowIfNull(value, "value"); guildName_ = value; hasGuildName = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); pb::ThrowHelper.ThrowIfNull(value, "value"); guildName_ = value; hasGuildName = true; memoizedSerializedSize = -1; }
     }
 
     public const int GuildGuidFieldNumber = 3;
@@ -56,7 +56,7 @@ namespace AC {
     [global::System.CLSCompliantAttribute(false)]
     public uint GuildGuid {
       get { return guildGuid_; }
-      set { guildGuid_ = value; hasGuildGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guildGuid_ = value; hasGuildGuid = true; memoizedSerializedSize = -1; }
     }
 
     public override bool IsInitialized {

@@ -46,7 +46,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
 
     public const int GuildNameFieldNumber = 2;
@@ -57,7 +57,7 @@ namespace AC {
     }
     public string GuildName {
       get { return guildName_; }
-      set { guildName_ = value; hasGuildName = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guildName_ = value; hasGuildName = true; memoizedSerializedSize = -1; }
     }
 
     public const int IntroFieldNumber = 3;
@@ -68,7 +68,7 @@ namespace AC {
     }
     public string Intro {
       get { return intro_; }
-      set { intro_ = value; hasIntro = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); intro_ = value; hasIntro = true; memoizedSerializedSize = -1; }
     }
 
     public const int EmblemFieldNumber = 4;
@@ -80,7 +80,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Emblem {
       get { return emblem_; }
-      set { emblem_ = value; hasEmblem = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); emblem_ = value; hasEmblem = true; memoizedSerializedSize = -1; }
     }
 
     public const int CountryCodeFieldNumber = 5;
@@ -91,7 +91,7 @@ namespace AC {
     }
     public global::WelviVik.ECountryCode CountryCode {
       get { return countryCode_; }
-      set { countryCode_ = value; hasCountryCode = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); countryCode_ = value; hasCountryCode = true; memoizedSerializedSize = -1; }
     }
 
     /// <summary>

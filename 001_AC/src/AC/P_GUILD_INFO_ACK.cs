@@ -66,7 +66,7 @@ namespace AC {
     }
     public global::AC.P_GUILD_INFO_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int GuildInfoFieldNumber = 2;

@@ -60,6 +60,7 @@ namespace AC {
         public global::AC.P_GUILD_JOIN_ACK.Types.EResultCode Result {
             get { return result_; }
             set {
+                if (this == defaultInstance) throw new global::System.InvalidOperationException();
                 result_ = value;
                 hasResult = true;
                 memoizedSerializedSize = -1;
@@ -102,6 +103,7 @@ namespace AC {
         public uint JoinCooltime {
             get { return joinCooltime_; }
             set {
+                if (this == defaultInstance) throw new global::System.InvalidOperationException();
                 joinCooltime_ = value;
                 hasJoinCooltime = true;
                 memoizedSerializedSize = -1;

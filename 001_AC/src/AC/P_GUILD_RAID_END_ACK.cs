@@ -59,7 +59,7 @@ namespace AC {
     }
     public global::AC.P_GUILD_RAID_END_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int Point1FieldNumber = 2;
@@ -75,7 +75,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Point1 {
       get { return point1_; }
-      set { point1_ = value; hasPoint1 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); point1_ = value; hasPoint1 = true; memoizedSerializedSize = -1; }
     }
     
     public const int Point2FieldNumber = 3;
@@ -87,7 +87,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Point2 {
       get { return point2_; }
-      set { point2_ = value; hasPoint2 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); point2_ = value; hasPoint2 = true; memoizedSerializedSize = -1; }
     }
     
     public const int Point3FieldNumber = 4;
@@ -99,7 +99,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Point3 {
       get { return point3_; }
-      set { point3_ = value; hasPoint3 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); point3_ = value; hasPoint3 = true; memoizedSerializedSize = -1; }
     }
     
     public const int PlayTime1FieldNumber = 5;
@@ -111,7 +111,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint PlayTime1 {
       get { return playTime1_; }
-      set { playTime1_ = value; hasPlayTime1 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); playTime1_ = value; hasPlayTime1 = true; memoizedSerializedSize = -1; }
     }
     
     public const int PlayTime2FieldNumber = 6;
@@ -123,7 +123,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint PlayTime2 {
       get { return playTime2_; }
-      set { playTime2_ = value; hasPlayTime2 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); playTime2_ = value; hasPlayTime2 = true; memoizedSerializedSize = -1; }
     }
     
     public const int PlayTime3FieldNumber = 7;
@@ -135,7 +135,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint PlayTime3 {
       get { return playTime3_; }
-      set { playTime3_ = value; hasPlayTime3 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); playTime3_ = value; hasPlayTime3 = true; memoizedSerializedSize = -1; }
     }
     
     public const int TopPointFieldNumber = 8;
@@ -147,7 +147,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint TopPoint {
       get { return topPoint_; }
-      set { topPoint_ = value; hasTopPoint = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); topPoint_ = value; hasTopPoint = true; memoizedSerializedSize = -1; }
     }
     
     public const int StageIdFieldNumber = 9;
@@ -159,7 +159,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint StageId {
       get { return stageId_; }
-      set { stageId_ = value; hasStageId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); stageId_ = value; hasStageId = true; memoizedSerializedSize = -1; }
     }
     
     public const int TryCountFieldNumber = 10;
@@ -171,7 +171,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint TryCount {
       get { return tryCount_; }
-      set { tryCount_ = value; hasTryCount = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); tryCount_ = value; hasTryCount = true; memoizedSerializedSize = -1; }
     }
     
     public const int UpdateRecordFieldNumber = 11;
@@ -182,7 +182,7 @@ namespace AC {
     }
     public bool UpdateRecord {
       get { return updateRecord_; }
-      set { updateRecord_ = value; hasUpdateRecord = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); updateRecord_ = value; hasUpdateRecord = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

@@ -86,7 +86,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint GuildGuid {
       get { return guildGuid_; }
-      set { guildGuid_ = value; hasGuildGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guildGuid_ = value; hasGuildGuid = true; memoizedSerializedSize = -1; }
     }
 
     public const int StageIdFieldNumber = 3;
@@ -95,7 +95,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint StageId {
       get { return stageId_; }
-      set { stageId_ = value; hasStageId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); stageId_ = value; hasStageId = true; memoizedSerializedSize = -1; }
     }
 
     public const int DayOfWeekFieldNumber = 4;
@@ -104,7 +104,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint DayOfWeek {
       get { return dayOfWeek_; }
-      set { dayOfWeek_ = value; hasDayOfWeek = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); dayOfWeek_ = value; hasDayOfWeek = true; memoizedSerializedSize = -1; }
     }
 
     public const int Point1FieldNumber = 5;
@@ -113,7 +113,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Point1 {
       get { return point1_; }
-      set { point1_ = value; hasPoint1 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); point1_ = value; hasPoint1 = true; memoizedSerializedSize = -1; }
     }
 
     public const int Point2FieldNumber = 6;
@@ -122,7 +122,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Point2 {
       get { return point2_; }
-      set { point2_ = value; hasPoint2 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); point2_ = value; hasPoint2 = true; memoizedSerializedSize = -1; }
     }
 
     public const int Point3FieldNumber = 7;
@@ -131,7 +131,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Point3 {
       get { return point3_; }
-      set { point3_ = value; hasPoint3 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); point3_ = value; hasPoint3 = true; memoizedSerializedSize = -1; }
     }
 
     public const int PlayTime1FieldNumber = 8;
@@ -140,7 +140,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint PlayTime1 {
       get { return playTime1_; }
-      set { playTime1_ = value; hasPlayTime1 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); playTime1_ = value; hasPlayTime1 = true; memoizedSerializedSize = -1; }
     }
 
     public const int PlayTime2FieldNumber = 9;
@@ -149,7 +149,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint PlayTime2 {
       get { return playTime2_; }
-      set { playTime2_ = value; hasPlayTime2 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); playTime2_ = value; hasPlayTime2 = true; memoizedSerializedSize = -1; }
     }
 
     public const int PlayTime3FieldNumber = 10;
@@ -158,7 +158,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint PlayTime3 {
       get { return playTime3_; }
-      set { playTime3_ = value; hasPlayTime3 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); playTime3_ = value; hasPlayTime3 = true; memoizedSerializedSize = -1; }
     }
 
     /// <summary>
@@ -171,7 +171,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderId {
       get { return leaderId_; }
-      set { leaderId_ = value; hasLeaderId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderId_ = value; hasLeaderId = true; memoizedSerializedSize = -1; }
     }
 
     public const int LeaderLvFieldNumber = 21;
@@ -180,7 +180,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderLv {
       get { return leaderLv_; }
-      set { leaderLv_ = value; hasLeaderLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderLv_ = value; hasLeaderLv = true; memoizedSerializedSize = -1; }
     }
 
     public const int LeaderELvFieldNumber = 22;
@@ -189,7 +189,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderELv {
       get { return leaderELv_; }
-      set { leaderELv_ = value; hasLeaderELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderELv_ = value; hasLeaderELv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party1ChampIdFieldNumber = 23;
@@ -198,7 +198,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party1ChampId {
       get { return party1ChampId_; }
-      set { party1ChampId_ = value; hasParty1ChampId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party1ChampId_ = value; hasParty1ChampId = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party1ChampLvFieldNumber = 24;
@@ -207,7 +207,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party1ChampLv {
       get { return party1ChampLv_; }
-      set { party1ChampLv_ = value; hasParty1ChampLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party1ChampLv_ = value; hasParty1ChampLv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party1ChampELvFieldNumber = 25;
@@ -216,7 +216,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party1ChampELv {
       get { return party1ChampELv_; }
-      set { party1ChampELv_ = value; hasParty1ChampELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party1ChampELv_ = value; hasParty1ChampELv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party1Minimon1IdFieldNumber = 26;
@@ -225,7 +225,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party1Minimon1Id {
       get { return party1Minimon1Id_; }
-      set { party1Minimon1Id_ = value; hasParty1Minimon1Id = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party1Minimon1Id_ = value; hasParty1Minimon1Id = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party1Minimon1LvFieldNumber = 27;
@@ -234,7 +234,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party1Minimon1Lv {
       get { return party1Minimon1Lv_; }
-      set { party1Minimon1Lv_ = value; hasParty1Minimon1Lv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party1Minimon1Lv_ = value; hasParty1Minimon1Lv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party1Minimon1ELvFieldNumber = 28;
@@ -243,7 +243,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party1Minimon1ELv {
       get { return party1Minimon1ELv_; }
-      set { party1Minimon1ELv_ = value; hasParty1Minimon1ELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party1Minimon1ELv_ = value; hasParty1Minimon1ELv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party1Minimon2IdFieldNumber = 29;
@@ -252,7 +252,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party1Minimon2Id {
       get { return party1Minimon2Id_; }
-      set { party1Minimon2Id_ = value; hasParty1Minimon2Id = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party1Minimon2Id_ = value; hasParty1Minimon2Id = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party1Minimon2LvFieldNumber = 30;
@@ -261,7 +261,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party1Minimon2Lv {
       get { return party1Minimon2Lv_; }
-      set { party1Minimon2Lv_ = value; hasParty1Minimon2Lv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party1Minimon2Lv_ = value; hasParty1Minimon2Lv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party1Minimon2ELvFieldNumber = 31;
@@ -270,7 +270,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party1Minimon2ELv {
       get { return party1Minimon2ELv_; }
-      set { party1Minimon2ELv_ = value; hasParty1Minimon2ELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party1Minimon2ELv_ = value; hasParty1Minimon2ELv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party1Minimon3IdFieldNumber = 32;
@@ -279,7 +279,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party1Minimon3Id {
       get { return party1Minimon3Id_; }
-      set { party1Minimon3Id_ = value; hasParty1Minimon3Id = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party1Minimon3Id_ = value; hasParty1Minimon3Id = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party1Minimon3LvFieldNumber = 33;
@@ -288,7 +288,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party1Minimon3Lv {
       get { return party1Minimon3Lv_; }
-      set { party1Minimon3Lv_ = value; hasParty1Minimon3Lv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party1Minimon3Lv_ = value; hasParty1Minimon3Lv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party1Minimon3ELvFieldNumber = 34;
@@ -297,7 +297,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party1Minimon3ELv {
       get { return party1Minimon3ELv_; }
-      set { party1Minimon3ELv_ = value; hasParty1Minimon3ELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party1Minimon3ELv_ = value; hasParty1Minimon3ELv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party2ChampIdFieldNumber = 35;
@@ -306,7 +306,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party2ChampId {
       get { return party2ChampId_; }
-      set { party2ChampId_ = value; hasParty2ChampId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party2ChampId_ = value; hasParty2ChampId = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party2ChampLvFieldNumber = 36;
@@ -315,7 +315,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party2ChampLv {
       get { return party2ChampLv_; }
-      set { party2ChampLv_ = value; hasParty2ChampLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party2ChampLv_ = value; hasParty2ChampLv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party2ChampELvFieldNumber = 37;
@@ -324,7 +324,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party2ChampELv {
       get { return party2ChampELv_; }
-      set { party2ChampELv_ = value; hasParty2ChampELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party2ChampELv_ = value; hasParty2ChampELv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party2Minimon1IdFieldNumber = 38;
@@ -333,7 +333,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party2Minimon1Id {
       get { return party2Minimon1Id_; }
-      set { party2Minimon1Id_ = value; hasParty2Minimon1Id = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party2Minimon1Id_ = value; hasParty2Minimon1Id = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party2Minimon1LvFieldNumber = 39;
@@ -342,7 +342,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party2Minimon1Lv {
       get { return party2Minimon1Lv_; }
-      set { party2Minimon1Lv_ = value; hasParty2Minimon1Lv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party2Minimon1Lv_ = value; hasParty2Minimon1Lv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party2Minimon1ELvFieldNumber = 40;
@@ -351,7 +351,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party2Minimon1ELv {
       get { return party2Minimon1ELv_; }
-      set { party2Minimon1ELv_ = value; hasParty2Minimon1ELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party2Minimon1ELv_ = value; hasParty2Minimon1ELv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party2Minimon2IdFieldNumber = 41;
@@ -360,7 +360,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party2Minimon2Id {
       get { return party2Minimon2Id_; }
-      set { party2Minimon2Id_ = value; hasParty2Minimon2Id = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party2Minimon2Id_ = value; hasParty2Minimon2Id = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party2Minimon2LvFieldNumber = 42;
@@ -369,7 +369,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party2Minimon2Lv {
       get { return party2Minimon2Lv_; }
-      set { party2Minimon2Lv_ = value; hasParty2Minimon2Lv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party2Minimon2Lv_ = value; hasParty2Minimon2Lv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party2Minimon2ELvFieldNumber = 43;
@@ -378,7 +378,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party2Minimon2ELv {
       get { return party2Minimon2ELv_; }
-      set { party2Minimon2ELv_ = value; hasParty2Minimon2ELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party2Minimon2ELv_ = value; hasParty2Minimon2ELv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party2Minimon3IdFieldNumber = 44;
@@ -387,7 +387,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party2Minimon3Id {
       get { return party2Minimon3Id_; }
-      set { party2Minimon3Id_ = value; hasParty2Minimon3Id = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party2Minimon3Id_ = value; hasParty2Minimon3Id = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party2Minimon3LvFieldNumber = 45;
@@ -396,7 +396,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party2Minimon3Lv {
       get { return party2Minimon3Lv_; }
-      set { party2Minimon3Lv_ = value; hasParty2Minimon3Lv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party2Minimon3Lv_ = value; hasParty2Minimon3Lv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party2Minimon3ELvFieldNumber = 46;
@@ -405,7 +405,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party2Minimon3ELv {
       get { return party2Minimon3ELv_; }
-      set { party2Minimon3ELv_ = value; hasParty2Minimon3ELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party2Minimon3ELv_ = value; hasParty2Minimon3ELv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party3ChampIdFieldNumber = 47;
@@ -414,7 +414,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party3ChampId {
       get { return party3ChampId_; }
-      set { party3ChampId_ = value; hasParty3ChampId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party3ChampId_ = value; hasParty3ChampId = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party3ChampLvFieldNumber = 48;
@@ -423,7 +423,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party3ChampLv {
       get { return party3ChampLv_; }
-      set { party3ChampLv_ = value; hasParty3ChampLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party3ChampLv_ = value; hasParty3ChampLv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party3ChampELvFieldNumber = 49;
@@ -432,7 +432,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party3ChampELv {
       get { return party3ChampELv_; }
-      set { party3ChampELv_ = value; hasParty3ChampELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party3ChampELv_ = value; hasParty3ChampELv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party3Minimon1IdFieldNumber = 50;
@@ -441,7 +441,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party3Minimon1Id {
       get { return party3Minimon1Id_; }
-      set { party3Minimon1Id_ = value; hasParty3Minimon1Id = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party3Minimon1Id_ = value; hasParty3Minimon1Id = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party3Minimon1LvFieldNumber = 51;
@@ -450,7 +450,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party3Minimon1Lv {
       get { return party3Minimon1Lv_; }
-      set { party3Minimon1Lv_ = value; hasParty3Minimon1Lv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party3Minimon1Lv_ = value; hasParty3Minimon1Lv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party3Minimon1ELvFieldNumber = 52;
@@ -459,7 +459,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party3Minimon1ELv {
       get { return party3Minimon1ELv_; }
-      set { party3Minimon1ELv_ = value; hasParty3Minimon1ELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party3Minimon1ELv_ = value; hasParty3Minimon1ELv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party3Minimon2IdFieldNumber = 53;
@@ -468,7 +468,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party3Minimon2Id {
       get { return party3Minimon2Id_; }
-      set { party3Minimon2Id_ = value; hasParty3Minimon2Id = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party3Minimon2Id_ = value; hasParty3Minimon2Id = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party3Minimon2LvFieldNumber = 54;
@@ -477,7 +477,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party3Minimon2Lv {
       get { return party3Minimon2Lv_; }
-      set { party3Minimon2Lv_ = value; hasParty3Minimon2Lv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party3Minimon2Lv_ = value; hasParty3Minimon2Lv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party3Minimon2ELvFieldNumber = 55;
@@ -486,7 +486,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party3Minimon2ELv {
       get { return party3Minimon2ELv_; }
-      set { party3Minimon2ELv_ = value; hasParty3Minimon2ELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party3Minimon2ELv_ = value; hasParty3Minimon2ELv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party3Minimon3IdFieldNumber = 56;
@@ -495,7 +495,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party3Minimon3Id {
       get { return party3Minimon3Id_; }
-      set { party3Minimon3Id_ = value; hasParty3Minimon3Id = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party3Minimon3Id_ = value; hasParty3Minimon3Id = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party3Minimon3LvFieldNumber = 57;
@@ -504,7 +504,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party3Minimon3Lv {
       get { return party3Minimon3Lv_; }
-      set { party3Minimon3Lv_ = value; hasParty3Minimon3Lv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party3Minimon3Lv_ = value; hasParty3Minimon3Lv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Party3Minimon3ELvFieldNumber = 58;
@@ -513,7 +513,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Party3Minimon3ELv {
       get { return party3Minimon3ELv_; }
-      set { party3Minimon3ELv_ = value; hasParty3Minimon3ELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); party3Minimon3ELv_ = value; hasParty3Minimon3ELv = true; memoizedSerializedSize = -1; }
     }
 
 

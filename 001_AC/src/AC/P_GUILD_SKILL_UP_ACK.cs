@@ -64,6 +64,7 @@ namespace AC {
     public global::AC.P_GUILD_SKILL_UP_ACK.Types.EResultCode Result {
       get { return result_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         result_ = value;
         hasResult = true;
         memoizedSerializedSize = -1;
@@ -80,6 +81,7 @@ namespace AC {
     public uint GoldSkillLv {
       get { return goldSkillLv_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         goldSkillLv_ = value;
         hasGoldSkillLv = true;
         memoizedSerializedSize = -1;
@@ -96,6 +98,7 @@ namespace AC {
     public uint ExpSkillLv {
       get { return expSkillLv_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         expSkillLv_ = value;
         hasExpSkillLv = true;
         memoizedSerializedSize = -1;
@@ -112,6 +115,7 @@ namespace AC {
     public uint BpSkillLv {
       get { return bpSkillLv_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         bpSkillLv_ = value;
         hasBpSkillLv = true;
         memoizedSerializedSize = -1;
@@ -128,6 +132,7 @@ namespace AC {
     public uint AtkSkillLv {
       get { return atkSkillLv_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         atkSkillLv_ = value;
         hasAtkSkillLv = true;
         memoizedSerializedSize = -1;
@@ -144,6 +149,7 @@ namespace AC {
     public uint HpSkillLv {
       get { return hpSkillLv_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         hpSkillLv_ = value;
         hasHpSkillLv = true;
         memoizedSerializedSize = -1;
@@ -160,6 +166,7 @@ namespace AC {
     public uint DefSkillLv {
       get { return defSkillLv_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         defSkillLv_ = value;
         hasDefSkillLv = true;
         memoizedSerializedSize = -1;
@@ -176,6 +183,7 @@ namespace AC {
     public uint SkillPoint {
       get { return skillPoint_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         skillPoint_ = value;
         hasSkillPoint = true;
         memoizedSerializedSize = -1;

@@ -36,7 +36,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int Item1SerialFieldNumber = 2;
@@ -48,7 +48,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong Item1Serial {
       get { return item1Serial_; }
-      set { item1Serial_ = value; hasItem1Serial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); item1Serial_ = value; hasItem1Serial = true; memoizedSerializedSize = -1; }
     }
     
     public const int Item2SerialFieldNumber = 3;
@@ -60,7 +60,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong Item2Serial {
       get { return item2Serial_; }
-      set { item2Serial_ = value; hasItem2Serial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); item2Serial_ = value; hasItem2Serial = true; memoizedSerializedSize = -1; }
     }
     
     public override bool IsInitialized {

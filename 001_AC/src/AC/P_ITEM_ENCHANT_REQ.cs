@@ -53,6 +53,7 @@ namespace AC
         public uint Guid {
             get { return guid_; }
             set {
+                if (this == defaultInstance) throw new global::System.InvalidOperationException();
                 guid_ = value;
                 hasGuid = true;
                 memoizedSerializedSize = -1;
@@ -66,6 +67,7 @@ namespace AC
         public ulong ItemSerial {
             get { return itemSerial_; }
             set {
+                if (this == defaultInstance) throw new global::System.InvalidOperationException();
                 itemSerial_ = value;
                 hasItemSerial = true;
                 memoizedSerializedSize = -1;
@@ -79,6 +81,7 @@ namespace AC
         public ulong SubItemSerial {
             get { return subItemSerial_; }
             set {
+                if (this == defaultInstance) throw new global::System.InvalidOperationException();
                 subItemSerial_ = value;
                 hasSubItemSerial = true;
                 memoizedSerializedSize = -1;

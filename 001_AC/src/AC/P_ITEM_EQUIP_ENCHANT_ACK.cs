@@ -81,7 +81,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong CharSerial {
       get { return charSerial_; }
-      set { charSerial_ = value; hasCharSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); charSerial_ = value; hasCharSerial = true; memoizedSerializedSize = -1; }
     }
     
     public const int ItemEquipPosFieldNumber = 3;
@@ -92,7 +92,7 @@ namespace AC {
     private WelviVik.EItemEquipPos itemEquipPos_ = WelviVik.EItemEquipPos.IEP_NONE;
     public WelviVik.EItemEquipPos ItemEquipPos {
       get { return itemEquipPos_; }
-      set { itemEquipPos_ = value; hasItemEquipPos = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); itemEquipPos_ = value; hasItemEquipPos = true; memoizedSerializedSize = -1; }
     }
     
     public const int ItemIdFieldNumber = 4;
@@ -104,7 +104,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ItemId {
       get { return itemId_; }
-      set { itemId_ = value; hasItemId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); itemId_ = value; hasItemId = true; memoizedSerializedSize = -1; }
     }
     
     public const int ItemSerialFieldNumber = 5;
@@ -116,7 +116,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong ItemSerial {
       get { return itemSerial_; }
-      set { itemSerial_ = value; hasItemSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); itemSerial_ = value; hasItemSerial = true; memoizedSerializedSize = -1; }
     }
     
     public const int ELvFieldNumber = 6;
@@ -128,7 +128,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ELv {
       get { return eLv_; }
-      set { eLv_ = value; hasELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); eLv_ = value; hasELv = true; memoizedSerializedSize = -1; }
     }
     
     public const int PriceTypeFieldNumber = 7;
@@ -139,7 +139,7 @@ namespace AC {
     private WelviVik.EPriceType priceType_ = WelviVik.EPriceType.EPT_NONE;
     public WelviVik.EPriceType PriceType {
       get { return priceType_; }
-      set { priceType_ = value; hasPriceType = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); priceType_ = value; hasPriceType = true; memoizedSerializedSize = -1; }
     }
     
     public const int PriceFieldNumber = 8;
@@ -151,7 +151,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Price {
       get { return price_; }
-      set { price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
     }
     
     public const int EBonusFieldNumber = 9;
@@ -163,7 +163,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint EBonus {
       get { return eBonus_; }
-      set { eBonus_ = value; hasEBonus = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); eBonus_ = value; hasEBonus = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

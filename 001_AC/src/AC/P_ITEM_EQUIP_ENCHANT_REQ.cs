@@ -62,7 +62,7 @@ namespace AC
         [global::System.CLSCompliant(false)]
         public ulong CharSerial {
             get { return charSerial_; }
-            set { charSerial_ = value; hasCharSerial = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); charSerial_ = value; hasCharSerial = true; memoizedSerializedSize = -1; }
         }
 
         public const int ItemEquipPosFieldNumber = 3;
@@ -73,7 +73,7 @@ namespace AC
         }
         public global::WelviVik.EItemEquipPos ItemEquipPos {
             get { return itemEquipPos_; }
-            set { itemEquipPos_ = value; hasItemEquipPos = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); itemEquipPos_ = value; hasItemEquipPos = true; memoizedSerializedSize = -1; }
         }
 
         public const int ItemIdFieldNumber = 4;
@@ -85,7 +85,7 @@ namespace AC
         [global::System.CLSCompliant(false)]
         public uint ItemId {
             get { return itemId_; }
-            set { itemId_ = value; hasItemId = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); itemId_ = value; hasItemId = true; memoizedSerializedSize = -1; }
         }
 
         public const int ItemSerialFieldNumber = 5;
@@ -97,7 +97,7 @@ namespace AC
         [global::System.CLSCompliant(false)]
         public ulong ItemSerial {
             get { return itemSerial_; }
-            set { itemSerial_ = value; hasItemSerial = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); itemSerial_ = value; hasItemSerial = true; memoizedSerializedSize = -1; }
         }
 
         /// <summary>

@@ -32,7 +32,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int CharSerialFieldNumber = 2;
@@ -44,7 +44,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong CharSerial {
       get { return charSerial_; }
-      set { charSerial_ = value; hasCharSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); charSerial_ = value; hasCharSerial = true; memoizedSerializedSize = -1; }
     }
     
     public const int ItemSerialFieldNumber = 3;
@@ -56,7 +56,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong ItemSerial {
       get { return itemSerial_; }
-      set { itemSerial_ = value; hasItemSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); itemSerial_ = value; hasItemSerial = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

@@ -67,7 +67,7 @@ namespace AC {
     }
     public global::AC.P_ITEM_SELL_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int ItemSerialFieldNumber = 2;
@@ -77,7 +77,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong ItemSerial {
       get { return itemSerial_; }
-      set { itemSerial_ = value; hasItemSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); itemSerial_ = value; hasItemSerial = true; memoizedSerializedSize = -1; }
     }
     
     public const int GainGoldFieldNumber = 3;
@@ -87,7 +87,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint GainGold {
       get { return gainGold_; }
-      set { gainGold_ = value; hasGainGold = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); gainGold_ = value; hasGainGold = true; memoizedSerializedSize = -1; }
     }
     
     public override bool IsInitialized {

@@ -79,7 +79,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public ulong Serial {
           get { return serial_; }
-          set { serial_ = value; hasSerial = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); serial_ = value; hasSerial = true; memoizedSerializedSize = -1; }
         }
         
         public const int ArrivalTimeFieldNumber = 2;
@@ -91,7 +91,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint ArrivalTime {
           get { return arrivalTime_; }
-          set { arrivalTime_ = value; hasArrivalTime = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); arrivalTime_ = value; hasArrivalTime = true; memoizedSerializedSize = -1; }
         }
         
         public const int AttachIdFieldNumber = 3;
@@ -103,7 +103,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint AttachId {
           get { return attachId_; }
-          set { attachId_ = value; hasAttachId = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); attachId_ = value; hasAttachId = true; memoizedSerializedSize = -1; }
         }
         
         public const int AttachCountFieldNumber = 4;
@@ -115,7 +115,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint AttachCount {
           get { return attachCount_; }
-          set { attachCount_ = value; hasAttachCount = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); attachCount_ = value; hasAttachCount = true; memoizedSerializedSize = -1; }
         }
         
         public const int BodyCodeFieldNumber = 5;
@@ -127,7 +127,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint BodyCode {
           get { return bodyCode_; }
-          set { bodyCode_ = value; hasBodyCode = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); bodyCode_ = value; hasBodyCode = true; memoizedSerializedSize = -1; }
         }
         
         public override bool IsInitialized {
@@ -536,7 +536,7 @@ namespace AC {
     }
     public global::AC.P_MAIL_LIST_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int MailListFieldNumber = 2;

@@ -83,7 +83,7 @@ namespace AC {
     }
     public global::AC.P_MAIL_RECV_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int SerialFieldNumber = 2;
@@ -95,7 +95,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong Serial {
       get { return serial_; }
-      set { serial_ = value; hasSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); serial_ = value; hasSerial = true; memoizedSerializedSize = -1; }
     }
     
     public const int AttachIDFieldNumber = 3;
@@ -107,7 +107,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint AttachID {
       get { return attachID_; }
-      set { attachID_ = value; hasAttachID = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); attachID_ = value; hasAttachID = true; memoizedSerializedSize = -1; }
     }
     
     public const int AttachCountFieldNumber = 4;
@@ -119,7 +119,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint AttachCount {
       get { return attachCount_; }
-      set { attachCount_ = value; hasAttachCount = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); attachCount_ = value; hasAttachCount = true; memoizedSerializedSize = -1; }
     }
     
     public const int GachaSerialFieldNumber = 5;
@@ -131,7 +131,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong GachaSerial {
       get { return gachaSerial_; }
-      set { gachaSerial_ = value; hasGachaSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); gachaSerial_ = value; hasGachaSerial = true; memoizedSerializedSize = -1; }
     }
     
     public const int GachaIdFieldNumber = 6;
@@ -143,7 +143,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint GachaId {
       get { return gachaId_; }
-      set { gachaId_ = value; hasGachaId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); gachaId_ = value; hasGachaId = true; memoizedSerializedSize = -1; }
     }
     
     public const int GachaCharacterFieldNumber = 7;
@@ -155,7 +155,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint GachaCharacter {
       get { return gachaCharacter_; }
-      set { gachaCharacter_ = value; hasGachaCharacter = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); gachaCharacter_ = value; hasGachaCharacter = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

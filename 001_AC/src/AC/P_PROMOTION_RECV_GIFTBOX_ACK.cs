@@ -32,7 +32,7 @@ namespace AC {
     }
     public global::AC.P_PROMOTION_RECV_GIFTBOX_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
 
     public const int RewardTypeListFieldNumber = 2;

@@ -288,7 +288,7 @@ namespace AC {
         }
         public global::WelviVik.EEventType Type {
           get { return type_; }
-          set { type_ = value; hasType = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); type_ = value; hasType = true; memoizedSerializedSize = -1; }
         }
         
         public bool HasValue {
@@ -297,7 +297,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint Value {
           get { return value_; }
-          set { value_ = value; hasValue = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); value_ = value; hasValue = true; memoizedSerializedSize = -1; }
         }
         
         public bool HasDiffiCulty {
@@ -306,7 +306,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint DiffiCulty {
           get { return diffiCulty_; }
-          set { diffiCulty_ = value; hasDiffiCulty = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); diffiCulty_ = value; hasDiffiCulty = true; memoizedSerializedSize = -1; }
         }
         
         public bool HasChapter {
@@ -315,7 +315,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint Chapter {
           get { return chapter_; }
-          set { chapter_ = value; hasChapter = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); chapter_ = value; hasChapter = true; memoizedSerializedSize = -1; }
         }
         
         public bool HasStartTime {
@@ -324,7 +324,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint StartTime {
           get { return startTime_; }
-          set { startTime_ = value; hasStartTime = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); startTime_ = value; hasStartTime = true; memoizedSerializedSize = -1; }
         }
         
         public bool HasEndTime {
@@ -333,7 +333,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint EndTime {
           get { return endTime_; }
-          set { endTime_ = value; hasEndTime = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); endTime_ = value; hasEndTime = true; memoizedSerializedSize = -1; }
         }
         
         /// <summary>
@@ -356,7 +356,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint StartHour1 {
           get { return startHour1_; }
-          set { startHour1_ = value; hasStartHour1 = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); startHour1_ = value; hasStartHour1 = true; memoizedSerializedSize = -1; }
         }
         
         public bool HasStartMin1 {
@@ -365,7 +365,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint StartMin1 {
           get { return startMin1_; }
-          set { startMin1_ = value; hasStartMin1 = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); startMin1_ = value; hasStartMin1 = true; memoizedSerializedSize = -1; }
         }
         
         public bool HasEndHour1 {
@@ -374,7 +374,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint EndHour1 {
           get { return endHour1_; }
-          set { endHour1_ = value; hasEndHour1 = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); endHour1_ = value; hasEndHour1 = true; memoizedSerializedSize = -1; }
         }
         
         public bool HasEndMin1 {
@@ -383,7 +383,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint EndMin1 {
           get { return endMin1_; }
-          set { endMin1_ = value; hasEndMin1 = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); endMin1_ = value; hasEndMin1 = true; memoizedSerializedSize = -1; }
         }
         
         public bool HasStartHour2 {
@@ -392,7 +392,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint StartHour2 {
           get { return startHour2_; }
-          set { startHour2_ = value; hasStartHour2 = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); startHour2_ = value; hasStartHour2 = true; memoizedSerializedSize = -1; }
         }
         
         public bool HasStartMin2 {
@@ -401,7 +401,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint StartMin2 {
           get { return startMin2_; }
-          set { startMin2_ = value; hasStartMin2 = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); startMin2_ = value; hasStartMin2 = true; memoizedSerializedSize = -1; }
         }
         
         public bool HasEndHour2 {
@@ -410,7 +410,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint EndHour2 {
           get { return endHour2_; }
-          set { endHour2_ = value; hasEndHour2 = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); endHour2_ = value; hasEndHour2 = true; memoizedSerializedSize = -1; }
         }
         
         public bool HasEndMin2 {
@@ -419,7 +419,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint EndMin2 {
           get { return endMin2_; }
-          set { endMin2_ = value; hasEndMin2 = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); endMin2_ = value; hasEndMin2 = true; memoizedSerializedSize = -1; }
         }
         
         public bool HasStartHour3 {
@@ -428,7 +428,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint StartHour3 {
           get { return startHour3_; }
-          set { startHour3_ = value; hasStartHour3 = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); startHour3_ = value; hasStartHour3 = true; memoizedSerializedSize = -1; }
         }
         
         public bool HasStartMin3 {
@@ -437,7 +437,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint StartMin3 {
           get { return startMin3_; }
-          set { startMin3_ = value; hasStartMin3 = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); startMin3_ = value; hasStartMin3 = true; memoizedSerializedSize = -1; }
         }
         
         public bool HasEndHour3 {
@@ -446,7 +446,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint EndHour3 {
           get { return endHour3_; }
-          set { endHour3_ = value; hasEndHour3 = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); endHour3_ = value; hasEndHour3 = true; memoizedSerializedSize = -1; }
         }
         
         public bool HasEndMin3 {
@@ -455,7 +455,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint EndMin3 {
           get { return endMin3_; }
-          set { endMin3_ = value; hasEndMin3 = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); endMin3_ = value; hasEndMin3 = true; memoizedSerializedSize = -1; }
         }
         
         /// <summary>

@@ -91,7 +91,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint Id {
           get { return id_; }
-          set { id_ = value; hasId = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); id_ = value; hasId = true; memoizedSerializedSize = -1; }
         }
         
         public const int TitleFieldNumber = 2;
@@ -102,7 +102,7 @@ namespace AC {
         }
         public string Title {
           get { return title_; }
-          set { title_ = value; hasTitle = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); title_ = value; hasTitle = true; memoizedSerializedSize = -1; }
         }
         
         public const int ContentFieldNumber = 3;
@@ -113,7 +113,7 @@ namespace AC {
         }
         public string Content {
           get { return content_; }
-          set { content_ = value; hasContent = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); content_ = value; hasContent = true; memoizedSerializedSize = -1; }
         }
         
         public const int URLFieldNumber = 4;
@@ -124,7 +124,7 @@ namespace AC {
         }
         public string URL {
           get { return uRL_; }
-          set { uRL_ = value; hasURL = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); uRL_ = value; hasURL = true; memoizedSerializedSize = -1; }
         }
         
         public const int StartTimeFieldNumber = 5;
@@ -136,7 +136,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint StartTime {
           get { return startTime_; }
-          set { startTime_ = value; hasStartTime = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); startTime_ = value; hasStartTime = true; memoizedSerializedSize = -1; }
         }
         
         public const int EndTimeFieldNumber = 6;
@@ -148,7 +148,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint EndTime {
           get { return endTime_; }
-          set { endTime_ = value; hasEndTime = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); endTime_ = value; hasEndTime = true; memoizedSerializedSize = -1; }
         }
         
         /// <summary>

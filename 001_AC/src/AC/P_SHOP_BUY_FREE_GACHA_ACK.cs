@@ -90,7 +90,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong CharacterSerial {
       get { return characterSerial_; }
-      set { characterSerial_ = value; hasCharacterSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); characterSerial_ = value; hasCharacterSerial = true; memoizedSerializedSize = -1; }
     }
     
     public const int CharacterIdFieldNumber = 3;
@@ -102,7 +102,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint CharacterId {
       get { return characterId_; }
-      set { characterId_ = value; hasCharacterId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); characterId_ = value; hasCharacterId = true; memoizedSerializedSize = -1; }
     }
     
     public const int ProductIdFieldNumber = 4;
@@ -114,7 +114,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ProductId {
       get { return productId_; }
-      set { productId_ = value; hasProductId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); productId_ = value; hasProductId = true; memoizedSerializedSize = -1; }
     }
     
     public const int PreminumFreeGachaDateFieldNumber = 5;
@@ -126,7 +126,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint PreminumFreeGachaDate {
       get { return preminumFreeGachaDate_; }
-      set { preminumFreeGachaDate_ = value; hasPreminumFreeGachaDate = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); preminumFreeGachaDate_ = value; hasPreminumFreeGachaDate = true; memoizedSerializedSize = -1; }
     }
     
     public const int NormalFreeGachaLastInitDateFieldNumber = 6;
@@ -138,7 +138,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint NormalFreeGachaLastInitDate {
       get { return normalFreeGachaLastInitDate_; }
-      set { normalFreeGachaLastInitDate_ = value; hasNormalFreeGachaLastInitDate = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); normalFreeGachaLastInitDate_ = value; hasNormalFreeGachaLastInitDate = true; memoizedSerializedSize = -1; }
     }
     
     public const int NormalFreeGachaRepeatDateFieldNumber = 7;
@@ -150,7 +150,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint NormalFreeGachaRepeatDate {
       get { return normalFreeGachaRepeatDate_; }
-      set { normalFreeGachaRepeatDate_ = value; hasNormalFreeGachaRepeatDate = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); normalFreeGachaRepeatDate_ = value; hasNormalFreeGachaRepeatDate = true; memoizedSerializedSize = -1; }
     }
     
     public const int NormalFreeGachaCountFieldNumber = 8;
@@ -162,7 +162,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint NormalFreeGachaCount {
       get { return normalFreeGachaCount_; }
-      set { normalFreeGachaCount_ = value; hasNormalFreeGachaCount = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); normalFreeGachaCount_ = value; hasNormalFreeGachaCount = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

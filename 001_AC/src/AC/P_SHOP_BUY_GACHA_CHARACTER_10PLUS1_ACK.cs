@@ -66,7 +66,7 @@ namespace AC {
     }
     public global::AC.P_SHOP_BUY_GACHA_CHARACTER_10PLUS1_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { hasResult = true; result_ = value; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); hasResult = true; result_ = value; memoizedSerializedSize = -1; }
     }
     
     public const int CharacterSerialListFieldNumber = 2;
@@ -109,7 +109,7 @@ namespace AC {
     }
     public global::WelviVik.EPriceType PriceType {
       get { return priceType_; }
-      set { priceType_ = value; hasPriceType = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); priceType_ = value; hasPriceType = true; memoizedSerializedSize = -1; }
     }
     
     public const int PriceFieldNumber = 5;

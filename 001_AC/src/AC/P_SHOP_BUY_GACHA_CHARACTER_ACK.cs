@@ -58,7 +58,7 @@ namespace AC {
     }
     public global::AC.P_SHOP_BUY_GACHA_CHARACTER_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int CharacterSerialFieldNumber = 2;
@@ -70,7 +70,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong CharacterSerial {
       get { return characterSerial_; }
-      set { characterSerial_ = value; hasCharacterSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); characterSerial_ = value; hasCharacterSerial = true; memoizedSerializedSize = -1; }
     }
     
     public const int CharacterIdFieldNumber = 3;
@@ -82,7 +82,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint CharacterId {
       get { return characterId_; }
-      set { characterId_ = value; hasCharacterId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); characterId_ = value; hasCharacterId = true; memoizedSerializedSize = -1; }
     }
     
     public const int PriceTypeFieldNumber = 4;
@@ -93,7 +93,7 @@ namespace AC {
     }
     public global::WelviVik.EPriceType PriceType {
       get { return priceType_; }
-      set { priceType_ = value; hasPriceType = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); priceType_ = value; hasPriceType = true; memoizedSerializedSize = -1; }
     }
     
     public const int PriceFieldNumber = 5;
@@ -105,7 +105,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Price {
       get { return price_; }
-      set { price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
     }
     
     public override bool IsInitialized {

@@ -40,6 +40,7 @@ namespace AC {
     public uint Guid {
       get { return guid_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         guid_ = value;
         hasGuid = true;
         memoizedSerializedSize = -1;
@@ -55,6 +56,7 @@ namespace AC {
     public uint PurchaseK {
       get { return purchaseK_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         purchaseK_ = value;
         hasPurchaseK = true;
         memoizedSerializedSize = -1;
@@ -70,6 +72,7 @@ namespace AC {
     public uint TotalK {
       get { return totalK_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         totalK_ = value;
         hasTotalK = true;
         memoizedSerializedSize = -1;

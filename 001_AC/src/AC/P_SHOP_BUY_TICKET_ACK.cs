@@ -85,7 +85,7 @@ namespace AC {
     }
     public global::AC.P_SHOP_BUY_TICKET_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public bool HasProductId {
@@ -94,7 +94,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ProductId {
       get { return productId_; }
-      set { productId_ = value; hasProductId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); productId_ = value; hasProductId = true; memoizedSerializedSize = -1; }
     }
     
     public bool HasGainTicket {
@@ -103,7 +103,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint GainTicket {
       get { return gainTicket_; }
-      set { gainTicket_ = value; hasGainTicket = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); gainTicket_ = value; hasGainTicket = true; memoizedSerializedSize = -1; }
     }
     
     public bool HasGainBonusTicket {
@@ -112,7 +112,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint GainBonusTicket {
       get { return gainBonusTicket_; }
-      set { gainBonusTicket_ = value; hasGainBonusTicket = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); gainBonusTicket_ = value; hasGainBonusTicket = true; memoizedSerializedSize = -1; }
     }
     
     public bool HasPriceType {
@@ -120,7 +120,7 @@ namespace AC {
     }
     public global::WelviVik.EPriceType PriceType {
       get { return priceType_; }
-      set { priceType_ = value; hasPriceType = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); priceType_ = value; hasPriceType = true; memoizedSerializedSize = -1; }
     }
     
     public bool HasPrice {
@@ -129,7 +129,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Price {
       get { return price_; }
-      set { price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

@@ -73,7 +73,7 @@ namespace AC {
     }
     public global::AC.P_SHOP_BUY_WATER_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int ProductIdFieldNumber = 2;
@@ -85,7 +85,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ProductId {
       get { return productId_; }
-      set { productId_ = value; hasProductId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); productId_ = value; hasProductId = true; memoizedSerializedSize = -1; }
     }
     
     public const int GainWaterFieldNumber = 3;
@@ -97,7 +97,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint GainWater {
       get { return gainWater_; }
-      set { gainWater_ = value; hasGainWater = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); gainWater_ = value; hasGainWater = true; memoizedSerializedSize = -1; }
     }
     
     public const int GainBonusWaterFieldNumber = 4;
@@ -109,7 +109,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint GainBonusWater {
       get { return gainBonusWater_; }
-      set { gainBonusWater_ = value; hasGainBonusWater = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); gainBonusWater_ = value; hasGainBonusWater = true; memoizedSerializedSize = -1; }
     }
     
     public const int UsedGemFieldNumber = 5;
@@ -121,7 +121,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint UsedGem {
       get { return usedGem_; }
-      set { usedGem_ = value; hasUsedGem = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); usedGem_ = value; hasUsedGem = true; memoizedSerializedSize = -1; }
     }
      
     public override void WriteTo(Google.ProtocolBuffers.ICodedOutputStream output) {

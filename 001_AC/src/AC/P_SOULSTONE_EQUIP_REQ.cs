@@ -56,7 +56,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong CharacterSerial {
       get { return characterSerial_; }
-      set { characterSerial_ = value; hasCharacterSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); characterSerial_ = value; hasCharacterSerial = true; memoizedSerializedSize = -1; }
     }
     
     public const int SoulStoneSerialFieldNumber = 3;
@@ -68,7 +68,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong SoulStoneSerial {
       get { return soulStoneSerial_; }
-      set { soulStoneSerial_ = value; hasSoulStoneSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); soulStoneSerial_ = value; hasSoulStoneSerial = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

@@ -38,6 +38,7 @@ namespace AC {
     public uint Guid {
       get { return guid_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         guid_ = value;
         hasGuid = true;
         memoizedSerializedSize = -1;

@@ -66,7 +66,7 @@ namespace AC {
     }
     public P_SOULSTONE_MAKE_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
 
     public const int CharacterSerialFieldNumber = 2;
@@ -78,7 +78,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong CharacterSerial {
       get { return characterSerial_; }
-      set { characterSerial_ = value; hasCharacterSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); characterSerial_ = value; hasCharacterSerial = true; memoizedSerializedSize = -1; }
     }
 
     public const int EmptySoulStoneSerialFieldNumber = 3;
@@ -90,7 +90,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong EmptySoulStoneSerial {
       get { return emptySoulStoneSerial_; }
-      set { emptySoulStoneSerial_ = value; hasEmptySoulStoneSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); emptySoulStoneSerial_ = value; hasEmptySoulStoneSerial = true; memoizedSerializedSize = -1; }
     }
 
     public const int MakeSoulStoneSerialFieldNumber = 4;
@@ -102,7 +102,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong MakeSoulStoneSerial {
       get { return makeSoulStoneSerial_; }
-      set { makeSoulStoneSerial_ = value; hasMakeSoulStoneSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); makeSoulStoneSerial_ = value; hasMakeSoulStoneSerial = true; memoizedSerializedSize = -1; }
     }
 
     public const int MakeSoulStoneIdFieldNumber = 5;
@@ -114,7 +114,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint MakeSoulStoneId {
       get { return makeSoulStoneId_; }
-      set { makeSoulStoneId_ = value; hasMakeSoulStoneId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); makeSoulStoneId_ = value; hasMakeSoulStoneId = true; memoizedSerializedSize = -1; }
     }
 
     public const int PriceFieldNumber = 6;
@@ -126,7 +126,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Price {
       get { return price_; }
-      set { price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
     }
 
     /// <summary>

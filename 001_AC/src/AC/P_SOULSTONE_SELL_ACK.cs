@@ -59,6 +59,7 @@ namespace AC {
     public global::AC.P_SOULSTONE_SELL_ACK.Types.EResultCode Result {
       get { return result_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         result_ = value;
         hasResult = true;
         memoizedSerializedSize = -1;
@@ -75,6 +76,7 @@ namespace AC {
     public ulong SoulStoneSerial {
       get { return soulStoneSerial_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         soulStoneSerial_ = value;
         hasSoulStoneSerial = true;
         memoizedSerializedSize = -1;
@@ -91,6 +93,7 @@ namespace AC {
     public uint GainGold {
       get { return gainGold_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         gainGold_ = value;
         hasGainGold = true;
         memoizedSerializedSize = -1;
@@ -107,6 +110,7 @@ namespace AC {
     public uint SellCount {
       get { return sellCount_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         sellCount_ = value;
         hasSellCount = true;
         memoizedSerializedSize = -1;

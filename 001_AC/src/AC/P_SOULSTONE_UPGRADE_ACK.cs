@@ -18,7 +18,7 @@ namespace AC {
     }
     public global::AC.P_SOULSTONE_UPGRADE_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
 
     public const int SrcSoulStoneSerialFieldNumber = 2;
@@ -30,7 +30,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong SrcSoulStoneSerial {
       get { return srcSoulStoneSerial_; }
-      set { srcSoulStoneSerial_ = value; hasSrcSoulStoneSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); srcSoulStoneSerial_ = value; hasSrcSoulStoneSerial = true; memoizedSerializedSize = -1; }
     }
 
     public const int DestSoulStoneSerialFieldNumber = 3;
@@ -42,7 +42,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong DestSoulStoneSerial {
       get { return destSoulStoneSerial_; }
-      set { destSoulStoneSerial_ = value; hasDestSoulStoneSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); destSoulStoneSerial_ = value; hasDestSoulStoneSerial = true; memoizedSerializedSize = -1; }
     }
 
     public const int DelCountFieldNumber = 4;
@@ -54,7 +54,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint DelCount {
       get { return delCount_; }
-      set { delCount_ = value; hasDelCount = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); delCount_ = value; hasDelCount = true; memoizedSerializedSize = -1; }
     }
 
     public const int AddCountFieldNumber = 5;
@@ -66,7 +66,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint AddCount {
       get { return addCount_; }
-      set { addCount_ = value; hasAddCount = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); addCount_ = value; hasAddCount = true; memoizedSerializedSize = -1; }
     }
 
     public const int PriceFieldNumber = 6;
@@ -78,7 +78,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Price {
       get { return price_; }
-      set { price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); price_ = value; hasPrice = true; memoizedSerializedSize = -1; }
     }
 
     private static readonly P_SOULSTONE_UPGRADE_ACK defaultInstance;

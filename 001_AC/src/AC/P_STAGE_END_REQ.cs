@@ -69,7 +69,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
 
     public const int StageIdFieldNumber = 2;
@@ -81,7 +81,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint StageId {
       get { return stageId_; }
-      set { stageId_ = value; hasStageId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); stageId_ = value; hasStageId = true; memoizedSerializedSize = -1; }
     }
 
     public const int DropGoldFieldNumber = 3;
@@ -93,7 +93,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint DropGold {
       get { return dropGold_; }
-      set { dropGold_ = value; hasDropGold = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); dropGold_ = value; hasDropGold = true; memoizedSerializedSize = -1; }
     }
 
     public const int ClearTimeFieldNumber = 4;
@@ -105,7 +105,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ClearTime {
       get { return clearTime_; }
-      set { clearTime_ = value; hasClearTime = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); clearTime_ = value; hasClearTime = true; memoizedSerializedSize = -1; }
     }
 
     public const int ChampSerialFieldNumber = 5;
@@ -120,7 +120,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong ChampSerial {
       get { return champSerial_; }
-      set { champSerial_ = value; hasChampSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); champSerial_ = value; hasChampSerial = true; memoizedSerializedSize = -1; }
     }
 
     public const int Minimon1SerialFieldNumber = 6;
@@ -132,7 +132,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong Minimon1Serial {
       get { return minimon1Serial_; }
-      set { minimon1Serial_ = value; hasMinimon1Serial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon1Serial_ = value; hasMinimon1Serial = true; memoizedSerializedSize = -1; }
     }
 
     public const int Minimon2SerialFieldNumber = 7;
@@ -144,7 +144,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong Minimon2Serial {
       get { return minimon2Serial_; }
-      set { minimon2Serial_ = value; hasMinimon2Serial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon2Serial_ = value; hasMinimon2Serial = true; memoizedSerializedSize = -1; }
     }
 
     public const int Minimon3SerialFieldNumber = 8;
@@ -156,7 +156,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong Minimon3Serial {
       get { return minimon3Serial_; }
-      set { minimon3Serial_ = value; hasMinimon3Serial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon3Serial_ = value; hasMinimon3Serial = true; memoizedSerializedSize = -1; }
     }
 
     public const int IsClearFieldNumber = 9;
@@ -167,7 +167,7 @@ namespace AC {
     }
     public bool IsClear {
       get { return isClear_; }
-      set { isClear_ = value; hasIsClear = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); isClear_ = value; hasIsClear = true; memoizedSerializedSize = -1; }
     }
 
     public const int ClearGradeFieldNumber = 10;
@@ -179,7 +179,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ClearGrade {
       get { return clearGrade_; }
-      set { clearGrade_ = value; hasClearGrade = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); clearGrade_ = value; hasClearGrade = true; memoizedSerializedSize = -1; }
     }
 
     public const int KillNormalMonsterCountFieldNumber = 11;
@@ -191,7 +191,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint KillNormalMonsterCount {
       get { return killNormalMonsterCount_; }
-      set { killNormalMonsterCount_ = value; hasKillNormalMonsterCount = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); killNormalMonsterCount_ = value; hasKillNormalMonsterCount = true; memoizedSerializedSize = -1; }
     }
 
     public const int KillBossMonsterCountFieldNumber = 12;
@@ -203,7 +203,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint KillBossMonsterCount {
       get { return killBossMonsterCount_; }
-      set { killBossMonsterCount_ = value; hasKillBossMonsterCount = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); killBossMonsterCount_ = value; hasKillBossMonsterCount = true; memoizedSerializedSize = -1; }
     }
 
     /// <summary>
@@ -218,7 +218,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint FeverCube {
       get { return feverCube_; }
-      set { feverCube_ = value; hasFeverCube = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); feverCube_ = value; hasFeverCube = true; memoizedSerializedSize = -1; }
     }
 
     public const int FeverPCubeFieldNumber = 14;
@@ -230,7 +230,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint FeverPCube {
       get { return feverPCube_; }
-      set { feverPCube_ = value; hasFeverPCube = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); feverPCube_ = value; hasFeverPCube = true; memoizedSerializedSize = -1; }
     }
 
     public const int FeverGoldFieldNumber = 15;
@@ -242,7 +242,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint FeverGold {
       get { return feverGold_; }
-      set { feverGold_ = value; hasFeverGold = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); feverGold_ = value; hasFeverGold = true; memoizedSerializedSize = -1; }
     }
 
     public const int LeaderIdFieldNumber = 16;
@@ -254,7 +254,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderId {
       get { return leaderId_; }
-      set { leaderId_ = value; hasLeaderId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderId_ = value; hasLeaderId = true; memoizedSerializedSize = -1; }
     }
 
     public const int LeaderLvFieldNumber = 17;
@@ -266,7 +266,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderLv {
       get { return leaderLv_; }
-      set { leaderLv_ = value; hasLeaderLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderLv_ = value; hasLeaderLv = true; memoizedSerializedSize = -1; }
     }
 
     public const int LeaderELvFieldNumber = 18;
@@ -278,7 +278,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderELv {
       get { return leaderELv_; }
-      set { leaderELv_ = value; hasLeaderELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderELv_ = value; hasLeaderELv = true; memoizedSerializedSize = -1; }
     }
 
     public const int ChampIdFieldNumber = 19;
@@ -290,7 +290,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ChampId {
       get { return champId_; }
-      set { champId_ = value; hasChampId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); champId_ = value; hasChampId = true; memoizedSerializedSize = -1; }
     }
 
     public const int ChampLvFieldNumber = 20;
@@ -302,7 +302,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ChampLv {
       get { return champLv_; }
-      set { champLv_ = value; hasChampLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); champLv_ = value; hasChampLv = true; memoizedSerializedSize = -1; }
     }
 
     public const int ChampELvFieldNumber = 21;
@@ -314,7 +314,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ChampELv {
       get { return champELv_; }
-      set { champELv_ = value; hasChampELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); champELv_ = value; hasChampELv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Minimon1IdFieldNumber = 22;
@@ -326,7 +326,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon1Id {
       get { return minimon1Id_; }
-      set { minimon1Id_ = value; hasMinimon1Id = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon1Id_ = value; hasMinimon1Id = true; memoizedSerializedSize = -1; }
     }
 
     public const int Minimon1LvFieldNumber = 23;
@@ -338,7 +338,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon1Lv {
       get { return minimon1Lv_; }
-      set { minimon1Lv_ = value; hasMinimon1Lv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon1Lv_ = value; hasMinimon1Lv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Minimon1ELvFieldNumber = 24;
@@ -350,7 +350,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon1ELv {
       get { return minimon1ELv_; }
-      set { minimon1ELv_ = value; hasMinimon1ELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon1ELv_ = value; hasMinimon1ELv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Minimon2IdFieldNumber = 25;
@@ -362,7 +362,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon2Id {
       get { return minimon2Id_; }
-      set { minimon2Id_ = value; hasMinimon2Id = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon2Id_ = value; hasMinimon2Id = true; memoizedSerializedSize = -1; }
     }
 
     public const int Minimon2LvFieldNumber = 26;
@@ -374,7 +374,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon2Lv {
       get { return minimon2Lv_; }
-      set { minimon2Lv_ = value; hasMinimon2Lv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon2Lv_ = value; hasMinimon2Lv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Minimon2ELvFieldNumber = 27;
@@ -386,7 +386,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon2ELv {
       get { return minimon2ELv_; }
-      set { minimon2ELv_ = value; hasMinimon2ELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon2ELv_ = value; hasMinimon2ELv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Minimon3IdFieldNumber = 28;
@@ -398,7 +398,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon3Id {
       get { return minimon3Id_; }
-      set { minimon3Id_ = value; hasMinimon3Id = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon3Id_ = value; hasMinimon3Id = true; memoizedSerializedSize = -1; }
     }
 
     public const int Minimon3LvFieldNumber = 29;
@@ -410,7 +410,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon3Lv {
       get { return minimon3Lv_; }
-      set { minimon3Lv_ = value; hasMinimon3Lv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon3Lv_ = value; hasMinimon3Lv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Minimon3ELvFieldNumber = 30;
@@ -422,7 +422,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon3ELv {
       get { return minimon3ELv_; }
-      set { minimon3ELv_ = value; hasMinimon3ELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon3ELv_ = value; hasMinimon3ELv = true; memoizedSerializedSize = -1; }
     }
 
     public const int TeamNoFieldNumber = 31;
@@ -434,7 +434,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint TeamNo {
       get { return teamNo_; }
-      set { teamNo_ = value; hasTeamNo = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); teamNo_ = value; hasTeamNo = true; memoizedSerializedSize = -1; }
     }
 
     public const int DropCubeFieldNumber = 32;
@@ -446,7 +446,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint DropCube {
       get { return dropCube_; }
-      set { dropCube_ = value; hasDropCube = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); dropCube_ = value; hasDropCube = true; memoizedSerializedSize = -1; }
     }
 
     public const int DropPCubeFieldNumber = 33;
@@ -458,7 +458,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint DropPCube {
       get { return dropPCube_; }
-      set { dropPCube_ = value; hasDropPCube = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); dropPCube_ = value; hasDropPCube = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

@@ -36,7 +36,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int StageIdFieldNumber = 2;
@@ -48,7 +48,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint StageId {
       get { return stageId_; }
-      set { stageId_ = value; hasStageId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); stageId_ = value; hasStageId = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

@@ -94,7 +94,7 @@ namespace AC {
     }
     public global::AC.P_STAGE_START_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int StaminaFieldNumber = 2;
@@ -106,7 +106,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Stamina {
       get { return stamina_; }
-      set { stamina_ = value; hasStamina = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); stamina_ = value; hasStamina = true; memoizedSerializedSize = -1; }
     }
     
     public const int StaminaLastGenTimeFieldNumber = 3;
@@ -118,7 +118,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint StaminaLastGenTime {
       get { return staminaLastGenTime_; }
-      set { staminaLastGenTime_ = value; hasStaminaLastGenTime = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); staminaLastGenTime_ = value; hasStaminaLastGenTime = true; memoizedSerializedSize = -1; }
     }
     
     public const int BuffItemPriceFieldNumber = 4;
@@ -130,7 +130,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint BuffItemPrice {
       get { return buffItemPrice_; }
-      set { buffItemPrice_ = value; hasBuffItemPrice = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); buffItemPrice_ = value; hasBuffItemPrice = true; memoizedSerializedSize = -1; }
     }
     
     public const int StageIdFieldNumber = 5;
@@ -142,7 +142,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint StageId {
       get { return stageId_; }
-      set { stageId_ = value; hasStageId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); stageId_ = value; hasStageId = true; memoizedSerializedSize = -1; }
     }
     
     public const int FriendGuidFieldNumber = 6;
@@ -154,7 +154,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint FriendGuid {
       get { return friendGuid_; }
-      set { friendGuid_ = value; hasFriendGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); friendGuid_ = value; hasFriendGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int FriendPlayTimeFieldNumber = 7;
@@ -166,7 +166,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint FriendPlayTime {
       get { return friendPlayTime_; }
-      set { friendPlayTime_ = value; hasFriendPlayTime = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); friendPlayTime_ = value; hasFriendPlayTime = true; memoizedSerializedSize = -1; }
     }
     
     public const int OrignalStageIdFieldNumber = 8;
@@ -178,7 +178,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint OrignalStageId {
       get { return orignalStageId_; }
-      set { orignalStageId_ = value; hasOrignalStageId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); orignalStageId_ = value; hasOrignalStageId = true; memoizedSerializedSize = -1; }
     }
     
     public const int InstantItemId1FieldNumber = 9;
@@ -190,7 +190,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint InstantItemId1 {
       get { return instantItemId1_; }
-      set { instantItemId1_ = value; hasInstantItemId1 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); instantItemId1_ = value; hasInstantItemId1 = true; memoizedSerializedSize = -1; }
     }
     
     public const int InstantItemId2FieldNumber = 10;
@@ -202,7 +202,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint InstantItemId2 {
       get { return instantItemId2_; }
-      set { instantItemId2_ = value; hasInstantItemId2 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); instantItemId2_ = value; hasInstantItemId2 = true; memoizedSerializedSize = -1; }
     }
     
     public const int InstantItemId3FieldNumber = 11;
@@ -214,7 +214,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint InstantItemId3 {
       get { return instantItemId3_; }
-      set { instantItemId3_ = value; hasInstantItemId3 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); instantItemId3_ = value; hasInstantItemId3 = true; memoizedSerializedSize = -1; }
     }
     
     public const int InstantItemId4FieldNumber = 12;
@@ -226,7 +226,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint InstantItemId4 {
       get { return instantItemId4_; }
-      set { instantItemId4_ = value; hasInstantItemId4 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); instantItemId4_ = value; hasInstantItemId4 = true; memoizedSerializedSize = -1; }
     }
     
     public const int InstantItemId5FieldNumber = 13;
@@ -238,7 +238,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint InstantItemId5 {
       get { return instantItemId5_; }
-      set { instantItemId5_ = value; hasInstantItemId5 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); instantItemId5_ = value; hasInstantItemId5 = true; memoizedSerializedSize = -1; }
     }
     
     public const int InstantItemId6FieldNumber = 14;
@@ -250,7 +250,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint InstantItemId6 {
       get { return instantItemId6_; }
-      set { instantItemId6_ = value; hasInstantItemId6 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); instantItemId6_ = value; hasInstantItemId6 = true; memoizedSerializedSize = -1; }
     }
     
     public const int FeverMaxCubeFieldNumber = 15;
@@ -262,7 +262,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint FeverMaxCube {
       get { return feverMaxCube_; }
-      set { feverMaxCube_ = value; hasFeverMaxCube = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); feverMaxCube_ = value; hasFeverMaxCube = true; memoizedSerializedSize = -1; }
     }
     
     public const int FeverMaxPCubeFieldNumber = 16;
@@ -274,7 +274,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint FeverMaxPCube {
       get { return feverMaxPCube_; }
-      set { feverMaxPCube_ = value; hasFeverMaxPCube = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); feverMaxPCube_ = value; hasFeverMaxPCube = true; memoizedSerializedSize = -1; }
     }
     
     public const int FeverMaxGoldFieldNumber = 17;
@@ -286,7 +286,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint FeverMaxGold {
       get { return feverMaxGold_; }
-      set { feverMaxGold_ = value; hasFeverMaxGold = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); feverMaxGold_ = value; hasFeverMaxGold = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

@@ -47,7 +47,7 @@ namespace AC
         }
         public global::AC.P_STORY_STAGE_END_ACK.Types.EResultCode Result {
           get { return result_; }
-          set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
         }
         
         public const int IsClearFieldNumber = 2;
@@ -58,7 +58,7 @@ namespace AC
         }
         public bool IsClear {
           get { return isClear_; }
-          set { isClear_ = value; hasIsClear = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); isClear_ = value; hasIsClear = true; memoizedSerializedSize = -1; }
         }
         
         public const int StageIdFieldNumber = 3;
@@ -70,7 +70,7 @@ namespace AC
         [global::System.CLSCompliant(false)]
         public uint StageId {
           get { return stageId_; }
-          set { stageId_ = value; hasStageId = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); stageId_ = value; hasStageId = true; memoizedSerializedSize = -1; }
         }
         
         public const int StoryStageRewardFieldNumber = 4;

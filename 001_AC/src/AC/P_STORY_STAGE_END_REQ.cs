@@ -61,7 +61,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
 
     public const int StageIdFieldNumber = 2;
@@ -73,7 +73,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint StageId {
       get { return stageId_; }
-      set { stageId_ = value; hasStageId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); stageId_ = value; hasStageId = true; memoizedSerializedSize = -1; }
     }
 
     public const int IsClearFieldNumber = 3;
@@ -84,7 +84,7 @@ namespace AC {
     }
     public bool IsClear {
       get { return isClear_; }
-      set { isClear_ = value; hasIsClear = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); isClear_ = value; hasIsClear = true; memoizedSerializedSize = -1; }
     }
 
     public const int ClearTimeFieldNumber = 4;
@@ -96,7 +96,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ClearTime {
       get { return clearTime_; }
-      set { clearTime_ = value; hasClearTime = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); clearTime_ = value; hasClearTime = true; memoizedSerializedSize = -1; }
     }
 
     public const int LeaderIdFieldNumber = 14;
@@ -108,7 +108,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderId {
       get { return leaderId_; }
-      set { leaderId_ = value; hasLeaderId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderId_ = value; hasLeaderId = true; memoizedSerializedSize = -1; }
     }
 
     public const int LeaderLvFieldNumber = 15;
@@ -120,7 +120,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderLv {
       get { return leaderLv_; }
-      set { leaderLv_ = value; hasLeaderLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderLv_ = value; hasLeaderLv = true; memoizedSerializedSize = -1; }
     }
 
     public const int LeaderELvFieldNumber = 16;
@@ -132,7 +132,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderELv {
       get { return leaderELv_; }
-      set { leaderELv_ = value; hasLeaderELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderELv_ = value; hasLeaderELv = true; memoizedSerializedSize = -1; }
     }
 
     public const int ChampIdFieldNumber = 17;
@@ -144,7 +144,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ChampId {
       get { return champId_; }
-      set { champId_ = value; hasChampId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); champId_ = value; hasChampId = true; memoizedSerializedSize = -1; }
     }
 
     public const int ChampLvFieldNumber = 18;
@@ -156,7 +156,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ChampLv {
       get { return champLv_; }
-      set { champLv_ = value; hasChampLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); champLv_ = value; hasChampLv = true; memoizedSerializedSize = -1; }
     }
 
     public const int ChampELvFieldNumber = 19;
@@ -168,7 +168,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ChampELv {
       get { return champELv_; }
-      set { champELv_ = value; hasChampELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); champELv_ = value; hasChampELv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Minimon1IdFieldNumber = 20;
@@ -180,7 +180,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon1Id {
       get { return minimon1Id_; }
-      set { minimon1Id_ = value; hasMinimon1Id = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon1Id_ = value; hasMinimon1Id = true; memoizedSerializedSize = -1; }
     }
 
     public const int Minimon1LvFieldNumber = 21;
@@ -192,7 +192,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon1Lv {
       get { return minimon1Lv_; }
-      set { minimon1Lv_ = value; hasMinimon1Lv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon1Lv_ = value; hasMinimon1Lv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Minimon1ELvFieldNumber = 22;
@@ -204,7 +204,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon1ELv {
       get { return minimon1ELv_; }
-      set { minimon1ELv_ = value; hasMinimon1ELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon1ELv_ = value; hasMinimon1ELv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Minimon2IdFieldNumber = 23;
@@ -216,7 +216,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon2Id {
       get { return minimon2Id_; }
-      set { minimon2Id_ = value; hasMinimon2Id = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon2Id_ = value; hasMinimon2Id = true; memoizedSerializedSize = -1; }
     }
 
     public const int Minimon2LvFieldNumber = 24;
@@ -228,7 +228,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon2Lv {
       get { return minimon2Lv_; }
-      set { minimon2Lv_ = value; hasMinimon2Lv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon2Lv_ = value; hasMinimon2Lv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Minimon2ELvFieldNumber = 25;
@@ -240,7 +240,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon2ELv {
       get { return minimon2ELv_; }
-      set { minimon2ELv_ = value; hasMinimon2ELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon2ELv_ = value; hasMinimon2ELv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Minimon3IdFieldNumber = 26;
@@ -252,7 +252,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon3Id {
       get { return minimon3Id_; }
-      set { minimon3Id_ = value; hasMinimon3Id = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon3Id_ = value; hasMinimon3Id = true; memoizedSerializedSize = -1; }
     }
 
     public const int Minimon3LvFieldNumber = 27;
@@ -264,7 +264,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon3Lv {
       get { return minimon3Lv_; }
-      set { minimon3Lv_ = value; hasMinimon3Lv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon3Lv_ = value; hasMinimon3Lv = true; memoizedSerializedSize = -1; }
     }
 
     public const int Minimon3ELvFieldNumber = 28;
@@ -276,7 +276,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Minimon3ELv {
       get { return minimon3ELv_; }
-      set { minimon3ELv_ = value; hasMinimon3ELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); minimon3ELv_ = value; hasMinimon3ELv = true; memoizedSerializedSize = -1; }
     }
 
     public const int TeamNoFieldNumber = 29;
@@ -288,7 +288,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint TeamNo {
       get { return teamNo_; }
-      set { teamNo_ = value; hasTeamNo = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); teamNo_ = value; hasTeamNo = true; memoizedSerializedSize = -1; }
     }
     #endregion
     

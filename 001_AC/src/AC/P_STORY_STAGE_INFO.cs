@@ -32,7 +32,7 @@ namespace AC
         [global::System.CLSCompliant(false)]
         public uint Guid {
             get { return guid_; }
-            set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
         }
         
         public const int StoryStageIdFieldNumber = 2;
@@ -44,7 +44,7 @@ namespace AC
         [global::System.CLSCompliant(false)]
         public uint StoryStageId {
             get { return storyStageId_; }
-            set { storyStageId_ = value; hasStoryStageId = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); storyStageId_ = value; hasStoryStageId = true; memoizedSerializedSize = -1; }
         }
         
         public static P_STORY_STAGE_INFO_REQ DefaultInstance {
@@ -441,7 +441,7 @@ namespace AC
         [global::System.CLSCompliant(false)]
         public uint StoryStageId {
             get { return storyStageId_; }
-            set { storyStageId_ = value; hasStoryStageId = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); storyStageId_ = value; hasStoryStageId = true; memoizedSerializedSize = -1; }
         }
         
         public const int EntryCountFieldNumber = 2;
@@ -453,7 +453,7 @@ namespace AC
         [global::System.CLSCompliant(false)]
         public uint EntryCount {
             get { return entryCount_; }
-            set { entryCount_ = value; hasEntryCount = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); entryCount_ = value; hasEntryCount = true; memoizedSerializedSize = -1; }
         }
         
         public static P_STORY_STAGE_INFO_ACK DefaultInstance {

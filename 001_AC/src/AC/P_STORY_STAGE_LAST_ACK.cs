@@ -46,7 +46,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint StoryStageId {
       get { return storyStageId_; }
-      set { storyStageId_ = value; hasStoryStageId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); storyStageId_ = value; hasStoryStageId = true; memoizedSerializedSize = -1; }
     }
 
     public override bool IsInitialized {

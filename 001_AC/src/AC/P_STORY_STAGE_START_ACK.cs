@@ -76,7 +76,7 @@ namespace AC {
     }
     public global::AC.P_STORY_STAGE_START_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int TicketFieldNumber = 2;
@@ -88,7 +88,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Ticket {
       get { return ticket_; }
-      set { ticket_ = value; hasTicket = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); ticket_ = value; hasTicket = true; memoizedSerializedSize = -1; }
     }
     
     public const int TicketLastGenTimeFieldNumber = 3;
@@ -100,7 +100,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint TicketLastGenTime {
       get { return ticketLastGenTime_; }
-      set { ticketLastGenTime_ = value; hasTicketLastGenTime = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); ticketLastGenTime_ = value; hasTicketLastGenTime = true; memoizedSerializedSize = -1; }
     }
     
     public const int BuffItemPriceFieldNumber = 4;
@@ -112,7 +112,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint BuffItemPrice {
       get { return buffItemPrice_; }
-      set { buffItemPrice_ = value; hasBuffItemPrice = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); buffItemPrice_ = value; hasBuffItemPrice = true; memoizedSerializedSize = -1; }
     }
     
     public const int StageIdFieldNumber = 5;
@@ -124,7 +124,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint StageId {
       get { return stageId_; }
-      set { stageId_ = value; hasStageId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); stageId_ = value; hasStageId = true; memoizedSerializedSize = -1; }
     }
     
     public const int FriendGuidFieldNumber = 6;
@@ -136,7 +136,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint FriendGuid {
       get { return friendGuid_; }
-      set { friendGuid_ = value; hasFriendGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); friendGuid_ = value; hasFriendGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int FriendPlayTimeFieldNumber = 7;
@@ -148,7 +148,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint FriendPlayTime {
       get { return friendPlayTime_; }
-      set { friendPlayTime_ = value; hasFriendPlayTime = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); friendPlayTime_ = value; hasFriendPlayTime = true; memoizedSerializedSize = -1; }
     }
     
     public const int GemFieldNumber = 8;
@@ -160,7 +160,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Gem {
       get { return gem_; }
-      set { gem_ = value; hasGem = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); gem_ = value; hasGem = true; memoizedSerializedSize = -1; }
     }
     
     public const int InstantItemId1FieldNumber = 9;
@@ -172,7 +172,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint InstantItemId1 {
       get { return instantItemId1_; }
-      set { instantItemId1_ = value; hasInstantItemId1 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); instantItemId1_ = value; hasInstantItemId1 = true; memoizedSerializedSize = -1; }
     }
     
     public const int InstantItemId2FieldNumber = 10;
@@ -184,7 +184,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint InstantItemId2 {
       get { return instantItemId2_; }
-      set { instantItemId2_ = value; hasInstantItemId2 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); instantItemId2_ = value; hasInstantItemId2 = true; memoizedSerializedSize = -1; }
     }
     
     public const int InstantItemId3FieldNumber = 11;
@@ -196,7 +196,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint InstantItemId3 {
       get { return instantItemId3_; }
-      set { instantItemId3_ = value; hasInstantItemId3 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); instantItemId3_ = value; hasInstantItemId3 = true; memoizedSerializedSize = -1; }
     }
     
     public const int InstantItemId4FieldNumber = 12;
@@ -208,7 +208,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint InstantItemId4 {
       get { return instantItemId4_; }
-      set { instantItemId4_ = value; hasInstantItemId4 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); instantItemId4_ = value; hasInstantItemId4 = true; memoizedSerializedSize = -1; }
     }
     
     public const int InstantItemId5FieldNumber = 13;
@@ -220,7 +220,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint InstantItemId5 {
       get { return instantItemId5_; }
-      set { instantItemId5_ = value; hasInstantItemId5 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); instantItemId5_ = value; hasInstantItemId5 = true; memoizedSerializedSize = -1; }
     }
     
     public const int InstantItemId6FieldNumber = 14;
@@ -232,7 +232,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint InstantItemId6 {
       get { return instantItemId6_; }
-      set { instantItemId6_ = value; hasInstantItemId6 = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); instantItemId6_ = value; hasInstantItemId6 = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

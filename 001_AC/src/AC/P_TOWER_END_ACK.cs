@@ -68,7 +68,7 @@ namespace AC {
     }
     public global::AC.P_TOWER_END_ACK.Types.EResultCode Result {
       get { return result_; }
-      set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
     }
     
     public const int StageIdFieldNumber = 2;
@@ -80,7 +80,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint StageId {
       get { return stageId_; }
-      set { stageId_ = value; hasStageId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); stageId_ = value; hasStageId = true; memoizedSerializedSize = -1; }
     }
     
     public const int WinFieldNumber = 3;
@@ -91,7 +91,7 @@ namespace AC {
     }
     public bool Win {
       get { return win_; }
-      set { win_ = value; hasWin = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); win_ = value; hasWin = true; memoizedSerializedSize = -1; }
     }
     
     public const int GainGoldFieldNumber = 4;
@@ -103,7 +103,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint GainGold {
       get { return gainGold_; }
-      set { gainGold_ = value; hasGainGold = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); gainGold_ = value; hasGainGold = true; memoizedSerializedSize = -1; }
     }
     
     public const int ClearTimeFieldNumber = 5;
@@ -115,7 +115,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ClearTime {
       get { return clearTime_; }
-      set { clearTime_ = value; hasClearTime = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); clearTime_ = value; hasClearTime = true; memoizedSerializedSize = -1; }
     }
     
     public const int RewardTypeFieldNumber = 6;
@@ -126,7 +126,7 @@ namespace AC {
     }
     public global::WelviVik.ERewardType RewardType {
       get { return rewardType_; }
-      set { rewardType_ = value; hasRewardType = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); rewardType_ = value; hasRewardType = true; memoizedSerializedSize = -1; }
     }
     
     public const int RewardValueFieldNumber = 7;
@@ -138,7 +138,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint RewardValue {
       get { return rewardValue_; }
-      set { rewardValue_ = value; hasRewardValue = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); rewardValue_ = value; hasRewardValue = true; memoizedSerializedSize = -1; }
     }
     
     public const int VipBonusGoldFieldNumber = 8;
@@ -150,7 +150,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint VipBonusGold {
       get { return vipBonusGold_; }
-      set { vipBonusGold_ = value; hasVipBonusGold = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); vipBonusGold_ = value; hasVipBonusGold = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

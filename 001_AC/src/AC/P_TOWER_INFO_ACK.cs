@@ -55,7 +55,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Stage {
       get { return stage_; }
-      set { stage_ = value; hasStage = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); stage_ = value; hasStage = true; memoizedSerializedSize = -1; }
     }
     
     public override bool IsInitialized {

@@ -77,7 +77,7 @@ namespace AC
         }
         public global::AC.P_TOWER_START_ACK.Types.EResultCode Result {
             get { return result_; }
-            set { result_ = value; hasResult = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); result_ = value; hasResult = true; memoizedSerializedSize = -1; }
         }
         
         public const int TicketFieldNumber = 2;
@@ -89,7 +89,7 @@ namespace AC
         [global::System.CLSCompliant(false)]
         public uint Ticket {
             get { return ticket_; }
-            set { ticket_ = value; hasTicket = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); ticket_ = value; hasTicket = true; memoizedSerializedSize = -1; }
         }
         
         public const int TicketLastGenTimeFieldNumber = 3;
@@ -101,7 +101,7 @@ namespace AC
         [global::System.CLSCompliant(false)]
         public uint TicketLastGenTime {
             get { return ticketLastGenTime_; }
-            set { ticketLastGenTime_ = value; hasTicketLastGenTime = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); ticketLastGenTime_ = value; hasTicketLastGenTime = true; memoizedSerializedSize = -1; }
         }
         
         public const int StageIdFieldNumber = 4;
@@ -113,7 +113,7 @@ namespace AC
         [global::System.CLSCompliant(false)]
         public uint StageId {
             get { return stageId_; }
-            set { stageId_ = value; hasStageId = true; memoizedSerializedSize = -1; }
+            set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); stageId_ = value; hasStageId = true; memoizedSerializedSize = -1; }
         }
         #endregion
         

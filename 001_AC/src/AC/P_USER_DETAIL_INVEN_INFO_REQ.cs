@@ -43,7 +43,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint TargetGuid {
       get { return targetGuid_; }
-      set { targetGuid_ = value; hasTargetGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); targetGuid_ = value; hasTargetGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int SerialFieldNumber = 2;
@@ -55,7 +55,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong Serial {
       get { return serial_; }
-      set { serial_ = value; hasSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); serial_ = value; hasSerial = true; memoizedSerializedSize = -1; }
     }
     
     public override bool IsInitialized {

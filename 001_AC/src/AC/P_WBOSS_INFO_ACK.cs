@@ -66,7 +66,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint BossLv {
       get { return bossLv_; }
-      set { bossLv_ = value; hasBossLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); bossLv_ = value; hasBossLv = true; memoizedSerializedSize = -1; }
     }
     
     public const int BossHPFieldNumber = 4;
@@ -78,7 +78,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint BossHP {
       get { return bossHP_; }
-      set { bossHP_ = value; hasBossHP = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); bossHP_ = value; hasBossHP = true; memoizedSerializedSize = -1; }
     }
     
     public const int TryCountFieldNumber = 5;
@@ -90,7 +90,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint TryCount {
       get { return tryCount_; }
-      set { tryCount_ = value; hasTryCount = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); tryCount_ = value; hasTryCount = true; memoizedSerializedSize = -1; }
     }
     
     public const int PointFieldNumber = 6;
@@ -102,7 +102,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong Point {
       get { return point_; }
-      set { point_ = value; hasPoint = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); point_ = value; hasPoint = true; memoizedSerializedSize = -1; }
     }
     
     public const int MyRankFieldNumber = 7;
@@ -113,7 +113,7 @@ namespace AC {
     }
     public int MyRank {
       get { return myRank_; }
-      set { myRank_ = value; hasMyRank = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); myRank_ = value; hasMyRank = true; memoizedSerializedSize = -1; }
     }
     
     public const int TotalUserFieldNumber = 8;
@@ -125,7 +125,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint TotalUser {
       get { return totalUser_; }
-      set { totalUser_ = value; hasTotalUser = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); totalUser_ = value; hasTotalUser = true; memoizedSerializedSize = -1; }
     }
     
     public override bool IsInitialized {

@@ -66,6 +66,7 @@ namespace AC {
     public global::AC.P_WBOSS_REWARD_ACK.Types.EResultCode Result {
       get { return result_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         result_ = value;
         hasResult = true;
         memoizedSerializedSize = -1;
@@ -81,6 +82,7 @@ namespace AC {
     public global::WelviVik.ERewardType RewardId {
       get { return rewardId_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         rewardId_ = value;
         hasRewardId = true;
         memoizedSerializedSize = -1;
@@ -97,6 +99,7 @@ namespace AC {
     public uint RewardCount {
       get { return rewardCount_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         rewardCount_ = value;
         hasRewardCount = true;
         memoizedSerializedSize = -1;
@@ -112,6 +115,7 @@ namespace AC {
     public int Rank {
       get { return rank_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         rank_ = value;
         hasRank = true;
         memoizedSerializedSize = -1;
@@ -128,6 +132,7 @@ namespace AC {
     public uint TitleId {
       get { return titleId_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         titleId_ = value;
         hasTitleId = true;
         memoizedSerializedSize = -1;
@@ -148,6 +153,7 @@ namespace AC {
     public uint RewardUCube {
       get { return rewardUCube_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         rewardUCube_ = value;
         hasRewardUCube = true;
         memoizedSerializedSize = -1;
@@ -168,6 +174,7 @@ namespace AC {
     public uint Percent {
       get { return percent_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         percent_ = value;
         hasPercent = true;
         memoizedSerializedSize = -1;

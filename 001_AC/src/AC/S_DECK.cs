@@ -36,7 +36,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint DeckNo {
       get { return deckNo_; }
-      set { deckNo_ = value; hasDeckNo = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); deckNo_ = value; hasDeckNo = true; memoizedSerializedSize = -1; }
     }
     
     public const int ChampSerialFieldNumber = 2;
@@ -48,7 +48,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong ChampSerial {
       get { return champSerial_; }
-      set { champSerial_ = value; hasChampSerial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); champSerial_ = value; hasChampSerial = true; memoizedSerializedSize = -1; }
     }
     
     public const int MiniMon1SerialFieldNumber = 3;
@@ -60,7 +60,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong MiniMon1Serial {
       get { return miniMon1Serial_; }
-      set { miniMon1Serial_ = value; hasMiniMon1Serial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); miniMon1Serial_ = value; hasMiniMon1Serial = true; memoizedSerializedSize = -1; }
     }
     
     public const int MiniMon2SerialFieldNumber = 4;
@@ -72,7 +72,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong MiniMon2Serial {
       get { return miniMon2Serial_; }
-      set { miniMon2Serial_ = value; hasMiniMon2Serial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); miniMon2Serial_ = value; hasMiniMon2Serial = true; memoizedSerializedSize = -1; }
     }
     
     public const int MiniMon3SerialFieldNumber = 5;
@@ -84,7 +84,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public ulong MiniMon3Serial {
       get { return miniMon3Serial_; }
-      set { miniMon3Serial_ = value; hasMiniMon3Serial = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); miniMon3Serial_ = value; hasMiniMon3Serial = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

@@ -77,7 +77,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Id {
       get { return id_; }
-      set { id_ = value; hasId = true; memoizedSerializedSize = -1;
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); id_ = value; hasId = true; memoizedSerializedSize = -1;
       }
     }
     
@@ -89,7 +89,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Lv {
       get { return lv_; }
-      set { lv_ = value; hasLv = true; memoizedSerializedSize = -1;
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); lv_ = value; hasLv = true; memoizedSerializedSize = -1;
       }
     }
     
@@ -101,7 +101,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ELv {
       get { return eLv_; }
-      set { eLv_ = value; hasELv = true; memoizedSerializedSize = -1;
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); eLv_ = value; hasELv = true; memoizedSerializedSize = -1;
       }
     }
     
@@ -113,7 +113,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint WeaponId {
       get { return weaponId_; }
-      set { weaponId_ = value; hasWeaponId = true; memoizedSerializedSize = -1;
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); weaponId_ = value; hasWeaponId = true; memoizedSerializedSize = -1;
       }
     }
     
@@ -125,7 +125,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint WeaponELv {
       get { return weaponELv_; }
-      set { weaponELv_ = value; hasWeaponELv = true; memoizedSerializedSize = -1;
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); weaponELv_ = value; hasWeaponELv = true; memoizedSerializedSize = -1;
       }
     }
     
@@ -137,7 +137,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ArmorId {
       get { return armorId_; }
-      set { armorId_ = value; hasArmorId = true; memoizedSerializedSize = -1;
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); armorId_ = value; hasArmorId = true; memoizedSerializedSize = -1;
       }
     }
     
@@ -149,7 +149,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ArmorELv {
       get { return armorELv_; }
-      set { armorELv_ = value; hasArmorELv = true; memoizedSerializedSize = -1;
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); armorELv_ = value; hasArmorELv = true; memoizedSerializedSize = -1;
       }
     }
     
@@ -161,7 +161,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint AccessoryId {
       get { return accessoryId_; }
-      set { accessoryId_ = value; hasAccessoryId = true; memoizedSerializedSize = -1;
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); accessoryId_ = value; hasAccessoryId = true; memoizedSerializedSize = -1;
       }
     }
     
@@ -173,7 +173,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint AccessoryELv {
       get { return accessoryELv_; }
-      set { accessoryELv_ = value; hasAccessoryELv = true; memoizedSerializedSize = -1;
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); accessoryELv_ = value; hasAccessoryELv = true; memoizedSerializedSize = -1;
       }
     }
     
@@ -185,7 +185,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint SoulStoneId {
       get { return soulStoneId_; }
-      set { soulStoneId_ = value; hasSoulStoneId = true; memoizedSerializedSize = -1;
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); soulStoneId_ = value; hasSoulStoneId = true; memoizedSerializedSize = -1;
       }
     }
     /// <summary>

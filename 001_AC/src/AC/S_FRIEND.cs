@@ -108,7 +108,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     public bool HasNick {
@@ -116,7 +116,7 @@ namespace AC {
     }
     public string Nick {
       get { return nick_; }
-      set { nick_ = value; hasNick = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); nick_ = value; hasNick = true; memoizedSerializedSize = -1; }
     }
     
     public bool HasStatus {
@@ -124,7 +124,7 @@ namespace AC {
     }
     public int Status {
       get { return status_; }
-      set { status_ = value; hasStatus = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); status_ = value; hasStatus = true; memoizedSerializedSize = -1; }
     }
     
     public bool HasLastLoginTime {
@@ -133,7 +133,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LastLoginTime {
       get { return lastLoginTime_; }
-      set { lastLoginTime_ = value; hasLastLoginTime = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); lastLoginTime_ = value; hasLastLoginTime = true; memoizedSerializedSize = -1; }
     }
     
     public bool HasLeaderID {
@@ -142,7 +142,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderID {
       get { return leaderID_; }
-      set { leaderID_ = value; hasLeaderID = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderID_ = value; hasLeaderID = true; memoizedSerializedSize = -1; }
     }
     
     public bool HasLeaderLv {
@@ -151,7 +151,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderLv {
       get { return leaderLv_; }
-      set { leaderLv_ = value; hasLeaderLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderLv_ = value; hasLeaderLv = true; memoizedSerializedSize = -1; }
     }
     
     public bool HasLeaderELv {
@@ -160,7 +160,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderELv {
       get { return leaderELv_; }
-      set { leaderELv_ = value; hasLeaderELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderELv_ = value; hasLeaderELv = true; memoizedSerializedSize = -1; }
     }
     
     public bool HasLeaderWeaponId {
@@ -169,7 +169,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderWeaponId {
       get { return leaderWeaponId_; }
-      set { leaderWeaponId_ = value; hasLeaderWeaponId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderWeaponId_ = value; hasLeaderWeaponId = true; memoizedSerializedSize = -1; }
     }
     
     public bool HasLeaderWeaponELv {
@@ -178,7 +178,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderWeaponELv {
       get { return leaderWeaponELv_; }
-      set { leaderWeaponELv_ = value; hasLeaderWeaponELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderWeaponELv_ = value; hasLeaderWeaponELv = true; memoizedSerializedSize = -1; }
     }
     
     public bool HasLeaderArmorId {
@@ -187,7 +187,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderArmorId {
       get { return leaderArmorId_; }
-      set { leaderArmorId_ = value; hasLeaderArmorId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderArmorId_ = value; hasLeaderArmorId = true; memoizedSerializedSize = -1; }
     }
     
     public bool HasLeaderArmorELv {
@@ -196,7 +196,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderArmorELv {
       get { return leaderArmorELv_; }
-      set { leaderArmorELv_ = value; hasLeaderArmorELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderArmorELv_ = value; hasLeaderArmorELv = true; memoizedSerializedSize = -1; }
     }
     
     public bool HasLeaderAccessoryId {
@@ -205,7 +205,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderAccessoryId {
       get { return leaderAccessoryId_; }
-      set { leaderAccessoryId_ = value; hasLeaderAccessoryId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderAccessoryId_ = value; hasLeaderAccessoryId = true; memoizedSerializedSize = -1; }
     }
     
     public bool HasLeaderAccessoryELv {
@@ -214,7 +214,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderAccessoryELv {
       get { return leaderAccessoryELv_; }
-      set { leaderAccessoryELv_ = value; hasLeaderAccessoryELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderAccessoryELv_ = value; hasLeaderAccessoryELv = true; memoizedSerializedSize = -1; }
     }
     
     public bool HasLeaderSoulStoneId {
@@ -223,7 +223,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderSoulStoneId {
       get { return leaderSoulStoneId_; }
-      set { leaderSoulStoneId_ = value; hasLeaderSoulStoneId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderSoulStoneId_ = value; hasLeaderSoulStoneId = true; memoizedSerializedSize = -1; }
     }
     
     public bool HasLastPlayTime {
@@ -232,7 +232,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LastPlayTime {
       get { return lastPlayTime_; }
-      set { lastPlayTime_ = value; hasLastPlayTime = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); lastPlayTime_ = value; hasLastPlayTime = true; memoizedSerializedSize = -1; }
     }
     
     public bool HasCountryCode {
@@ -240,7 +240,7 @@ namespace AC {
     }
     public global::WelviVik.ECountryCode CountryCode {
       get { return countryCode_; }
-      set { countryCode_ = value; hasCountryCode = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); countryCode_ = value; hasCountryCode = true; memoizedSerializedSize = -1; }
     }
     
     public bool HasTowerStage {
@@ -249,7 +249,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint TowerStage {
       get { return towerStage_; }
-      set { towerStage_ = value; hasTowerStage = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); towerStage_ = value; hasTowerStage = true; memoizedSerializedSize = -1; }
     }
     
     public override bool IsInitialized {

@@ -43,7 +43,7 @@ namespace AC {
     }
     public string Name {
       get { return name_; }
-      set { name_ = value; hasName = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); name_ = value; hasName = true; memoizedSerializedSize = -1; }
     }
     
     public const int LvFieldNumber = 3;
@@ -55,7 +55,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Lv {
       get { return lv_; }
-      set { lv_ = value; hasLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); lv_ = value; hasLv = true; memoizedSerializedSize = -1; }
     }
     
     public const int EmblemFieldNumber = 4;
@@ -67,7 +67,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Emblem {
       get { return emblem_; }
-      set { emblem_ = value; hasEmblem = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); emblem_ = value; hasEmblem = true; memoizedSerializedSize = -1; }
     }
     
     public const int MasterNickFieldNumber = 5;
@@ -78,7 +78,7 @@ namespace AC {
     }
     public string MasterNick {
       get { return masterNick_; }
-      set { masterNick_ = value; hasMasterNick = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); masterNick_ = value; hasMasterNick = true; memoizedSerializedSize = -1; }
     }
     
     public const int CountryCodeFieldNumber = 6;

@@ -65,7 +65,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Exp {
       get { return exp_; }
-      set { exp_ = value; hasExp = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); exp_ = value; hasExp = true; memoizedSerializedSize = -1; }
     }
     
     public const int NoticeFieldNumber = 3;
@@ -76,7 +76,7 @@ namespace AC {
     }
     public string Notice {
       get { return notice_; }
-      set { notice_ = value; hasNotice = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); notice_ = value; hasNotice = true; memoizedSerializedSize = -1; }
     }
     
     public const int IntroFieldNumber = 4;
@@ -87,7 +87,7 @@ namespace AC {
     }
     public string Intro {
       get { return intro_; }
-      set { intro_ = value; hasIntro = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); intro_ = value; hasIntro = true; memoizedSerializedSize = -1; }
     }
     
     public const int CreateDateFieldNumber = 5;
@@ -99,7 +99,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint CreateDate {
       get { return createDate_; }
-      set { createDate_ = value; hasCreateDate = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); createDate_ = value; hasCreateDate = true; memoizedSerializedSize = -1; }
     }
     
     public const int RankFieldNumber = 6;
@@ -110,7 +110,7 @@ namespace AC {
     }
     public int Rank {
       get { return rank_; }
-      set { rank_ = value; hasRank = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); rank_ = value; hasRank = true; memoizedSerializedSize = -1; }
     }
     
     public const int MaxMemberFieldNumber = 7;
@@ -122,7 +122,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint MaxMember {
       get { return maxMember_; }
-      set { maxMember_ = value; hasMaxMember = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); maxMember_ = value; hasMaxMember = true; memoizedSerializedSize = -1; }
     }
     
     public const int SkillPointFieldNumber = 8;
@@ -134,7 +134,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint SkillPoint {
       get { return skillPoint_; }
-      set { skillPoint_ = value; hasSkillPoint = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); skillPoint_ = value; hasSkillPoint = true; memoizedSerializedSize = -1; }
     }
     
     public const int GoldSkillLvFieldNumber = 9;
@@ -146,7 +146,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint GoldSkillLv {
       get { return goldSkillLv_; }
-      set { goldSkillLv_ = value; hasGoldSkillLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); goldSkillLv_ = value; hasGoldSkillLv = true; memoizedSerializedSize = -1; }
     }
     
     public const int ExpSkillLvFieldNumber = 10;
@@ -158,7 +158,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint ExpSkillLv {
       get { return expSkillLv_; }
-      set { expSkillLv_ = value; hasExpSkillLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); expSkillLv_ = value; hasExpSkillLv = true; memoizedSerializedSize = -1; }
     }
     
     public const int BpSkillLvFieldNumber = 11;
@@ -170,7 +170,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint BpSkillLv {
       get { return bpSkillLv_; }
-      set { bpSkillLv_ = value; hasBpSkillLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); bpSkillLv_ = value; hasBpSkillLv = true; memoizedSerializedSize = -1; }
     }
     
     public const int AtkSkillLvFieldNumber = 12;
@@ -182,7 +182,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint AtkSkillLv {
       get { return atkSkillLv_; }
-      set { atkSkillLv_ = value; hasAtkSkillLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); atkSkillLv_ = value; hasAtkSkillLv = true; memoizedSerializedSize = -1; }
     }
     
     public const int HpSkillLvFieldNumber = 13;
@@ -194,7 +194,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint HpSkillLv {
       get { return hpSkillLv_; }
-      set { hpSkillLv_ = value; hasHpSkillLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); hpSkillLv_ = value; hasHpSkillLv = true; memoizedSerializedSize = -1; }
     }
     
     public const int DefSkillLvFieldNumber = 14;
@@ -206,7 +206,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint DefSkillLv {
       get { return defSkillLv_; }
-      set { defSkillLv_ = value; hasDefSkillLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); defSkillLv_ = value; hasDefSkillLv = true; memoizedSerializedSize = -1; }
     }
     
     public const int RaidRankPointFieldNumber = 15;
@@ -218,7 +218,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint RaidRankPoint {
       get { return raidRankPoint_; }
-      set { raidRankPoint_ = value; hasRaidRankPoint = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); raidRankPoint_ = value; hasRaidRankPoint = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

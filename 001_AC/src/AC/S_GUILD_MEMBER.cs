@@ -45,7 +45,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int NickFieldNumber = 2;
@@ -56,7 +56,7 @@ namespace AC {
     }
     public string Nick {
       get { return nick_; }
-      set { nick_ = value; hasNick = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); nick_ = value; hasNick = true; memoizedSerializedSize = -1; }
     }
     
     public const int GradeFieldNumber = 3;
@@ -67,7 +67,7 @@ namespace AC {
     }
     public global::WelviVik.EMemberGrade Grade {
       get { return grade_; }
-      set { grade_ = value; hasGrade = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); grade_ = value; hasGrade = true; memoizedSerializedSize = -1; }
     }
     
     public const int LastLoginTimeFieldNumber = 4;
@@ -79,7 +79,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LastLoginTime {
       get { return lastLoginTime_; }
-      set { lastLoginTime_ = value; hasLastLoginTime = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); lastLoginTime_ = value; hasLastLoginTime = true; memoizedSerializedSize = -1; }
     }
     
     public const int LeaderIDFieldNumber = 5;
@@ -91,7 +91,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderID {
       get { return leaderID_; }
-      set { leaderID_ = value; hasLeaderID = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderID_ = value; hasLeaderID = true; memoizedSerializedSize = -1; }
     }
     
     public const int PointFieldNumber = 6;
@@ -103,7 +103,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Point {
       get { return point_; }
-      set { point_ = value; hasPoint = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); point_ = value; hasPoint = true; memoizedSerializedSize = -1; }
     }
     
     public const int CountryCodeFieldNumber = 7;
@@ -118,7 +118,7 @@ namespace AC {
     }
     public global::WelviVik.ECountryCode CountryCode {
       get { return countryCode_; }
-      set { countryCode_ = value; hasCountryCode = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); countryCode_ = value; hasCountryCode = true; memoizedSerializedSize = -1; }
     }
     
     public const int AttendanceFieldNumber = 8;
@@ -130,7 +130,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Attendance {
       get { return attendance_; }
-      set { attendance_ = value; hasAttendance = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); attendance_ = value; hasAttendance = true; memoizedSerializedSize = -1; }
     }
     
     public const int RaidCountFieldNumber = 9;
@@ -142,7 +142,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint RaidCount {
       get { return raidCount_; }
-      set { raidCount_ = value; hasRaidCount = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); raidCount_ = value; hasRaidCount = true; memoizedSerializedSize = -1; }
     }
     
     public const int RaidPointFieldNumber = 10;
@@ -154,7 +154,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint RaidPoint {
       get { return raidPoint_; }
-      set { raidPoint_ = value; hasRaidPoint = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); raidPoint_ = value; hasRaidPoint = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

@@ -50,7 +50,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
     
     public const int RankFieldNumber = 2;
@@ -61,7 +61,7 @@ namespace AC {
     }
     public int Rank {
       get { return rank_; }
-      set { rank_ = value; hasRank = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); rank_ = value; hasRank = true; memoizedSerializedSize = -1; }
     }
     
     public const int NameFieldNumber = 3;
@@ -72,7 +72,7 @@ namespace AC {
     }
     public string Name {
       get { return name_; }
-      set { name_ = value; hasName = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); name_ = value; hasName = true; memoizedSerializedSize = -1; }
     }
     
     public const int EmblemFieldNumber = 4;
@@ -84,7 +84,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Emblem {
       get { return emblem_; }
-      set { emblem_ = value; hasEmblem = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); emblem_ = value; hasEmblem = true; memoizedSerializedSize = -1; }
     }
     
     public const int LvFieldNumber = 5;
@@ -96,7 +96,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Lv {
       get { return lv_; }
-      set { lv_ = value; hasLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); lv_ = value; hasLv = true; memoizedSerializedSize = -1; }
     }
     
     public const int PointFieldNumber = 6;
@@ -108,7 +108,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Point {
       get { return point_; }
-      set { point_ = value; hasPoint = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); point_ = value; hasPoint = true; memoizedSerializedSize = -1; }
     }
     
     public const int MasterNickFieldNumber = 7;
@@ -119,7 +119,7 @@ namespace AC {
     }
     public string MasterNick {
       get { return masterNick_; }
-      set { masterNick_ = value; hasMasterNick = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); masterNick_ = value; hasMasterNick = true; memoizedSerializedSize = -1; }
     }
     
     public const int CountryCodeFieldNumber = 8;
@@ -130,7 +130,7 @@ namespace AC {
     }
     public global::WelviVik.ECountryCode CountryCode {
       get { return countryCode_; }
-      set { countryCode_ = value; hasCountryCode = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); countryCode_ = value; hasCountryCode = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

@@ -94,7 +94,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
 
     public bool HasNick {
@@ -102,7 +102,7 @@ namespace AC {
     }
     public string Nick {
       get { return nick_; }
-      set { nick_ = value; hasNick = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); nick_ = value; hasNick = true; memoizedSerializedSize = -1; }
     }
 
     public bool HasLastLoginTime {
@@ -111,7 +111,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LastLoginTime {
       get { return lastLoginTime_; }
-      set { lastLoginTime_ = value; hasLastLoginTime = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); lastLoginTime_ = value; hasLastLoginTime = true; memoizedSerializedSize = -1; }
     }
 
     public bool HasLeaderID {
@@ -120,7 +120,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderID {
       get { return leaderID_; }
-      set { leaderID_ = value; hasLeaderID = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderID_ = value; hasLeaderID = true; memoizedSerializedSize = -1; }
     }
 
     public bool HasLeaderLv {
@@ -129,7 +129,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderLv {
       get { return leaderLv_; }
-      set { leaderLv_ = value; hasLeaderLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderLv_ = value; hasLeaderLv = true; memoizedSerializedSize = -1; }
     }
 
     public bool HasLeaderELv {
@@ -138,7 +138,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderELv {
       get { return leaderELv_; }
-      set { leaderELv_ = value; hasLeaderELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderELv_ = value; hasLeaderELv = true; memoizedSerializedSize = -1; }
     }
 
     public bool HasLeaderWeaponId {
@@ -147,7 +147,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderWeaponId {
       get { return leaderWeaponId_; }
-      set { leaderWeaponId_ = value; hasLeaderWeaponId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderWeaponId_ = value; hasLeaderWeaponId = true; memoizedSerializedSize = -1; }
     }
 
     public bool HasLeaderWeaponELv {
@@ -156,7 +156,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderWeaponELv {
       get { return leaderWeaponELv_; }
-      set { leaderWeaponELv_ = value; hasLeaderWeaponELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderWeaponELv_ = value; hasLeaderWeaponELv = true; memoizedSerializedSize = -1; }
     }
 
     public bool HasLeaderArmorId {
@@ -165,7 +165,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderArmorId {
       get { return leaderArmorId_; }
-      set { leaderArmorId_ = value; hasLeaderArmorId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderArmorId_ = value; hasLeaderArmorId = true; memoizedSerializedSize = -1; }
     }
 
     public bool HasLeaderArmorELv {
@@ -174,7 +174,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderArmorELv {
       get { return leaderArmorELv_; }
-      set { leaderArmorELv_ = value; hasLeaderArmorELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderArmorELv_ = value; hasLeaderArmorELv = true; memoizedSerializedSize = -1; }
     }
 
     public bool HasLeaderAccessoryId {
@@ -183,7 +183,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderAccessoryId {
       get { return leaderAccessoryId_; }
-      set { leaderAccessoryId_ = value; hasLeaderAccessoryId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderAccessoryId_ = value; hasLeaderAccessoryId = true; memoizedSerializedSize = -1; }
     }
 
     public bool HasLeaderAccessoryELv {
@@ -192,7 +192,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderAccessoryELv {
       get { return leaderAccessoryELv_; }
-      set { leaderAccessoryELv_ = value; hasLeaderAccessoryELv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderAccessoryELv_ = value; hasLeaderAccessoryELv = true; memoizedSerializedSize = -1; }
     }
 
     public bool HasLeaderSoulStoneId {
@@ -201,7 +201,7 @@ namespace AC {
     [global::System.CLSCompliant(false)]
     public uint LeaderSoulStoneId {
       get { return leaderSoulStoneId_; }
-      set { leaderSoulStoneId_ = value; hasLeaderSoulStoneId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderSoulStoneId_ = value; hasLeaderSoulStoneId = true; memoizedSerializedSize = -1; }
     }
 
     public bool HasCountryCode {
@@ -209,7 +209,7 @@ namespace AC {
     }
     public global::WelviVik.ECountryCode CountryCode {
       get { return countryCode_; }
-      set { countryCode_ = value; hasCountryCode = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); countryCode_ = value; hasCountryCode = true; memoizedSerializedSize = -1; }
     }
 
     /// <summary>

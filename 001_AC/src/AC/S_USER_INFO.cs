@@ -118,7 +118,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint Id {
           get { return id_; }
-          set { id_ = value; hasId = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); id_ = value; hasId = true; memoizedSerializedSize = -1; }
         }
         
         public bool HasLv {
@@ -127,7 +127,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint Lv {
           get { return lv_; }
-          set { lv_ = value; hasLv = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); lv_ = value; hasLv = true; memoizedSerializedSize = -1; }
         }
         
         public bool HasELv {
@@ -136,7 +136,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint ELv {
           get { return eLv_; }
-          set { eLv_ = value; hasELv = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); eLv_ = value; hasELv = true; memoizedSerializedSize = -1; }
         }
         
         /// <summary>
@@ -586,7 +586,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint Id {
           get { return id_; }
-          set { id_ = value; hasId = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); id_ = value; hasId = true; memoizedSerializedSize = -1; }
         }
         
         public bool HasEquipPos {
@@ -595,7 +595,7 @@ namespace AC {
         [global::System.CLSCompliant(false)]
         public uint EquipPos {
           get { return equipPos_; }
-          set { equipPos_ = value; hasEquipPos = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); equipPos_ = value; hasEquipPos = true; memoizedSerializedSize = -1; }
         }
         
         public override bool IsInitialized {

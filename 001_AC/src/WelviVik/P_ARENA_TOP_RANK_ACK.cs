@@ -53,6 +53,7 @@ namespace WelviVik {
     public uint LastInitStartTime {
       get { return lastInitStartTime_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         lastInitStartTime_ = value;
         hasLastInitStartTime = true;
         memoizedSerializedSize = -1;
@@ -69,6 +70,7 @@ namespace WelviVik {
     public uint LastInitEndTime {
       get { return lastInitEndTime_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         lastInitEndTime_ = value;
         hasLastInitEndTime = true;
         memoizedSerializedSize = -1;
@@ -84,6 +86,7 @@ namespace WelviVik {
     public string LastWinnerNick {
       get { return lastWinnerNick_; }
       set {
+        if (this == defaultInstance) throw new global::System.InvalidOperationException();
         lastWinnerNick_ = value;
         hasLastWinnerNick = true;
         memoizedSerializedSize = -1;

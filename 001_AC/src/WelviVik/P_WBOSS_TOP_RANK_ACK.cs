@@ -41,7 +41,7 @@ namespace WelviVik {
     [global::System.CLSCompliant(false)]
     public uint LastInitStartTime {
       get { return lastInitStartTime_; }
-      set { lastInitStartTime_ = value; hasLastInitStartTime = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); lastInitStartTime_ = value; hasLastInitStartTime = true; memoizedSerializedSize = -1; }
     }
     
     public const int LastInitEndTimeFieldNumber = 2;
@@ -53,7 +53,7 @@ namespace WelviVik {
     [global::System.CLSCompliant(false)]
     public uint LastInitEndTime {
       get { return lastInitEndTime_; }
-      set { lastInitEndTime_ = value; hasLastInitEndTime = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); lastInitEndTime_ = value; hasLastInitEndTime = true; memoizedSerializedSize = -1; }
     }
     
     public const int LastWinnerNickFieldNumber = 3;
@@ -64,7 +64,7 @@ namespace WelviVik {
     }
     public string LastWinnerNick {
       get { return lastWinnerNick_; }
-      set { lastWinnerNick_ = value; hasLastWinnerNick = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); lastWinnerNick_ = value; hasLastWinnerNick = true; memoizedSerializedSize = -1; }
     }
     
     public const int RankListFieldNumber = 4;
@@ -88,7 +88,7 @@ namespace WelviVik {
     [global::System.CLSCompliant(false)]
     public uint NextPlayStartTime {
       get { return nextPlayStartTime_; }
-      set { nextPlayStartTime_ = value; hasNextPlayStartTime = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); nextPlayStartTime_ = value; hasNextPlayStartTime = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

@@ -45,7 +45,7 @@ namespace WelviVik {
     [global::System.CLSCompliant(false)]
     public uint AchievementCompleteType {
       get { return achievementCompleteType_; }
-      set { achievementCompleteType_ = value; hasAchievementCompleteType = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); achievementCompleteType_ = value; hasAchievementCompleteType = true; memoizedSerializedSize = -1; }
     }
     
     public const int StartTimeFieldNumber = 2;
@@ -57,7 +57,7 @@ namespace WelviVik {
     [global::System.CLSCompliant(false)]
     public uint StartTime {
       get { return startTime_; }
-      set { startTime_ = value; hasStartTime = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); startTime_ = value; hasStartTime = true; memoizedSerializedSize = -1; }
     }
     
     public const int EndTimeFieldNumber = 3;
@@ -69,7 +69,7 @@ namespace WelviVik {
     [global::System.CLSCompliant(false)]
     public uint EndTime {
       get { return endTime_; }
-      set { endTime_ = value; hasEndTime = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); endTime_ = value; hasEndTime = true; memoizedSerializedSize = -1; }
     }
     
     public const int StateFieldNumber = 4;
@@ -80,7 +80,7 @@ namespace WelviVik {
     }
     public bool State {
       get { return state_; }
-      set { state_ = value; hasState = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); state_ = value; hasState = true; memoizedSerializedSize = -1; }
     }
     
     public const int DropIdFieldNumber = 5;
@@ -94,7 +94,7 @@ namespace WelviVik {
     }
     public global::WelviVik.EEventDropId DropId {
       get { return dropId_; }
-      set { dropId_ = value; hasDropId = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); dropId_ = value; hasDropId = true; memoizedSerializedSize = -1; }
     }
     
     public override bool IsInitialized {

@@ -35,7 +35,7 @@ namespace WelviVik {
 		[global::System.CLSCompliant(false)]
 		public uint CompleteType {
 			get { return completeType_; }
-			set { completeType_ = value; hasCompleteType = true; memoizedSerializedSize = -1; }
+			set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); completeType_ = value; hasCompleteType = true; memoizedSerializedSize = -1; }
 		}
 		
 		public const int IdFieldNumber = 2;
@@ -47,7 +47,7 @@ namespace WelviVik {
 		[global::System.CLSCompliant(false)]
 		public uint Id {
 			get { return id_; }
-			set { id_ = value; hasId = true; memoizedSerializedSize = -1; }
+			set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); id_ = value; hasId = true; memoizedSerializedSize = -1; }
 		}
 		
 		public const int RewardType1FieldNumber = 3;
@@ -58,7 +58,7 @@ namespace WelviVik {
 		}
 		public global::WelviVik.ERewardType RewardType1 {
 			get { return rewardType1_; }
-			set { rewardType1_ = value; hasRewardType1 = true; memoizedSerializedSize = -1; }
+			set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); rewardType1_ = value; hasRewardType1 = true; memoizedSerializedSize = -1; }
 		}
 		
 		public const int RewardValue1FieldNumber = 4;
@@ -70,7 +70,7 @@ namespace WelviVik {
 		[global::System.CLSCompliant(false)]
 		public uint RewardValue1 {
 			get { return rewardValue1_; }
-			set { rewardValue1_ = value; hasRewardValue1 = true; memoizedSerializedSize = -1; }
+			set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); rewardValue1_ = value; hasRewardValue1 = true; memoizedSerializedSize = -1; }
 		}
 		
 		public const int RewardType2FieldNumber = 5;
@@ -81,7 +81,7 @@ namespace WelviVik {
 		}
 		public global::WelviVik.ERewardType RewardType2 {
 			get { return rewardType2_; }
-			set { rewardType2_ = value; hasRewardType2 = true; memoizedSerializedSize = -1; }
+			set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); rewardType2_ = value; hasRewardType2 = true; memoizedSerializedSize = -1; }
 		}
 		
 		public const int RewardValue2FieldNumber = 6;
@@ -93,7 +93,7 @@ namespace WelviVik {
 		[global::System.CLSCompliant(false)]
 		public uint RewardValue2 {
 			get { return rewardValue2_; }
-			set { rewardValue2_ = value; hasRewardValue2 = true; memoizedSerializedSize = -1; }
+			set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); rewardValue2_ = value; hasRewardValue2 = true; memoizedSerializedSize = -1; }
 		}
 
 	  public override bool IsInitialized {

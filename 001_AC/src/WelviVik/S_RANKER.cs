@@ -42,7 +42,7 @@ namespace WelviVik {
     [global::System.CLSCompliant(false)]
     public uint Guid {
       get { return guid_; }
-      set { guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guid_ = value; hasGuid = true; memoizedSerializedSize = -1; }
     }
 
     public const int RankFieldNumber = 2;
@@ -53,7 +53,7 @@ namespace WelviVik {
     }
     public int Rank {
       get { return rank_; }
-      set { rank_ = value; hasRank = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); rank_ = value; hasRank = true; memoizedSerializedSize = -1; }
     }
 
     public const int NickFieldNumber = 3;
@@ -64,7 +64,7 @@ namespace WelviVik {
     }
     public string Nick {
       get { return nick_; }
-      set { nick_ = value; hasNick = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); nick_ = value; hasNick = true; memoizedSerializedSize = -1; }
     }
 
     public const int LeaderIDFieldNumber = 4;
@@ -76,7 +76,7 @@ namespace WelviVik {
     [global::System.CLSCompliant(false)]
     public uint LeaderID {
       get { return leaderID_; }
-      set { leaderID_ = value; hasLeaderID = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderID_ = value; hasLeaderID = true; memoizedSerializedSize = -1; }
     }
 
     public const int LeaderLvFieldNumber = 5;
@@ -88,7 +88,7 @@ namespace WelviVik {
     [global::System.CLSCompliant(false)]
     public uint LeaderLv {
       get { return leaderLv_; }
-      set { leaderLv_ = value; hasLeaderLv = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); leaderLv_ = value; hasLeaderLv = true; memoizedSerializedSize = -1; }
     }
 
     public const int PointFieldNumber = 6;
@@ -99,7 +99,7 @@ namespace WelviVik {
     }
     public int Point {
       get { return point_; }
-      set { point_ = value; hasPoint = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); point_ = value; hasPoint = true; memoizedSerializedSize = -1; }
     }
 
     public const int CountryCodeFieldNumber = 7;
@@ -110,7 +110,7 @@ namespace WelviVik {
     }
     public global::WelviVik.ECountryCode CountryCode {
       get { return countryCode_; }
-      set { countryCode_ = value; hasCountryCode = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); countryCode_ = value; hasCountryCode = true; memoizedSerializedSize = -1; }
     }
 
     public override bool IsInitialized {
