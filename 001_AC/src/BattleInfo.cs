@@ -723,6 +723,25 @@ public class BattleInfo
         AddEquipmentsStat(characterInfo, actorInfo);
         AddSoulStoneStat(characterInfo, actorInfo);
 
+        // A champ's minimons are computed first, since the champ passives scale from their totals.
+        if(actor.ActorInfo.ActorMainType == ActorMainType.Champ)
+        {
+            Champ champ = actor as Champ;
+            if (champ != null)
+            {
+                for (int i = 0; i < 3; ++i)
+                {
+                    Minimon minimon = champ.Minimons[i];
+                    if (minimon == null)
+                        continue;
+                    CharacterInfoWrapper minimonCharacterInfo = minimon.CharacterInfo;
+                    if (minimonCharacterInfo == null)
+                        continue;
+                    minimon.BattleInfo.SetStat(minimon, (uint)minimonCharacterInfo.Lv, (uint)minimonCharacterInfo.ELv, isStart);
+                }
+            }
+        }
+
         if(actor.ActorInfo.ActorMainType == ActorMainType.Champ)
         {
             AddSkillOptions(actorInfo.SkillID1, actorInfo, this);
@@ -761,24 +780,6 @@ public class BattleInfo
 
         // The actor is marked ready only after its HP has been pushed to it.
         actor.BattleReady = true;
-
-        if(actor.ActorInfo.ActorMainType == ActorMainType.Champ)
-        {
-            Champ champ = actor as Champ;
-            if (champ != null)
-            {
-                for (int i = 0; i < 3; ++i)
-                {
-                    Minimon minimon = champ.Minimons[i];
-                    if (minimon == null)
-                        continue;
-                    CharacterInfoWrapper minimonCharacterInfo = minimon.CharacterInfo;
-                    if (minimonCharacterInfo == null)
-                        continue;
-                    minimon.BattleInfo.SetStat(minimon, (uint)minimonCharacterInfo.Lv, (uint)minimonCharacterInfo.ELv, isStart);
-                }
-            }
-        }
     }
 
     public void SetLevelDependencyStat(uint level, ActorInfo actorInfo, uint ELv = 0)
