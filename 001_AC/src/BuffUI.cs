@@ -75,7 +75,9 @@ public class BuffUI : MonoBehaviour
 
     public void SetInfo(ServerEventManager.ServerEvent buff)
     {
-        // Unlike the buff overload this stores null as is, with no early return.
+        // Unlike the buff overload this stores null as is, with no early return. The slot's old
+        // buff is dropped, so a click reports the server event.
+        m_Buff = null;
         m_ServerBuff = buff;
         SkillInfo info = SkillManager.Instance.GetSkillInfo(buff);
 

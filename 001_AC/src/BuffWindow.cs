@@ -79,8 +79,7 @@ public class BuffWindow : BaseWindow
 
         SkillInfo btnInfo = null;
         
-        // A slot holds either a buff or a server event; Buff is checked first, so a slot that once
-        // held a buff keeps reporting it.
+        // A slot holds either a buff or a server event; Buff is checked first.
         if (null == buff.Buff)
             btnInfo = SkillManager.Instance.GetSkillInfo(buff.ServerBuff);
         else

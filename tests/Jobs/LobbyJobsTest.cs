@@ -1,5 +1,7 @@
 using Servers;
 using Tests.Start;
+using UnityEngine;
+using WelviVik;
 using Xunit;
 
 namespace Tests.Jobs
@@ -65,6 +67,36 @@ namespace Tests.Jobs
             NetworkManager.Instance.RequestEquipAccountTitle(7);                 // AccountWindow.OnClickEquipTitle, the selected title
 
             Session.Until(() => AccountManager.Instance.Title == 7);
+        }
+
+        [Fact]
+        public void BuffSlotGivenAServerEventAfterItsBuffEndsHoldsTheEventAlone()
+        {
+            TimeManager time = TimeManager.Instance;
+            uint now = time.DateTimeToUnixTimeStamp(time.GetCurrentServerTime());
+            SeedField("Buff", (AC.S_BUFF)Messages.Build(AC.S_BUFF.CreateBuilder().SetType(EBuffType.EBT_EXP).SetValue(50).SetEndTime(now + 60)));
+            Seed("EventList", (AC.P_SERVER_EVENT_LIST_ACK.Types.S_EVENT)Messages.Build(AC.P_SERVER_EVENT_LIST_ACK.Types.S_EVENT.CreateBuilder()
+                .SetType(EEventType.EET_DAILY_STAGE_SALE).SetValue(30).SetStartTime(now - 60).SetEndTime(now + 3600)));
+            NetworkManager.Instance.RequestBuyPeriodItem(6);                     // ShopItemUI.RequestBuyBuff, shop 6
+            NetworkManager.Instance.RequestServerEventList();                    // LobbySceneManager.RequestEvent
+            Session.Until(() => BuffManager.Instance.SortedBuffList.Count == 1 && EventManager.Instance.ServerEventManager.SortedSeverEvent.Count == 1);
+
+            // The lobby's buff window (top right, a scene part the host does not hold): its Init refreshes it at once.
+            GameObject root = new GameObject("BuffWindow");
+            for (int i = 1; i <= 10; i++)
+            {
+                new GameObject(string.Format("Buff{0:00}", i)).AddComponent<BuffUI>().transform.parent = root.transform;
+            }
+            BuffWindow window = root.AddComponent<BuffWindow>();
+            BuffUI slot = root.transform.Find("Buff01").GetComponent<BuffUI>();
+            Assert.Same(BuffManager.Instance.SortedBuffList[0], slot.Buff);
+
+            time.SetServerTime(now + 120);                                      // two minutes on, by the server's clock: the buff has ended
+            window.RefreshWindow();                                              // CoRefreshWindow's next pass
+
+            // OnClickBuff (the slot's button, BuffUI.OnClickUI) describes Buff when there is one, else ServerBuff.
+            Assert.Same(EventManager.Instance.ServerEventManager.SortedSeverEvent[0], slot.ServerBuff);
+            Assert.Null(slot.Buff);
         }
     }
 }
