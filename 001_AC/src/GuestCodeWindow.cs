@@ -55,8 +55,8 @@ public class GuestCodeWindow : BaseWindow
 		if (!otherInfos.TryGetValue("locale", out countryCode))
 		{
 		}
-		// If "locale" is missing, countryCode stays null and ToString throws here.
-		MonoSingleton<SettingManager>.Instance.Country = countryCode.ToString();
+		// If "locale" is missing, countryCode stays null and the country becomes empty.
+		MonoSingleton<SettingManager>.Instance.Country = System.Convert.ToString(countryCode);
 
 		// Convert.ToUInt32 of a missing key's null gives 0. Adding three uint values can wrap past
 		// the uint maximum without an error.

@@ -117,8 +117,8 @@ public class LoginWindow : BaseWindow
 
 		}
 
-		// Throws if the server sent no "locale" entry, since locale stays null.
-		MonoSingleton<SettingManager>.Instance.Country = locale.ToString();
+		// If the server sent no "locale" entry, locale stays null and the country becomes empty.
+		MonoSingleton<SettingManager>.Instance.Country = Convert.ToString(locale);
 
 
 		// Sum of free, paid and bonus cash from the server, e.g. 100 + 50 + 10 = 160 gems; any

@@ -1,5 +1,6 @@
 using System;
 using Seltaria;
+using Seltaria.Callback;
 using Tests.Start;
 using UnityEngine;
 using Xunit;
@@ -57,6 +58,29 @@ namespace Tests.Jobs
             login.SendMessage("ReStartGame");                                    // its OK
 
             Session.Until(() => GameManager.Instance != before && Session.Scene<LoginSceneManager>() != null);
+        }
+
+        [Theory]
+        [InlineData("LoginWindow")]                                          // LoginWindow.OnClickGuestLogin's answer
+        [InlineData("GuestCodeWindow")]                                      // GuestCodeWindow.OnClickConfirm's answer
+        public void LoginAnswerWithoutALocaleStillLogsIn(string window)
+        {
+            m_Session.Patch();
+            GameObject go = new GameObject(window);
+            go.SetActive(false);                                             // its input (a scene asset) is not needed here
+            OnLoginSuccess answer = window == "LoginWindow" ? go.AddComponent<LoginWindow>().LoginSuccess
+                : (OnLoginSuccess)go.AddComponent<GuestCodeWindow>().CB_OnGuestLoginSuccess;
+
+            // The SDK's guest sign-in, whose answer (otherInfos) carries no "locale", handed to the window.
+            DalvoFen.Instance.Login(false, new AuthInfo().setGuest(), (uid, timestamp, token, infos) =>
+            {
+                m_Session.Game.Account((uint)uid).Login.SetNick(Session.Nick);
+                infos.Remove("locale");
+                answer(uid, timestamp, token, infos);
+            }, null);
+
+            Session.Until(() => NetworkManager.Instance.IsLogin());           // RequestAccountLogin was sent
+            Assert.Equal("", SettingManager.Instance.Country);
         }
 
         [Fact]
