@@ -42,7 +42,7 @@ def tbl(name, columns, rows=()):
 for name in '''StringTable ReinforceRate AttendanceEventTable RankRewardTable BuffIconTable
     NicknameProhibitedWordTable ChatProhibitedWordTable Country StatTable ReinforceTable AttributeTable
     RewardTable EnvoysBookChapterTable EnvoysBookStageReward SideStoryTable EnvoysBookEnterCostTable GuildLevelTable
-    GuildSkillTable GuildEmblemTable AITable TitleTable EventTable RewardCharTable RewardItemTable
+    GuildSkillTable AITable TitleTable EventTable RewardCharTable RewardItemTable
     RewardEventUI FaceBook SoulStonePassiveGradeTable CharacterDictionaryTable CommonEffectTable
     SummonTable SkillFactorSetTable SkillTable AccountLevel'''.split():
     tbl(name, 1)
@@ -149,6 +149,9 @@ tbl('GuildRaidTable', 14, [[1, '', 0, 0, 'GuildRaid_1', 30001, 3, 0, 3, 0, 0, 0,
 tbl('EnvoysBookStageTable', 31, [[20000, '', '', 1, 1, 0, 1, 0, 0, 1, 0, 0, '', 'Story_20000', '', 0, 0, 0, 2, 0, 0, 0, 120, 60]
                                  + [0] * 4 + ['', '', 0]])
 tbl('BrokenAbyssTable', 9, [[8, 0, 0, '', 1, 3600, 1, 0, 0]])
+
+# Guild emblems 1-3 (the emblem picker's cells), naming no atlas or sprite.
+tbl('GuildEmblemTable', 4, [[id, '', '', ''] for id in (1, 2, 3)])
 
 # VIP grade 1 from 100 points, with no options.
 tbl('Vip_Global', 17, [[1, 100] + [0] * 15])

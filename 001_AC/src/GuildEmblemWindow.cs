@@ -5,6 +5,7 @@ public class GuildEmblemWindow : BaseWindow  {
 	CustomScrollView m_scvEmblem;
 
 	GuildEmblemGrid m_SelectedEmblemGrid;
+	uint m_SelectedEmblemID;
 
 	protected override void Init()
 	{
@@ -38,6 +39,7 @@ public class GuildEmblemWindow : BaseWindow  {
 		if( index == 0 && m_SelectedEmblemGrid == null )
 		{
 			m_SelectedEmblemGrid = gridEmblem;
+			m_SelectedEmblemID = gridEmblem.EmblemID;
 			m_SelectedEmblemGrid.SetSelect(true);
 		}
 	}
@@ -81,7 +83,7 @@ public class GuildEmblemWindow : BaseWindow  {
 		}
 		else
 		{
-			MonoSingleton<NetworkManager>.Instance.RequestChangeGuildEmblem((uint)MonoSingleton<AccountManager>.Instance.Guid, m_SelectedEmblemGrid.EmblemID, MonoSingleton<GuildManager>.Instance.GuildGuid );
+			MonoSingleton<NetworkManager>.Instance.RequestChangeGuildEmblem((uint)MonoSingleton<AccountManager>.Instance.Guid, m_SelectedEmblemID, MonoSingleton<GuildManager>.Instance.GuildGuid );
 			Close();
 		}
 	}
@@ -102,6 +104,7 @@ public class GuildEmblemWindow : BaseWindow  {
 		}
 
 		m_SelectedEmblemGrid = guildEmblemGrid;
+		m_SelectedEmblemID = guildEmblemGrid.EmblemID;
 
 		// The live preview only applies while the guild window's guest window is open.
 		if( MonoSingleton<UIManager>.Instance.GuildWIndow.GuestWindow.IsOpen() == false )

@@ -3,6 +3,7 @@ using System.Linq;
 using AC;
 using Servers;
 using Tests.Start;
+using UnityEngine;
 using WelviVik;
 using Xunit;
 
@@ -124,6 +125,41 @@ namespace Tests.Jobs
             Assert.Equal(3u, guild.GuildHeader.Emblem);
             Assert.Equal("renamed", guild.GuildHeader.Name);
             Assert.Equal("notice", guild.Notice);
+        }
+
+        [Fact]
+        public void TheEmblemChosenBeforeAScrollIsTheOneRequested()
+        {
+            OpenGuild();
+            AccountManager.Instance.IncreaseCurrency(EPriceType.EPT_GEM, 100);           // the change's 100 crystals
+            // Absent prefabs: the guild window as SelectEmblem reads it (its guest window shut, so no preview), and the
+            // emblem window, whose "Scroll View" copies a cell with the two sprites GuildEmblemGrid finds.
+            GameObject guild = new GameObject("GuildWindow"), panels = new GameObject("Root"), guest = new GameObject("GuestWindow");
+            panels.transform.parent = guild.transform;
+            foreach (string panel in new[] { "GuildInfoPopup", "MainWindow" })
+            {
+                new GameObject(panel).transform.parent = panels.transform;
+            }
+            guest.transform.parent = panels.transform;
+            guest.SetActive(false);
+            guest.AddComponent<GuildGuestWindow>();
+            UIManager.Instance.GuildWIndow = guild.AddComponent<GuildWindow>();
+            GameObject cell = new GameObject("GuildEmblemGrid"), window = new GameObject("GuildEmblemWindow");
+            new GameObject("SpriteEmblem").AddComponent<UISprite>().transform.parent = cell.transform;
+            new GameObject("Select").AddComponent<UISprite>().transform.parent = cell.transform;
+            cell.AddComponent<GuildEmblemGrid>();
+            CustomScrollView scroll = new GameObject("Scroll View").AddComponent<CustomScrollView>();
+            scroll.ItemPrefab = cell;
+            scroll.transform.parent = window.transform;
+            GuildEmblemWindow emblems = window.AddComponent<GuildEmblemWindow>();       // Init fills a cell an emblem
+
+            UIListItem second = scroll.ItemList[1];
+            second.Target.GetComponent<GuildEmblemGrid>().OnClickEmblem();              // the player picks emblem [1]
+            emblems.ChangeEmblemGrid(second, 2);                                        // a scroll refills its cell with [2]
+            window.SendMessage("RequestChangeGuildEmblem");                             // OnClickOK's popup, its Yes
+
+            Session.Until(() => GuildManager.Instance.GuildObject.GuildHeader.Emblem != 0);
+            Assert.Equal(GuildManager.Instance.GuildEmblems[1].ID, GuildManager.Instance.GuildObject.GuildHeader.Emblem);
         }
 
         [Fact]
