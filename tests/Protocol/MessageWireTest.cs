@@ -49,5 +49,14 @@ namespace Tests.Protocol
             Assert.Equal(0u, P_SOULSTONE_LIST_ACK.Types.S_SOULSTONE.DefaultInstance.Count);
             Assert.False(P_SOULSTONE_LIST_ACK.Types.S_SOULSTONE.DefaultInstance.HasCount);
         }
+
+        [Fact]
+        public void AStringFieldRefusesNullAndTheMessageStillWrites()
+        {
+            P_FRIEND_INVITE_REQ sent = P_FRIEND_INVITE_REQ.CreateBuilder().SetGuid(1).SetFriendGuid(2).SetFriendNick("friend").Build();
+
+            Assert.Throws<System.ArgumentNullException>(() => sent.FriendNick = null);
+            Assert.Equal(sent, P_FRIEND_INVITE_REQ.ParseFrom(sent.ToByteArray()));
+        }
     }
 }

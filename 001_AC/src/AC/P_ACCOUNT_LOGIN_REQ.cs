@@ -78,7 +78,7 @@ namespace AC {
     private bool hasAuthToken;
     public string AuthToken {
       get { return authToken_; }
-      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); authToken_ = value; hasAuthToken = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); pb::ThrowHelper.ThrowIfNull(value, "value"); authToken_ = value; hasAuthToken = true; memoizedSerializedSize = -1; }
     }
     /// <summary>
     /// The value read when hasAuthToken is false; ClearAuthToken restores it.
@@ -91,7 +91,7 @@ namespace AC {
     private bool hasNick;
     public string Nick {
       get { return nick_; }
-      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); nick_ = value; hasNick = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); pb::ThrowHelper.ThrowIfNull(value, "value"); nick_ = value; hasNick = true; memoizedSerializedSize = -1; }
     }
     private string nick_ = "";
     

@@ -56,7 +56,7 @@ namespace AC {
     }
     public string TargetNick {
       get { return targetNick_; }
-      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); targetNick_ = value; hasTargetNick = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); pb::ThrowHelper.ThrowIfNull(value, "value"); targetNick_ = value; hasTargetNick = true; memoizedSerializedSize = -1; }
     }
     
     public override bool IsInitialized {

@@ -138,7 +138,7 @@ private static readonly uint[] _pARENASTARTACKFieldTags = new uint[] { 58, 40, 3
     }
     public string EnemyNick {
       get { return enemyNick_; }
-      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); enemyNick_ = value; hasEnemyNick = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); pb::ThrowHelper.ThrowIfNull(value, "value"); enemyNick_ = value; hasEnemyNick = true; memoizedSerializedSize = -1; }
     }
     
     public const int EnemyFieldNumber = 7;

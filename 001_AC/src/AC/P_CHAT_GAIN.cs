@@ -51,7 +51,7 @@ namespace AC {
     }
     public string Nick {
       get { return nick_; }
-      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); nick_ = value; hasNick = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); pb::ThrowHelper.ThrowIfNull(value, "value"); nick_ = value; hasNick = true; memoizedSerializedSize = -1; }
     }
 
     public const int IsCharacterFieldNumber = 2;

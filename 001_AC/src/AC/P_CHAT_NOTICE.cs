@@ -46,7 +46,7 @@ namespace AC {
     }
     public string ChatNotice {
       get { return chatNotice_; }
-      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); chatNotice_ = value; hasChatNotice = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); pb::ThrowHelper.ThrowIfNull(value, "value"); chatNotice_ = value; hasChatNotice = true; memoizedSerializedSize = -1; }
     }
     
     /// <summary>

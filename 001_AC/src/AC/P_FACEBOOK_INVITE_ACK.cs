@@ -85,7 +85,7 @@ namespace AC {
     }
     public string FacebookNick {
       get { return facebookNick_; }
-      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); facebookNick_ = value; hasFacebookNick = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); pb::ThrowHelper.ThrowIfNull(value, "value"); facebookNick_ = value; hasFacebookNick = true; memoizedSerializedSize = -1; }
     }
 
     public const int RewardTypeFieldNumber = 3;

@@ -71,7 +71,7 @@ namespace AC {
 		}
 		public string FriendNick {
 			get { return friendNick_; }
-			set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); friendNick_ = value; hasFriendNick = true; memoizedSerializedSize = -1; }
+			set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); pb::ThrowHelper.ThrowIfNull(value, "value"); friendNick_ = value; hasFriendNick = true; memoizedSerializedSize = -1; }
 		}
 
 		/// <summary>

@@ -61,7 +61,7 @@ namespace AC {
     }
     public string Intro {
       get { return intro_; }
-      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); intro_ = value; hasIntro = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); pb::ThrowHelper.ThrowIfNull(value, "value"); intro_ = value; hasIntro = true; memoizedSerializedSize = -1; }
     }
     
     public const int GuildGuidFieldNumber = 3;

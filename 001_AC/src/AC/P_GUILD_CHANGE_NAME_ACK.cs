@@ -69,7 +69,7 @@ namespace AC {
     }
     public string GuildName {
       get { return guildName_; }
-      set { CheckWritable(); hasGuildName = true; guildName_ = value; }
+      set { CheckWritable(); pb::ThrowHelper.ThrowIfNull(value, "value"); hasGuildName = true; guildName_ = value; }
     }
     
     public const int PriceFieldNumber = 3;

@@ -57,7 +57,7 @@ namespace AC {
     }
     public string GuildName {
       get { return guildName_; }
-      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); guildName_ = value; hasGuildName = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); pb::ThrowHelper.ThrowIfNull(value, "value"); guildName_ = value; hasGuildName = true; memoizedSerializedSize = -1; }
     }
 
     public const int IntroFieldNumber = 3;
@@ -68,7 +68,7 @@ namespace AC {
     }
     public string Intro {
       get { return intro_; }
-      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); intro_ = value; hasIntro = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); pb::ThrowHelper.ThrowIfNull(value, "value"); intro_ = value; hasIntro = true; memoizedSerializedSize = -1; }
     }
 
     public const int EmblemFieldNumber = 4;

@@ -102,7 +102,7 @@ namespace AC {
         }
         public string Title {
           get { return title_; }
-          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); title_ = value; hasTitle = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); pb::ThrowHelper.ThrowIfNull(value, "value"); title_ = value; hasTitle = true; memoizedSerializedSize = -1; }
         }
         
         public const int ContentFieldNumber = 3;
@@ -113,7 +113,7 @@ namespace AC {
         }
         public string Content {
           get { return content_; }
-          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); content_ = value; hasContent = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); pb::ThrowHelper.ThrowIfNull(value, "value"); content_ = value; hasContent = true; memoizedSerializedSize = -1; }
         }
         
         public const int URLFieldNumber = 4;
@@ -124,7 +124,7 @@ namespace AC {
         }
         public string URL {
           get { return uRL_; }
-          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); uRL_ = value; hasURL = true; memoizedSerializedSize = -1; }
+          set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); pb::ThrowHelper.ThrowIfNull(value, "value"); uRL_ = value; hasURL = true; memoizedSerializedSize = -1; }
         }
         
         public const int StartTimeFieldNumber = 5;

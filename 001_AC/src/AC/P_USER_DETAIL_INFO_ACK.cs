@@ -85,6 +85,7 @@ namespace AC {
       get { return nick_; }
       set {
         if (object.ReferenceEquals(this, defaultInstance)) throw new global::System.InvalidOperationException("The default instance cannot be changed.");
+        pb::ThrowHelper.ThrowIfNull(value, "value");
         nick_ = value;
         hasNick = true;
         memoizedSerializedSize = -1;

@@ -43,7 +43,7 @@ namespace AC {
     }
     public string Name {
       get { return name_; }
-      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); name_ = value; hasName = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); pb::ThrowHelper.ThrowIfNull(value, "value"); name_ = value; hasName = true; memoizedSerializedSize = -1; }
     }
     
     public const int LvFieldNumber = 3;
@@ -78,7 +78,7 @@ namespace AC {
     }
     public string MasterNick {
       get { return masterNick_; }
-      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); masterNick_ = value; hasMasterNick = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); pb::ThrowHelper.ThrowIfNull(value, "value"); masterNick_ = value; hasMasterNick = true; memoizedSerializedSize = -1; }
     }
     
     public const int CountryCodeFieldNumber = 6;

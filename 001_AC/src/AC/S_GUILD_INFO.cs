@@ -76,7 +76,7 @@ namespace AC {
     }
     public string Notice {
       get { return notice_; }
-      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); notice_ = value; hasNotice = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); pb::ThrowHelper.ThrowIfNull(value, "value"); notice_ = value; hasNotice = true; memoizedSerializedSize = -1; }
     }
     
     public const int IntroFieldNumber = 4;
@@ -87,7 +87,7 @@ namespace AC {
     }
     public string Intro {
       get { return intro_; }
-      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); intro_ = value; hasIntro = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); pb::ThrowHelper.ThrowIfNull(value, "value"); intro_ = value; hasIntro = true; memoizedSerializedSize = -1; }
     }
     
     public const int CreateDateFieldNumber = 5;

@@ -56,7 +56,7 @@ namespace AC {
     }
     public string Nick {
       get { return nick_; }
-      set { PrepareSet(); nick_ = value; hasNick = true; }
+      set { PrepareSet(); pb::ThrowHelper.ThrowIfNull(value, "value"); nick_ = value; hasNick = true; }
     }
     
     public const int LastLoginTimeFieldNumber = 3;

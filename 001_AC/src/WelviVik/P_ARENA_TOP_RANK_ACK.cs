@@ -87,6 +87,7 @@ namespace WelviVik {
       get { return lastWinnerNick_; }
       set {
         if (this == defaultInstance) throw new global::System.InvalidOperationException();
+        pb::ThrowHelper.ThrowIfNull(value, "value");
         lastWinnerNick_ = value;
         hasLastWinnerNick = true;
         memoizedSerializedSize = -1;

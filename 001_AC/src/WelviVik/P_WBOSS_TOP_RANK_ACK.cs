@@ -64,7 +64,7 @@ namespace WelviVik {
     }
     public string LastWinnerNick {
       get { return lastWinnerNick_; }
-      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); lastWinnerNick_ = value; hasLastWinnerNick = true; memoizedSerializedSize = -1; }
+      set { if (this == defaultInstance) throw new global::System.InvalidOperationException(); pb::ThrowHelper.ThrowIfNull(value, "value"); lastWinnerNick_ = value; hasLastWinnerNick = true; memoizedSerializedSize = -1; }
     }
     
     public const int RankListFieldNumber = 4;
