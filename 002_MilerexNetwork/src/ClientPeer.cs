@@ -113,11 +113,12 @@ namespace Milerex.Network
                 catch (Exception e)
                 {
                     m_PeerListener.OnError(EWhenErrorOccured.WHEN_CONNECT, e.Message);
+                    return;
                 }
             }
 
-            // If resolution found no IPv4 address or threw, m_Address is still the host name and
-            // Parse throws here.
+            // If resolution found no IPv4 address, m_Address is still the host name and Parse
+            // throws here.
             IPEndPoint iPEndPoint = new IPEndPoint(IPAddress.Parse(m_Address), m_Port);
             Log(string.Format("Connect({0})  4", m_Address));
 
@@ -148,11 +149,6 @@ namespace Milerex.Network
         {
             if (e.SocketError == SocketError.Success)
             {
-                // The listener is told before the receive and send args exist, so a Send from
-                // inside OnConnected finds the queue non-empty and is sent by the check further
-                // down.
-                m_PeerListener.OnConnected();
-
                 m_ReceiveAsyncEventArgs = new SocketAsyncEventArgs();
                 m_ReceiveAsyncEventArgs.Completed += new EventHandler<SocketAsyncEventArgs>(OnReceiveCompleted);
                 m_ReceiveAsyncEventArgs.SetBuffer(new byte[Constants.BufferSize], 0, Constants.BufferSize);
@@ -172,6 +168,10 @@ namespace Milerex.Network
                 {
                     StartSend();
                 }
+
+                // The listener is told last, so a Send from inside OnConnected either starts its
+                // own send or joins the queue being flushed above.
+                m_PeerListener.OnConnected();
             }
             else
             {
@@ -397,11 +397,11 @@ namespace Milerex.Network
                 Log(string.Format("SendProcess(Connected:{0}) - Error:{1}, transferred:{2}, ID:{3}",
                     IsConnected(), m_SendAsyncEventArgs.SocketError, m_SendAsyncEventArgs.BytesTransferred, destroyPacket.PacketID));
                 Packet.Destroy(destroyPacket);
-            }
 
-            if (m_queSendingPacket.Count > 0)
-            {
-                StartSend();
+                if (m_queSendingPacket.Count > 0)
+                {
+                    StartSend();
+                }
             }
         }
 

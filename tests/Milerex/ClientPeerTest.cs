@@ -129,6 +129,28 @@ namespace Tests.Milerex
             Assert.Empty(m_Listener.Messages);
         }
 
+        [Fact]
+        public void SendFromInsideOnConnectedReachesServer()
+        {
+            m_Peer = new ClientPeer(m_Listener, 4, true);
+            m_Listener.WhenConnected = () => m_Peer.Send(Packet.Create(32001, 4, 1, true, new byte[] { 5 }));
+            NetworkStream stream = Accept();
+
+            byte[] frame = ReadFrame(stream);
+            Assert.Null(m_Listener.Thrown);
+            Assert.Equal(32001, BitConverter.ToInt16(frame, 2));
+            Assert.Equal(new byte[] { 5 }, frame.Skip(6).ToArray());
+        }
+
+        [Fact]
+        public void UnresolvableHostReportsConnectErrorWithoutThrowing()
+        {
+            m_Peer = new ClientPeer(m_Listener, 4, true);
+            m_Peer.Connect("nowhere.invalid", ((IPEndPoint)m_Server.LocalEndpoint).Port, true);
+
+            Assert.Equal(EWhenErrorOccured.WHEN_CONNECT, Assert.Single(m_Listener.Errors));
+        }
+
         private NetworkStream Open(short headerSize, bool useSequence)
         {
             m_Peer = new ClientPeer(m_Listener, headerSize, useSequence);
@@ -206,11 +228,15 @@ namespace Tests.Milerex
         {
             public readonly BlockingCollection<Packet> Messages = new BlockingCollection<Packet>();
             public readonly ManualResetEventSlim Disconnected = new ManualResetEventSlim();
+            public readonly ConcurrentQueue<EWhenErrorOccured> Errors = new ConcurrentQueue<EWhenErrorOccured>();
+            public Action WhenConnected = () => { };
+            // OnConnected runs on an I/O thread, so what it throws is kept for the test to see.
+            public volatile Exception Thrown;
 
-            public void OnConnected() { }
+            public void OnConnected() { try { WhenConnected(); } catch (Exception e) { Thrown = e; } }
             public void OnDisconnected() { Disconnected.Set(); }
             public void OnMessage(Packet packet) { Messages.Add(packet); }
-            public void OnError(EWhenErrorOccured when, string message = null) { }
+            public void OnError(EWhenErrorOccured when, string message = null) { Errors.Enqueue(when); }
         }
     }
 }
