@@ -223,7 +223,7 @@ public class FriendUI : GridBase
 		m_lblName.text			= kakaoInfo.nickname;
 
 		// The invite button's disable sprite is shown when the manager reports the friend as
-		// invitable.
+		// already invited, as SetInviteFriendFinish does once an invite has gone out.
 		if( MonoSingleton<KakaoManager>.Instance.IsAvailableInviteFriend( kakaoInfo.id ) )
 		{
 			m_sprDisableInvitButton.gameObject.SetActive(true);

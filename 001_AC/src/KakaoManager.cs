@@ -261,13 +261,13 @@ public class KakaoManager : MonoSingleton<KakaoManager> {
     }
 
     /// <summary>
-    /// Returns the IsInvite flag of the first non-playing friend with this id, or false when the id
+    /// Returns the IsInvite flag of the first app friend with this id, or false when the id
     /// is not listed.
     /// </summary>
     public bool IsAvailableInviteFriend(string id) {
-        for (int i = 0; i < lstNorFriends.Count; i++) {
-            if (lstNorFriends[i].id.Equals(id)) {
-                return lstNorFriends[i].IsInvite;
+        for (int i = 0; i < lstAppFriends.Count; i++) {
+            if (lstAppFriends[i].id.Equals(id)) {
+                return lstAppFriends[i].IsInvite;
             }
         }
         return false;

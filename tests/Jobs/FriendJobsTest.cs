@@ -77,6 +77,18 @@ namespace Tests.Jobs
         }
 
         [Fact]
+        public void AnInvitedKakaoAppFriendShowsAsInvited()
+        {
+            // The friend list as the SDK hands it in: one app friend, no picture to download.
+            string friends = "{\"result\":{\"app_friends_info\":[{\"user_id\":\"77\",\"nickname\":\"kakao\"," +
+                "\"profile_image_url\":\"\",\"message_blocked\":\"false\"}],\"friends_info\":[]}}";
+            KakaoManager.Instance.SetKakaoFriends(friends);                           // AndroidManager.RecvToAndroidFriends
+            KakaoManager.Instance.InviteFriend("77");                                 // the invite having gone out
+
+            Assert.True(KakaoManager.Instance.IsAvailableInviteFriend("77"));         // FriendUI.SetKakaoInfo's overlay test
+        }
+
+        [Fact]
         public void RecommendListFillsTheFriendManager()
         {
             Seed("RecommendFriendList", (S_RECOMMEND_FRIEND)Messages.Build(S_RECOMMEND_FRIEND.CreateBuilder().SetGuid(10).SetNick("someone")));
