@@ -23,7 +23,7 @@ public class LoginWindow : BaseWindow
 		Count
 	}
 	/// <summary>
-	/// Guards against a second login request while one is in flight; cleared on success, on guest
+	/// Guards against a second login request while one is in flight; cleared on success, on any
 	/// failure and when the app resumes.
 	/// </summary>
 	private bool isRequestedLogin;
@@ -171,17 +171,19 @@ public class LoginWindow : BaseWindow
 	}
 
 	/// <summary>
-	/// Unlike the guest path, the Google and Facebook failure handlers leave isRequestedLogin set,
-	/// so those buttons stay blocked until a success or an app resume.
+	/// Like the guest path, the Google and Facebook failure handlers clear isRequestedLogin first,
+	/// so every login button works again on the returned login window.
 	/// </summary>
 	public void LoginFacebookFailure(int errorCode, string errorMsg, Dictionary<string, object> otherInfos)
 	{
+		isRequestedLogin = false;
 		MonoSingleton<UIManager>.Instance.NoticeSeltariaPlatformError(errorCode, errorMsg);
 		FailedProcess(errorCode, otherInfos, LoginType.Facebook);
 	}
 
 	public void LoginGoogleFailure(int errorCode, string errorMsg, Dictionary<string, object> otherInfos)
 	{
+		isRequestedLogin = false;
 		MonoSingleton<UIManager>.Instance.NoticeSeltariaPlatformError(errorCode, errorMsg);
 		FailedProcess(errorCode, otherInfos, LoginType.Google);
 	}

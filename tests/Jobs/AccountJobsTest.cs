@@ -83,6 +83,22 @@ namespace Tests.Jobs
             Assert.Equal("", SettingManager.Instance.Country);
         }
 
+        [Theory]
+        [InlineData("OnClickGoogleLogin")]                                   // its failure: LoginGoogleFailure
+        [InlineData("OnClickFacebookLogin")]                                 // its failure: LoginFacebookFailure
+        public void GuestLoginWorksAfterAFailedSocialSignIn(string button)
+        {
+            m_Session.Patch();
+            GameObject login = new GameObject("LoginWindow");
+            login.AddComponent<LoginWindow>();                               // active for the calls by name; no children (a scene asset)
+
+            login.SendMessage(button);                                       // the social button, which the SDK fails (-714)
+            EngineHost.RunFrames(1);                                         // the failure handler, back to the login window
+            login.SendMessage("OnClickGuestLogin");                          // then the guest button
+
+            Session.Until(() => NetworkManager.Instance.IsLogin());           // LoginSuccess sent RequestAccountLogin
+        }
+
         [Fact]
         public void LinkedAccountGetsItsRewardOnce()
         {
