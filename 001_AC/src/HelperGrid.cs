@@ -178,12 +178,12 @@ public class HelperGrid : GridBase
 	}
 
     /// <summary>
-    /// The stage selection toggles even for a friend on cooldown, but Select ignores inactive
-    /// friends, so the highlight and FriendManager can drift from SelectedFriendID.
+    /// Toggles the stage selection; a click on a friend on cooldown does nothing, so the highlight
+    /// and FriendManager stay in step with SelectedFriendID.
     /// </summary>
     public void OnClick()
     {
-        if ( m_FriendObject != null )
+        if ( m_FriendObject != null && m_bActive )
         {
             if ( StageManager.Instance.SelectedFriendID == m_FriendObject.Guid )
             {
